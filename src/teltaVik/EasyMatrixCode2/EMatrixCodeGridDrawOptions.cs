@@ -1,0 +1,46 @@
+using System;
+using System.Runtime.InteropServices;
+namespace teltaVik.EasyMatrixCode2 {
+   /// <summary>
+   /// Field order and the one-byte Boolean marshalling define the memory layout the native
+   /// constructor fills through "out this", so fields must not be reordered, added or retyped
+   /// without matching the native side.
+   /// </summary>
+   public struct EMatrixCodeGridDrawOptions {
+      #region Fields
+      public EPen CodesPen;
+      [MarshalAsAttribute(UnmanagedType.U1)]
+      public Boolean DrawPosition;
+      public ERGBColor PositionColor;
+      [MarshalAsAttribute(UnmanagedType.U1)]
+      public Boolean DrawDecodedString;
+      [MarshalAsAttribute(UnmanagedType.U1)]
+      public Boolean DrawGrid;
+      public ERGBColor GridColor;
+      [MarshalAsAttribute(UnmanagedType.U1)]
+      public Boolean DrawErrors;
+      public ERGBColor ErrorsColor;
+      #endregion
+      #region Constructors
+      public EMatrixCodeGridDrawOptions(EPen codesPen,Boolean drawPosition,ERGBColor positionColor,Boolean drawDecodedString,Boolean drawGrid,ERGBColor gridColor,Boolean drawErrors,ERGBColor errorsColor) {
+         using (new CsWrapper.DranelorDeleter()) {
+            CsWrapper.WrapperLogger.Debug("Performing call to teltaVik_EasyMatrixCode2_EMatrixCodeGridDrawOptions_CTor_EMatrixCodeGridDrawOptions__teltaVik_EPenConstRef_Boolean_teltaVik_ERGBColorConstRef_Boolean_Boolean_teltaVik_ERGBColorConstRef_Boolean_teltaVik_ERGBColorConstRef");
+            // The native call writes every field of this struct and returns a handle describing
+            // any failure instead of throwing across the boundary.
+            IntPtr exception=CsWrapper.ExternC.teltaVik_EasyMatrixCode2_EMatrixCodeGridDrawOptions_CTor_EMatrixCodeGridDrawOptions__teltaVik_EPenConstRef_Boolean_teltaVik_ERGBColorConstRef_Boolean_Boolean_teltaVik_ERGBColorConstRef_Boolean_teltaVik_ERGBColorConstRef.Invoke(out this,ref codesPen,drawPosition,ref positionColor,drawDecodedString,drawGrid,ref gridColor,drawErrors,ref errorsColor);
+            CsWrapper.WrapperLogger.Debug("End of call to teltaVik_EasyMatrixCode2_EMatrixCodeGridDrawOptions_CTor_EMatrixCodeGridDrawOptions__teltaVik_EPenConstRef_Boolean_teltaVik_ERGBColorConstRef_Boolean_Boolean_teltaVik_ERGBColorConstRef_Boolean_teltaVik_ERGBColorConstRef");
+            try {
+               // Converts a non-empty failure handle into a managed exception, so a failed native
+               // construction surfaces here after the debug logging.
+               EException.CheckThrowFromIntPtr(exception);
+            }
+            catch (Exception eclrExc_) {
+               GC.SuppressFinalize(this);
+               // Rethrowing with "throw eclrExc_" resets the stack trace to this line.
+               throw eclrExc_;
+            }
+         }
+      }
+      #endregion
+   }// struct EMatrixCodeGridDrawOptions
+}// namespace teltaVik.EasyMatrixCode2
