@@ -25,19 +25,19 @@ namespace CsWrapper
         internal delegate IntPtr eVision_ERotatedBoundingBox_Translate__Float32_Float32_Delegate(IntPtr this_, float offsetX, float offsetY);
 
         // ERun
-        internal delegate IntPtr eVision_ERun_CTor_ERun__Integer32_Integer32_Integer32_Delegate(out CsWrapper.eVision.ERun this_, Int32 orgX, Int32 length, Int32 y);
+        internal delegate IntPtr eVision_ERun_CTor_ERun__Integer32_Integer32_Integer32_Delegate(out global::eVision.ERun this_, Int32 orgX, Int32 length, Int32 y);
         /// <summary>
         /// Boolean results are marshalled as a single byte (U1). Without the attribute a delegate
         /// marshals Boolean as a four-byte value, and the native side would read or write the wrong
         /// width. The same rule applies to every Boolean parameter and result below.
         /// </summary>
-        internal delegate IntPtr eVision_ERun_eVision_ERun_OperatorDifference_Boolean_eVision_ERunConst_Delegate(ref CsWrapper.eVision.ERun extraArgument, [MarshalAs(UnmanagedType.U1)] out Boolean returnValue_, ref CsWrapper.eVision.ERun other);
+        internal delegate IntPtr eVision_ERun_eVision_ERun_OperatorDifference_Boolean_eVision_ERunConst_Delegate(ref global::eVision.ERun extraArgument, [MarshalAs(UnmanagedType.U1)] out Boolean returnValue_, ref global::eVision.ERun other);
         /// <summary>
         /// ERun is passed by ref as a value struct on both sides of the comparison. Its managed
         /// layout must therefore match the native layout field for field. extraArgument is the
         /// left-hand operand of the operator.
         /// </summary>
-        internal delegate IntPtr eVision_ERun_eVision_ERun_OperatorEquality_Boolean_eVision_ERunConst_Delegate(ref CsWrapper.eVision.ERun extraArgument, [MarshalAs(UnmanagedType.U1)] out Boolean returnValue_, ref CsWrapper.eVision.ERun other);
+        internal delegate IntPtr eVision_ERun_eVision_ERun_OperatorEquality_Boolean_eVision_ERunConst_Delegate(ref global::eVision.ERun extraArgument, [MarshalAs(UnmanagedType.U1)] out Boolean returnValue_, ref global::eVision.ERun other);
 
         // ESamplePath
         internal delegate IntPtr eVision_ESamplePath_CTor_ESamplePath__Delegate(out IntPtr this_);
@@ -46,14 +46,14 @@ namespace CsWrapper
         /// center is passed by ref, so the managed EPoint must keep a layout the native side can
         /// read in place.
         /// </summary>
-        internal delegate IntPtr eVision_ESamplePath_CTor_ESamplePath__eVision_EPointConstRef_Delegate(out IntPtr this_, ref CsWrapper.eVision.EPoint center);
-        internal delegate IntPtr eVision_ESamplePath_CTor_ESamplePath__eVision_EPointConstRef_Float32_Delegate(out IntPtr this_, ref CsWrapper.eVision.EPoint center, float pathLength);
+        internal delegate IntPtr eVision_ESamplePath_CTor_ESamplePath__eVision_EPointConstRef_Delegate(out IntPtr this_, ref global::eVision.EPoint center);
+        internal delegate IntPtr eVision_ESamplePath_CTor_ESamplePath__eVision_EPointConstRef_Float32_Delegate(out IntPtr this_, ref global::eVision.EPoint center, float pathLength);
         /// <summary>
         /// The five ESamplePath constructors form one overload family: each adds one more trailing
         /// argument to the previous one. The wrapper picks the variant matching how many arguments
         /// the caller supplied.
         /// </summary>
-        internal delegate IntPtr eVision_ESamplePath_CTor_ESamplePath__eVision_EPointConstRef_Float32_Float32_Delegate(out IntPtr this_, ref CsWrapper.eVision.EPoint center, float pathLength, float pathAngle);
+        internal delegate IntPtr eVision_ESamplePath_CTor_ESamplePath__eVision_EPointConstRef_Float32_Float32_Delegate(out IntPtr this_, ref global::eVision.EPoint center, float pathLength, float pathAngle);
         /// <summary>
         /// This is the copy constructor. other is a native handle, not a managed object.
         /// </summary>
@@ -83,40 +83,40 @@ namespace CsWrapper
         /// org and end are passed by value, unlike center in the constructors, which is passed by
         /// ref.
         /// </summary>
-        internal delegate IntPtr eVision_ESamplePath_DrawTransition__eVision_EDrawAdapterPtr_eVision_EPoint_eVision_EPoint_eVision_EFrameConstRef_Const_Delegate(IntPtr this_, IntPtr graphicContext, CsWrapper.eVision.EPoint org, CsWrapper.eVision.EPoint end, IntPtr frame);
-        internal delegate IntPtr eVision_ESamplePath_DrawTransition__eVision_EDrawAdapterPtr_eVision_EPoint_eVision_EPoint_eVision_EFrameConstRef_Float32_Const_Delegate(IntPtr this_, IntPtr graphicContext, CsWrapper.eVision.EPoint org, CsWrapper.eVision.EPoint end, IntPtr frame, float zoomX);
-        internal delegate IntPtr eVision_ESamplePath_DrawTransition__eVision_EDrawAdapterPtr_eVision_EPoint_eVision_EPoint_eVision_EFrameConstRef_Float32_Float32_Const_Delegate(IntPtr this_, IntPtr graphicContext, CsWrapper.eVision.EPoint org, CsWrapper.eVision.EPoint end, IntPtr frame, float zoomX, float zoomY);
-        internal delegate IntPtr eVision_ESamplePath_DrawTransition__eVision_EDrawAdapterPtr_eVision_EPoint_eVision_EPoint_eVision_EFrameConstRef_Float32_Float32_Float32_Const_Delegate(IntPtr this_, IntPtr graphicContext, CsWrapper.eVision.EPoint org, CsWrapper.eVision.EPoint end, IntPtr frame, float zoomX, float zoomY, float panX);
+        internal delegate IntPtr eVision_ESamplePath_DrawTransition__eVision_EDrawAdapterPtr_eVision_EPoint_eVision_EPoint_eVision_EFrameConstRef_Const_Delegate(IntPtr this_, IntPtr graphicContext, global::eVision.EPoint org, global::eVision.EPoint end, IntPtr frame);
+        internal delegate IntPtr eVision_ESamplePath_DrawTransition__eVision_EDrawAdapterPtr_eVision_EPoint_eVision_EPoint_eVision_EFrameConstRef_Float32_Const_Delegate(IntPtr this_, IntPtr graphicContext, global::eVision.EPoint org, global::eVision.EPoint end, IntPtr frame, float zoomX);
+        internal delegate IntPtr eVision_ESamplePath_DrawTransition__eVision_EDrawAdapterPtr_eVision_EPoint_eVision_EPoint_eVision_EFrameConstRef_Float32_Float32_Const_Delegate(IntPtr this_, IntPtr graphicContext, global::eVision.EPoint org, global::eVision.EPoint end, IntPtr frame, float zoomX, float zoomY);
+        internal delegate IntPtr eVision_ESamplePath_DrawTransition__eVision_EDrawAdapterPtr_eVision_EPoint_eVision_EPoint_eVision_EFrameConstRef_Float32_Float32_Float32_Const_Delegate(IntPtr this_, IntPtr graphicContext, global::eVision.EPoint org, global::eVision.EPoint end, IntPtr frame, float zoomX, float zoomY, float panX);
         /// <summary>
         /// This is the longest DrawTransition form, with both endpoints, the frame, and all four
         /// zoom and pan values.
         /// </summary>
-        internal delegate IntPtr eVision_ESamplePath_DrawTransition__eVision_EDrawAdapterPtr_eVision_EPoint_eVision_EPoint_eVision_EFrameConstRef_Float32_Float32_Float32_Float32_Const_Delegate(IntPtr this_, IntPtr graphicContext, CsWrapper.eVision.EPoint org, CsWrapper.eVision.EPoint end, IntPtr frame, float zoomX, float zoomY, float panX, float panY);
+        internal delegate IntPtr eVision_ESamplePath_DrawTransition__eVision_EDrawAdapterPtr_eVision_EPoint_eVision_EPoint_eVision_EFrameConstRef_Float32_Float32_Float32_Float32_Const_Delegate(IntPtr this_, IntPtr graphicContext, global::eVision.EPoint org, global::eVision.EPoint end, IntPtr frame, float zoomX, float zoomY, float panX, float panY);
         internal delegate IntPtr eVision_ESamplePath_GetAngle_Float32_Const_Delegate(IntPtr this_, out float returnValue_);
-        internal delegate IntPtr eVision_ESamplePath_GetCenter_eVision_EPoint_Const_Delegate(IntPtr this_, out CsWrapper.eVision.EPoint returnValue_);
+        internal delegate IntPtr eVision_ESamplePath_GetCenter_eVision_EPoint_Const_Delegate(IntPtr this_, out global::eVision.EPoint returnValue_);
         internal delegate IntPtr eVision_ESamplePath_GetConcreteTypeName_Delegate(IntPtr internalValue_, out AllClasses returns);
         internal delegate IntPtr eVision_ESamplePath_GetDefaultPointIndex_NewUnsignedInteger32_Const_Delegate(IntPtr this_, out uint returnValue_);
         /// <summary>
         /// This call takes no this_ handle, so the pen depends only on plotItem and not on any
         /// particular path.
         /// </summary>
-        internal delegate IntPtr eVision_ESamplePath_GetDrawingPen_eVision_EPen_eVision_EPlotItem_Delegate(out CsWrapper.eVision.EPen returnValue_, CsWrapper.eVision.EPlotItem plotItem);
+        internal delegate IntPtr eVision_ESamplePath_GetDrawingPen_eVision_EPen_eVision_EPlotItem_Delegate(out global::eVision.EPen returnValue_, global::eVision.EPlotItem plotItem);
         internal delegate IntPtr eVision_ESamplePath_GetExternalObject_Delegate(IntPtr internalValue_, out IntPtr externalObject);
         internal delegate IntPtr eVision_ESamplePath_GetHVConstraint_Boolean_Const_Delegate(IntPtr this_, [MarshalAs(UnmanagedType.U1)] out Boolean returnValue_);
         internal delegate IntPtr eVision_ESamplePath_GetLength_Float32_Const_Delegate(IntPtr this_, out float returnValue_);
-        internal delegate IntPtr eVision_ESamplePath_GetMeasuredPeak_eVision_EPeak_Const_Delegate(IntPtr this_, out CsWrapper.eVision.EPeak returnValue_);
+        internal delegate IntPtr eVision_ESamplePath_GetMeasuredPeak_eVision_EPeak_Const_Delegate(IntPtr this_, out global::eVision.EPeak returnValue_);
         /// <summary>
         /// The index overload uses an unsigned 32-bit index. Whether it falls below
         /// GetNumMeasuredPoints is not checked in this signature.
         /// </summary>
-        internal delegate IntPtr eVision_ESamplePath_GetMeasuredPeak_eVision_EPeak_NewUnsignedInteger32_Const_Delegate(IntPtr this_, out CsWrapper.eVision.EPeak returnValue_, uint index);
+        internal delegate IntPtr eVision_ESamplePath_GetMeasuredPeak_eVision_EPeak_NewUnsignedInteger32_Const_Delegate(IntPtr this_, out global::eVision.EPeak returnValue_, uint index);
         /// <summary>
         /// The whole peak list comes back as an InternalStdVector, which the caller must convert to
         /// managed elements.
         /// </summary>
         internal delegate IntPtr eVision_ESamplePath_GetMeasuredPeaks_StdVectoreVision_EPeak_Const_Delegate(IntPtr this_, out InternalStdVector returnValue_);
-        internal delegate IntPtr eVision_ESamplePath_GetMeasuredPoint_eVision_EPoint_Const_Delegate(IntPtr this_, out CsWrapper.eVision.EPoint returnValue_);
-        internal delegate IntPtr eVision_ESamplePath_GetMeasuredPoint_eVision_EPoint_NewUnsignedInteger32_Const_Delegate(IntPtr this_, out CsWrapper.eVision.EPoint returnValue_, uint index);
+        internal delegate IntPtr eVision_ESamplePath_GetMeasuredPoint_eVision_EPoint_Const_Delegate(IntPtr this_, out global::eVision.EPoint returnValue_);
+        internal delegate IntPtr eVision_ESamplePath_GetMeasuredPoint_eVision_EPoint_NewUnsignedInteger32_Const_Delegate(IntPtr this_, out global::eVision.EPoint returnValue_, uint index);
         internal delegate IntPtr eVision_ESamplePath_GetMeasuredPoints_StdVectoreVision_EPoint_Const_Delegate(IntPtr this_, out InternalStdVector returnValue_);
         internal delegate IntPtr eVision_ESamplePath_GetMinAmplitude_NewUnsignedInteger32_Const_Delegate(IntPtr this_, out uint returnValue_);
         internal delegate IntPtr eVision_ESamplePath_GetMinArea_NewUnsignedInteger32_Const_Delegate(IntPtr this_, out uint returnValue_);
@@ -134,10 +134,10 @@ namespace CsWrapper
         internal delegate IntPtr eVision_ESamplePath_GetThreshold_NewUnsignedInteger32_Const_Delegate(IntPtr this_, out uint returnValue_);
         internal delegate IntPtr eVision_ESamplePath_GetToleranceAngle_Float32_Const_Delegate(IntPtr this_, out float returnValue_);
         internal delegate IntPtr eVision_ESamplePath_GetTolerance_Float32_Const_Delegate(IntPtr this_, out float returnValue_);
-        internal delegate IntPtr eVision_ESamplePath_GetTransitionChoice_eVision_ETransitionChoice_Const_Delegate(IntPtr this_, out CsWrapper.eVision.ETransitionChoice returnValue_);
+        internal delegate IntPtr eVision_ESamplePath_GetTransitionChoice_eVision_ETransitionChoice_Const_Delegate(IntPtr this_, out global::eVision.ETransitionChoice returnValue_);
         internal delegate IntPtr eVision_ESamplePath_GetTransitionIndex_NewUnsignedInteger32_Const_Delegate(IntPtr this_, out uint returnValue_);
         internal delegate IntPtr eVision_ESamplePath_GetTransitionRectangularSamplingArea_Boolean_Const_Delegate(IntPtr this_, [MarshalAs(UnmanagedType.U1)] out Boolean returnValue_);
-        internal delegate IntPtr eVision_ESamplePath_GetTransitionType_eVision_ETransitionType_Const_Delegate(IntPtr this_, out CsWrapper.eVision.ETransitionType returnValue_);
+        internal delegate IntPtr eVision_ESamplePath_GetTransitionType_eVision_ETransitionType_Const_Delegate(IntPtr this_, out global::eVision.ETransitionType returnValue_);
         internal delegate IntPtr eVision_ESamplePath_GetValid_Boolean_Const_Delegate(IntPtr this_, [MarshalAs(UnmanagedType.U1)] out Boolean returnValue_);
         internal delegate IntPtr eVision_ESamplePath_IsEqual_Boolean_eVision_ESamplePathConstRef_Const_Delegate(IntPtr this_, [MarshalAs(UnmanagedType.U1)] out Boolean returnValue_, IntPtr other);
         internal delegate IntPtr eVision_ESamplePath_Measure__eVision_EROIBW8ConstRef_Delegate(IntPtr this_, IntPtr pSrc);
@@ -148,18 +148,18 @@ namespace CsWrapper
         /// be a BW8 ROI handle in every one of them.
         /// </summary>
         internal delegate IntPtr eVision_ESamplePath_Measure__eVision_EROIBW8ConstRef_eVision_ERegionConstRef_eVision_EFrameConstRef_Delegate(IntPtr this_, IntPtr pSrc, IntPtr region, IntPtr frame);
-        internal delegate IntPtr eVision_ESamplePath_Plot__eVision_EDrawAdapterPtr_eVision_EPlotItem_eVision_EPlotDecorationOptionsConstRef_Float32_Float32_Const_Delegate(IntPtr this_, IntPtr graphicContext, CsWrapper.eVision.EPlotItem plotItems, ref CsWrapper.eVision.EPlotDecorationOptions opts, float width, float height);
-        internal delegate IntPtr eVision_ESamplePath_Plot__eVision_EDrawAdapterPtr_eVision_EPlotItem_eVision_EPlotDecorationOptionsConstRef_Float32_Float32_Float32_Const_Delegate(IntPtr this_, IntPtr graphicContext, CsWrapper.eVision.EPlotItem plotItems, ref CsWrapper.eVision.EPlotDecorationOptions opts, float width, float height, float originX);
+        internal delegate IntPtr eVision_ESamplePath_Plot__eVision_EDrawAdapterPtr_eVision_EPlotItem_eVision_EPlotDecorationOptionsConstRef_Float32_Float32_Const_Delegate(IntPtr this_, IntPtr graphicContext, global::eVision.EPlotItem plotItems, ref global::eVision.EPlotDecorationOptions opts, float width, float height);
+        internal delegate IntPtr eVision_ESamplePath_Plot__eVision_EDrawAdapterPtr_eVision_EPlotItem_eVision_EPlotDecorationOptionsConstRef_Float32_Float32_Float32_Const_Delegate(IntPtr this_, IntPtr graphicContext, global::eVision.EPlotItem plotItems, ref global::eVision.EPlotDecorationOptions opts, float width, float height, float originX);
         /// <summary>
         /// opts is passed by ref, so the EPlotDecorationOptions struct layout must match the native
         /// side. originX and originY are trailing optional values.
         /// </summary>
-        internal delegate IntPtr eVision_ESamplePath_Plot__eVision_EDrawAdapterPtr_eVision_EPlotItem_eVision_EPlotDecorationOptionsConstRef_Float32_Float32_Float32_Float32_Const_Delegate(IntPtr this_, IntPtr graphicContext, CsWrapper.eVision.EPlotItem plotItems, ref CsWrapper.eVision.EPlotDecorationOptions opts, float width, float height, float originX, float originY);
+        internal delegate IntPtr eVision_ESamplePath_Plot__eVision_EDrawAdapterPtr_eVision_EPlotItem_eVision_EPlotDecorationOptionsConstRef_Float32_Float32_Float32_Float32_Const_Delegate(IntPtr this_, IntPtr graphicContext, global::eVision.EPlotItem plotItems, ref global::eVision.EPlotDecorationOptions opts, float width, float height, float originX, float originY);
         internal delegate IntPtr eVision_ESamplePath_SetAngle__Float32_Delegate(IntPtr this_, float value);
         /// <summary>
         /// The center is passed by value here, while the constructors take it by ref.
         /// </summary>
-        internal delegate IntPtr eVision_ESamplePath_SetCenter__eVision_EPoint_Delegate(IntPtr this_, CsWrapper.eVision.EPoint value);
+        internal delegate IntPtr eVision_ESamplePath_SetCenter__eVision_EPoint_Delegate(IntPtr this_, global::eVision.EPoint value);
         internal delegate IntPtr eVision_ESamplePath_SetExternalObject_Delegate(IntPtr internalValue_, IntPtr externalObject, LifeCycleCallbackFunction callback);
         internal delegate IntPtr eVision_ESamplePath_SetHVConstraint__Boolean_Delegate(IntPtr this_, [MarshalAs(UnmanagedType.U1)] Boolean value);
         internal delegate IntPtr eVision_ESamplePath_SetLength__Float32_Delegate(IntPtr this_, float value);
@@ -171,14 +171,14 @@ namespace CsWrapper
         internal delegate IntPtr eVision_ESamplePath_SetThreshold__NewUnsignedInteger32_Delegate(IntPtr this_, uint value);
         internal delegate IntPtr eVision_ESamplePath_SetToleranceAngle__Float32_Delegate(IntPtr this_, float value);
         internal delegate IntPtr eVision_ESamplePath_SetTolerance__Float32_Delegate(IntPtr this_, float value);
-        internal delegate IntPtr eVision_ESamplePath_SetTransitionChoice__eVision_ETransitionChoice_Delegate(IntPtr this_, CsWrapper.eVision.ETransitionChoice value);
+        internal delegate IntPtr eVision_ESamplePath_SetTransitionChoice__eVision_ETransitionChoice_Delegate(IntPtr this_, global::eVision.ETransitionChoice value);
         internal delegate IntPtr eVision_ESamplePath_SetTransitionIndex__NewUnsignedInteger32_Delegate(IntPtr this_, uint value);
         internal delegate IntPtr eVision_ESamplePath_SetTransitionRectangularSamplingArea__Boolean_Delegate(IntPtr this_, [MarshalAs(UnmanagedType.U1)] Boolean value);
         /// <summary>
         /// ETransitionType and ETransitionChoice are passed as enum values. Their managed
         /// underlying values must match the native ones.
         /// </summary>
-        internal delegate IntPtr eVision_ESamplePath_SetTransitionType__eVision_ETransitionType_Delegate(IntPtr this_, CsWrapper.eVision.ETransitionType value);
+        internal delegate IntPtr eVision_ESamplePath_SetTransitionType__eVision_ETransitionType_Delegate(IntPtr this_, global::eVision.ETransitionType value);
 
         // ESamplePoint
         internal delegate IntPtr eVision_ESamplePoint_CTor_ESamplePoint__Delegate(out IntPtr this_);
@@ -198,26 +198,26 @@ namespace CsWrapper
         internal delegate IntPtr eVision_ESamplePoint_Draw__eVision_EDrawAdapterPtr_eVision_EFrameConstRef_Float32_Float32_Float32_Float32_Const_Delegate(IntPtr this_, IntPtr drawAdapter, IntPtr frame, float zoomX, float zoomY, float panX, float panY);
         internal delegate IntPtr eVision_ESamplePoint_GetConcreteTypeName_Delegate(IntPtr internalValue_, out AllClasses returns);
         internal delegate IntPtr eVision_ESamplePoint_GetExternalObject_Delegate(IntPtr internalValue_, out IntPtr externalObject);
-        internal delegate IntPtr eVision_ESamplePoint_GetPeak_eVision_EPeak_Const_Delegate(IntPtr this_, out CsWrapper.eVision.EPeak returnValue_);
-        internal delegate IntPtr eVision_ESamplePoint_GetPosition_eVision_EPoint_Const_Delegate(IntPtr this_, out CsWrapper.eVision.EPoint returnValue_);
+        internal delegate IntPtr eVision_ESamplePoint_GetPeak_eVision_EPeak_Const_Delegate(IntPtr this_, out global::eVision.EPeak returnValue_);
+        internal delegate IntPtr eVision_ESamplePoint_GetPosition_eVision_EPoint_Const_Delegate(IntPtr this_, out global::eVision.EPoint returnValue_);
         internal delegate IntPtr eVision_ESamplePoint_IsOutlier_Boolean_Const_Delegate(IntPtr this_, [MarshalAs(UnmanagedType.U1)] out Boolean returnValue_);
         internal delegate IntPtr eVision_ESamplePoint_IsValid_Boolean_Const_Delegate(IntPtr this_, [MarshalAs(UnmanagedType.U1)] out Boolean returnValue_);
         internal delegate IntPtr eVision_ESamplePoint_SetExternalObject_Delegate(IntPtr internalValue_, IntPtr externalObject, LifeCycleCallbackFunction callback);
 
         // EScratchDetectionParameters
-        internal delegate IntPtr eVision_EScratchDetectionParameters_CTor_EScratchDetectionParameters__eVision_ESpotPolarity_NewUnsignedInteger32_NewUnsignedInteger32_NewUnsignedInteger32_Delegate(out CsWrapper.eVision.EScratchDetectionParameters this_, CsWrapper.eVision.ESpotPolarity polarity, uint threshold, uint width, uint length);
+        internal delegate IntPtr eVision_EScratchDetectionParameters_CTor_EScratchDetectionParameters__eVision_ESpotPolarity_NewUnsignedInteger32_NewUnsignedInteger32_NewUnsignedInteger32_Delegate(out global::eVision.EScratchDetectionParameters this_, global::eVision.ESpotPolarity polarity, uint threshold, uint width, uint length);
         /// <summary>
         /// extraArgument is the left operand. Both structs are passed by ref and must keep a layout
         /// identical to the native one.
         /// </summary>
-        internal delegate IntPtr eVision_EScratchDetectionParameters_eVision_EScratchDetectionParameters_OperatorDifference_Boolean_eVision_EScratchDetectionParametersConst_Delegate(ref CsWrapper.eVision.EScratchDetectionParameters extraArgument, [MarshalAs(UnmanagedType.U1)] out Boolean returnValue_, ref CsWrapper.eVision.EScratchDetectionParameters other);
-        internal delegate IntPtr eVision_EScratchDetectionParameters_eVision_EScratchDetectionParameters_OperatorEquality_Boolean_eVision_EScratchDetectionParametersConst_Delegate(ref CsWrapper.eVision.EScratchDetectionParameters extraArgument, [MarshalAs(UnmanagedType.U1)] out Boolean returnValue_, ref CsWrapper.eVision.EScratchDetectionParameters other);
+        internal delegate IntPtr eVision_EScratchDetectionParameters_eVision_EScratchDetectionParameters_OperatorDifference_Boolean_eVision_EScratchDetectionParametersConst_Delegate(ref global::eVision.EScratchDetectionParameters extraArgument, [MarshalAs(UnmanagedType.U1)] out Boolean returnValue_, ref global::eVision.EScratchDetectionParameters other);
+        internal delegate IntPtr eVision_EScratchDetectionParameters_eVision_EScratchDetectionParameters_OperatorEquality_Boolean_eVision_EScratchDetectionParametersConst_Delegate(ref global::eVision.EScratchDetectionParameters extraArgument, [MarshalAs(UnmanagedType.U1)] out Boolean returnValue_, ref global::eVision.EScratchDetectionParameters other);
 
         // ESearchParamsType
-        internal delegate IntPtr eVision_ESearchParamsType_AddContrast__eVision_EMatrixCodeContrastMode_Delegate(IntPtr this_, CsWrapper.eVision.EMatrixCodeContrastMode searchContrast);
-        internal delegate IntPtr eVision_ESearchParamsType_AddFamily__eVision_EFamily_Delegate(IntPtr this_, CsWrapper.eVision.EFamily searchFamily);
-        internal delegate IntPtr eVision_ESearchParamsType_AddFlipping__eVision_EFlipping_Delegate(IntPtr this_, CsWrapper.eVision.EFlipping searchFlipping);
-        internal delegate IntPtr eVision_ESearchParamsType_AddLogicalSize__eVision_ELogicalSize_Delegate(IntPtr this_, CsWrapper.eVision.ELogicalSize searchLogicalSize);
+        internal delegate IntPtr eVision_ESearchParamsType_AddContrast__eVision_EMatrixCodeContrastMode_Delegate(IntPtr this_, global::eVision.EMatrixCodeContrastMode searchContrast);
+        internal delegate IntPtr eVision_ESearchParamsType_AddFamily__eVision_EFamily_Delegate(IntPtr this_, global::eVision.EFamily searchFamily);
+        internal delegate IntPtr eVision_ESearchParamsType_AddFlipping__eVision_EFlipping_Delegate(IntPtr this_, global::eVision.EFlipping searchFlipping);
+        internal delegate IntPtr eVision_ESearchParamsType_AddLogicalSize__eVision_ELogicalSize_Delegate(IntPtr this_, global::eVision.ELogicalSize searchLogicalSize);
         internal delegate IntPtr eVision_ESearchParamsType_ClearContrast__Delegate(IntPtr this_);
         internal delegate IntPtr eVision_ESearchParamsType_ClearFamily__Delegate(IntPtr this_);
         internal delegate IntPtr eVision_ESearchParamsType_ClearFlipping__Delegate(IntPtr this_);
@@ -229,27 +229,27 @@ namespace CsWrapper
         /// The index is a signed 32-bit value, unlike the unsigned indexes on ESamplePath. Its
         /// range is bounded by GetContrastCount.
         /// </summary>
-        internal delegate IntPtr eVision_ESearchParamsType_GetContrast_eVision_EMatrixCodeContrastMode_NewInteger32_Delegate(IntPtr this_, out CsWrapper.eVision.EMatrixCodeContrastMode returnValue_, Int32 index);
+        internal delegate IntPtr eVision_ESearchParamsType_GetContrast_eVision_EMatrixCodeContrastMode_NewInteger32_Delegate(IntPtr this_, out global::eVision.EMatrixCodeContrastMode returnValue_, Int32 index);
         internal delegate IntPtr eVision_ESearchParamsType_GetExternalObject_Delegate(IntPtr internalValue_, out IntPtr externalObject);
         internal delegate IntPtr eVision_ESearchParamsType_GetFamilyCount_NewInteger32_Const_Delegate(IntPtr this_, out Int32 returnValue_);
         /// <summary>
         /// The valid index range is bounded by GetFamilyCount.
         /// </summary>
-        internal delegate IntPtr eVision_ESearchParamsType_GetFamily_eVision_EFamily_NewInteger32_Delegate(IntPtr this_, out CsWrapper.eVision.EFamily returnValue_, Int32 index);
+        internal delegate IntPtr eVision_ESearchParamsType_GetFamily_eVision_EFamily_NewInteger32_Delegate(IntPtr this_, out global::eVision.EFamily returnValue_, Int32 index);
         internal delegate IntPtr eVision_ESearchParamsType_GetFlippingCount_NewInteger32_Const_Delegate(IntPtr this_, out Int32 returnValue_);
         /// <summary>
         /// The valid index range is bounded by GetFlippingCount.
         /// </summary>
-        internal delegate IntPtr eVision_ESearchParamsType_GetFlipping_eVision_EFlipping_NewInteger32_Delegate(IntPtr this_, out CsWrapper.eVision.EFlipping returnValue_, Int32 index);
+        internal delegate IntPtr eVision_ESearchParamsType_GetFlipping_eVision_EFlipping_NewInteger32_Delegate(IntPtr this_, out global::eVision.EFlipping returnValue_, Int32 index);
         internal delegate IntPtr eVision_ESearchParamsType_GetLogicalSizeCount_NewInteger32_Const_Delegate(IntPtr this_, out Int32 returnValue_);
         /// <summary>
         /// The valid index range is bounded by GetLogicalSizeCount.
         /// </summary>
-        internal delegate IntPtr eVision_ESearchParamsType_GetLogicalSize_eVision_ELogicalSize_NewInteger32_Delegate(IntPtr this_, out CsWrapper.eVision.ELogicalSize returnValue_, Int32 index);
-        internal delegate IntPtr eVision_ESearchParamsType_RemoveContrast__eVision_EMatrixCodeContrastMode_Delegate(IntPtr this_, CsWrapper.eVision.EMatrixCodeContrastMode searchContrast);
-        internal delegate IntPtr eVision_ESearchParamsType_RemoveFamily__eVision_EFamily_Delegate(IntPtr this_, CsWrapper.eVision.EFamily searchFamily);
-        internal delegate IntPtr eVision_ESearchParamsType_RemoveFlipping__eVision_EFlipping_Delegate(IntPtr this_, CsWrapper.eVision.EFlipping searchFlipping);
-        internal delegate IntPtr eVision_ESearchParamsType_RemoveLogicalSize__eVision_ELogicalSize_Delegate(IntPtr this_, CsWrapper.eVision.ELogicalSize searchLogicalSize);
+        internal delegate IntPtr eVision_ESearchParamsType_GetLogicalSize_eVision_ELogicalSize_NewInteger32_Delegate(IntPtr this_, out global::eVision.ELogicalSize returnValue_, Int32 index);
+        internal delegate IntPtr eVision_ESearchParamsType_RemoveContrast__eVision_EMatrixCodeContrastMode_Delegate(IntPtr this_, global::eVision.EMatrixCodeContrastMode searchContrast);
+        internal delegate IntPtr eVision_ESearchParamsType_RemoveFamily__eVision_EFamily_Delegate(IntPtr this_, global::eVision.EFamily searchFamily);
+        internal delegate IntPtr eVision_ESearchParamsType_RemoveFlipping__eVision_EFlipping_Delegate(IntPtr this_, global::eVision.EFlipping searchFlipping);
+        internal delegate IntPtr eVision_ESearchParamsType_RemoveLogicalSize__eVision_ELogicalSize_Delegate(IntPtr this_, global::eVision.ELogicalSize searchLogicalSize);
         internal delegate IntPtr eVision_ESearchParamsType_SetExternalObject_Delegate(IntPtr internalValue_, IntPtr externalObject, LifeCycleCallbackFunction callback);
 
         // ESerializer
@@ -273,7 +273,7 @@ namespace CsWrapper
         /// This overload adds a ESerializerFileWriterMode. The shorter overload leaves the mode to
         /// the native side.
         /// </summary>
-        internal delegate IntPtr eVision_ESerializer_CreateFileWriter_eVision_ESerializerUniquePtr_StringConstRef_eVision_ESerializerFileWriterMode_Delegate(out IntPtr returnValue_, ref InternalString filePath, CsWrapper.eVision.ESerializerFileWriterMode mode);
+        internal delegate IntPtr eVision_ESerializer_CreateFileWriter_eVision_ESerializerUniquePtr_StringConstRef_eVision_ESerializerFileWriterMode_Delegate(out IntPtr returnValue_, ref InternalString filePath, global::eVision.ESerializerFileWriterMode mode);
         internal delegate IntPtr eVision_ESerializer_CreateMemoryReader_eVision_ESerializerUniquePtr_StdVectorNewUnsignedInteger8ConstRef_Delegate(out IntPtr returnValue_, ref InternalStdVector bytes);
         /// <summary>
         /// buffer must hold at least size bytes and stay pinned or valid while the reader uses it.
@@ -338,7 +338,7 @@ namespace CsWrapper
         /// numFrames is signed, and the start and stop offsets plus orientation are trailing
         /// optional values. The frames come back as an InternalStdVector.
         /// </summary>
-        internal delegate IntPtr eVision_EShape_CreateFramesOnShape_StdVectoreVision_EFrame_NewInteger32_Float32_Float32_eVision_EFramesOrientation_Const_Delegate(IntPtr this_, out InternalStdVector returnValue_, Int32 numFrames, float startOffset, float stopOffset, CsWrapper.eVision.EFramesOrientation orientation);
+        internal delegate IntPtr eVision_EShape_CreateFramesOnShape_StdVectoreVision_EFrame_NewInteger32_Float32_Float32_eVision_EFramesOrientation_Const_Delegate(IntPtr this_, out InternalStdVector returnValue_, Int32 numFrames, float startOffset, float stopOffset, global::eVision.EFramesOrientation orientation);
         internal delegate IntPtr eVision_EShape_DTor_eVision_EShape_Delegate(IntPtr this_);
         /// <summary>
         /// x and y are integer cursor coordinates. The variants that follow append zoom and pan

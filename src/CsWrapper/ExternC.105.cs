@@ -1,6 +1,5 @@
 using System.Drawing.Imaging;
 using System.Windows;
-using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Xml.Serialization;
 using Microsoft.Win32.SafeHandles;

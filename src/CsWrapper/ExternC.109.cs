@@ -6,36 +6,20 @@ namespace CsWrapper
  {
 #pragma warning disable 1591
   /// <summary>
-  /// eVision_EColorVector_IndexOperator_eVision_EColor( ::eVision::EColorVector * self, uint index )
-  /// </summary>
-  internal delegate void eVision_EColorVector_IndexOperator_Getter_eVision_EColor_NewUnsignedInteger32_Delegate( IntPtr self,  uint index,  IntPtr _ref);
-  /// <summary>
   /// Every slot here starts out null and stays null until something assigns it, so calling one
   /// before that throws NullReferenceException. The getter has no out parameter, so _ref must
   /// already point to writable memory shaped like an EColor, and the native side fills it in.
   /// </summary>
   internal static eVision_EColorVector_IndexOperator_Getter_eVision_EColor_NewUnsignedInteger32_Delegate eVision_EColorVector_IndexOperator_Getter_eVision_EColor_NewUnsignedInteger32 {get; set;}
   /// <summary>
-  /// eVision_EColorVector_IndexOperator_Setter__uint_eVision_EColor( ::eVision::EColorVector * self, uint index, const ::eVision::EColor& color )
-  /// </summary>
-  internal delegate void eVision_EColorVector_IndexOperator_Setter__NewUnsignedInteger32_eVision_EColor_Delegate( IntPtr self,  uint index,  IntPtr color);
-  /// <summary>
   /// The index is uint, like the getter above, so a negative C# int has to be cast before it gets
   /// here, and a cast of -1 arrives as 4294967295. Color is a pointer to an existing native EColor.
   /// </summary>
   internal static eVision_EColorVector_IndexOperator_Setter__NewUnsignedInteger32_eVision_EColor_Delegate eVision_EColorVector_IndexOperator_Setter__NewUnsignedInteger32_eVision_EColor {get; set;}
   /// <summary>
-  /// eVision_EColorVector_AddElement__eVision_EColor( ::eVision::EColorVector * self, const ::eVision::EColor& color )
-  /// </summary>
-  internal delegate void eVision_EColorVector_AddElement__eVision_EColor_Delegate( IntPtr self,  IntPtr color);
-  /// <summary>
   /// Color is an address, so the EColor it points to must stay alive until the call returns.
   /// </summary>
   internal static eVision_EColorVector_AddElement__eVision_EColor_Delegate eVision_EColorVector_AddElement__eVision_EColor {get; set;}
-  /// <summary>
-  /// eVision_EColorVector_GetElement_eVision_EColor_int_Const( ::eVision::EColorVector * self, int index )
-  /// </summary>
-  internal delegate void eVision_EColorVector_GetElement_eVision_EColor_NewInteger32_Const_Delegate( IntPtr self,  int index,  IntPtr _ref);
   /// <summary>
   /// This pair takes a signed int index, while the indexer pair above takes uint. Code that
   /// switches between the two pairs has to convert the index type, and negative values only fit the
@@ -43,18 +27,10 @@ namespace CsWrapper
   /// </summary>
   internal static eVision_EColorVector_GetElement_eVision_EColor_NewInteger32_Const_Delegate eVision_EColorVector_GetElement_eVision_EColor_NewInteger32_Const {get; set;}
   /// <summary>
-  /// eVision_EColorVector_SetElement__int_eVision_EColor( ::eVision::EColorVector * self, int index, const ::eVision::EColor& color )
-  /// </summary>
-  internal delegate void eVision_EColorVector_SetElement__NewInteger32_eVision_EColor_Delegate( IntPtr self,  int index,  IntPtr color);
-  /// <summary>
   /// Same index type as GetElement, so a value read back from that slot can be passed straight
   /// through.
   /// </summary>
   internal static eVision_EColorVector_SetElement__NewInteger32_eVision_EColor_Delegate eVision_EColorVector_SetElement__NewInteger32_eVision_EColor {get; set;}
-  /// <summary>
-  /// eVision_EColorVector_GetRawDataPtr_const_void_ptr_Const( ::eVision::EColorVector * self )
-  /// </summary>
-  internal delegate void eVision_EColorVector_GetRawDataPtr_VoidPtr_Const_Delegate( IntPtr self, /*out*/ IntPtr retVal);
   /// <summary>
   /// RetVal is passed by value and not marked out. The native side can only report the raw address
   /// by writing through the pointer the caller supplies, so the caller must pass the address of a
@@ -62,302 +38,154 @@ namespace CsWrapper
   /// </summary>
   internal static eVision_EColorVector_GetRawDataPtr_VoidPtr_Const_Delegate eVision_EColorVector_GetRawDataPtr_VoidPtr_Const {get; set;}
   /// <summary>
-  /// eVision_EMergerParameters_GetExternalObject( ::eVision::EMergerParameters * self, /*out*/ EExternalObject* object )
-  /// </summary>
-  internal delegate void eVision_EMergerParameters_GetExternalObject_Delegate( IntPtr self, out IntPtr objectOut);
-  /// <summary>
   /// This is the only kind of parameter in the file marked out, so the marshaller copies the native
   /// result back into objectOut, and the caller does not need to allocate anything.
   /// </summary>
   internal static eVision_EMergerParameters_GetExternalObject_Delegate eVision_EMergerParameters_GetExternalObject {get; set;}
   /// <summary>
-  /// eVision_EMergerParameters_SetExternalObject( ::eVision::EMergerParameters * self, EExternalObject object )
-  /// </summary>
-  internal delegate void eVision_EMergerParameters_SetExternalObject_Delegate( IntPtr self,  IntPtr _object);
-  /// <summary>
   /// _object is handed over as a plain address, and nothing here changes who owns it.
   /// </summary>
   internal static eVision_EMergerParameters_SetExternalObject_Delegate eVision_EMergerParameters_SetExternalObject {get; set;}
-  /// <summary>
-  /// eVision_EMergerParameters_GetConcreteTypeName( ::eVision::EMergerParameters * self, /*out*/ char* val )
-  /// </summary>
-  internal delegate void eVision_EMergerParameters_GetConcreteTypeName_Delegate( IntPtr self, /*out*/ IntPtr val);
   /// <summary>
   /// Val is a char* buffer the caller supplies. Its size is not passed, so the caller has to size
   /// it for the longest name it expects.
   /// </summary>
   internal static eVision_EMergerParameters_GetConcreteTypeName_Delegate eVision_EMergerParameters_GetConcreteTypeName {get; set;}
   /// <summary>
-  /// eVision_EMergerParameters_CTor_EMergerParameters__eVision_EMergerParameters_Const_ref( const ::eVision::EMergerParameters& src )
-  /// </summary>
-  internal delegate void eVision_EMergerParameters_CTor_EMergerParameters__eVision_EMergerParametersConstRef_Delegate( IntPtr src, /*out*/ IntPtr retVal);
-  /// <summary>
   /// Copy constructor. Src must point to a live native EMergerParameters. The new object's address
   /// is written through retVal, which must point to a pointer-sized slot.
   /// </summary>
   internal static eVision_EMergerParameters_CTor_EMergerParameters__eVision_EMergerParametersConstRef_Delegate eVision_EMergerParameters_CTor_EMergerParameters__eVision_EMergerParametersConstRef {get; set;}
   /// <summary>
-  /// eVision_EMergerParameters_CTor_EMergerParameters__( /*out*/ ptr<void> retVal )
-  /// </summary>
-  internal delegate void eVision_EMergerParameters_CTor_EMergerParameters__Delegate( /*out*/ IntPtr retVal);
-  /// <summary>
   /// Default constructor. The only argument is the slot that receives the new address.
   /// </summary>
   internal static eVision_EMergerParameters_CTor_EMergerParameters__Delegate eVision_EMergerParameters_CTor_EMergerParameters_ {get; set;}
-  /// <summary>
-  /// eVision_EMergerParameters_DTor_eVision_EMergerParameters_( ::eVision::EMergerParameters * self )
-  /// </summary>
-  internal delegate void eVision_EMergerParameters_DTor_eVision_EMergerParameters_Delegate( IntPtr self);
   /// <summary>
   /// Releases the object at self. After this, self and every copy of that address must not be
   /// passed to any other slot.
   /// </summary>
   internal static eVision_EMergerParameters_DTor_eVision_EMergerParameters_Delegate eVision_EMergerParameters_DTor_eVision_EMergerParameters {get; set;}
   /// <summary>
-  /// eVision_EMergerParameters_GetMergerType_eVision_EMergerType_Const( ::eVision::EMergerParameters * self )
-  /// </summary>
-  internal delegate int eVision_EMergerParameters_GetMergerType_eVision_EMergerType_Const_Delegate( IntPtr self);
-  /// <summary>
   /// Returns the native EMergerType as int, because enums cross this boundary as their underlying
   /// value. The caller casts it back to the managed enum.
   /// </summary>
   internal static eVision_EMergerParameters_GetMergerType_eVision_EMergerType_Const_Delegate eVision_EMergerParameters_GetMergerType_eVision_EMergerType_Const {get; set;}
   /// <summary>
-  /// eVision_EDebevecMergerParameters_GetExternalObject( ::eVision::EDebevecMergerParameters * self, /*out*/ EExternalObject* object )
-  /// </summary>
-  internal delegate void eVision_EDebevecMergerParameters_GetExternalObject_Delegate( IntPtr self, out IntPtr objectOut);
-  /// <summary>
   /// Same out pattern as the other GetExternalObject slots, applied to EDebevecMergerParameters.
   /// </summary>
   internal static eVision_EDebevecMergerParameters_GetExternalObject_Delegate eVision_EDebevecMergerParameters_GetExternalObject {get; set;}
-  /// <summary>
-  /// eVision_EDebevecMergerParameters_SetExternalObject( ::eVision::EDebevecMergerParameters * self, EExternalObject object )
-  /// </summary>
-  internal delegate void eVision_EDebevecMergerParameters_SetExternalObject_Delegate( IntPtr self,  IntPtr _object);
   /// <summary>
   /// Takes the address by value, as the base type's setter does.
   /// </summary>
   internal static eVision_EDebevecMergerParameters_SetExternalObject_Delegate eVision_EDebevecMergerParameters_SetExternalObject {get; set;}
   /// <summary>
-  /// eVision_EDebevecMergerParameters_GetConcreteTypeName( ::eVision::EDebevecMergerParameters * self, /*out*/ char* val )
-  /// </summary>
-  internal delegate void eVision_EDebevecMergerParameters_GetConcreteTypeName_Delegate( IntPtr self, /*out*/ IntPtr val);
-  /// <summary>
   /// Caller-owned char* buffer, with no length passed.
   /// </summary>
   internal static eVision_EDebevecMergerParameters_GetConcreteTypeName_Delegate eVision_EDebevecMergerParameters_GetConcreteTypeName {get; set;}
-  /// <summary>
-  /// eVision_EDebevecMergerParameters_CTor_EDebevecMergerParameters__eVision_EDebevecMergerParameters_Const_ref( const ::eVision::EDebevecMergerParameters& src )
-  /// </summary>
-  internal delegate void eVision_EDebevecMergerParameters_CTor_EDebevecMergerParameters__eVision_EDebevecMergerParametersConstRef_Delegate( IntPtr src, /*out*/ IntPtr retVal);
   /// <summary>
   /// Src must be a live EDebevecMergerParameters. The new address is written through retVal.
   /// </summary>
   internal static eVision_EDebevecMergerParameters_CTor_EDebevecMergerParameters__eVision_EDebevecMergerParametersConstRef_Delegate eVision_EDebevecMergerParameters_CTor_EDebevecMergerParameters__eVision_EDebevecMergerParametersConstRef {get; set;}
   /// <summary>
-  /// eVision_EDebevecMergerParameters_CTor_EDebevecMergerParameters__( /*out*/ ptr<void> retVal )
-  /// </summary>
-  internal delegate void eVision_EDebevecMergerParameters_CTor_EDebevecMergerParameters__Delegate( /*out*/ IntPtr retVal);
-  /// <summary>
   /// Default constructor. It writes the new address through retVal.
   /// </summary>
   internal static eVision_EDebevecMergerParameters_CTor_EDebevecMergerParameters__Delegate eVision_EDebevecMergerParameters_CTor_EDebevecMergerParameters_ {get; set;}
-  /// <summary>
-  /// eVision_EDebevecMergerParameters_DTor_eVision_EDebevecMergerParameters_( ::eVision::EDebevecMergerParameters * self )
-  /// </summary>
-  internal delegate void eVision_EDebevecMergerParameters_DTor_eVision_EDebevecMergerParameters_Delegate( IntPtr self);
   /// <summary>
   /// Destructor. Once it returns, self must not be used again.
   /// </summary>
   internal static eVision_EDebevecMergerParameters_DTor_eVision_EDebevecMergerParameters_Delegate eVision_EDebevecMergerParameters_DTor_eVision_EDebevecMergerParameters {get; set;}
   /// <summary>
-  /// eVision_EToneMapperParameters_GetExternalObject( ::eVision::EToneMapperParameters * self, /*out*/ EExternalObject* object )
-  /// </summary>
-  internal delegate void eVision_EToneMapperParameters_GetExternalObject_Delegate( IntPtr self, out IntPtr objectOut);
-  /// <summary>
   /// The marshaller copies the result into objectOut, so no buffer is needed.
   /// </summary>
   internal static eVision_EToneMapperParameters_GetExternalObject_Delegate eVision_EToneMapperParameters_GetExternalObject {get; set;}
-  /// <summary>
-  /// eVision_EToneMapperParameters_SetExternalObject( ::eVision::EToneMapperParameters * self, EExternalObject object )
-  /// </summary>
-  internal delegate void eVision_EToneMapperParameters_SetExternalObject_Delegate( IntPtr self,  IntPtr _object);
   /// <summary>
   /// Takes an external-object address by value.
   /// </summary>
   internal static eVision_EToneMapperParameters_SetExternalObject_Delegate eVision_EToneMapperParameters_SetExternalObject {get; set;}
   /// <summary>
-  /// eVision_EToneMapperParameters_GetConcreteTypeName( ::eVision::EToneMapperParameters * self, /*out*/ char* val )
-  /// </summary>
-  internal delegate void eVision_EToneMapperParameters_GetConcreteTypeName_Delegate( IntPtr self, /*out*/ IntPtr val);
-  /// <summary>
   /// The caller supplies the buffer and its size is not passed.
   /// </summary>
   internal static eVision_EToneMapperParameters_GetConcreteTypeName_Delegate eVision_EToneMapperParameters_GetConcreteTypeName {get; set;}
-  /// <summary>
-  /// eVision_EToneMapperParameters_CTor_EToneMapperParameters__eVision_EToneMapperParameters_Const_ref( const ::eVision::EToneMapperParameters& src )
-  /// </summary>
-  internal delegate void eVision_EToneMapperParameters_CTor_EToneMapperParameters__eVision_EToneMapperParametersConstRef_Delegate( IntPtr src, /*out*/ IntPtr retVal);
   /// <summary>
   /// Copy constructor. Src must be live, and the result goes through retVal.
   /// </summary>
   internal static eVision_EToneMapperParameters_CTor_EToneMapperParameters__eVision_EToneMapperParametersConstRef_Delegate eVision_EToneMapperParameters_CTor_EToneMapperParameters__eVision_EToneMapperParametersConstRef {get; set;}
   /// <summary>
-  /// eVision_EToneMapperParameters_CTor_EToneMapperParameters__( /*out*/ ptr<void> retVal )
-  /// </summary>
-  internal delegate void eVision_EToneMapperParameters_CTor_EToneMapperParameters__Delegate( /*out*/ IntPtr retVal);
-  /// <summary>
   /// Default constructor. It writes the new address through retVal.
   /// </summary>
   internal static eVision_EToneMapperParameters_CTor_EToneMapperParameters__Delegate eVision_EToneMapperParameters_CTor_EToneMapperParameters_ {get; set;}
-  /// <summary>
-  /// eVision_EToneMapperParameters_DTor_eVision_EToneMapperParameters_( ::eVision::EToneMapperParameters * self )
-  /// </summary>
-  internal delegate void eVision_EToneMapperParameters_DTor_eVision_EToneMapperParameters_Delegate( IntPtr self);
   /// <summary>
   /// Destructor. Self is invalid afterwards.
   /// </summary>
   internal static eVision_EToneMapperParameters_DTor_eVision_EToneMapperParameters_Delegate eVision_EToneMapperParameters_DTor_eVision_EToneMapperParameters {get; set;}
   /// <summary>
-  /// eVision_EToneMapperParameters_GetGamma_float_Const( ::eVision::EToneMapperParameters * self )
-  /// </summary>
-  internal delegate float eVision_EToneMapperParameters_GetGamma_Float32_Const_Delegate( IntPtr self);
-  /// <summary>
   /// The float is returned directly, so no output buffer is involved.
   /// </summary>
   internal static eVision_EToneMapperParameters_GetGamma_Float32_Const_Delegate eVision_EToneMapperParameters_GetGamma_Float32_Const {get; set;}
-  /// <summary>
-  /// eVision_EToneMapperParameters_SetGamma__float( ::eVision::EToneMapperParameters * self, float val )
-  /// </summary>
-  internal delegate void eVision_EToneMapperParameters_SetGamma__Float32_Delegate( IntPtr self,  float val);
   /// <summary>
   /// The value is passed through unchanged. This signature puts no range check on it.
   /// </summary>
   internal static eVision_EToneMapperParameters_SetGamma__Float32_Delegate eVision_EToneMapperParameters_SetGamma__Float32 {get; set;}
   /// <summary>
-  /// eVision_EToneMapperParameters_GetToneMapperType_eVision_EToneMapperType_Const( ::eVision::EToneMapperParameters * self )
-  /// </summary>
-  internal delegate int eVision_EToneMapperParameters_GetToneMapperType_eVision_EToneMapperType_Const_Delegate( IntPtr self);
-  /// <summary>
   /// The enum comes back as int and must be cast back to EToneMapperType on the managed side.
   /// </summary>
   internal static eVision_EToneMapperParameters_GetToneMapperType_eVision_EToneMapperType_Const_Delegate eVision_EToneMapperParameters_GetToneMapperType_eVision_EToneMapperType_Const {get; set;}
-  /// <summary>
-  /// eVision_EDragoToneMapperParameters_GetExternalObject( ::eVision::EDragoToneMapperParameters * self, /*out*/ EExternalObject* object )
-  /// </summary>
-  internal delegate void eVision_EDragoToneMapperParameters_GetExternalObject_Delegate( IntPtr self, out IntPtr objectOut);
   /// <summary>
   /// Out parameter, so the marshaller copies the result back.
   /// </summary>
   internal static eVision_EDragoToneMapperParameters_GetExternalObject_Delegate eVision_EDragoToneMapperParameters_GetExternalObject {get; set;}
   /// <summary>
-  /// eVision_EDragoToneMapperParameters_SetExternalObject( ::eVision::EDragoToneMapperParameters * self, EExternalObject object )
-  /// </summary>
-  internal delegate void eVision_EDragoToneMapperParameters_SetExternalObject_Delegate( IntPtr self,  IntPtr _object);
-  /// <summary>
   /// Takes an address by value.
   /// </summary>
   internal static eVision_EDragoToneMapperParameters_SetExternalObject_Delegate eVision_EDragoToneMapperParameters_SetExternalObject {get; set;}
-  /// <summary>
-  /// eVision_EDragoToneMapperParameters_GetConcreteTypeName( ::eVision::EDragoToneMapperParameters * self, /*out*/ char* val )
-  /// </summary>
-  internal delegate void eVision_EDragoToneMapperParameters_GetConcreteTypeName_Delegate( IntPtr self, /*out*/ IntPtr val);
   /// <summary>
   /// The caller supplies the char* buffer and its size is not passed.
   /// </summary>
   internal static eVision_EDragoToneMapperParameters_GetConcreteTypeName_Delegate eVision_EDragoToneMapperParameters_GetConcreteTypeName {get; set;}
   /// <summary>
-  /// eVision_EDragoToneMapperParameters_CTor_EDragoToneMapperParameters__eVision_EDragoToneMapperParameters_Const_ref( const ::eVision::EDragoToneMapperParameters& src )
-  /// </summary>
-  internal delegate void eVision_EDragoToneMapperParameters_CTor_EDragoToneMapperParameters__eVision_EDragoToneMapperParametersConstRef_Delegate( IntPtr src, /*out*/ IntPtr retVal);
-  /// <summary>
   /// Copy constructor. Src must be live, and the result goes through retVal.
   /// </summary>
   internal static eVision_EDragoToneMapperParameters_CTor_EDragoToneMapperParameters__eVision_EDragoToneMapperParametersConstRef_Delegate eVision_EDragoToneMapperParameters_CTor_EDragoToneMapperParameters__eVision_EDragoToneMapperParametersConstRef {get; set;}
-  /// <summary>
-  /// eVision_EDragoToneMapperParameters_CTor_EDragoToneMapperParameters__( /*out*/ ptr<void> retVal )
-  /// </summary>
-  internal delegate void eVision_EDragoToneMapperParameters_CTor_EDragoToneMapperParameters__Delegate( /*out*/ IntPtr retVal);
   /// <summary>
   /// Default constructor. It writes the new address through retVal.
   /// </summary>
   internal static eVision_EDragoToneMapperParameters_CTor_EDragoToneMapperParameters__Delegate eVision_EDragoToneMapperParameters_CTor_EDragoToneMapperParameters_ {get; set;}
   /// <summary>
-  /// eVision_EDragoToneMapperParameters_DTor_eVision_EDragoToneMapperParameters_( ::eVision::EDragoToneMapperParameters * self )
-  /// </summary>
-  internal delegate void eVision_EDragoToneMapperParameters_DTor_eVision_EDragoToneMapperParameters_Delegate( IntPtr self);
-  /// <summary>
   /// Destructor. Self must not be used afterwards.
   /// </summary>
   internal static eVision_EDragoToneMapperParameters_DTor_eVision_EDragoToneMapperParameters_Delegate eVision_EDragoToneMapperParameters_DTor_eVision_EDragoToneMapperParameters {get; set;}
-  /// <summary>
-  /// eVision_EDragoToneMapperParameters_GetSaturation_float_Const( ::eVision::EDragoToneMapperParameters * self )
-  /// </summary>
-  internal delegate float eVision_EDragoToneMapperParameters_GetSaturation_Float32_Const_Delegate( IntPtr self);
   /// <summary>
   /// Returned directly as float.
   /// </summary>
   internal static eVision_EDragoToneMapperParameters_GetSaturation_Float32_Const_Delegate eVision_EDragoToneMapperParameters_GetSaturation_Float32_Const {get; set;}
   /// <summary>
-  /// eVision_EDragoToneMapperParameters_SetSaturation__float( ::eVision::EDragoToneMapperParameters * self, float val )
-  /// </summary>
-  internal delegate void eVision_EDragoToneMapperParameters_SetSaturation__Float32_Delegate( IntPtr self,  float val);
-  /// <summary>
   /// Passed through as given. Nothing here clamps the value.
   /// </summary>
   internal static eVision_EDragoToneMapperParameters_SetSaturation__Float32_Delegate eVision_EDragoToneMapperParameters_SetSaturation__Float32 {get; set;}
-  /// <summary>
-  /// eVision_EDragoToneMapperParameters_GetBias_float_Const( ::eVision::EDragoToneMapperParameters * self )
-  /// </summary>
-  internal delegate float eVision_EDragoToneMapperParameters_GetBias_Float32_Const_Delegate( IntPtr self);
   /// <summary>
   /// Returned directly as float.
   /// </summary>
   internal static eVision_EDragoToneMapperParameters_GetBias_Float32_Const_Delegate eVision_EDragoToneMapperParameters_GetBias_Float32_Const {get; set;}
   /// <summary>
-  /// eVision_EDragoToneMapperParameters_SetBias__float( ::eVision::EDragoToneMapperParameters * self, float val )
-  /// </summary>
-  internal delegate void eVision_EDragoToneMapperParameters_SetBias__Float32_Delegate( IntPtr self,  float val);
-  /// <summary>
   /// Passed through as given. Nothing here clamps the value.
   /// </summary>
   internal static eVision_EDragoToneMapperParameters_SetBias__Float32_Delegate eVision_EDragoToneMapperParameters_SetBias__Float32 {get; set;}
-  /// <summary>
-  /// eVision_EDrawableExtent_GetExternalObject( ::eVision::EDrawableExtent * self, /*out*/ EExternalObject* object )
-  /// </summary>
-  internal delegate void eVision_EDrawableExtent_GetExternalObject_Delegate( IntPtr self, out IntPtr objectOut);
   /// <summary>
   /// Out parameter, so the marshaller copies the result back.
   /// </summary>
   internal static eVision_EDrawableExtent_GetExternalObject_Delegate eVision_EDrawableExtent_GetExternalObject {get; set;}
   /// <summary>
-  /// eVision_EDrawableExtent_SetExternalObject( ::eVision::EDrawableExtent * self, EExternalObject object )
-  /// </summary>
-  internal delegate void eVision_EDrawableExtent_SetExternalObject_Delegate( IntPtr self,  IntPtr _object);
-  /// <summary>
   /// Takes an address by value.
   /// </summary>
   internal static eVision_EDrawableExtent_SetExternalObject_Delegate eVision_EDrawableExtent_SetExternalObject {get; set;}
-  /// <summary>
-  /// eVision_EDrawableExtent_GetConcreteTypeName( ::eVision::EDrawableExtent * self, /*out*/ char* val )
-  /// </summary>
-  internal delegate void eVision_EDrawableExtent_GetConcreteTypeName_Delegate( IntPtr self, /*out*/ IntPtr val);
   /// <summary>
   /// The caller supplies the char* buffer and its size is not passed.
   /// </summary>
   internal static eVision_EDrawableExtent_GetConcreteTypeName_Delegate eVision_EDrawableExtent_GetConcreteTypeName {get; set;}
   /// <summary>
-  /// eVision_EDrawableExtent_CTor_EDrawableExtent__( /*out*/ ptr<void> retVal )
-  /// </summary>
-  internal delegate void eVision_EDrawableExtent_CTor_EDrawableExtent__Delegate( /*out*/ IntPtr retVal);
-  /// <summary>
   /// Default constructor. It writes the new address through retVal.
   /// </summary>
   internal static eVision_EDrawableExtent_CTor_EDrawableExtent__Delegate eVision_EDrawableExtent_CTor_EDrawableExtent_ {get; set;}
-  /// <summary>
-  /// eVision_EDrawableExtent_CTor_EDrawableExtent__int_int_uint_uint( int left, int top, uint width, uint height, /*out*/ ptr<void> retVal )
-  /// </summary>
-  internal delegate void eVision_EDrawableExtent_CTor_EDrawableExtent__NewInteger32_NewInteger32_NewUnsignedInteger32_NewUnsignedInteger32_Delegate( int left,  int top,  uint width,  uint height, /*out*/ IntPtr retVal);
   /// <summary>
   /// Left and top are signed, so an extent may start at negative coordinates. Width and height are
   /// uint, so a negative C# size has to be cast and then wraps to a very large value. For example,
@@ -366,767 +194,391 @@ namespace CsWrapper
   /// </summary>
   internal static eVision_EDrawableExtent_CTor_EDrawableExtent__NewInteger32_NewInteger32_NewUnsignedInteger32_NewUnsignedInteger32_Delegate eVision_EDrawableExtent_CTor_EDrawableExtent__NewInteger32_NewInteger32_NewUnsignedInteger32_NewUnsignedInteger32 {get; set;}
   /// <summary>
-  /// eVision_EDrawableExtent_CTor_EDrawableExtent__eVision_EDrawableExtent_Const_ref( const ::eVision::EDrawableExtent& src )
-  /// </summary>
-  internal delegate void eVision_EDrawableExtent_CTor_EDrawableExtent__eVision_EDrawableExtentConstRef_Delegate( IntPtr src, /*out*/ IntPtr retVal);
-  /// <summary>
   /// Copy constructor. Src must be live, and the result goes through retVal.
   /// </summary>
   internal static eVision_EDrawableExtent_CTor_EDrawableExtent__eVision_EDrawableExtentConstRef_Delegate eVision_EDrawableExtent_CTor_EDrawableExtent__eVision_EDrawableExtentConstRef {get; set;}
   /// <summary>
-  /// eVision_EDrawableExtent_DTor_eVision_EDrawableExtent_( ::eVision::EDrawableExtent * self )
-  /// </summary>
-  internal delegate void eVision_EDrawableExtent_DTor_eVision_EDrawableExtent_Delegate( IntPtr self);
-  /// <summary>
   /// Destructor. Self must not be used afterwards.
   /// </summary>
   internal static eVision_EDrawableExtent_DTor_eVision_EDrawableExtent_Delegate eVision_EDrawableExtent_DTor_eVision_EDrawableExtent {get; set;}
-  /// <summary>
-  /// eVision_EDrawableExtent_IsInfinite_int_Const( ::eVision::EDrawableExtent * self )
-  /// </summary>
-  internal delegate int eVision_EDrawableExtent_IsInfinite_NewInteger32_Const_Delegate( IntPtr self);
   /// <summary>
   /// Despite the Is prefix, this returns int and not bool, so the caller has to treat any non-zero
   /// value as true.
   /// </summary>
   internal static eVision_EDrawableExtent_IsInfinite_NewInteger32_Const_Delegate eVision_EDrawableExtent_IsInfinite_NewInteger32_Const {get; set;}
   /// <summary>
-  /// eVision_EDrawableExtent_DoesContainPoint_bool_int_int_Const( ::eVision::EDrawableExtent * self, int x, int y )
-  /// </summary>
-  internal delegate bool eVision_EDrawableExtent_DoesContainPoint_Boolean_NewInteger32_NewInteger32_Const_Delegate( IntPtr self,  int x,  int y);
-  /// <summary>
   /// The bool return uses the default delegate marshalling, which is a 4-byte BOOL. A native
   /// function returning a 1-byte bool would need a MarshalAs attribute to match.
   /// </summary>
   internal static eVision_EDrawableExtent_DoesContainPoint_Boolean_NewInteger32_NewInteger32_Const_Delegate eVision_EDrawableExtent_DoesContainPoint_Boolean_NewInteger32_NewInteger32_Const {get; set;}
-  /// <summary>
-  /// eVision_EDrawableExtent_DoesContainHorizontalLine_bool_int_int_int_Const( ::eVision::EDrawableExtent * self, int y, int x1, int x2 )
-  /// </summary>
-  internal delegate bool eVision_EDrawableExtent_DoesContainHorizontalLine_Boolean_NewInteger32_NewInteger32_NewInteger32_Const_Delegate( IntPtr self,  int y,  int x1,  int x2);
   /// <summary>
   /// Argument order is y first, then x1 and x2, not x first. Swapping them still compiles because
   /// all three are int.
   /// </summary>
   internal static eVision_EDrawableExtent_DoesContainHorizontalLine_Boolean_NewInteger32_NewInteger32_NewInteger32_Const_Delegate eVision_EDrawableExtent_DoesContainHorizontalLine_Boolean_NewInteger32_NewInteger32_NewInteger32_Const {get; set;}
   /// <summary>
-  /// eVision_EDrawableExtent_DoesContainRectangle_bool_int_int_uint_uint_Const( ::eVision::EDrawableExtent * self, int x, int y, uint width, uint height )
-  /// </summary>
-  internal delegate bool eVision_EDrawableExtent_DoesContainRectangle_Boolean_NewInteger32_NewInteger32_NewUnsignedInteger32_NewUnsignedInteger32_Const_Delegate( IntPtr self,  int x,  int y,  uint width,  uint height);
-  /// <summary>
   /// X and y are signed, while width and height are uint, matching the extent constructor.
   /// </summary>
   internal static eVision_EDrawableExtent_DoesContainRectangle_Boolean_NewInteger32_NewInteger32_NewUnsignedInteger32_NewUnsignedInteger32_Const_Delegate eVision_EDrawableExtent_DoesContainRectangle_Boolean_NewInteger32_NewInteger32_NewUnsignedInteger32_NewUnsignedInteger32_Const {get; set;}
-  /// <summary>
-  /// eVision_EDrawableExtent_GetLeft_int_Const( ::eVision::EDrawableExtent * self )
-  /// </summary>
-  internal delegate int eVision_EDrawableExtent_GetLeft_NewInteger32_Const_Delegate( IntPtr self);
   /// <summary>
   /// Plain int return, with no out buffer.
   /// </summary>
   internal static eVision_EDrawableExtent_GetLeft_NewInteger32_Const_Delegate eVision_EDrawableExtent_GetLeft_NewInteger32_Const {get; set;}
   /// <summary>
-  /// eVision_EDrawableExtent_GetTop_int_Const( ::eVision::EDrawableExtent * self )
-  /// </summary>
-  internal delegate int eVision_EDrawableExtent_GetTop_NewInteger32_Const_Delegate( IntPtr self);
-  /// <summary>
   /// Plain int return, with no out buffer.
   /// </summary>
   internal static eVision_EDrawableExtent_GetTop_NewInteger32_Const_Delegate eVision_EDrawableExtent_GetTop_NewInteger32_Const {get; set;}
-  /// <summary>
-  /// eVision_EDrawableExtent_GetRightExclusive_int_Const( ::eVision::EDrawableExtent * self )
-  /// </summary>
-  internal delegate int eVision_EDrawableExtent_GetRightExclusive_NewInteger32_Const_Delegate( IntPtr self);
   /// <summary>
   /// The right edge is exclusive, so the last column inside the extent is this value minus one. For
   /// example, left 0 and width 4 means columns 0 to 3.
   /// </summary>
   internal static eVision_EDrawableExtent_GetRightExclusive_NewInteger32_Const_Delegate eVision_EDrawableExtent_GetRightExclusive_NewInteger32_Const {get; set;}
   /// <summary>
-  /// eVision_EDrawableExtent_GetBottomExclusive_int_Const( ::eVision::EDrawableExtent * self )
-  /// </summary>
-  internal delegate int eVision_EDrawableExtent_GetBottomExclusive_NewInteger32_Const_Delegate( IntPtr self);
-  /// <summary>
   /// The bottom edge is exclusive, in the same way as GetRightExclusive.
   /// </summary>
   internal static eVision_EDrawableExtent_GetBottomExclusive_NewInteger32_Const_Delegate eVision_EDrawableExtent_GetBottomExclusive_NewInteger32_Const {get; set;}
-  /// <summary>
-  /// eVision_EDrawableExtent_GetWidth_uint_Const( ::eVision::EDrawableExtent * self )
-  /// </summary>
-  internal delegate uint eVision_EDrawableExtent_GetWidth_NewUnsignedInteger32_Const_Delegate( IntPtr self);
   /// <summary>
   /// Returned as uint. Subtracting it in int code needs a cast to avoid a mixed-sign result.
   /// </summary>
   internal static eVision_EDrawableExtent_GetWidth_NewUnsignedInteger32_Const_Delegate eVision_EDrawableExtent_GetWidth_NewUnsignedInteger32_Const {get; set;}
   /// <summary>
-  /// eVision_EDrawableExtent_GetHeight_uint_Const( ::eVision::EDrawableExtent * self )
-  /// </summary>
-  internal delegate uint eVision_EDrawableExtent_GetHeight_NewUnsignedInteger32_Const_Delegate( IntPtr self);
-  /// <summary>
   /// Returned as uint, with the same casting concern as GetWidth.
   /// </summary>
   internal static eVision_EDrawableExtent_GetHeight_NewUnsignedInteger32_Const_Delegate eVision_EDrawableExtent_GetHeight_NewUnsignedInteger32_Const {get; set;}
-  /// <summary>
-  /// eVision_EFont_GetExternalObject( ::eVision::EFont * self, /*out*/ EExternalObject* object )
-  /// </summary>
-  internal delegate void eVision_EFont_GetExternalObject_Delegate( IntPtr self, out IntPtr objectOut);
   /// <summary>
   /// Out parameter, so the marshaller copies the result back.
   /// </summary>
   internal static eVision_EFont_GetExternalObject_Delegate eVision_EFont_GetExternalObject {get; set;}
   /// <summary>
-  /// eVision_EFont_SetExternalObject( ::eVision::EFont * self, EExternalObject object )
-  /// </summary>
-  internal delegate void eVision_EFont_SetExternalObject_Delegate( IntPtr self,  IntPtr _object);
-  /// <summary>
   /// Takes an address by value.
   /// </summary>
   internal static eVision_EFont_SetExternalObject_Delegate eVision_EFont_SetExternalObject {get; set;}
-  /// <summary>
-  /// eVision_EFont_GetConcreteTypeName( ::eVision::EFont * self, /*out*/ char* val )
-  /// </summary>
-  internal delegate void eVision_EFont_GetConcreteTypeName_Delegate( IntPtr self, /*out*/ IntPtr val);
   /// <summary>
   /// The caller supplies the char* buffer and its size is not passed.
   /// </summary>
   internal static eVision_EFont_GetConcreteTypeName_Delegate eVision_EFont_GetConcreteTypeName {get; set;}
   /// <summary>
-  /// eVision_EFont_CTor_EFont__( /*out*/ ptr<void> retVal )
-  /// </summary>
-  internal delegate void eVision_EFont_CTor_EFont__Delegate( /*out*/ IntPtr retVal);
-  /// <summary>
   /// Default constructor. It writes the new address through retVal.
   /// </summary>
   internal static eVision_EFont_CTor_EFont__Delegate eVision_EFont_CTor_EFont_ {get; set;}
-  /// <summary>
-  /// eVision_EFont_CTor_EFont__string_const_ref_int_eVision_EFontStyle( const ::std::string& family, int size, ::eVision::EFontStyle style, /*out*/ ptr<void> retVal )
-  /// </summary>
-  internal delegate void eVision_EFont_CTor_EFont__StringConstRef_NewInteger32_eVision_EFontStyle_Delegate( IntPtr family,  int size,  int style, /*out*/ IntPtr retVal);
   /// <summary>
   /// Family is a pointer to a native std::string, not a C# string, so the caller must build that
   /// string first and keep it alive for the call. Style crosses as the int value of EFontStyle.
   /// </summary>
   internal static eVision_EFont_CTor_EFont__StringConstRef_NewInteger32_eVision_EFontStyle_Delegate eVision_EFont_CTor_EFont__StringConstRef_NewInteger32_eVision_EFontStyle {get; set;}
   /// <summary>
-  /// eVision_EFont_CTor_EFont__string_const_ref_int( const ::std::string& family, int size, /*out*/ ptr<void> retVal )
-  /// </summary>
-  internal delegate void eVision_EFont_CTor_EFont__StringConstRef_NewInteger32_Delegate( IntPtr family,  int size, /*out*/ IntPtr retVal);
-  /// <summary>
   /// Same as the overload above but without a style argument. Family is still a pointer to a native
   /// string.
   /// </summary>
   internal static eVision_EFont_CTor_EFont__StringConstRef_NewInteger32_Delegate eVision_EFont_CTor_EFont__StringConstRef_NewInteger32 {get; set;}
   /// <summary>
-  /// eVision_EFont_CTor_EFont__eVision_EFont_Const_ref( const ::eVision::EFont& src )
-  /// </summary>
-  internal delegate void eVision_EFont_CTor_EFont__eVision_EFontConstRef_Delegate( IntPtr src, /*out*/ IntPtr retVal);
-  /// <summary>
   /// Copy constructor. Src must be a live EFont.
   /// </summary>
   internal static eVision_EFont_CTor_EFont__eVision_EFontConstRef_Delegate eVision_EFont_CTor_EFont__eVision_EFontConstRef {get; set;}
-  /// <summary>
-  /// eVision_EFont_DTor_eVision_EFont_( ::eVision::EFont * self )
-  /// </summary>
-  internal delegate void eVision_EFont_DTor_eVision_EFont_Delegate( IntPtr self);
   /// <summary>
   /// Destructor. Self must not be used afterwards.
   /// </summary>
   internal static eVision_EFont_DTor_eVision_EFont_Delegate eVision_EFont_DTor_eVision_EFont {get; set;}
   /// <summary>
-  /// eVision_EFont_IsValid_bool_Const( ::eVision::EFont * self )
-  /// </summary>
-  internal delegate bool eVision_EFont_IsValid_Boolean_Const_Delegate( IntPtr self);
-  /// <summary>
   /// The bool return uses the 4-byte default marshalling, as DoesContainPoint does.
   /// </summary>
   internal static eVision_EFont_IsValid_Boolean_Const_Delegate eVision_EFont_IsValid_Boolean_Const {get; set;}
-  /// <summary>
-  /// eVision_EFont_Serialize__eVision_Serializer_ptr( ::eVision::EFont * self, ::eVision::Serializer* ar )
-  /// </summary>
-  internal delegate void eVision_EFont_Serialize__eVision_ESerializerPtr_Delegate( IntPtr self,  IntPtr ar);
   /// <summary>
   /// Ar is a pointer to a native serializer that the caller owns.
   /// </summary>
   internal static eVision_EFont_Serialize__eVision_ESerializerPtr_Delegate eVision_EFont_Serialize__eVision_ESerializerPtr {get; set;}
   /// <summary>
-  /// eVision_EFont_Load__string_const_ref( ::eVision::EFont * self, const ::std::string& filePath )
-  /// </summary>
-  internal delegate void eVision_EFont_Load__StringConstRef_Delegate( IntPtr self,  IntPtr filePath);
-  /// <summary>
   /// FilePath is a pointer to a native std::string, not a managed string.
   /// </summary>
   internal static eVision_EFont_Load__StringConstRef_Delegate eVision_EFont_Load__StringConstRef {get; set;}
-  /// <summary>
-  /// eVision_EFont_Load__eVision_Serializer_ptr( ::eVision::EFont * self, ::eVision::Serializer* ar )
-  /// </summary>
-  internal delegate void eVision_EFont_Load__eVision_ESerializerPtr_Delegate( IntPtr self,  IntPtr ar);
   /// <summary>
   /// Ar is a pointer to a native serializer that the caller owns.
   /// </summary>
   internal static eVision_EFont_Load__eVision_ESerializerPtr_Delegate eVision_EFont_Load__eVision_ESerializerPtr {get; set;}
   /// <summary>
-  /// eVision_EFont_Save__string_const_ref( ::eVision::EFont * self, const ::std::string& filePath )
-  /// </summary>
-  internal delegate void eVision_EFont_Save__StringConstRef_Delegate( IntPtr self,  IntPtr filePath);
-  /// <summary>
   /// FilePath is a pointer to a native std::string.
   /// </summary>
   internal static eVision_EFont_Save__StringConstRef_Delegate eVision_EFont_Save__StringConstRef {get; set;}
-  /// <summary>
-  /// eVision_EFont_Save__eVision_Serializer_ptr( ::eVision::EFont * self, ::eVision::Serializer* ar )
-  /// </summary>
-  internal delegate void eVision_EFont_Save__eVision_ESerializerPtr_Delegate( IntPtr self,  IntPtr ar);
   /// <summary>
   /// Ar is a pointer to a native serializer that the caller owns.
   /// </summary>
   internal static eVision_EFont_Save__eVision_ESerializerPtr_Delegate eVision_EFont_Save__eVision_ESerializerPtr {get; set;}
   /// <summary>
-  /// eVision_EFont_GetFamily_string_Const( ::eVision::EFont * self, /*out*/ char* val )
-  /// </summary>
-  internal delegate void eVision_EFont_GetFamily_String_Const_Delegate( IntPtr self, /*out*/ IntPtr val);
-  /// <summary>
   /// The family name is written into a caller-supplied char* buffer, whose size is not passed.
   /// </summary>
   internal static eVision_EFont_GetFamily_String_Const_Delegate eVision_EFont_GetFamily_String_Const {get; set;}
-  /// <summary>
-  /// eVision_EFont_SetFamily__string_const_ref( ::eVision::EFont * self, const ::std::string& family )
-  /// </summary>
-  internal delegate void eVision_EFont_SetFamily__StringConstRef_Delegate( IntPtr self,  IntPtr family);
   /// <summary>
   /// Takes a pointer to a native std::string. Passing a char* here would not match the declared
   /// parameter.
   /// </summary>
   internal static eVision_EFont_SetFamily__StringConstRef_Delegate eVision_EFont_SetFamily__StringConstRef {get; set;}
   /// <summary>
-  /// eVision_EFont_GetSize_int_Const( ::eVision::EFont * self )
-  /// </summary>
-  internal delegate int eVision_EFont_GetSize_NewInteger32_Const_Delegate( IntPtr self);
-  /// <summary>
   /// Plain int return.
   /// </summary>
   internal static eVision_EFont_GetSize_NewInteger32_Const_Delegate eVision_EFont_GetSize_NewInteger32_Const {get; set;}
-  /// <summary>
-  /// eVision_EFont_SetSize__int( ::eVision::EFont * self, int size )
-  /// </summary>
-  internal delegate void eVision_EFont_SetSize__NewInteger32_Delegate( IntPtr self,  int size);
   /// <summary>
   /// The value is passed as given. The signature places no bound on size.
   /// </summary>
   internal static eVision_EFont_SetSize__NewInteger32_Delegate eVision_EFont_SetSize__NewInteger32 {get; set;}
   /// <summary>
-  /// eVision_EFont_GetStyle_eVision_EFontStyle_Const( ::eVision::EFont * self )
-  /// </summary>
-  internal delegate int eVision_EFont_GetStyle_eVision_EFontStyle_Const_Delegate( IntPtr self);
-  /// <summary>
   /// The enum comes back as int and must be cast to EFontStyle.
   /// </summary>
   internal static eVision_EFont_GetStyle_eVision_EFontStyle_Const_Delegate eVision_EFont_GetStyle_eVision_EFontStyle_Const {get; set;}
-  /// <summary>
-  /// eVision_EFont_SetStyle__eVision_EFontStyle( ::eVision::EFont * self, ::eVision::EFontStyle style )
-  /// </summary>
-  internal delegate void eVision_EFont_SetStyle__eVision_EFontStyle_Delegate( IntPtr self,  int style);
   /// <summary>
   /// The enum goes over as int.
   /// </summary>
   internal static eVision_EFont_SetStyle__eVision_EFontStyle_Delegate eVision_EFont_SetStyle__eVision_EFontStyle {get; set;}
   /// <summary>
-  /// eVision_EDrawAdapter_GetExternalObject( ::eVision::EDrawAdapter * self, /*out*/ EExternalObject* object )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_GetExternalObject_Delegate( IntPtr self, out IntPtr objectOut);
-  /// <summary>
   /// Out parameter, so the marshaller copies the result back.
   /// </summary>
   internal static eVision_EDrawAdapter_GetExternalObject_Delegate eVision_EDrawAdapter_GetExternalObject {get; set;}
-  /// <summary>
-  /// eVision_EDrawAdapter_SetExternalObject( ::eVision::EDrawAdapter * self, EExternalObject object )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_SetExternalObject_Delegate( IntPtr self,  IntPtr _object);
   /// <summary>
   /// Takes an address by value.
   /// </summary>
   internal static eVision_EDrawAdapter_SetExternalObject_Delegate eVision_EDrawAdapter_SetExternalObject {get; set;}
   /// <summary>
-  /// eVision_EDrawAdapter_GetConcreteTypeName( ::eVision::EDrawAdapter * self, /*out*/ char* val )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_GetConcreteTypeName_Delegate( IntPtr self, /*out*/ IntPtr val);
-  /// <summary>
   /// The caller supplies the char* buffer and its size is not passed.
   /// </summary>
   internal static eVision_EDrawAdapter_GetConcreteTypeName_Delegate eVision_EDrawAdapter_GetConcreteTypeName {get; set;}
-  /// <summary>
-  /// eVision_EDrawAdapter_DTor_eVision_EDrawAdapter_( ::eVision::EDrawAdapter * self )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_DTor_eVision_EDrawAdapter_Delegate( IntPtr self);
   /// <summary>
   /// This type has only a destructor slot here, so instances come from elsewhere. Self must not be
   /// used after this call.
   /// </summary>
   internal static eVision_EDrawAdapter_DTor_eVision_EDrawAdapter_Delegate eVision_EDrawAdapter_DTor_eVision_EDrawAdapter {get; set;}
   /// <summary>
-  /// eVision_EDrawAdapter_Polygon__eVision_EPolygon_Const_ref_eVision_EPen( ::eVision::EDrawAdapter * self, const ::eVision::EPolygon src, const ::eVision::EPen& pen )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_Polygon__eVision_EPolygonConstRef_eVision_EPen_Delegate( IntPtr self,  EPolygon src,  IntPtr pen);
-  /// <summary>
   /// EPolygon is passed as a managed value type, not an IntPtr, so its managed layout has to match
   /// the native one field for field. The pen is passed by address.
   /// </summary>
   internal static eVision_EDrawAdapter_Polygon__eVision_EPolygonConstRef_eVision_EPen_Delegate eVision_EDrawAdapter_Polygon__eVision_EPolygonConstRef_eVision_EPen {get; set;}
   /// <summary>
-  /// eVision_EDrawAdapter_Polygon__eVision_EPolygon_Const_ref( ::eVision::EDrawAdapter * self, const ::eVision::EPolygon src )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_Polygon__eVision_EPolygonConstRef_Delegate( IntPtr self,  EPolygon src);
-  /// <summary>
   /// Uses the same by-value EPolygon as the pen overload.
   /// </summary>
   internal static eVision_EDrawAdapter_Polygon__eVision_EPolygonConstRef_Delegate eVision_EDrawAdapter_Polygon__eVision_EPolygonConstRef {get; set;}
-  /// <summary>
-  /// eVision_EDrawAdapter_Ellipse__eVision_EEllipse_Const_ref_eVision_EPen( ::eVision::EDrawAdapter * self, const ::eVision::EEllipse& ellipse, const ::eVision::EPen& pen )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_Ellipse__eVision_EEllipseConstRef_eVision_EPen_Delegate( IntPtr self,  IntPtr ellipse,  IntPtr pen);
   /// <summary>
   /// Both the ellipse and the pen must point to live native objects.
   /// </summary>
   internal static eVision_EDrawAdapter_Ellipse__eVision_EEllipseConstRef_eVision_EPen_Delegate eVision_EDrawAdapter_Ellipse__eVision_EEllipseConstRef_eVision_EPen {get; set;}
   /// <summary>
-  /// eVision_EDrawAdapter_Ellipse__eVision_EEllipse_Const_ref( ::eVision::EDrawAdapter * self, const ::eVision::EEllipse& ellipse )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_Ellipse__eVision_EEllipseConstRef_Delegate( IntPtr self,  IntPtr ellipse);
-  /// <summary>
   /// The ellipse must point to a live native object.
   /// </summary>
   internal static eVision_EDrawAdapter_Ellipse__eVision_EEllipseConstRef_Delegate eVision_EDrawAdapter_Ellipse__eVision_EEllipseConstRef {get; set;}
-  /// <summary>
-  /// eVision_EDrawAdapter_RotatedEllipse__float_float_float_float_float_bool_eVision_EPen( ::eVision::EDrawAdapter * self, float centerX, float centerY, float radiusX, float radiusY, float angle, bool drawAsArc, const ::eVision::EPen& pen )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_RotatedEllipse__Float32_Float32_Float32_Float32_Float32_Boolean_eVision_EPen_Delegate( IntPtr self,  float centerX,  float centerY,  float radiusX,  float radiusY,  float angle,  bool drawAsArc,  IntPtr pen);
   /// <summary>
   /// The float arguments come before drawAsArc, and the pen comes last. The five floats are
   /// positional, so mixing up radius and angle still compiles.
   /// </summary>
   internal static eVision_EDrawAdapter_RotatedEllipse__Float32_Float32_Float32_Float32_Float32_Boolean_eVision_EPen_Delegate eVision_EDrawAdapter_RotatedEllipse__Float32_Float32_Float32_Float32_Float32_Boolean_eVision_EPen {get; set;}
   /// <summary>
-  /// eVision_EDrawAdapter_RotatedEllipse__float_float_float_float_float_bool( ::eVision::EDrawAdapter * self, float centerX, float centerY, float radiusX, float radiusY, float angle, bool drawAsArc )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_RotatedEllipse__Float32_Float32_Float32_Float32_Float32_Boolean_Delegate( IntPtr self,  float centerX,  float centerY,  float radiusX,  float radiusY,  float angle,  bool drawAsArc);
-  /// <summary>
   /// Same argument order as the pen overload above.
   /// </summary>
   internal static eVision_EDrawAdapter_RotatedEllipse__Float32_Float32_Float32_Float32_Float32_Boolean_Delegate eVision_EDrawAdapter_RotatedEllipse__Float32_Float32_Float32_Float32_Float32_Boolean {get; set;}
-  /// <summary>
-  /// eVision_EDrawAdapter_RotatedEllipse__eVision_EEllipse_Const_ref_bool_eVision_EPen( ::eVision::EDrawAdapter * self, const ::eVision::EEllipse& ellipse, bool drawAsArc, const ::eVision::EPen& pen )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_RotatedEllipse__eVision_EEllipseConstRef_Boolean_eVision_EPen_Delegate( IntPtr self,  IntPtr ellipse,  bool drawAsArc,  IntPtr pen);
   /// <summary>
   /// The ellipse is passed by address, then the arc flag, then the pen.
   /// </summary>
   internal static eVision_EDrawAdapter_RotatedEllipse__eVision_EEllipseConstRef_Boolean_eVision_EPen_Delegate eVision_EDrawAdapter_RotatedEllipse__eVision_EEllipseConstRef_Boolean_eVision_EPen {get; set;}
   /// <summary>
-  /// eVision_EDrawAdapter_RotatedEllipse__eVision_EEllipse_Const_ref_bool( ::eVision::EDrawAdapter * self, const ::eVision::EEllipse& ellipse, bool drawAsArc )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_RotatedEllipse__eVision_EEllipseConstRef_Boolean_Delegate( IntPtr self,  IntPtr ellipse,  bool drawAsArc);
-  /// <summary>
   /// The ellipse is passed by address, followed by the arc flag.
   /// </summary>
   internal static eVision_EDrawAdapter_RotatedEllipse__eVision_EEllipseConstRef_Boolean_Delegate eVision_EDrawAdapter_RotatedEllipse__eVision_EEllipseConstRef_Boolean {get; set;}
-  /// <summary>
-  /// eVision_EDrawAdapter_FilledEllipse__eVision_EEllipse_Const_ref_eVision_EPen_eVision_EBrush( ::eVision::EDrawAdapter * self, const ::eVision::EEllipse& ellipse, const ::eVision::EPen& pen, const ::eVision::EBrush& brush )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_FilledEllipse__eVision_EEllipseConstRef_eVision_EPen_eVision_EBrush_Delegate( IntPtr self,  IntPtr ellipse,  IntPtr pen,  IntPtr brush);
   /// <summary>
   /// The ellipse, pen and brush are all native addresses and must stay alive for the call.
   /// </summary>
   internal static eVision_EDrawAdapter_FilledEllipse__eVision_EEllipseConstRef_eVision_EPen_eVision_EBrush_Delegate eVision_EDrawAdapter_FilledEllipse__eVision_EEllipseConstRef_eVision_EPen_eVision_EBrush {get; set;}
   /// <summary>
-  /// eVision_EDrawAdapter_FilledEllipse__eVision_EEllipse_Const_ref_eVision_EPen( ::eVision::EDrawAdapter * self, const ::eVision::EEllipse& ellipse, const ::eVision::EPen& pen )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_FilledEllipse__eVision_EEllipseConstRef_eVision_EPen_Delegate( IntPtr self,  IntPtr ellipse,  IntPtr pen);
-  /// <summary>
   /// The ellipse and pen are native addresses.
   /// </summary>
   internal static eVision_EDrawAdapter_FilledEllipse__eVision_EEllipseConstRef_eVision_EPen_Delegate eVision_EDrawAdapter_FilledEllipse__eVision_EEllipseConstRef_eVision_EPen {get; set;}
-  /// <summary>
-  /// eVision_EDrawAdapter_FilledEllipse__eVision_EEllipse_Const_ref( ::eVision::EDrawAdapter * self, const ::eVision::EEllipse& ellipse )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_FilledEllipse__eVision_EEllipseConstRef_Delegate( IntPtr self,  IntPtr ellipse);
   /// <summary>
   /// The ellipse is a native address.
   /// </summary>
   internal static eVision_EDrawAdapter_FilledEllipse__eVision_EEllipseConstRef_Delegate eVision_EDrawAdapter_FilledEllipse__eVision_EEllipseConstRef {get; set;}
   /// <summary>
-  /// eVision_EDrawAdapter_FilledRotatedEllipse__float_float_float_float_float_eVision_EPen_eVision_EBrush( ::eVision::EDrawAdapter * self, float centerX, float centerY, float radiusX, float radiusY, float angle, const ::eVision::EPen& pen, const ::eVision::EBrush& brush )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_FilledRotatedEllipse__Float32_Float32_Float32_Float32_Float32_eVision_EPen_eVision_EBrush_Delegate( IntPtr self,  float centerX,  float centerY,  float radiusX,  float radiusY,  float angle,  IntPtr pen,  IntPtr brush);
-  /// <summary>
   /// Five positional floats, followed by the pen and brush addresses.
   /// </summary>
   internal static eVision_EDrawAdapter_FilledRotatedEllipse__Float32_Float32_Float32_Float32_Float32_eVision_EPen_eVision_EBrush_Delegate eVision_EDrawAdapter_FilledRotatedEllipse__Float32_Float32_Float32_Float32_Float32_eVision_EPen_eVision_EBrush {get; set;}
-  /// <summary>
-  /// eVision_EDrawAdapter_FilledRotatedEllipse__float_float_float_float_float_eVision_EPen( ::eVision::EDrawAdapter * self, float centerX, float centerY, float radiusX, float radiusY, float angle, const ::eVision::EPen& pen )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_FilledRotatedEllipse__Float32_Float32_Float32_Float32_Float32_eVision_EPen_Delegate( IntPtr self,  float centerX,  float centerY,  float radiusX,  float radiusY,  float angle,  IntPtr pen);
   /// <summary>
   /// Five positional floats, followed by the pen address.
   /// </summary>
   internal static eVision_EDrawAdapter_FilledRotatedEllipse__Float32_Float32_Float32_Float32_Float32_eVision_EPen_Delegate eVision_EDrawAdapter_FilledRotatedEllipse__Float32_Float32_Float32_Float32_Float32_eVision_EPen {get; set;}
   /// <summary>
-  /// eVision_EDrawAdapter_FilledRotatedEllipse__float_float_float_float_float( ::eVision::EDrawAdapter * self, float centerX, float centerY, float radiusX, float radiusY, float angle )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_FilledRotatedEllipse__Float32_Float32_Float32_Float32_Float32_Delegate( IntPtr self,  float centerX,  float centerY,  float radiusX,  float radiusY,  float angle);
-  /// <summary>
   /// Five positional floats only.
   /// </summary>
   internal static eVision_EDrawAdapter_FilledRotatedEllipse__Float32_Float32_Float32_Float32_Float32_Delegate eVision_EDrawAdapter_FilledRotatedEllipse__Float32_Float32_Float32_Float32_Float32 {get; set;}
-  /// <summary>
-  /// eVision_EDrawAdapter_FilledRotatedEllipse__eVision_EEllipse_Const_ref_eVision_EPen_eVision_EBrush( ::eVision::EDrawAdapter * self, const ::eVision::EEllipse& ellipse, const ::eVision::EPen& pen, const ::eVision::EBrush& brush )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_FilledRotatedEllipse__eVision_EEllipseConstRef_eVision_EPen_eVision_EBrush_Delegate( IntPtr self,  IntPtr ellipse,  IntPtr pen,  IntPtr brush);
   /// <summary>
   /// The ellipse, pen and brush are native addresses.
   /// </summary>
   internal static eVision_EDrawAdapter_FilledRotatedEllipse__eVision_EEllipseConstRef_eVision_EPen_eVision_EBrush_Delegate eVision_EDrawAdapter_FilledRotatedEllipse__eVision_EEllipseConstRef_eVision_EPen_eVision_EBrush {get; set;}
   /// <summary>
-  /// eVision_EDrawAdapter_FilledRotatedEllipse__eVision_EEllipse_Const_ref_eVision_EPen( ::eVision::EDrawAdapter * self, const ::eVision::EEllipse& ellipse, const ::eVision::EPen& pen )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_FilledRotatedEllipse__eVision_EEllipseConstRef_eVision_EPen_Delegate( IntPtr self,  IntPtr ellipse,  IntPtr pen);
-  /// <summary>
   /// The ellipse and pen are native addresses.
   /// </summary>
   internal static eVision_EDrawAdapter_FilledRotatedEllipse__eVision_EEllipseConstRef_eVision_EPen_Delegate eVision_EDrawAdapter_FilledRotatedEllipse__eVision_EEllipseConstRef_eVision_EPen {get; set;}
-  /// <summary>
-  /// eVision_EDrawAdapter_FilledRotatedEllipse__eVision_EEllipse_Const_ref( ::eVision::EDrawAdapter * self, const ::eVision::EEllipse& ellipse )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_FilledRotatedEllipse__eVision_EEllipseConstRef_Delegate( IntPtr self,  IntPtr ellipse);
   /// <summary>
   /// The ellipse is a native address.
   /// </summary>
   internal static eVision_EDrawAdapter_FilledRotatedEllipse__eVision_EEllipseConstRef_Delegate eVision_EDrawAdapter_FilledRotatedEllipse__eVision_EEllipseConstRef {get; set;}
   /// <summary>
-  /// eVision_EDrawAdapter_FilledPolygon__eVision_EPolygon_Const_ref_eVision_EPen_eVision_EBrush( ::eVision::EDrawAdapter * self, const ::eVision::EPolygon src, const ::eVision::EPen& pen, const ::eVision::EBrush& brush )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_FilledPolygon__eVision_EPolygonConstRef_eVision_EPen_eVision_EBrush_Delegate( IntPtr self,  EPolygon src,  IntPtr pen,  IntPtr brush);
-  /// <summary>
   /// EPolygon is passed by value, so its layout must match. The pen and brush are addresses.
   /// </summary>
   internal static eVision_EDrawAdapter_FilledPolygon__eVision_EPolygonConstRef_eVision_EPen_eVision_EBrush_Delegate eVision_EDrawAdapter_FilledPolygon__eVision_EPolygonConstRef_eVision_EPen_eVision_EBrush {get; set;}
-  /// <summary>
-  /// eVision_EDrawAdapter_FilledPolygon__eVision_EPolygon_Const_ref_eVision_EPen( ::eVision::EDrawAdapter * self, const ::eVision::EPolygon src, const ::eVision::EPen& pen )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_FilledPolygon__eVision_EPolygonConstRef_eVision_EPen_Delegate( IntPtr self,  EPolygon src,  IntPtr pen);
   /// <summary>
   /// EPolygon is passed by value, and the pen is passed by address.
   /// </summary>
   internal static eVision_EDrawAdapter_FilledPolygon__eVision_EPolygonConstRef_eVision_EPen_Delegate eVision_EDrawAdapter_FilledPolygon__eVision_EPolygonConstRef_eVision_EPen {get; set;}
   /// <summary>
-  /// eVision_EDrawAdapter_FilledPolygon__eVision_EPolygon_Const_ref( ::eVision::EDrawAdapter * self, const ::eVision::EPolygon src )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_FilledPolygon__eVision_EPolygonConstRef_Delegate( IntPtr self,  EPolygon src);
-  /// <summary>
   /// EPolygon is passed by value.
   /// </summary>
   internal static eVision_EDrawAdapter_FilledPolygon__eVision_EPolygonConstRef_Delegate eVision_EDrawAdapter_FilledPolygon__eVision_EPolygonConstRef {get; set;}
-  /// <summary>
-  /// eVision_EDrawAdapter_Text__string_const_ref_int_int_eVision_EBrush_eVision_ETextSizeConstraint( ::eVision::EDrawAdapter * self, const ::std::string& text, int x, int y, const ::eVision::EBrush& backColor, const ::eVision::ETextSizeConstraint& constraint )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_Text__StringConstRef_NewInteger32_NewInteger32_eVision_EBrush_eVision_ETextSizeConstraint_Delegate( IntPtr self,  IntPtr text,  int x,  int y,  IntPtr backColor,  IntPtr constraint);
   /// <summary>
   /// Text points to a native std::string. The backColor brush and constraint are addresses and must
   /// stay alive for the call.
   /// </summary>
   internal static eVision_EDrawAdapter_Text__StringConstRef_NewInteger32_NewInteger32_eVision_EBrush_eVision_ETextSizeConstraint_Delegate eVision_EDrawAdapter_Text__StringConstRef_NewInteger32_NewInteger32_eVision_EBrush_eVision_ETextSizeConstraint {get; set;}
   /// <summary>
-  /// eVision_EDrawAdapter_Text__string_const_ref_int_int_eVision_EBrush( ::eVision::EDrawAdapter * self, const ::std::string& text, int x, int y, const ::eVision::EBrush& backColor )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_Text__StringConstRef_NewInteger32_NewInteger32_eVision_EBrush_Delegate( IntPtr self,  IntPtr text,  int x,  int y,  IntPtr backColor);
-  /// <summary>
   /// Same as above, without a size constraint.
   /// </summary>
   internal static eVision_EDrawAdapter_Text__StringConstRef_NewInteger32_NewInteger32_eVision_EBrush_Delegate eVision_EDrawAdapter_Text__StringConstRef_NewInteger32_NewInteger32_eVision_EBrush {get; set;}
-  /// <summary>
-  /// eVision_EDrawAdapter_Text__string_const_ref_int_int( ::eVision::EDrawAdapter * self, const ::std::string& text, int x, int y )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_Text__StringConstRef_NewInteger32_NewInteger32_Delegate( IntPtr self,  IntPtr text,  int x,  int y);
   /// <summary>
   /// Only text and position are passed.
   /// </summary>
   internal static eVision_EDrawAdapter_Text__StringConstRef_NewInteger32_NewInteger32_Delegate eVision_EDrawAdapter_Text__StringConstRef_NewInteger32_NewInteger32 {get; set;}
   /// <summary>
-  /// eVision_EDrawAdapter_BackedText__string_const_ref_int_int_eVision_EBrush_eVision_EBrush_eVision_ETextSizeConstraint( ::eVision::EDrawAdapter * self, const ::std::string& text, int x, int y, const ::eVision::EBrush& foreColor, const ::eVision::EBrush& backColor, const ::eVision::ETextSizeConstraint& constraint )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_BackedText__StringConstRef_NewInteger32_NewInteger32_eVision_EBrush_eVision_EBrush_eVision_ETextSizeConstraint_Delegate( IntPtr self,  IntPtr text,  int x,  int y,  IntPtr foreColor,  IntPtr backColor,  IntPtr constraint);
-  /// <summary>
   /// ForeColor comes before backColor. Both are IntPtr, so swapping them still compiles.
   /// </summary>
   internal static eVision_EDrawAdapter_BackedText__StringConstRef_NewInteger32_NewInteger32_eVision_EBrush_eVision_EBrush_eVision_ETextSizeConstraint_Delegate eVision_EDrawAdapter_BackedText__StringConstRef_NewInteger32_NewInteger32_eVision_EBrush_eVision_EBrush_eVision_ETextSizeConstraint {get; set;}
-  /// <summary>
-  /// eVision_EDrawAdapter_BackedText__string_const_ref_int_int_eVision_EBrush_eVision_EBrush( ::eVision::EDrawAdapter * self, const ::std::string& text, int x, int y, const ::eVision::EBrush& foreColor, const ::eVision::EBrush& backColor )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_BackedText__StringConstRef_NewInteger32_NewInteger32_eVision_EBrush_eVision_EBrush_Delegate( IntPtr self,  IntPtr text,  int x,  int y,  IntPtr foreColor,  IntPtr backColor);
   /// <summary>
   /// ForeColor comes before backColor, as in the overload above.
   /// </summary>
   internal static eVision_EDrawAdapter_BackedText__StringConstRef_NewInteger32_NewInteger32_eVision_EBrush_eVision_EBrush_Delegate eVision_EDrawAdapter_BackedText__StringConstRef_NewInteger32_NewInteger32_eVision_EBrush_eVision_EBrush {get; set;}
   /// <summary>
-  /// eVision_EDrawAdapter_BackedText__string_const_ref_int_int_eVision_EBrush( ::eVision::EDrawAdapter * self, const ::std::string& text, int x, int y, const ::eVision::EBrush& backColor )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_BackedText__StringConstRef_NewInteger32_NewInteger32_eVision_EBrush_Delegate( IntPtr self,  IntPtr text,  int x,  int y,  IntPtr backColor);
-  /// <summary>
   /// Only one brush is passed, in the backColor position.
   /// </summary>
   internal static eVision_EDrawAdapter_BackedText__StringConstRef_NewInteger32_NewInteger32_eVision_EBrush_Delegate eVision_EDrawAdapter_BackedText__StringConstRef_NewInteger32_NewInteger32_eVision_EBrush {get; set;}
-  /// <summary>
-  /// eVision_EDrawAdapter_BackedText__string_const_ref_int_int( ::eVision::EDrawAdapter * self, const ::std::string& text, int x, int y )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_BackedText__StringConstRef_NewInteger32_NewInteger32_Delegate( IntPtr self,  IntPtr text,  int x,  int y);
   /// <summary>
   /// Only text and position are passed.
   /// </summary>
   internal static eVision_EDrawAdapter_BackedText__StringConstRef_NewInteger32_NewInteger32_Delegate eVision_EDrawAdapter_BackedText__StringConstRef_NewInteger32_NewInteger32 {get; set;}
   /// <summary>
-  /// eVision_EDrawAdapter_Image__eVision_EBaseROI_Const_ref( ::eVision::EDrawAdapter * self, const ::eVision::EBaseROI& image )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_Image__eVision_EBaseROIConstRef_Delegate( IntPtr self,  IntPtr image);
-  /// <summary>
   /// Image is the address of a native EBaseROI.
   /// </summary>
   internal static eVision_EDrawAdapter_Image__eVision_EBaseROIConstRef_Delegate eVision_EDrawAdapter_Image__eVision_EBaseROIConstRef {get; set;}
   /// <summary>
-  /// eVision_EDrawAdapter_Image__eVision_EROIBW8_Const_ref_eVision_EBW8Vector_ptr( ::eVision::EDrawAdapter * self, const ::eVision::EROIBW8& image, ::eVision::EBW8Vector* palette )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_Image__eVision_EROIBW8ConstRef_eVision_EBW8VectorPtr_Delegate( IntPtr self,  IntPtr image,  IntPtr palette);
-  /// <summary>
   /// Palette is a pointer to a native EBW8Vector.
   /// </summary>
   internal static eVision_EDrawAdapter_Image__eVision_EROIBW8ConstRef_eVision_EBW8VectorPtr_Delegate eVision_EDrawAdapter_Image__eVision_EROIBW8ConstRef_eVision_EBW8VectorPtr {get; set;}
-  /// <summary>
-  /// eVision_EDrawAdapter_Image__eVision_EROIBW8_Const_ref_eVision_EC24Vector_ptr( ::eVision::EDrawAdapter * self, const ::eVision::EROIBW8& image, ::eVision::EC24Vector* palette )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_Image__eVision_EROIBW8ConstRef_eVision_EC24VectorPtr_Delegate( IntPtr self,  IntPtr image,  IntPtr palette);
   /// <summary>
   /// This overload takes the same image type but an EC24Vector palette. Both palettes are IntPtr,
   /// so picking the wrong slot still compiles.
   /// </summary>
   internal static eVision_EDrawAdapter_Image__eVision_EROIBW8ConstRef_eVision_EC24VectorPtr_Delegate eVision_EDrawAdapter_Image__eVision_EROIBW8ConstRef_eVision_EC24VectorPtr {get; set;}
   /// <summary>
-  /// eVision_EDrawAdapter_DrawMask__eVision_EBaseROI_Const_ref_eVision_EBrush_Const_ref( ::eVision::EDrawAdapter * self, const ::eVision::EBaseROI& mask, const ::eVision::EBrush* maskColor )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_DrawMask__eVision_EBaseROIConstRef_eVision_EBrushConstRef_Delegate( IntPtr self,  IntPtr mask,  IntPtr maskColor);
-  /// <summary>
   /// MaskColor is declared const EBrush*, a pointer, while the name says ConstRef.
   /// </summary>
   internal static eVision_EDrawAdapter_DrawMask__eVision_EBaseROIConstRef_eVision_EBrushConstRef_Delegate eVision_EDrawAdapter_DrawMask__eVision_EBaseROIConstRef_eVision_EBrushConstRef {get; set;}
-  /// <summary>
-  /// eVision_EDrawAdapter_DrawMask__eVision_EBaseROI_Const_ref( ::eVision::EDrawAdapter * self, const ::eVision::EBaseROI& mask )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_DrawMask__eVision_EBaseROIConstRef_Delegate( IntPtr self,  IntPtr mask);
   /// <summary>
   /// Only the mask is passed.
   /// </summary>
   internal static eVision_EDrawAdapter_DrawMask__eVision_EBaseROIConstRef_Delegate eVision_EDrawAdapter_DrawMask__eVision_EBaseROIConstRef {get; set;}
   /// <summary>
-  /// eVision_EDrawAdapter_DrawMask__eVision_EBaseROI_Const_ref_float_float_float_float_eVision_EBrush_Const_ref( ::eVision::EDrawAdapter * self, const ::eVision::EBaseROI& mask, float left, float top, float xzoom, float yzoom, const ::eVision::EBrush* maskColor )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_DrawMask__eVision_EBaseROIConstRef_Float32_Float32_Float32_Float32_eVision_EBrushConstRef_Delegate( IntPtr self,  IntPtr mask,  float left,  float top,  float xzoom,  float yzoom,  IntPtr maskColor);
-  /// <summary>
   /// Left, top, xzoom and yzoom are positional floats placed between the mask and the color.
   /// </summary>
   internal static eVision_EDrawAdapter_DrawMask__eVision_EBaseROIConstRef_Float32_Float32_Float32_Float32_eVision_EBrushConstRef_Delegate eVision_EDrawAdapter_DrawMask__eVision_EBaseROIConstRef_Float32_Float32_Float32_Float32_eVision_EBrushConstRef {get; set;}
-  /// <summary>
-  /// eVision_EDrawAdapter_DrawMask__eVision_EBaseROI_Const_ref_float_float_float_float( ::eVision::EDrawAdapter * self, const ::eVision::EBaseROI& mask, float left, float top, float xzoom, float yzoom )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_DrawMask__eVision_EBaseROIConstRef_Float32_Float32_Float32_Float32_Delegate( IntPtr self,  IntPtr mask,  float left,  float top,  float xzoom,  float yzoom);
   /// <summary>
   /// Same as above, without the color.
   /// </summary>
   internal static eVision_EDrawAdapter_DrawMask__eVision_EBaseROIConstRef_Float32_Float32_Float32_Float32_Delegate eVision_EDrawAdapter_DrawMask__eVision_EBaseROIConstRef_Float32_Float32_Float32_Float32 {get; set;}
   /// <summary>
-  /// eVision_EDrawAdapter_ComputeTextSize_int_string_const_ref_int( ::eVision::EDrawAdapter * self, const ::std::string& text, int textSize )
-  /// </summary>
-  internal delegate int eVision_EDrawAdapter_ComputeTextSize_NewInteger32_StringConstRef_NewInteger32_Delegate( IntPtr self,  IntPtr text,  int textSize);
-  /// <summary>
   /// Text is a native std::string pointer. The result is returned as int.
   /// </summary>
   internal static eVision_EDrawAdapter_ComputeTextSize_NewInteger32_StringConstRef_NewInteger32_Delegate eVision_EDrawAdapter_ComputeTextSize_NewInteger32_StringConstRef_NewInteger32 {get; set;}
-  /// <summary>
-  /// eVision_EDrawAdapter_GetPen_eVision_EPen_Const( ::eVision::EDrawAdapter * self )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_GetPen_eVision_EPen_Const_Delegate( IntPtr self, /*out*/ IntPtr retVal);
   /// <summary>
   /// The pen is written through the caller's retVal, which must point to memory sized for an EPen.
   /// </summary>
   internal static eVision_EDrawAdapter_GetPen_eVision_EPen_Const_Delegate eVision_EDrawAdapter_GetPen_eVision_EPen_Const {get; set;}
   /// <summary>
-  /// eVision_EDrawAdapter_SetPen__eVision_EPen_Const_ref( ::eVision::EDrawAdapter * self, const ::eVision::EPen& src )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_SetPen__eVision_EPenConstRef_Delegate( IntPtr self,  IntPtr src);
-  /// <summary>
   /// Src must point to a live EPen.
   /// </summary>
   internal static eVision_EDrawAdapter_SetPen__eVision_EPenConstRef_Delegate eVision_EDrawAdapter_SetPen__eVision_EPenConstRef {get; set;}
-  /// <summary>
-  /// eVision_EDrawAdapter_GetBrush_eVision_EBrush_Const( ::eVision::EDrawAdapter * self )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_GetBrush_eVision_EBrush_Const_Delegate( IntPtr self, /*out*/ IntPtr retVal);
   /// <summary>
   /// The brush is written through the caller's retVal.
   /// </summary>
   internal static eVision_EDrawAdapter_GetBrush_eVision_EBrush_Const_Delegate eVision_EDrawAdapter_GetBrush_eVision_EBrush_Const {get; set;}
   /// <summary>
-  /// eVision_EDrawAdapter_SetBrush__eVision_EBrush_Const_ref( ::eVision::EDrawAdapter * self, const ::eVision::EBrush& src )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_SetBrush__eVision_EBrushConstRef_Delegate( IntPtr self,  IntPtr src);
-  /// <summary>
   /// Src must point to a live EBrush.
   /// </summary>
   internal static eVision_EDrawAdapter_SetBrush__eVision_EBrushConstRef_Delegate eVision_EDrawAdapter_SetBrush__eVision_EBrushConstRef {get; set;}
-  /// <summary>
-  /// eVision_EDrawAdapter_GetFont_eVision_EFont_Const( ::eVision::EDrawAdapter * self )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_GetFont_eVision_EFont_Const_Delegate( IntPtr self, /*out*/ IntPtr retVal);
   /// <summary>
   /// The font is written through the caller's retVal.
   /// </summary>
   internal static eVision_EDrawAdapter_GetFont_eVision_EFont_Const_Delegate eVision_EDrawAdapter_GetFont_eVision_EFont_Const {get; set;}
   /// <summary>
-  /// eVision_EDrawAdapter_SetFont__eVision_EFont_Const_ref( ::eVision::EDrawAdapter * self, const ::eVision::EFont& src )
-  /// </summary>
-  internal delegate void eVision_EDrawAdapter_SetFont__eVision_EFontConstRef_Delegate( IntPtr self,  IntPtr src);
-  /// <summary>
   /// Src must point to a live EFont.
   /// </summary>
   internal static eVision_EDrawAdapter_SetFont__eVision_EFontConstRef_Delegate eVision_EDrawAdapter_SetFont__eVision_EFontConstRef {get; set;}
-  /// <summary>
-  /// eVision_EEllipseRegion_GetExternalObject( ::eVision::EEllipseRegion * self, /*out*/ EExternalObject* object )
-  /// </summary>
-  internal delegate void eVision_EEllipseRegion_GetExternalObject_Delegate( IntPtr self, out IntPtr objectOut);
   /// <summary>
   /// Out parameter, so the marshaller copies the result back.
   /// </summary>
   internal static eVision_EEllipseRegion_GetExternalObject_Delegate eVision_EEllipseRegion_GetExternalObject {get; set;}
   /// <summary>
-  /// eVision_EEllipseRegion_SetExternalObject( ::eVision::EEllipseRegion * self, EExternalObject object )
-  /// </summary>
-  internal delegate void eVision_EEllipseRegion_SetExternalObject_Delegate( IntPtr self,  IntPtr _object);
-  /// <summary>
   /// Takes an address by value.
   /// </summary>
   internal static eVision_EEllipseRegion_SetExternalObject_Delegate eVision_EEllipseRegion_SetExternalObject {get; set;}
-  /// <summary>
-  /// eVision_EEllipseRegion_GetConcreteTypeName( ::eVision::EEllipseRegion * self, /*out*/ char* val )
-  /// </summary>
-  internal delegate void eVision_EEllipseRegion_GetConcreteTypeName_Delegate( IntPtr self, /*out*/ IntPtr val);
   /// <summary>
   /// The caller supplies the char* buffer and its size is not passed.
   /// </summary>
   internal static eVision_EEllipseRegion_GetConcreteTypeName_Delegate eVision_EEllipseRegion_GetConcreteTypeName {get; set;}
   /// <summary>
-  /// eVision_EEllipseRegion_CTor_EEllipseRegion__( /*out*/ ptr<void> retVal )
-  /// </summary>
-  internal delegate void eVision_EEllipseRegion_CTor_EEllipseRegion__Delegate( /*out*/ IntPtr retVal);
-  /// <summary>
   /// Default constructor. It writes the new address through retVal.
   /// </summary>
   internal static eVision_EEllipseRegion_CTor_EEllipseRegion__Delegate eVision_EEllipseRegion_CTor_EEllipseRegion_ {get; set;}
-  /// <summary>
-  /// eVision_EEllipseRegion_CTor_EEllipseRegion__float_float_float_float_float( float centerX, float centerY, float radiusX, float radiusY, float angle, /*out*/ ptr<void> retVal )
-  /// </summary>
-  internal delegate void eVision_EEllipseRegion_CTor_EEllipseRegion__Float32_Float32_Float32_Float32_Float32_Delegate( float centerX,  float centerY,  float radiusX,  float radiusY,  float angle, /*out*/ IntPtr retVal);
   /// <summary>
   /// Five positional floats, with retVal last.
   /// </summary>
   internal static eVision_EEllipseRegion_CTor_EEllipseRegion__Float32_Float32_Float32_Float32_Float32_Delegate eVision_EEllipseRegion_CTor_EEllipseRegion__Float32_Float32_Float32_Float32_Float32 {get; set;}
   /// <summary>
-  /// eVision_EEllipseRegion_CTor_EEllipseRegion__eVision_EPoint_Const_ref_float_float_float( const ::eVision::EPoint& center, float radiusX, float radiusY, float angle, /*out*/ ptr<void> retVal )
-  /// </summary>
-  internal delegate void eVision_EEllipseRegion_CTor_EEllipseRegion__eVision_EPointConstRef_Float32_Float32_Float32_Delegate( IntPtr center,  float radiusX,  float radiusY,  float angle, /*out*/ IntPtr retVal);
-  /// <summary>
   /// Center is the address of a native EPoint.
   /// </summary>
   internal static eVision_EEllipseRegion_CTor_EEllipseRegion__eVision_EPointConstRef_Float32_Float32_Float32_Delegate eVision_EEllipseRegion_CTor_EEllipseRegion__eVision_EPointConstRef_Float32_Float32_Float32 {get; set;}
-  /// <summary>
-  /// eVision_EEllipseRegion_CTor_EEllipseRegion__eVision_EPoint_Const_ref_eVision_EPoint_Const_ref_eVision_EPoint_Const_ref( const ::eVision::EPoint& center0, const ::eVision::EPoint& major, const ::eVision::EPoint& minor, /*out*/ ptr<void> retVal )
-  /// </summary>
-  internal delegate void eVision_EEllipseRegion_CTor_EEllipseRegion__eVision_EPointConstRef_eVision_EPointConstRef_eVision_EPointConstRef_Delegate( IntPtr center0,  IntPtr major,  IntPtr minor, /*out*/ IntPtr retVal);
   /// <summary>
   /// Three point addresses in the order center0, major, minor. All are IntPtr, so a wrong order
   /// still compiles.
   /// </summary>
   internal static eVision_EEllipseRegion_CTor_EEllipseRegion__eVision_EPointConstRef_eVision_EPointConstRef_eVision_EPointConstRef_Delegate eVision_EEllipseRegion_CTor_EEllipseRegion__eVision_EPointConstRef_eVision_EPointConstRef_eVision_EPointConstRef {get; set;}
   /// <summary>
-  /// eVision_EEllipseRegion_CTor_EEllipseRegion__eVision_EPoint_Const_ref_eVision_EPoint_Const_ref_eVision_EPoint_Const_ref_eVision_EPoint_Const_ref_eVision_EPoint_Const_ref( const ::eVision::EPoint& topLeft, const ::eVision::EPoint& topRight, const ::eVision::EPoint& bottomRight, const ::eVision::EPoint& bottomLeft, const ::eVision::EPoint& position, /*out*/ ptr<void> retVal )
-  /// </summary>
-  internal delegate void eVision_EEllipseRegion_CTor_EEllipseRegion__eVision_EPointConstRef_eVision_EPointConstRef_eVision_EPointConstRef_eVision_EPointConstRef_eVision_EPointConstRef_Delegate( IntPtr topLeft,  IntPtr topRight,  IntPtr bottomRight,  IntPtr bottomLeft,  IntPtr position, /*out*/ IntPtr retVal);
-  /// <summary>
   /// Five point addresses in the order topLeft, topRight, bottomRight, bottomLeft, position.
   /// </summary>
   internal static eVision_EEllipseRegion_CTor_EEllipseRegion__eVision_EPointConstRef_eVision_EPointConstRef_eVision_EPointConstRef_eVision_EPointConstRef_eVision_EPointConstRef_Delegate eVision_EEllipseRegion_CTor_EEllipseRegion__eVision_EPointConstRef_eVision_EPointConstRef_eVision_EPointConstRef_eVision_EPointConstRef_eVision_EPointConstRef {get; set;}
-  /// <summary>
-  /// eVision_EEllipseRegion_CTor_EEllipseRegion__eVision_EEllipse_Const_ref( const ::eVision::EEllipse& ellipse, /*out*/ ptr<void> retVal )
-  /// </summary>
-  internal delegate void eVision_EEllipseRegion_CTor_EEllipseRegion__eVision_EEllipseConstRef_Delegate( IntPtr ellipse, /*out*/ IntPtr retVal);
   /// <summary>
   /// The ellipse is the address of a native EEllipse.
   /// </summary>
   internal static eVision_EEllipseRegion_CTor_EEllipseRegion__eVision_EEllipseConstRef_Delegate eVision_EEllipseRegion_CTor_EEllipseRegion__eVision_EEllipseConstRef {get; set;}
   /// <summary>
-  /// eVision_EEllipseRegion_CTor_EEllipseRegion__eVision_EEllipseRegion_Const_ref( const ::eVision::EEllipseRegion& src, /*out*/ ptr<void> retVal )
-  /// </summary>
-  internal delegate void eVision_EEllipseRegion_CTor_EEllipseRegion__eVision_EEllipseRegionConstRef_Delegate( IntPtr src, /*out*/ IntPtr retVal);
-  /// <summary>
   /// Copy constructor. Src must be live.
   /// </summary>
   internal static eVision_EEllipseRegion_CTor_EEllipseRegion__eVision_EEllipseRegionConstRef_Delegate eVision_EEllipseRegion_CTor_EEllipseRegion__eVision_EEllipseRegionConstRef {get; set;}
   /// <summary>
-  /// eVision_EEllipseRegion_DTor_eVision_EEllipseRegion_( ::eVision::EEllipseRegion * self )
-  /// </summary>
-  internal delegate void eVision_EEllipseRegion_DTor_eVision_EEllipseRegion_Delegate( IntPtr self);
-  /// <summary>
   /// Destructor. Self must not be used afterwards.
   /// </summary>
   internal static eVision_EEllipseRegion_DTor_eVision_EEllipseRegion_Delegate eVision_EEllipseRegion_DTor_eVision_EEllipseRegion {get; set;}
-  /// <summary>
-  /// eVision_EEllipseRegion_Translate_eVision_ERegionUniquePtr_float_float_Const( /*out*/ ::eVision::ERegionUniquePtr* retVal, ::eVision::EEllipseRegion * self, float dx, float dy )
-  /// </summary>
-  internal delegate void eVision_EEllipseRegion_Translate_eVision_ERegionUniquePtr_Float32_Float32_Const_Delegate( /*out*/ IntPtr retVal,  IntPtr self,  float dx,  float dy);
   /// <summary>
   /// Unlike most slots, retVal comes first here and self comes second. The result is a new
   /// ERegionUniquePtr written through retVal, and self is left unchanged.
   /// </summary>
   internal static eVision_EEllipseRegion_Translate_eVision_ERegionUniquePtr_Float32_Float32_Const_Delegate eVision_EEllipseRegion_Translate_eVision_ERegionUniquePtr_Float32_Float32_Const {get; set;}
   /// <summary>
-  /// eVision_EEllipseRegion_Scale_eVision_ERegionUniquePtr_float_Const( /*out*/ ::eVision::ERegionUniquePtr* retVal, ::eVision::EEllipseRegion * self, float factor )
-  /// </summary>
-  internal delegate void eVision_EEllipseRegion_Scale_eVision_ERegionUniquePtr_Float32_Const_Delegate( /*out*/ IntPtr retVal,  IntPtr self,  float factor);
-  /// <summary>
   /// RetVal comes first. There is one uniform factor.
   /// </summary>
   internal static eVision_EEllipseRegion_Scale_eVision_ERegionUniquePtr_Float32_Const_Delegate eVision_EEllipseRegion_Scale_eVision_ERegionUniquePtr_Float32_Const {get; set;}
-  /// <summary>
-  /// eVision_EEllipseRegion_Scale_eVision_ERegionUniquePtr_float_float_Const( /*out*/ ::eVision::ERegionUniquePtr* retVal, ::eVision::EEllipseRegion * self, float scaleX, float scaleY )
-  /// </summary>
-  internal delegate void eVision_EEllipseRegion_Scale_eVision_ERegionUniquePtr_Float32_Float32_Const_Delegate( /*out*/ IntPtr retVal,  IntPtr self,  float scaleX,  float scaleY);
   /// <summary>
   /// RetVal comes first. There are separate X and Y factors.
   /// </summary>
   internal static eVision_EEllipseRegion_Scale_eVision_ERegionUniquePtr_Float32_Float32_Const_Delegate eVision_EEllipseRegion_Scale_eVision_ERegionUniquePtr_Float32_Float32_Const {get; set;}
   /// <summary>
-  /// eVision_EEllipseRegion_Rotate_eVision_ERegionUniquePtr_float_Const( /*out*/ ::eVision::ERegionUniquePtr* retVal, ::eVision::EEllipseRegion * self, float angle )
-  /// </summary>
-  internal delegate void eVision_EEllipseRegion_Rotate_eVision_ERegionUniquePtr_Float32_Const_Delegate( /*out*/ IntPtr retVal,  IntPtr self,  float angle);
-  /// <summary>
   /// RetVal comes first.
   /// </summary>
   internal static eVision_EEllipseRegion_Rotate_eVision_ERegionUniquePtr_Float32_Const_Delegate eVision_EEllipseRegion_Rotate_eVision_ERegionUniquePtr_Float32_Const {get; set;}
   /// <summary>
-  /// eVision_EEllipseRegion_Transform_eVision_ERegionUniquePtr_float_float_float_float_float_Const( /*out*/ ::eVision::ERegionUniquePtr* retVal, ::eVision::EEllipseRegion * self, float dx, float dy, float angle, float scaleX, float scaleY )
-  /// </summary>
-  internal delegate void eVision_EEllipseRegion_Transform_eVision_ERegionUniquePtr_Float32_Float32_Float32_Float32_Float32_Const_Delegate( /*out*/ IntPtr retVal,  IntPtr self,  float dx,  float dy,  float angle,  float scaleX,  float scaleY);
-  /// <summary>
   /// The order is dx, dy, angle, scaleX, scaleY, with retVal first.
   /// </summary>
   internal static eVision_EEllipseRegion_Transform_eVision_ERegionUniquePtr_Float32_Float32_Float32_Float32_Float32_Const_Delegate eVision_EEllipseRegion_Transform_eVision_ERegionUniquePtr_Float32_Float32_Float32_Float32_Float32_Const {get; set;}
-  /// <summary>
-  /// eVision_EEllipseRegion_HitTest_eVision_EEditionMode_int_int_eVision_EFrame_Const_ref_float_float_float_float_Const( ::eVision::EEllipseRegion * self, int handle, int x, int y, const ::eVision::EFrame& canvasFrame, float canvasLeft, float canvasTop, float zoomX, float zoomY )
-  /// </summary>
-  internal delegate int eVision_EEllipseRegion_HitTest_eVision_EEditionMode_NewInteger32_NewInteger32_eVision_EFrameConstRef_Float32_Float32_Float32_Float32_Const_Delegate( IntPtr self,  int handle,  int x,  int y,  IntPtr canvasFrame,  float canvasLeft,  float canvasTop,  float zoomX,  float zoomY);
   /// <summary>
   /// Returns the EEditionMode enum as int. The handle, x and y come before the frame address,
   /// followed by canvasLeft, canvasTop, zoomX and zoomY.

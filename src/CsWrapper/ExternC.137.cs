@@ -65,11 +65,6 @@ namespace CsWrapper
         /// </summary>
         internal unsafe delegate nint eVision_EC24_CTor_EC24__NewUnsignedInteger8_NewUnsignedInteger8_NewUnsignedInteger8_Delegate(out eVision.EC24 this_, byte c0, byte c1, byte c2);
         /// <summary>
-        /// This builds an EC24 from an RGB colour passed by reference. The colour struct layout
-        /// must match the native one.
-        /// </summary>
-        internal unsafe delegate nint eVision_EC24_CTor_EC24__eVision_ERGBColorConstRef_Delegate(out eVision.EC24 this_, ref eVision.ERGBColor rgbColor);
-        /// <summary>
         /// This is a static query with no this_ handle. It reports the native size of EC24, which
         /// the managed struct size can be checked against.
         /// </summary>

@@ -130,8 +130,11 @@ namespace CsWrapper {
     /// followed by the optional zoom and pan tail.
     /// </summary>
     internal unsafe delegate System.IntPtr eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_Const_Delegate(System.IntPtr this_, System.IntPtr graphicContext);
+    internal static eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_Const_Delegate eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_Const { get; set; }
     internal unsafe delegate System.IntPtr eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_Float32_Const_Delegate(System.IntPtr this_, System.IntPtr graphicContext, System.Single zoomX);
+    internal static eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_Float32_Const_Delegate eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_Float32_Const { get; set; }
     internal unsafe delegate System.IntPtr eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_Float32_Float32_Const_Delegate(System.IntPtr this_, System.IntPtr graphicContext, System.Single zoomX, System.Single zoomY);
+    internal static eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_Float32_Float32_Const_Delegate eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_Float32_Float32_Const { get; set; }
     internal unsafe delegate System.IntPtr eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_Float32_Float32_Float32_Const_Delegate(System.IntPtr this_, System.IntPtr graphicContext, System.Single zoomX, System.Single zoomY, System.Single panX);
     internal unsafe delegate System.IntPtr eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_Float32_Float32_Float32_Float32_Const_Delegate(System.IntPtr this_, System.IntPtr graphicContext, System.Single zoomX, System.Single zoomY, System.Single panX, System.Single panY);
     /// <summary>
@@ -139,10 +142,15 @@ namespace CsWrapper {
     /// position is what distinguishes it from the object-drawing calls, whose names are different.
     /// </summary>
     internal unsafe delegate System.IntPtr eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_UnsignedInteger32_Const_Delegate(System.IntPtr this_, System.IntPtr graphicContext, System.UInt32 layerIndex);
+    internal static eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_UnsignedInteger32_Const_Delegate eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_UnsignedInteger32_Const { get; set; }
     internal unsafe delegate System.IntPtr eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_UnsignedInteger32_Float32_Const_Delegate(System.IntPtr this_, System.IntPtr graphicContext, System.UInt32 layerIndex, System.Single zoomX);
+    internal static eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_UnsignedInteger32_Float32_Const_Delegate eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_UnsignedInteger32_Float32_Const { get; set; }
     internal unsafe delegate System.IntPtr eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_UnsignedInteger32_Float32_Float32_Const_Delegate(System.IntPtr this_, System.IntPtr graphicContext, System.UInt32 layerIndex, System.Single zoomX, System.Single zoomY);
+    internal static eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_UnsignedInteger32_Float32_Float32_Const_Delegate eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_UnsignedInteger32_Float32_Float32_Const { get; set; }
     internal unsafe delegate System.IntPtr eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_UnsignedInteger32_Float32_Float32_Float32_Const_Delegate(System.IntPtr this_, System.IntPtr graphicContext, System.UInt32 layerIndex, System.Single zoomX, System.Single zoomY, System.Single panX);
+    internal static eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_UnsignedInteger32_Float32_Float32_Float32_Const_Delegate eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_UnsignedInteger32_Float32_Float32_Float32_Const { get; set; }
     internal unsafe delegate System.IntPtr eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_UnsignedInteger32_Float32_Float32_Float32_Float32_Const_Delegate(System.IntPtr this_, System.IntPtr graphicContext, System.UInt32 layerIndex, System.Single zoomX, System.Single zoomY, System.Single panX, System.Single panY);
+    internal static eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_UnsignedInteger32_Float32_Float32_Float32_Float32_Const_Delegate eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_UnsignedInteger32_Float32_Float32_Float32_Float32_Const { get; set; }
     /// <summary>
     /// The element is passed as a raw native pointer. The object that owns it must stay reachable
     /// for the duration of the call, because an IntPtr alone does not prevent that object from
@@ -158,19 +166,29 @@ namespace CsWrapper {
     /// IntPtr is not rejected on the managed side of these delegates.
     /// </summary>
     internal unsafe delegate System.IntPtr eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_eVision_EObjectSelectionConstRef_Const_Delegate(System.IntPtr this_, System.IntPtr graphicContext, System.IntPtr selection);
+    internal static eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_eVision_EObjectSelectionConstRef_Const_Delegate eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_eVision_EObjectSelectionConstRef_Const { get; set; }
     internal unsafe delegate System.IntPtr eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_eVision_EObjectSelectionConstRef_Float32_Const_Delegate(System.IntPtr this_, System.IntPtr graphicContext, System.IntPtr selection, System.Single zoomX);
+    internal static eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_eVision_EObjectSelectionConstRef_Float32_Const_Delegate eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_eVision_EObjectSelectionConstRef_Float32_Const { get; set; }
     internal unsafe delegate System.IntPtr eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_eVision_EObjectSelectionConstRef_Float32_Float32_Const_Delegate(System.IntPtr this_, System.IntPtr graphicContext, System.IntPtr selection, System.Single zoomX, System.Single zoomY);
+    internal static eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_eVision_EObjectSelectionConstRef_Float32_Float32_Const_Delegate eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_eVision_EObjectSelectionConstRef_Float32_Float32_Const { get; set; }
     internal unsafe delegate System.IntPtr eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_eVision_EObjectSelectionConstRef_Float32_Float32_Float32_Const_Delegate(System.IntPtr this_, System.IntPtr graphicContext, System.IntPtr selection, System.Single zoomX, System.Single zoomY, System.Single panX);
+    internal static eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_eVision_EObjectSelectionConstRef_Float32_Float32_Float32_Const_Delegate eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_eVision_EObjectSelectionConstRef_Float32_Float32_Float32_Const { get; set; }
     internal unsafe delegate System.IntPtr eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_eVision_EObjectSelectionConstRef_Float32_Float32_Float32_Float32_Const_Delegate(System.IntPtr this_, System.IntPtr graphicContext, System.IntPtr selection, System.Single zoomX, System.Single zoomY, System.Single panX, System.Single panY);
+    internal static eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_eVision_EObjectSelectionConstRef_Float32_Float32_Float32_Float32_Const_Delegate eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_eVision_EObjectSelectionConstRef_Float32_Float32_Float32_Float32_Const { get; set; }
     /// <summary>
     /// elementIndex follows the selection and refers to an entry within that selection. It is
     /// distinct from the object and layer indices used in other overloads.
     /// </summary>
     internal unsafe delegate System.IntPtr eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_eVision_EObjectSelectionConstRef_UnsignedInteger32_Const_Delegate(System.IntPtr this_, System.IntPtr graphicContext, System.IntPtr selection, System.UInt32 elementIndex);
+    internal static eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_eVision_EObjectSelectionConstRef_UnsignedInteger32_Const_Delegate eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_eVision_EObjectSelectionConstRef_UnsignedInteger32_Const { get; set; }
     internal unsafe delegate System.IntPtr eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Const_Delegate(System.IntPtr this_, System.IntPtr graphicContext, System.IntPtr selection, System.UInt32 elementIndex, System.Single zoomX);
+    internal static eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Const_Delegate eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Const { get; set; }
     internal unsafe delegate System.IntPtr eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Float32_Const_Delegate(System.IntPtr this_, System.IntPtr graphicContext, System.IntPtr selection, System.UInt32 elementIndex, System.Single zoomX, System.Single zoomY);
+    internal static eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Float32_Const_Delegate eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Float32_Const { get; set; }
     internal unsafe delegate System.IntPtr eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Float32_Float32_Const_Delegate(System.IntPtr this_, System.IntPtr graphicContext, System.IntPtr selection, System.UInt32 elementIndex, System.Single zoomX, System.Single zoomY, System.Single panX);
+    internal static eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Float32_Float32_Const_Delegate eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Float32_Float32_Const { get; set; }
     internal unsafe delegate System.IntPtr eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Float32_Float32_Float32_Const_Delegate(System.IntPtr this_, System.IntPtr graphicContext, System.IntPtr selection, System.UInt32 elementIndex, System.Single zoomX, System.Single zoomY, System.Single panX, System.Single panY);
+    internal static eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Float32_Float32_Float32_Const_Delegate eVision_ECodedImage2_DrawWithCurrentPen__DrawingContext_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Float32_Float32_Float32_Const { get; set; }
     /// <summary>
     /// This is the plain Draw family. Its shape follows the WithCurrentPen family above: whole
     /// image, per layer, per element, per selection, and per selection entry. Each shape comes with

@@ -9,7 +9,7 @@ namespace CsWrapper {
     /// parameter instead of the return slot. Renaming a delegate or reordering its parameters
     /// breaks the match with the native signature, which is only checked at call time.
     /// </summary>
-    internal sealed class ExternC {
+    internal sealed partial class ExternC {
         /// <summary>
         /// A copy constructor receives the handle of the object to copy as other, and writes the
         /// new object's handle into this_. Because this_ is an out parameter, no handle needs to

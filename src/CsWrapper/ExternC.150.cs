@@ -5,11 +5,8 @@ using System.Runtime.InteropServices;
 using System.Drawing.Imaging;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
-using System.Windows.Forms;
-using SslControlsSpace;
 using System.Diagnostics.CodeAnalysis;
 using NLog;
-using Newtonsoft.Json;
 using System.Security.Cryptography;
 
 namespace CsWrapper

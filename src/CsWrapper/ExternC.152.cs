@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace CsWrapper
 {
-	internal sealed  class ExternC
+	internal sealed partial class ExternC
 	{
 		/// <summary>
 		/// Sets a full 7x7 kernel in one call. The two digits in each parameter name read column

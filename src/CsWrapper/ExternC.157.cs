@@ -10,7 +10,7 @@ namespace CsWrapper
     /// step with the native export, because the marshaller trusts the declared signature and a
     /// mismatch corrupts the stack or arguments rather than failing cleanly.
     /// </summary>
-    internal sealed class ExternC
+    internal sealed partial class ExternC
     {
         /// <summary>
         /// Every delegate takes the native object pointer as this_ and returns an IntPtr rather

@@ -9,7 +9,7 @@ namespace CsWrapper
     /// delegate returns an IntPtr status handle from the native side, and results come back through
     /// out parameters. Callers must check that handle before trusting any out value.
     /// </summary>
-    internal sealed class ExternC
+    internal sealed partial class ExternC
     {
         #region delegate implementations
         #region eVision.EPathVector

@@ -9,7 +9,7 @@ namespace CsWrapper
    /// counterpart in parameter count, order and types, because a mismatch is not detected when the
    /// call is made.
    /// </summary>
-   internal sealed class ExternC
+   internal sealed partial class ExternC
    {
       #region Function pointer types
 

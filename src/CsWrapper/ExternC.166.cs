@@ -1,5 +1,5 @@
 namespace CsWrapper {
-	internal sealed class ExternC {
+	internal sealed partial class ExternC {
 		/// <summary>
 		/// Each native default argument becomes its own delegate. Overloads that differ only in how
 		/// many trailing zoom and pan floats they take each need an exact-arity signature here,

@@ -1,4 +1,4 @@
-using eVisionException = eVision.EVisionException;
+using eVisionException = eVision.EException;
 using NLog;
 using System;
 using System.Runtime.InteropServices;

@@ -221,10 +221,10 @@ namespace CsWrapper
         internal delegate nint eVision_Easy3D_EMesh_Load__StringConstRef_Delegate(nint this_, ref InternalString path);
         internal delegate nint eVision_Easy3D_EMesh_Load__eVision_ESerializerPtr_Delegate(nint this_, nint serializer);
         /// <summary>
-        /// binary is a one-byte bool. The overload without it is a separate native entry point, not
-        /// a default argument.
+        /// binary is a one-byte bool (1 or 0). The overload without it is a separate native entry
+        /// point, not a default argument.
         /// </summary>
-        internal delegate nint eVision_Easy3D_EMesh_SaveSTL__StringConstRef_Boolean_Const_Delegate(nint this_, ref InternalString path, [MarshalAs(UnmanagedType.U1)] bool binary);
+        internal delegate nint eVision_Easy3D_EMesh_SaveSTL__StringConstRef_Boolean_Const_Delegate(nint this_, ref InternalString path, byte binary);
         internal delegate nint eVision_Easy3D_EMesh_SaveSTL__StringConstRef_Const_Delegate(nint this_, ref InternalString path);
         internal delegate nint eVision_Easy3D_EMesh_Save__StringConstRef_Delegate(nint this_, ref InternalString path);
         internal delegate nint eVision_Easy3D_EMesh_Save__eVision_ESerializerPtr_Delegate(nint this_, nint serializer);

@@ -1,12 +1,10 @@
 using CsWrapper;
 using eVision;
-using eVision.Base;
 using eVision.Easy3D;
 using eVision.Legacy;
 using System;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
-using Trace = eVision.Trace;
 
 namespace CsWrapper
 {

@@ -1,15 +1,9 @@
 using System;
 using System.Linq;
 using System.Runtime.InteropServices;
-using CsCommonAPITypes;
-using CsCommonAPITypes.eVision;
-using static CsCommonAPITypes.eVision.eVisionAPI_GetterMethods;
-using static CsCommonAPITypes.eVision.eVisionAPI_EFrame_DataMethods;
-using static CsCommonAPITypes.eVision.eVisionAPI_ECircle_DataMethods;
 
 using eVision;
 using eVision.Easy3D;
-using static CsCommonAPITypes.eCommonAPITypes;
 
 namespace CsWrapper
 {

@@ -38,7 +38,7 @@ namespace CsWrapper
         /// The symbology list comes back as a native vector wrapper, not a managed array. Its
         /// elements have to be read through InternalStdVector.
         /// </summary>
-        internal delegate nint eVision_EasyBarCode2_EBarCode_GetSymbologies_StdVectoreVision_EasyBarCode2_EBarCodeSymbologies_Const_Delegate(nint this_, out global::eVision.InternalStdVector returnValue_);
+        internal delegate nint eVision_EasyBarCode2_EBarCode_GetSymbologies_StdVectoreVision_EasyBarCode2_EBarCodeSymbologies_Const_Delegate(nint this_, out InternalStdVector returnValue_);
         internal delegate nint eVision_EasyBarCode2_EBarCode_GetSymbology_eVision_EasyBarCode2_EBarCodeSymbologies_Const_Delegate(nint this_, out eVision.EasyBarCode2.EBarCodeSymbologies returnValue_);
         internal delegate nint eVision_EasyBarCode2_EBarCode_HasGradingParameters_Boolean_Const_Delegate(nint this_, [MarshalAs(UnmanagedType.U1)]out bool returnValue_);
         /// <summary>
@@ -46,7 +46,7 @@ namespace CsWrapper
         /// caller must keep a reference to the delegate for as long as the native object can call
         /// it. Otherwise the garbage collector may free it and the call would land on freed memory.
         /// </summary>
-        internal delegate nint eVision_EasyBarCode2_EBarCode_SetExternalObject_Delegate(nint internalValue_, nint externalObject, global::eVision.LifeCycleCallbackFunction callback);
+        internal delegate nint eVision_EasyBarCode2_EBarCode_SetExternalObject_Delegate(nint internalValue_, nint externalObject, LifeCycleCallbackFunction callback);
         /// <summary>
         /// The frame result is a native handle returned through out nint. The caller has to wrap it
         /// and take ownership. Two overloads exist, with and without a reference frame, because

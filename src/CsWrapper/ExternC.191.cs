@@ -12,7 +12,7 @@ namespace CsWrapper {
 	/// Every delegate returns nint and hands its actual result back through an out parameter, so
 	/// the return value is never the requested data.
 	/// </summary>
-	internal sealed class ExternC {
+	internal sealed partial class ExternC {
 		/// <summary>
 		/// Two-alpha form of the transparent heatmap; the next overload takes a single alpha
 		/// instead. Both return the new image as a handle in returnValue_, and this_ is the result

@@ -2,7 +2,7 @@ using System.Runtime.InteropServices;
 
 namespace CsWrapper
 {
-    internal sealed class ExternC
+    internal sealed partial class ExternC
     {
         /// <summary>
         /// Applies the segmenter to one image. The result comes back as a new native handle in

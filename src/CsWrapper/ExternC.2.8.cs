@@ -5,6 +5,9 @@ namespace CsWrapper
 {
     internal sealed unsafe partial class ExternC
     {
+        /// <summary>Calling convention of the native entry points bound below.</summary>
+        internal const CallingConvention NativeCallConv = CallingConvention.Cdecl;
+
         /// <summary>
         /// Instance calls take the native object handle as this_ in first position. The path is
         /// passed as a string struct by reference, so the native side reads it through the caller's

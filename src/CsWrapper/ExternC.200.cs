@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Euresys.Open_eVision_26_10.eVisionCs;
 
 namespace CsWrapper
 {

@@ -63,61 +63,73 @@ namespace CsWrapper
         /// Binary moments calculation by numerical integration.
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_BinaryMoments__eVision_EROIBW16ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate(IntPtr sourceImage, UInt32 threshold, out float M, out float Mx, out float My);
+        internal static eVision_EasyImage_BinaryMoments__eVision_EROIBW16ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate eVision_EasyImage_BinaryMoments__eVision_EROIBW16ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref { get; set; }
 
         /// <summary>
         /// Binary moments calculation by numerical integration.
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_BinaryMoments__eVision_EROIBW16ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate(IntPtr sourceImage, UInt32 threshold, out float M, out float Mx, out float My, out float Mxx, out float Mxy, out float Myy);
+        internal static eVision_EasyImage_BinaryMoments__eVision_EROIBW16ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate eVision_EasyImage_BinaryMoments__eVision_EROIBW16ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref { get; set; }
 
         /// <summary>
         /// Binary moments calculation by numerical integration.
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_BinaryMoments__eVision_EROIBW16ConstPtr_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate(IntPtr sourceImage, IntPtr mask, UInt32 threshold, out float M, out float Mx, out float My);
+        internal static eVision_EasyImage_BinaryMoments__eVision_EROIBW16ConstPtr_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate eVision_EasyImage_BinaryMoments__eVision_EROIBW16ConstPtr_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref { get; set; }
 
         /// <summary>
         /// Binary moments calculation by numerical integration.
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_BinaryMoments__eVision_EROIBW16ConstPtr_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate(IntPtr sourceImage, IntPtr mask, UInt32 threshold, out float M, out float Mx, out float My, out float Mxx, out float Mxy, out float Myy);
+        internal static eVision_EasyImage_BinaryMoments__eVision_EROIBW16ConstPtr_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate eVision_EasyImage_BinaryMoments__eVision_EROIBW16ConstPtr_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref { get; set; }
 
         /// <summary>
         /// Binary moments calculation by numerical integration.
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_BinaryMoments__eVision_EROIBW16ConstPtr_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate(IntPtr sourceImage, IntPtr region, UInt32 threshold, out float M, out float Mx, out float My);
+        internal static eVision_EasyImage_BinaryMoments__eVision_EROIBW16ConstPtr_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate eVision_EasyImage_BinaryMoments__eVision_EROIBW16ConstPtr_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref { get; set; }
 
         /// <summary>
         /// Binary moments calculation by numerical integration.
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_BinaryMoments__eVision_EROIBW16ConstPtr_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate(IntPtr sourceImage, IntPtr region, UInt32 threshold, out float M, out float Mx, out float My, out float Mxx, out float Mxy, out float Myy);
+        internal static eVision_EasyImage_BinaryMoments__eVision_EROIBW16ConstPtr_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate eVision_EasyImage_BinaryMoments__eVision_EROIBW16ConstPtr_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref { get; set; }
 
         /// <summary>
         /// Binary moments calculation by numerical integration.
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_BinaryMoments__eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate(IntPtr sourceImage, UInt32 threshold, out float M, out float Mx, out float My);
+        internal static eVision_EasyImage_BinaryMoments__eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate eVision_EasyImage_BinaryMoments__eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref { get; set; }
 
         /// <summary>
         /// Binary moments calculation by numerical integration.
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_BinaryMoments__eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate(IntPtr sourceImage, UInt32 threshold, out float M, out float Mx, out float My, out float Mxx, out float Mxy, out float Myy);
+        internal static eVision_EasyImage_BinaryMoments__eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate eVision_EasyImage_BinaryMoments__eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref { get; set; }
 
         /// <summary>
         /// Binary moments calculation by numerical integration.
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_BinaryMoments__eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate(IntPtr sourceImage, IntPtr mask, UInt32 threshold, out float M, out float Mx, out float My);
+        internal static eVision_EasyImage_BinaryMoments__eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate eVision_EasyImage_BinaryMoments__eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref { get; set; }
 
         /// <summary>
         /// Binary moments calculation by numerical integration.
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_BinaryMoments__eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate(IntPtr sourceImage, IntPtr mask, UInt32 threshold, out float M, out float Mx, out float My, out float Mxx, out float Mxy, out float Myy);
+        internal static eVision_EasyImage_BinaryMoments__eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate eVision_EasyImage_BinaryMoments__eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref { get; set; }
 
         /// <summary>
         /// Binary moments calculation by numerical integration.
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_BinaryMoments__eVision_EROIBW8ConstPtr_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate(IntPtr sourceImage, IntPtr region, UInt32 threshold, out float M, out float Mx, out float My);
+        internal static eVision_EasyImage_BinaryMoments__eVision_EROIBW8ConstPtr_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Delegate eVision_EasyImage_BinaryMoments__eVision_EROIBW8ConstPtr_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref { get; set; }
 
         /// <summary>
         /// Binary moments calculation by numerical integration.
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_BinaryMoments__eVision_EROIBW8ConstPtr_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate(IntPtr sourceImage, IntPtr region, UInt32 threshold, out float M, out float Mx, out float My, out float Mxx, out float Mxy, out float Myy);
+        internal static eVision_EasyImage_BinaryMoments__eVision_EROIBW8ConstPtr_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate eVision_EasyImage_BinaryMoments__eVision_EROIBW8ConstPtr_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref { get; set; }
 
         /// <summary>
         /// Grayscale extraction of dark features less than the structure element size via subtraction from the open (min and max) image. No border.

@@ -8,7 +8,7 @@ namespace CsWrapper;
 /// pointer-sized: 4 bytes in a 32-bit process, 8 in a 64-bit one. Handles therefore round-trip in
 /// either process, while copying one into an int would drop the upper 4 bytes on 64-bit.
 /// </summary>
-internal sealed class ExternC
+internal sealed partial class ExternC
 {
     /// <summary>
     /// Every handle here is an nint, so the compiler cannot tell an image from a region or a frame,

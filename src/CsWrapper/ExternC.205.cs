@@ -1,7 +1,7 @@
 using System;
 namespace CsWrapper
 {
-    internal sealed class ExternC
+    internal sealed partial class ExternC
     {
         /// <summary>
         /// Roberts on BW16 is declared only in these two forms, both taking a region and a
@@ -168,38 +168,38 @@ namespace CsWrapper
         internal delegate System.IntPtr eVision_EasyImage_ConvolUniform__eVision_EROIC24Ptr_eVision_ERegionConstRef_eVision_EROIC24Ptr_NewUnsignedInteger32_NewUnsignedInteger32_Delegate(System.IntPtr sourceImage, System.IntPtr region, System.IntPtr destinationImage, uint halfOfKernelWidth, uint halfOfKernelHeight);
         /// <summary>
         /// Unlike every other delegate here, the first argument is a pixel value typed as
-        /// CsWrapper.eVision.EBW16 rather than an IntPtr handle. How it crosses to native code
+        /// global::eVision.EBW16 rather than an IntPtr handle. How it crosses to native code
         /// therefore depends on how that type is declared, and changing its fields changes what the
         /// native side receives. The destination always comes last, after the optional region and
         /// frame.
         /// </summary>
-        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EBW16_eVision_EROIBW16Ptr_Delegate(CsWrapper.eVision.EBW16 constant, System.IntPtr destinationImage);
-        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EBW16_eVision_ERegionConstRef_eVision_EFrameConstRef_eVision_EROIBW16Ptr_Delegate(CsWrapper.eVision.EBW16 constant, System.IntPtr region, System.IntPtr frame, System.IntPtr destinationImage);
-        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EBW16_eVision_ERegionConstRef_eVision_EROIBW16Ptr_Delegate(CsWrapper.eVision.EBW16 constant, System.IntPtr region, System.IntPtr destinationImage);
+        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EBW16_eVision_EROIBW16Ptr_Delegate(global::eVision.EBW16 constant, System.IntPtr destinationImage);
+        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EBW16_eVision_ERegionConstRef_eVision_EFrameConstRef_eVision_EROIBW16Ptr_Delegate(global::eVision.EBW16 constant, System.IntPtr region, System.IntPtr frame, System.IntPtr destinationImage);
+        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EBW16_eVision_ERegionConstRef_eVision_EROIBW16Ptr_Delegate(global::eVision.EBW16 constant, System.IntPtr region, System.IntPtr destinationImage);
         /// <summary>
         /// BW32, C24A and C48 appear in this class only as Copy targets. No convolution delegate
         /// here accepts those image kinds.
         /// </summary>
-        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EBW32_eVision_EROIBW32Ptr_Delegate(CsWrapper.eVision.EBW32 constant, System.IntPtr destinationImage);
-        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EBW32_eVision_ERegionConstRef_eVision_EFrameConstRef_eVision_EROIBW32Ptr_Delegate(CsWrapper.eVision.EBW32 constant, System.IntPtr region, System.IntPtr frame, System.IntPtr destinationImage);
-        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EBW32_eVision_ERegionConstRef_eVision_EROIBW32Ptr_Delegate(CsWrapper.eVision.EBW32 constant, System.IntPtr region, System.IntPtr destinationImage);
-        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EBW8_eVision_EROIBW8Ptr_Delegate(CsWrapper.eVision.EBW8 constant, System.IntPtr destinationImage);
-        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EBW8_eVision_ERegionConstRef_eVision_EFrameConstRef_eVision_EROIBW8Ptr_Delegate(CsWrapper.eVision.EBW8 constant, System.IntPtr region, System.IntPtr frame, System.IntPtr destinationImage);
-        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EBW8_eVision_ERegionConstRef_eVision_EROIBW8Ptr_Delegate(CsWrapper.eVision.EBW8 constant, System.IntPtr region, System.IntPtr destinationImage);
+        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EBW32_eVision_EROIBW32Ptr_Delegate(global::eVision.EBW32 constant, System.IntPtr destinationImage);
+        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EBW32_eVision_ERegionConstRef_eVision_EFrameConstRef_eVision_EROIBW32Ptr_Delegate(global::eVision.EBW32 constant, System.IntPtr region, System.IntPtr frame, System.IntPtr destinationImage);
+        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EBW32_eVision_ERegionConstRef_eVision_EROIBW32Ptr_Delegate(global::eVision.EBW32 constant, System.IntPtr region, System.IntPtr destinationImage);
+        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EBW8_eVision_EROIBW8Ptr_Delegate(global::eVision.EBW8 constant, System.IntPtr destinationImage);
+        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EBW8_eVision_ERegionConstRef_eVision_EFrameConstRef_eVision_EROIBW8Ptr_Delegate(global::eVision.EBW8 constant, System.IntPtr region, System.IntPtr frame, System.IntPtr destinationImage);
+        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EBW8_eVision_ERegionConstRef_eVision_EROIBW8Ptr_Delegate(global::eVision.EBW8 constant, System.IntPtr region, System.IntPtr destinationImage);
         /// <summary>
         /// Each constant type is paired with the image type of the same name, so a C24A value goes
         /// to a C24A destination and a C24 value to a C24 destination. Only the constant argument
         /// is type-checked; the destination handle is not.
         /// </summary>
-        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EC24A_eVision_EROIC24APtr_Delegate(CsWrapper.eVision.EC24A constant, System.IntPtr destinationImage);
-        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EC24A_eVision_ERegionConstRef_eVision_EFrameConstRef_eVision_EROIC24APtr_Delegate(CsWrapper.eVision.EC24A constant, System.IntPtr region, System.IntPtr frame, System.IntPtr destinationImage);
-        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EC24A_eVision_ERegionConstRef_eVision_EROIC24APtr_Delegate(CsWrapper.eVision.EC24A constant, System.IntPtr region, System.IntPtr destinationImage);
-        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EC24_eVision_EROIC24Ptr_Delegate(CsWrapper.eVision.EC24 constant, System.IntPtr destinationImage);
-        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EC24_eVision_ERegionConstRef_eVision_EFrameConstRef_eVision_EROIC24Ptr_Delegate(CsWrapper.eVision.EC24 constant, System.IntPtr region, System.IntPtr frame, System.IntPtr destinationImage);
-        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EC24_eVision_ERegionConstRef_eVision_EROIC24Ptr_Delegate(CsWrapper.eVision.EC24 constant, System.IntPtr region, System.IntPtr destinationImage);
-        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EC48_eVision_EROIC48Ptr_Delegate(CsWrapper.eVision.EC48 constant, System.IntPtr destinationImage);
-        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EC48_eVision_ERegionConstRef_eVision_EFrameConstRef_eVision_EROIC48Ptr_Delegate(CsWrapper.eVision.EC48 constant, System.IntPtr region, System.IntPtr frame, System.IntPtr destinationImage);
-        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EC48_eVision_ERegionConstRef_eVision_EROIC48Ptr_Delegate(CsWrapper.eVision.EC48 constant, System.IntPtr region, System.IntPtr destinationImage);
+        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EC24A_eVision_EROIC24APtr_Delegate(global::eVision.EC24A constant, System.IntPtr destinationImage);
+        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EC24A_eVision_ERegionConstRef_eVision_EFrameConstRef_eVision_EROIC24APtr_Delegate(global::eVision.EC24A constant, System.IntPtr region, System.IntPtr frame, System.IntPtr destinationImage);
+        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EC24A_eVision_ERegionConstRef_eVision_EROIC24APtr_Delegate(global::eVision.EC24A constant, System.IntPtr region, System.IntPtr destinationImage);
+        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EC24_eVision_EROIC24Ptr_Delegate(global::eVision.EC24 constant, System.IntPtr destinationImage);
+        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EC24_eVision_ERegionConstRef_eVision_EFrameConstRef_eVision_EROIC24Ptr_Delegate(global::eVision.EC24 constant, System.IntPtr region, System.IntPtr frame, System.IntPtr destinationImage);
+        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EC24_eVision_ERegionConstRef_eVision_EROIC24Ptr_Delegate(global::eVision.EC24 constant, System.IntPtr region, System.IntPtr destinationImage);
+        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EC48_eVision_EROIC48Ptr_Delegate(global::eVision.EC48 constant, System.IntPtr destinationImage);
+        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EC48_eVision_ERegionConstRef_eVision_EFrameConstRef_eVision_EROIC48Ptr_Delegate(global::eVision.EC48 constant, System.IntPtr region, System.IntPtr frame, System.IntPtr destinationImage);
+        internal delegate System.IntPtr eVision_EasyImage_Copy__eVision_EC48_eVision_ERegionConstRef_eVision_EROIC48Ptr_Delegate(global::eVision.EC48 constant, System.IntPtr region, System.IntPtr destinationImage);
         /// <summary>
         /// Image-to-image Copy encodes the source as ConstPtr, while every convolution source is a
         /// plain Ptr. Both still arrive as IntPtr, so nothing on the managed side enforces that

@@ -319,19 +319,25 @@ namespace CsWrapper
         /// not used for them. The threshold is unsigned, so it can never be negative.
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_GravityCenter__eVision_EROIBW16ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Delegate(IntPtr sourceImage, uint threshold, out float gravityX, out float gravityY);
+        internal static eVision_EasyImage_GravityCenter__eVision_EROIBW16ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Delegate eVision_EasyImage_GravityCenter__eVision_EROIBW16ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref { get; set; }
         
         /// <summary>
         /// The mask is always an 8-bit ROI, even when the source is 16-bit.
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_GravityCenter__eVision_EROIBW16ConstPtr_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Delegate(IntPtr sourceImage, IntPtr mask, uint threshold, out float gravityX, out float gravityY);
+        internal static eVision_EasyImage_GravityCenter__eVision_EROIBW16ConstPtr_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Delegate eVision_EasyImage_GravityCenter__eVision_EROIBW16ConstPtr_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref { get; set; }
         
         internal delegate IntPtr eVision_EasyImage_GravityCenter__eVision_EROIBW16ConstPtr_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Delegate(IntPtr sourceImage, IntPtr region, uint threshold, out float gravityX, out float gravityY);
+        internal static eVision_EasyImage_GravityCenter__eVision_EROIBW16ConstPtr_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Delegate eVision_EasyImage_GravityCenter__eVision_EROIBW16ConstPtr_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref { get; set; }
         
         internal delegate IntPtr eVision_EasyImage_GravityCenter__eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Delegate(IntPtr sourceImage, uint threshold, out float gravityX, out float gravityY);
+        internal static eVision_EasyImage_GravityCenter__eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Delegate eVision_EasyImage_GravityCenter__eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref { get; set; }
         
         internal delegate IntPtr eVision_EasyImage_GravityCenter__eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Delegate(IntPtr sourceImage, IntPtr mask, uint threshold, out float gravityX, out float gravityY);
+        internal static eVision_EasyImage_GravityCenter__eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref_Delegate eVision_EasyImage_GravityCenter__eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_NewUnsignedInteger32_Float32Ref_Float32Ref { get; set; }
         
         internal delegate IntPtr eVision_EasyImage_GravityCenter__eVision_EROIBW8ConstPtr_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Delegate(IntPtr sourceImage, IntPtr region, uint threshold, out float gravityX, out float gravityY);
+        internal static eVision_EasyImage_GravityCenter__eVision_EROIBW8ConstPtr_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref_Delegate eVision_EasyImage_GravityCenter__eVision_EROIBW8ConstPtr_eVision_ERegionConstRef_NewUnsignedInteger32_Float32Ref_Float32Ref { get; set; }
         
         /// <summary>
         /// The dark source comes first and the light source second, and swapping them still

@@ -7,7 +7,7 @@ namespace CsWrapper
     /// <summary>
     /// This is module ExternC.
     /// </summary>
-    sealed class ExternC
+    sealed partial class ExternC
     {
         /// <summary>
         /// This is the delegate for function eVision_EasyImage_Resize__eVision_EROIBW16ConstRef_eVision_EROIBW16Ref
@@ -45,58 +45,72 @@ namespace CsWrapper
         /// This is the delegate for function eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr_Delegate(out float returnValue_, IntPtr sourceImage, IntPtr referenceImage);
+        internal static eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr_Delegate eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr { get; set; }
         /// <summary>
         /// This is the delegate for function eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr_eVision_EROIBW8ConstPtr
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr_eVision_EROIBW8ConstPtr_Delegate(out float returnValue_, IntPtr sourceImage, IntPtr referenceImage, IntPtr mask);
+        internal static eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr_eVision_EROIBW8ConstPtr_Delegate eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr_eVision_EROIBW8ConstPtr { get; set; }
         /// <summary>
         /// This is the delegate for function eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr_eVision_EROIBW8ConstPtr_eVision_EReferenceNoise
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr_eVision_EROIBW8ConstPtr_eVision_EReferenceNoise_Delegate(out float returnValue_, IntPtr sourceImage, IntPtr referenceImage, IntPtr mask, eVision.EReferenceNoise referenceNoise);
+        internal static eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr_eVision_EROIBW8ConstPtr_eVision_EReferenceNoise_Delegate eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr_eVision_EROIBW8ConstPtr_eVision_EReferenceNoise { get; set; }
         /// <summary>
         /// This is the delegate for function eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr_eVision_EReferenceNoise
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr_eVision_EReferenceNoise_Delegate(out float returnValue_, IntPtr sourceImage, IntPtr referenceImage, eVision.EReferenceNoise referenceNoise);
+        internal static eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr_eVision_EReferenceNoise_Delegate eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr_eVision_EReferenceNoise { get; set; }
         /// <summary>
         /// This is the delegate for function eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW16ConstPtr_NewUnsignedInteger32
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW16ConstPtr_NewUnsignedInteger32_Delegate(out float returnValue_, IntPtr sourceImage, IntPtr referenceImage, uint count);
+        internal static eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW16ConstPtr_NewUnsignedInteger32_Delegate eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW16ConstPtr_NewUnsignedInteger32 { get; set; }
         /// <summary>
         /// This is the delegate for function eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW16ConstPtr_NewUnsignedInteger32_eVision_EReferenceNoise
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW16ConstPtr_NewUnsignedInteger32_eVision_EReferenceNoise_Delegate(out float returnValue_, IntPtr sourceImage, IntPtr referenceImage, uint count, eVision.EReferenceNoise referenceNoise);
+        internal static eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW16ConstPtr_NewUnsignedInteger32_eVision_EReferenceNoise_Delegate eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW16ConstPtr_NewUnsignedInteger32_eVision_EReferenceNoise { get; set; }
         /// <summary>
         /// This is the delegate for function eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_Delegate(out float returnValue_, IntPtr sourceImage, IntPtr referenceImage);
+        internal static eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_Delegate eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr { get; set; }
         /// <summary>
         /// This is the delegate for function eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_Delegate(out float returnValue_, IntPtr sourceImage, IntPtr referenceImage, IntPtr mask);
+        internal static eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_Delegate eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr { get; set; }
         /// <summary>
         /// This is the delegate for function eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EReferenceNoise
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EReferenceNoise_Delegate(out float returnValue_, IntPtr sourceImage, IntPtr referenceImage, IntPtr mask, eVision.EReferenceNoise referenceNoise);
+        internal static eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EReferenceNoise_Delegate eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EReferenceNoise { get; set; }
         /// <summary>
         /// This is the delegate for function eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EReferenceNoise
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EReferenceNoise_Delegate(out float returnValue_, IntPtr sourceImage, IntPtr referenceImage, eVision.EReferenceNoise referenceNoise);
+        internal static eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EReferenceNoise_Delegate eVision_EasyImage_RmsNoise_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EReferenceNoise { get; set; }
         /// <summary>
         /// This is the delegate for function eVision_EasyImage_RmsNoise_Float32_eVision_EROIC24ConstPtr_eVision_EROIC24ConstPtr
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_RmsNoise_Float32_eVision_EROIC24ConstPtr_eVision_EROIC24ConstPtr_Delegate(out float returnValue_, IntPtr sourceImage, IntPtr referenceImage);
+        internal static eVision_EasyImage_RmsNoise_Float32_eVision_EROIC24ConstPtr_eVision_EROIC24ConstPtr_Delegate eVision_EasyImage_RmsNoise_Float32_eVision_EROIC24ConstPtr_eVision_EROIC24ConstPtr { get; set; }
         /// <summary>
         /// This is the delegate for function eVision_EasyImage_RmsNoise_Float32_eVision_EROIC24ConstPtr_eVision_EROIC24ConstPtr_eVision_EROIBW8ConstPtr
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_RmsNoise_Float32_eVision_EROIC24ConstPtr_eVision_EROIC24ConstPtr_eVision_EROIBW8ConstPtr_Delegate(out float returnValue_, IntPtr sourceImage, IntPtr referenceImage, IntPtr mask);
+        internal static eVision_EasyImage_RmsNoise_Float32_eVision_EROIC24ConstPtr_eVision_EROIC24ConstPtr_eVision_EROIBW8ConstPtr_Delegate eVision_EasyImage_RmsNoise_Float32_eVision_EROIC24ConstPtr_eVision_EROIC24ConstPtr_eVision_EROIBW8ConstPtr { get; set; }
         /// <summary>
         /// This is the delegate for function eVision_EasyImage_RmsNoise_Float32_eVision_EROIC24ConstPtr_eVision_EROIC24ConstPtr_eVision_EROIBW8ConstPtr_eVision_EReferenceNoise
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_RmsNoise_Float32_eVision_EROIC24ConstPtr_eVision_EROIC24ConstPtr_eVision_EROIBW8ConstPtr_eVision_EReferenceNoise_Delegate(out float returnValue_, IntPtr sourceImage, IntPtr referenceImage, IntPtr mask, eVision.EReferenceNoise referenceNoise);
+        internal static eVision_EasyImage_RmsNoise_Float32_eVision_EROIC24ConstPtr_eVision_EROIC24ConstPtr_eVision_EROIBW8ConstPtr_eVision_EReferenceNoise_Delegate eVision_EasyImage_RmsNoise_Float32_eVision_EROIC24ConstPtr_eVision_EROIC24ConstPtr_eVision_EROIBW8ConstPtr_eVision_EReferenceNoise { get; set; }
         /// <summary>
         /// This is the delegate for function eVision_EasyImage_RmsNoise_Float32_eVision_EROIC24ConstPtr_eVision_EROIC24ConstPtr_eVision_EReferenceNoise
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_RmsNoise_Float32_eVision_EROIC24ConstPtr_eVision_EROIC24ConstPtr_eVision_EReferenceNoise_Delegate(out float returnValue_, IntPtr sourceImage, IntPtr referenceImage, eVision.EReferenceNoise referenceNoise);
+        internal static eVision_EasyImage_RmsNoise_Float32_eVision_EROIC24ConstPtr_eVision_EROIC24ConstPtr_eVision_EReferenceNoise_Delegate eVision_EasyImage_RmsNoise_Float32_eVision_EROIC24ConstPtr_eVision_EROIC24ConstPtr_eVision_EReferenceNoise { get; set; }
         /// <summary>
         /// This is the delegate for function eVision_EasyImage_Rotate__eVision_EROIBW16Ptr_eVision_EROIBW16Ptr_eVision_ERotationRightAngles
         /// </summary>
@@ -341,45 +355,56 @@ namespace CsWrapper
         /// This is the delegate for function eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr_Delegate(out float returnValue_, IntPtr sourceImage, IntPtr referenceImage);
+        internal static eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr_Delegate eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr { get; set; }
         /// <summary>
         /// This is the delegate for function eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr_eVision_EROIBW8ConstPtr
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr_eVision_EROIBW8ConstPtr_Delegate(out float returnValue_, IntPtr sourceImage, IntPtr referenceImage, IntPtr mask);
+        internal static eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr_eVision_EROIBW8ConstPtr_Delegate eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr_eVision_EROIBW8ConstPtr { get; set; }
         /// <summary>
         /// This is the delegate for function eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr_eVision_EROIBW8ConstPtr_eVision_EReferenceNoise
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr_eVision_EROIBW8ConstPtr_eVision_EReferenceNoise_Delegate(out float returnValue_, IntPtr sourceImage, IntPtr referenceImage, IntPtr mask, eVision.EReferenceNoise referenceNoise);
+        internal static eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr_eVision_EROIBW8ConstPtr_eVision_EReferenceNoise_Delegate eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr_eVision_EROIBW8ConstPtr_eVision_EReferenceNoise { get; set; }
         /// <summary>
         /// This is the delegate for function eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr_eVision_EReferenceNoise
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr_eVision_EReferenceNoise_Delegate(out float returnValue_, IntPtr sourceImage, IntPtr referenceImage, eVision.EReferenceNoise referenceNoise);
+        internal static eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr_eVision_EReferenceNoise_Delegate eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr_eVision_EReferenceNoise { get; set; }
         /// <summary>
         /// This is the delegate for function eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_Delegate(out float returnValue_, IntPtr sourceImage, IntPtr referenceImage);
+        internal static eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_Delegate eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr { get; set; }
         /// <summary>
         /// This is the delegate for function eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_Delegate(out float returnValue_, IntPtr sourceImage, IntPtr referenceImage, IntPtr mask);
+        internal static eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_Delegate eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr { get; set; }
         /// <summary>
         /// This is the delegate for function eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EReferenceNoise
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EReferenceNoise_Delegate(out float returnValue_, IntPtr sourceImage, IntPtr referenceImage, IntPtr mask, eVision.EReferenceNoise referenceNoise);
+        internal static eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EReferenceNoise_Delegate eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EReferenceNoise { get; set; }
         /// <summary>
         /// This is the delegate for function eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EReferenceNoise
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EReferenceNoise_Delegate(out float returnValue_, IntPtr sourceImage, IntPtr referenceImage, eVision.EReferenceNoise referenceNoise);
+        internal static eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EReferenceNoise_Delegate eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EReferenceNoise { get; set; }
         /// <summary>
         /// This is the delegate for function eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW8Ptr_eVision_EROIBW16Ptr_NewUnsignedInteger32
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW8Ptr_eVision_EROIBW16Ptr_NewUnsignedInteger32_Delegate(out float returnValue_, IntPtr pSrcImage, IntPtr pRefImage, uint un32Count);
+        internal static eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW8Ptr_eVision_EROIBW16Ptr_NewUnsignedInteger32_Delegate eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW8Ptr_eVision_EROIBW16Ptr_NewUnsignedInteger32 { get; set; }
         /// <summary>
         /// This is the delegate for function eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW8Ptr_eVision_EROIBW16Ptr_NewUnsignedInteger32_eVision_EReferenceNoise
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW8Ptr_eVision_EROIBW16Ptr_NewUnsignedInteger32_eVision_EReferenceNoise_Delegate(out float returnValue_, IntPtr pSrcImage, IntPtr pRefImage, uint un32Count, eVision.EReferenceNoise eReferenceNoise);
+        internal static eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW8Ptr_eVision_EROIBW16Ptr_NewUnsignedInteger32_eVision_EReferenceNoise_Delegate eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIBW8Ptr_eVision_EROIBW16Ptr_NewUnsignedInteger32_eVision_EReferenceNoise { get; set; }
         /// <summary>
         /// This is the delegate for function eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIC24ConstPtr_eVision_EROIC24ConstPtr
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIC24ConstPtr_eVision_EROIC24ConstPtr_Delegate(out float returnValue_, IntPtr sourceImage, IntPtr referenceImage);
+        internal static eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIC24ConstPtr_eVision_EROIC24ConstPtr_Delegate eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIC24ConstPtr_eVision_EROIC24ConstPtr { get; set; }
     }
 }

@@ -17,6 +17,7 @@ namespace CsWrapper {
         /// </summary>
         internal delegate System.IntPtr eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIC24ConstPtr_eVision_EROIC24ConstPtr_eVision_EROIBW8ConstPtr_Delegate(
                     out float returnValue_, System.IntPtr sourceImage, System.IntPtr referenceImage, System.IntPtr mask);
+        internal static eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIC24ConstPtr_eVision_EROIC24ConstPtr_eVision_EROIBW8ConstPtr_Delegate eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIC24ConstPtr_eVision_EROIC24ConstPtr_eVision_EROIBW8ConstPtr { get; set; }
 
         /// <summary>
         /// EReferenceNoise is passed by value as its underlying integer type, which must match the
@@ -26,6 +27,7 @@ namespace CsWrapper {
         internal delegate System.IntPtr eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIC24ConstPtr_eVision_EROIC24ConstPtr_eVision_EROIBW8ConstPtr_eVision_EReferenceNoise_Delegate(
                     out float returnValue_, System.IntPtr sourceImage, System.IntPtr referenceImage, System.IntPtr mask, 
                     eVision.EReferenceNoise referenceNoise);
+        internal static eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIC24ConstPtr_eVision_EROIC24ConstPtr_eVision_EROIBW8ConstPtr_eVision_EReferenceNoise_Delegate eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIC24ConstPtr_eVision_EROIC24ConstPtr_eVision_EROIBW8ConstPtr_eVision_EReferenceNoise { get; set; }
 
         /// <summary>
         /// Overload without a mask. Here referenceNoise takes the third slot, where the other
@@ -33,6 +35,7 @@ namespace CsWrapper {
         /// </summary>
         internal delegate System.IntPtr eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIC24ConstPtr_eVision_EROIC24ConstPtr_eVision_EReferenceNoise_Delegate(
                     out float returnValue_, System.IntPtr sourceImage, System.IntPtr referenceImage, eVision.EReferenceNoise referenceNoise);
+        internal static eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIC24ConstPtr_eVision_EROIC24ConstPtr_eVision_EReferenceNoise_Delegate eVision_EasyImage_SignalNoiseRatio_Float32_eVision_EROIC24ConstPtr_eVision_EROIC24ConstPtr_eVision_EReferenceNoise { get; set; }
 
         /// <summary>
         /// Both images are passed as non-const pointers, so the native call may modify either of
@@ -497,6 +500,7 @@ namespace CsWrapper {
         /// </summary>
         internal delegate System.IntPtr eVision_EasyImage_WeightedMoments__eVision_EROIBW16ConstPtr_Float32Ref_Float32Ref_Float32Ref_Delegate(
                     System.IntPtr sourceImage, out float M, out float Mx, out float My);
+        internal static eVision_EasyImage_WeightedMoments__eVision_EROIBW16ConstPtr_Float32Ref_Float32Ref_Float32Ref_Delegate eVision_EasyImage_WeightedMoments__eVision_EROIBW16ConstPtr_Float32Ref_Float32Ref_Float32Ref { get; set; }
 
         /// <summary>
         /// Extends the three-moment overload with second-order moments in Mxx, Mxy, Myy order. The
@@ -505,5 +509,6 @@ namespace CsWrapper {
         internal delegate System.IntPtr eVision_EasyImage_WeightedMoments__eVision_EROIBW16ConstPtr_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate(
                     System.IntPtr sourceImage, out float M, out float Mx, out float My, out float Mxx, out float Mxy, 
                     out float Myy);
+        internal static eVision_EasyImage_WeightedMoments__eVision_EROIBW16ConstPtr_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate eVision_EasyImage_WeightedMoments__eVision_EROIBW16ConstPtr_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref { get; set; }
     }
 }

@@ -11,7 +11,7 @@ namespace CsWrapper
     /// argument get distinct names. A signature change must keep the name and the native prototype
     /// in step.
     /// </summary>
-    internal sealed class ExternC
+    internal sealed partial class ExternC
     {
         #region Delegate definitions for external C functions
 
@@ -26,12 +26,14 @@ namespace CsWrapper
         /// and stops at third order, which gives 1 + 2 + 3 + 4 = 10 outputs.
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_WeightedMoments__eVision_EROIBW16ConstPtr_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate(IntPtr sourceImage, [Out] out Single M, [Out] out Single Mx, [Out] out Single My, [Out] out Single Mxx, [Out] out Single Mxy, [Out] out Single Myy, [Out] out Single Mxxx, [Out] out Single Mxxy, [Out] out Single Mxyy, [Out] out Single Myyy);
+        internal static eVision_EasyImage_WeightedMoments__eVision_EROIBW16ConstPtr_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate eVision_EasyImage_WeightedMoments__eVision_EROIBW16ConstPtr_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref { get; set; }
 
         /// <summary>
         /// Same as the 10-output form plus the five fourth-order terms, which gives 1 + 2 + 3 + 4 +
         /// 5 = 15 outputs.
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_WeightedMoments__eVision_EROIBW16ConstPtr_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate(IntPtr sourceImage, [Out] out Single M, [Out] out Single Mx, [Out] out Single My, [Out] out Single Mxx, [Out] out Single Mxy, [Out] out Single Myy, [Out] out Single Mxxx, [Out] out Single Mxxy, [Out] out Single Mxyy, [Out] out Single Myyy, [Out] out Single Mxxxx, [Out] out Single Mxxxy, [Out] out Single Mxxyy, [Out] out Single Mxyyy, [Out] out Single Myyyy);
+        internal static eVision_EasyImage_WeightedMoments__eVision_EROIBW16ConstPtr_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate eVision_EasyImage_WeightedMoments__eVision_EROIBW16ConstPtr_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref { get; set; }
 
         /// <summary>
         /// A 16-bit source is paired with an 8-bit mask image. The mask is passed as a raw handle,
@@ -61,16 +63,19 @@ namespace CsWrapper
         /// it on the way in.
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_WeightedMoments__eVision_EROIBW16ConstPtr_eVision_ERegionConstRef_Float32Ref_Float32Ref_Float32Ref_Delegate(IntPtr sourceImage, IntPtr region, [Out] out Single M, [Out] out Single Mx, [Out] out Single My);
+        internal static eVision_EasyImage_WeightedMoments__eVision_EROIBW16ConstPtr_eVision_ERegionConstRef_Float32Ref_Float32Ref_Float32Ref_Delegate eVision_EasyImage_WeightedMoments__eVision_EROIBW16ConstPtr_eVision_ERegionConstRef_Float32Ref_Float32Ref_Float32Ref { get; set; }
 
         /// <summary>
         /// Region overload up to second order, with 6 outputs.
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_WeightedMoments__eVision_EROIBW16ConstPtr_eVision_ERegionConstRef_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate(IntPtr sourceImage, IntPtr region, [Out] out Single M, [Out] out Single Mx, [Out] out Single My, [Out] out Single Mxx, [Out] out Single Mxy, [Out] out Single Myy);
+        internal static eVision_EasyImage_WeightedMoments__eVision_EROIBW16ConstPtr_eVision_ERegionConstRef_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate eVision_EasyImage_WeightedMoments__eVision_EROIBW16ConstPtr_eVision_ERegionConstRef_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref { get; set; }
 
         /// <summary>
         /// Region overload up to third order, with 10 outputs.
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_WeightedMoments__eVision_EROIBW16ConstPtr_eVision_ERegionConstRef_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate(IntPtr sourceImage, IntPtr region, [Out] out Single M, [Out] out Single Mx, [Out] out Single My, [Out] out Single Mxx, [Out] out Single Mxy, [Out] out Single Myy, [Out] out Single Mxxx, [Out] out Single Mxxy, [Out] out Single Mxyy, [Out] out Single Myyy);
+        internal static eVision_EasyImage_WeightedMoments__eVision_EROIBW16ConstPtr_eVision_ERegionConstRef_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate eVision_EasyImage_WeightedMoments__eVision_EROIBW16ConstPtr_eVision_ERegionConstRef_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref { get; set; }
 
         /// <summary>
         /// Region overload up to fourth order, with 15 outputs.
@@ -87,12 +92,16 @@ namespace CsWrapper
         /// output count exists for every pixel type.
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_WeightedMoments__eVision_EROIBW8ConstPtr_Float32Ref_Float32Ref_Float32Ref_Delegate(IntPtr sourceImage, [Out] out Single M, [Out] out Single Mx, [Out] out Single My);
+        internal static eVision_EasyImage_WeightedMoments__eVision_EROIBW8ConstPtr_Float32Ref_Float32Ref_Float32Ref_Delegate eVision_EasyImage_WeightedMoments__eVision_EROIBW8ConstPtr_Float32Ref_Float32Ref_Float32Ref { get; set; }
 
         internal delegate IntPtr eVision_EasyImage_WeightedMoments__eVision_EROIBW8ConstPtr_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate(IntPtr sourceImage, [Out] out Single M, [Out] out Single Mx, [Out] out Single My, [Out] out Single Mxx, [Out] out Single Mxy, [Out] out Single Myy);
+        internal static eVision_EasyImage_WeightedMoments__eVision_EROIBW8ConstPtr_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate eVision_EasyImage_WeightedMoments__eVision_EROIBW8ConstPtr_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref { get; set; }
 
         internal delegate IntPtr eVision_EasyImage_WeightedMoments__eVision_EROIBW8ConstPtr_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate(IntPtr sourceImage, [Out] out Single M, [Out] out Single Mx, [Out] out Single My, [Out] out Single Mxx, [Out] out Single Mxy, [Out] out Single Myy, [Out] out Single Mxxx, [Out] out Single Mxxy, [Out] out Single Mxyy, [Out] out Single Myyy);
+        internal static eVision_EasyImage_WeightedMoments__eVision_EROIBW8ConstPtr_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate eVision_EasyImage_WeightedMoments__eVision_EROIBW8ConstPtr_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref { get; set; }
 
         internal delegate IntPtr eVision_EasyImage_WeightedMoments__eVision_EROIBW8ConstPtr_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate(IntPtr sourceImage, [Out] out Single M, [Out] out Single Mx, [Out] out Single My, [Out] out Single Mxx, [Out] out Single Mxy, [Out] out Single Myy, [Out] out Single Mxxx, [Out] out Single Mxxy, [Out] out Single Mxyy, [Out] out Single Myyy, [Out] out Single Mxxxx, [Out] out Single Mxxxy, [Out] out Single Mxxyy, [Out] out Single Mxyyy, [Out] out Single Myyyy);
+        internal static eVision_EasyImage_WeightedMoments__eVision_EROIBW8ConstPtr_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate eVision_EasyImage_WeightedMoments__eVision_EROIBW8ConstPtr_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref { get; set; }
 
         /// <summary>
         /// An 8-bit source with an 8-bit mask, giving 3 outputs.
@@ -109,10 +118,13 @@ namespace CsWrapper
         /// An 8-bit source restricted by a region, giving 3 outputs.
         /// </summary>
         internal delegate IntPtr eVision_EasyImage_WeightedMoments__eVision_EROIBW8ConstPtr_eVision_ERegionConstRef_Float32Ref_Float32Ref_Float32Ref_Delegate(IntPtr sourceImage, IntPtr region, [Out] out Single M, [Out] out Single Mx, [Out] out Single My);
+        internal static eVision_EasyImage_WeightedMoments__eVision_EROIBW8ConstPtr_eVision_ERegionConstRef_Float32Ref_Float32Ref_Float32Ref_Delegate eVision_EasyImage_WeightedMoments__eVision_EROIBW8ConstPtr_eVision_ERegionConstRef_Float32Ref_Float32Ref_Float32Ref { get; set; }
 
         internal delegate IntPtr eVision_EasyImage_WeightedMoments__eVision_EROIBW8ConstPtr_eVision_ERegionConstRef_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate(IntPtr sourceImage, IntPtr region, [Out] out Single M, [Out] out Single Mx, [Out] out Single My, [Out] out Single Mxx, [Out] out Single Mxy, [Out] out Single Myy);
+        internal static eVision_EasyImage_WeightedMoments__eVision_EROIBW8ConstPtr_eVision_ERegionConstRef_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate eVision_EasyImage_WeightedMoments__eVision_EROIBW8ConstPtr_eVision_ERegionConstRef_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref { get; set; }
 
         internal delegate IntPtr eVision_EasyImage_WeightedMoments__eVision_EROIBW8ConstPtr_eVision_ERegionConstRef_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate(IntPtr sourceImage, IntPtr region, [Out] out Single M, [Out] out Single Mx, [Out] out Single My, [Out] out Single Mxx, [Out] out Single Mxy, [Out] out Single Myy, [Out] out Single Mxxx, [Out] out Single Mxxy, [Out] out Single Mxyy, [Out] out Single Myyy);
+        internal static eVision_EasyImage_WeightedMoments__eVision_EROIBW8ConstPtr_eVision_ERegionConstRef_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate eVision_EasyImage_WeightedMoments__eVision_EROIBW8ConstPtr_eVision_ERegionConstRef_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref { get; set; }
 
         internal delegate IntPtr eVision_EasyImage_WeightedMoments__eVision_EROIBW8ConstPtr_eVision_ERegionConstRef_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Float32Ref_Delegate(IntPtr sourceImage, IntPtr region, [Out] out Single M, [Out] out Single Mx, [Out] out Single My, [Out] out Single Mxx, [Out] out Single Mxy, [Out] out Single Myy, [Out] out Single Mxxx, [Out] out Single Mxxy, [Out] out Single Mxyy, [Out] out Single Myyy, [Out] out Single Mxxxx, [Out] out Single Mxxxy, [Out] out Single Mxxyy, [Out] out Single Mxyyy, [Out] out Single Myyyy);
 
@@ -291,14 +303,6 @@ namespace CsWrapper
         #endregion Function pointers for eVision_EasyImage_WhiteTopHat
 
         #region Function pointers for eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptions
-
-        /// <summary>
-        /// Each Boolean is marshalled as one byte (U1). The default Boolean marshalling is a 4-byte
-        /// value, which would shift every later argument. The options struct is returned by value
-        /// through the out parameter, not as a handle. Pen and colours are passed by ref, so a
-        /// pointer to each struct is sent.
-        /// </summary>
-        internal delegate IntPtr eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptions_CTor_EMatrixCodeGridDrawOptions__eVision_EPenConstRef_Boolean_eVision_ERGBColorConstRef_Boolean_Boolean_eVision_ERGBColorConstRef_Boolean_eVision_ERGBColorConstRef_Delegate([Out] out eVision.EasyMatrixCode2.EMatrixCodeGridDrawOptions this_, ref eVision.EPen codesPen, [MarshalAs(UnmanagedType.U1)] Boolean drawPosition, ref eVision.ERGBColor positionColor, [MarshalAs(UnmanagedType.U1)] Boolean drawDecodedString, [MarshalAs(UnmanagedType.U1)] Boolean drawGrid, ref eVision.ERGBColor gridColor, [MarshalAs(UnmanagedType.U1)] Boolean drawErrors, ref eVision.ERGBColor errorsColor);
 
         #endregion Function pointers for eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptions
 

@@ -8,7 +8,7 @@ namespace CsWrapper
    /// marshalling of each signature must match the native side exactly, or the stack is corrupted
    /// when the call is made.
    /// </summary>
-   internal sealed class ExternC
+   internal sealed partial class ExternC
    {
       #pragma warning disable IDE1006
       /// <summary>

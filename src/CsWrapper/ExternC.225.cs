@@ -6,7 +6,6 @@ using System.Linq;
 using System.Reflection.Emit;
 
 using eVision;
-using eVision.Drawing;
 
 using CsWrapper;
 using System.Runtime.InteropServices;

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace CsWrapper
 {
 
-internal static unsafe partial class ExternC
+internal unsafe partial class ExternC
 {
 /// <summary>
 /// Every signature takes the native object handle first and returns a nint. Getters pass their

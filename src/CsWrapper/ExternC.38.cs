@@ -1,8 +1,3 @@
-using ECapture;
-using Euresys;
-using Euresys.eDeepLearning;
-using Euresys.Licensing;
-using Euresys.Open_eVision_2_9;
 
 namespace CsWrapper {
     internal sealed partial class ExternC {

@@ -4,7 +4,6 @@ namespace CsWrapper
     using System.Drawing.Drawing2D;
     using NLog;
     using System.Diagnostics;
-    using eVisionModuleInitializer;
 
 
 

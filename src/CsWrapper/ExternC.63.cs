@@ -1,4 +1,3 @@
-using CsSharedDefinitions;
 
 namespace CsWrapper
 {

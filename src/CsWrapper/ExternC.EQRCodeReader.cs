@@ -6,9 +6,6 @@ namespace CsWrapper
 
 
   using NLog;
-  using eVision.Internal;
-  using eVision.Controls;
-  using eVision.UI;
 
   /// <summary>
   /// Machine generated. IntPtrs, calls and other helpers to interface with the underlying CsWrapper.

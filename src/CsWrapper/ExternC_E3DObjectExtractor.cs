@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 
-using Ev.Runtime.InteropServices.GCAllocation;
 
 namespace CsWrapper
 {

@@ -1,6 +1,5 @@
 using System;
 
-using Ev.Runtime.InteropServices.GCAllocation;
 
 namespace CsWrapper
 {

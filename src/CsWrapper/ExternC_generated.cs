@@ -1,6 +1,6 @@
 namespace CsWrapper
 {
-    using CsWrapper.eVision;
+    using eVision;
     
     
     internal sealed partial class ExternC

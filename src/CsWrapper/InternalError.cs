@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 /// <summary>
 /// Exposes the dranelor error structure.
 /// </summary>
-[System.Security.SuppressUnmanagedCodeSecurity]
 [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi)]
 internal struct InternalError : IDisposable
 {

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 namespace CsWrapper
 {
 [StructLayout(LayoutKind.Sequential)]
-[System.Security.SuppressUnmanagedCodeSecurity]
 internal struct InternalStdVector : IDisposable
 {
     /// <summary>

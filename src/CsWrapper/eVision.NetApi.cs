@@ -1,9 +1,6 @@
 namespace CsWrapper
 {
-    using Dalsa.Foundation.Core;
-    using Dalsa.SaperaVision.VisionHost.Interop;
     using NLog;
-    using Dalsa.SaperaVision.VisionNetApi.Utilities;
     using eVision;
     using System;
     using System.Runtime.InteropServices;
@@ -14,7 +11,7 @@ namespace CsWrapper
     /// IntPtr alongside its results, and actual values come back through out parameters rather than
     /// the return. Native objects are passed around as opaque IntPtr handles.
     /// </summary>
-    internal sealed class ExternC
+    internal sealed partial class ExternC
     {
         /// <summary>
         /// The left operand is passed as extraArgument and the right as other, both by ref, so

@@ -102,9 +102,9 @@ public class AdvancedCalibrationParameters : WrappedClass
 			{
 				return null;
 			}
-			AllClasses concreteType__ = AllClasses.eVision_AdvancedCalibrationParameters;
+			AllClasses concreteType__ = AllClasses.AllClasses_eVision_AdvancedCalibrationParameters;
 			EException.CheckThrowFromIntPtr(ExternC.eVision_AdvancedCalibrationParameters_GetConcreteTypeName(cApiObject, out concreteType__));
-			if (!concreteType__.Equals(AllClasses.eVision_AdvancedCalibrationParameters))
+			if (!concreteType__.Equals(AllClasses.AllClasses_eVision_AdvancedCalibrationParameters))
 			{
 				throw new InvalidOperationException("Invalid datatype received when trying to wrap object in class eVision.AdvancedCalibrationParameters");
 			}

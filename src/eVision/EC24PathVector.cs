@@ -6,7 +6,7 @@ using System.Drawing.Imaging;
 using System.Drawing.Text;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using eVision.CsWrapper;
+using CsWrapper;
 namespace eVision {
       public class EC24PathVector: EVector, CsWrapper.WrappedClass {
       /// <summary>
@@ -266,7 +266,7 @@ namespace eVision {
             {
                global::System.IntPtr result;
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_CTor_EC24PathVector_");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_CTor_EC24PathVector_.Invoke(out result);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_CTor_EC24PathVector_.Invoke(out result);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_CTor_EC24PathVector_");
                // If the native constructor fails, the object has no native side. Finalization is
                // suppressed so the finalizer never runs on a half-built wrapper.
@@ -314,7 +314,7 @@ namespace eVision {
                }
                global::System.IntPtr result;
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_CTor_EC24PathVector__eVision_EC24PathVectorConstRef");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_CTor_EC24PathVector__eVision_EC24PathVectorConstRef.Invoke(out result, nativeother);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_CTor_EC24PathVector__eVision_EC24PathVectorConstRef.Invoke(out result, nativeother);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_CTor_EC24PathVector__eVision_EC24PathVectorConstRef");
                try {
                   EException.CheckThrowFromIntPtr(errorCode);
@@ -346,7 +346,7 @@ namespace eVision {
             {
                global::System.IntPtr result;
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_CTor_EC24PathVector__NewUnsignedInteger32");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_CTor_EC24PathVector__NewUnsignedInteger32.Invoke(out result, maxNumberOfElements);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_CTor_EC24PathVector__NewUnsignedInteger32.Invoke(out result, maxNumberOfElements);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_CTor_EC24PathVector__NewUnsignedInteger32");
                try {
                   EException.CheckThrowFromIntPtr(errorCode);
@@ -401,7 +401,7 @@ namespace eVision {
                     {
                        // Only the Managed branch destroys the native object; this wrapper is its
                        // only owner.
-                       EException.CheckThrowFromIntPtr(global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_DTor_eVision_EC24PathVector.Invoke(clearValue));
+                       EException.CheckThrowFromIntPtr(global::CsWrapper.ExternC.eVision_EC24PathVector_DTor_eVision_EC24PathVector.Invoke(clearValue));
                     }
                  }
                }
@@ -462,7 +462,7 @@ namespace eVision {
                {
                   global::eVision.EC24Path _result;
                   WrapperLogger.Debug("Performing call to eVision_EC24PathVector_IndexOperator_Getter_eVision_EC24Path_NewUnsignedInteger32");
-                  global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_IndexOperator_Getter_eVision_EC24Path_NewUnsignedInteger32.Invoke(InternalValue, out _result, index);
+                  global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_IndexOperator_Getter_eVision_EC24Path_NewUnsignedInteger32.Invoke(InternalValue, out _result, index);
                   WrapperLogger.Debug("End of call to eVision_EC24PathVector_IndexOperator_Getter_eVision_EC24Path_NewUnsignedInteger32");
                   EException.CheckThrowFromIntPtr(errorCode);
                   return _result;
@@ -474,7 +474,7 @@ namespace eVision {
                // Native function call block
                {
                   WrapperLogger.Debug("Performing call to eVision_EC24PathVector_IndexOperator_Setter__NewUnsignedInteger32_eVision_EC24Path");
-                  global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_IndexOperator_Setter__NewUnsignedInteger32_eVision_EC24Path.Invoke(InternalValue, index, value);
+                  global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_IndexOperator_Setter__NewUnsignedInteger32_eVision_EC24Path.Invoke(InternalValue, index, value);
                   WrapperLogger.Debug("End of call to eVision_EC24PathVector_IndexOperator_Setter__NewUnsignedInteger32_eVision_EC24Path");
                   EException.CheckThrowFromIntPtr(errorCode);
                }
@@ -497,7 +497,7 @@ namespace eVision {
             // Native function call block
             {
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_AddElement__eVision_EC24Path");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_AddElement__eVision_EC24Path.Invoke(InternalValue, element);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_AddElement__eVision_EC24Path.Invoke(InternalValue, element);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_AddElement__eVision_EC24Path");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -516,7 +516,7 @@ namespace eVision {
             {
                global::eVision.EC24Path _result;
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_GetElement_eVision_EC24Path_NewInteger32_Const");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_GetElement_eVision_EC24Path_NewInteger32_Const.Invoke(InternalValue, out _result, index);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_GetElement_eVision_EC24Path_NewInteger32_Const.Invoke(InternalValue, out _result, index);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_GetElement_eVision_EC24Path_NewInteger32_Const");
                EException.CheckThrowFromIntPtr(errorCode);
                return _result;
@@ -535,7 +535,7 @@ namespace eVision {
             // Native function call block
             {
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_SetElement__NewInteger32_eVision_EC24Path");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_SetElement__NewInteger32_eVision_EC24Path.Invoke(InternalValue, index, value);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_SetElement__NewInteger32_eVision_EC24Path.Invoke(InternalValue, index, value);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_SetElement__NewInteger32_eVision_EC24Path");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -561,7 +561,7 @@ namespace eVision {
                   nativegraphicContext = graphicContext.InternalValue;
                }
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_Const");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_Const.Invoke(InternalValue, nativegraphicContext, zoomX, zoomY, originX, originY);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_Const.Invoke(InternalValue, nativegraphicContext, zoomX, zoomY, originX, originY);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_Float32_Float32_Float32_Float32_Const");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -581,7 +581,7 @@ namespace eVision {
                   nativegraphicContext = graphicContext.InternalValue;
                }
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_Float32_Float32_Float32_Const");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_Float32_Float32_Float32_Const.Invoke(InternalValue, nativegraphicContext, zoomX, zoomY, originX);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_Float32_Float32_Float32_Const.Invoke(InternalValue, nativegraphicContext, zoomX, zoomY, originX);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_Float32_Float32_Float32_Const");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -601,7 +601,7 @@ namespace eVision {
                   nativegraphicContext = graphicContext.InternalValue;
                }
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_Float32_Float32_Const");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_Float32_Float32_Const.Invoke(InternalValue, nativegraphicContext, zoomX, zoomY);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_Float32_Float32_Const.Invoke(InternalValue, nativegraphicContext, zoomX, zoomY);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_Float32_Float32_Const");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -621,7 +621,7 @@ namespace eVision {
                   nativegraphicContext = graphicContext.InternalValue;
                }
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_Float32_Const");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_Float32_Const.Invoke(InternalValue, nativegraphicContext, zoomX);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_Float32_Const.Invoke(InternalValue, nativegraphicContext, zoomX);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_Float32_Const");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -641,7 +641,7 @@ namespace eVision {
                   nativegraphicContext = graphicContext.InternalValue;
                }
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_Const");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_Const.Invoke(InternalValue, nativegraphicContext);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_Const.Invoke(InternalValue, nativegraphicContext);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_Const");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -665,7 +665,7 @@ namespace eVision {
                   nativegraphicContext = graphicContext.InternalValue;
                }
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_eVision_EPathVectorDrawOption_Float32_Float32_Float32_Float32_Const");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_eVision_EPathVectorDrawOption_Float32_Float32_Float32_Float32_Const.Invoke(InternalValue, nativegraphicContext, drawOption, zoomX, zoomY, originX, originY);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_eVision_EPathVectorDrawOption_Float32_Float32_Float32_Float32_Const.Invoke(InternalValue, nativegraphicContext, drawOption, zoomX, zoomY, originX, originY);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_eVision_EPathVectorDrawOption_Float32_Float32_Float32_Float32_Const");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -685,7 +685,7 @@ namespace eVision {
                   nativegraphicContext = graphicContext.InternalValue;
                }
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_eVision_EPathVectorDrawOption_Float32_Float32_Float32_Const");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_eVision_EPathVectorDrawOption_Float32_Float32_Float32_Const.Invoke(InternalValue, nativegraphicContext, drawOption, zoomX, zoomY, originX);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_eVision_EPathVectorDrawOption_Float32_Float32_Float32_Const.Invoke(InternalValue, nativegraphicContext, drawOption, zoomX, zoomY, originX);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_eVision_EPathVectorDrawOption_Float32_Float32_Float32_Const");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -705,7 +705,7 @@ namespace eVision {
                   nativegraphicContext = graphicContext.InternalValue;
                }
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_eVision_EPathVectorDrawOption_Float32_Float32_Const");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_eVision_EPathVectorDrawOption_Float32_Float32_Const.Invoke(InternalValue, nativegraphicContext, drawOption, zoomX, zoomY);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_eVision_EPathVectorDrawOption_Float32_Float32_Const.Invoke(InternalValue, nativegraphicContext, drawOption, zoomX, zoomY);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_eVision_EPathVectorDrawOption_Float32_Float32_Const");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -725,7 +725,7 @@ namespace eVision {
                   nativegraphicContext = graphicContext.InternalValue;
                }
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_eVision_EPathVectorDrawOption_Float32_Const");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_eVision_EPathVectorDrawOption_Float32_Const.Invoke(InternalValue, nativegraphicContext, drawOption, zoomX);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_eVision_EPathVectorDrawOption_Float32_Const.Invoke(InternalValue, nativegraphicContext, drawOption, zoomX);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_eVision_EPathVectorDrawOption_Float32_Const");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -745,7 +745,7 @@ namespace eVision {
                   nativegraphicContext = graphicContext.InternalValue;
                }
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_eVision_EPathVectorDrawOption_Const");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_eVision_EPathVectorDrawOption_Const.Invoke(InternalValue, nativegraphicContext, drawOption);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_eVision_EPathVectorDrawOption_Const.Invoke(InternalValue, nativegraphicContext, drawOption);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_Draw__eVision_EDrawAdapterPtr_eVision_EPathVectorDrawOption_Const");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -764,7 +764,7 @@ namespace eVision {
             // Native function call block
             {
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_Draw__DrawingContext_Float32_Float32_Float32_Float32_Const");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_Draw__DrawingContext_Float32_Float32_Float32_Float32_Const.Invoke(InternalValue, graphicContext, zoomX, zoomY, originX, originY);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_Draw__DrawingContext_Float32_Float32_Float32_Float32_Const.Invoke(InternalValue, graphicContext, zoomX, zoomY, originX, originY);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_Draw__DrawingContext_Float32_Float32_Float32_Float32_Const");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -779,7 +779,7 @@ namespace eVision {
             // Native function call block
             {
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_Draw__DrawingContext_Float32_Float32_Float32_Const");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_Draw__DrawingContext_Float32_Float32_Float32_Const.Invoke(InternalValue, graphicContext, zoomX, zoomY, originX);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_Draw__DrawingContext_Float32_Float32_Float32_Const.Invoke(InternalValue, graphicContext, zoomX, zoomY, originX);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_Draw__DrawingContext_Float32_Float32_Float32_Const");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -794,7 +794,7 @@ namespace eVision {
             // Native function call block
             {
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_Draw__DrawingContext_Float32_Float32_Const");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_Draw__DrawingContext_Float32_Float32_Const.Invoke(InternalValue, graphicContext, zoomX, zoomY);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_Draw__DrawingContext_Float32_Float32_Const.Invoke(InternalValue, graphicContext, zoomX, zoomY);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_Draw__DrawingContext_Float32_Float32_Const");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -809,7 +809,7 @@ namespace eVision {
             // Native function call block
             {
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_Draw__DrawingContext_Float32_Const");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_Draw__DrawingContext_Float32_Const.Invoke(InternalValue, graphicContext, zoomX);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_Draw__DrawingContext_Float32_Const.Invoke(InternalValue, graphicContext, zoomX);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_Draw__DrawingContext_Float32_Const");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -824,7 +824,7 @@ namespace eVision {
             // Native function call block
             {
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_Draw__DrawingContext_Const");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_Draw__DrawingContext_Const.Invoke(InternalValue, graphicContext);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_Draw__DrawingContext_Const.Invoke(InternalValue, graphicContext);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_Draw__DrawingContext_Const");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -843,7 +843,7 @@ namespace eVision {
             // Native function call block
             {
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_Draw__DrawingContext_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_Const");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_Draw__DrawingContext_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_Const.Invoke(InternalValue, graphicContext, ref color, zoomX, zoomY, originX, originY);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_Draw__DrawingContext_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_Const.Invoke(InternalValue, graphicContext, ref color, zoomX, zoomY, originX, originY);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_Draw__DrawingContext_eVision_ERGBColorConstRef_Float32_Float32_Float32_Float32_Const");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -858,7 +858,7 @@ namespace eVision {
             // Native function call block
             {
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_Draw__DrawingContext_eVision_ERGBColorConstRef_Float32_Float32_Float32_Const");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_Draw__DrawingContext_eVision_ERGBColorConstRef_Float32_Float32_Float32_Const.Invoke(InternalValue, graphicContext, ref color, zoomX, zoomY, originX);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_Draw__DrawingContext_eVision_ERGBColorConstRef_Float32_Float32_Float32_Const.Invoke(InternalValue, graphicContext, ref color, zoomX, zoomY, originX);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_Draw__DrawingContext_eVision_ERGBColorConstRef_Float32_Float32_Float32_Const");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -873,7 +873,7 @@ namespace eVision {
             // Native function call block
             {
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_Draw__DrawingContext_eVision_ERGBColorConstRef_Float32_Float32_Const");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_Draw__DrawingContext_eVision_ERGBColorConstRef_Float32_Float32_Const.Invoke(InternalValue, graphicContext, ref color, zoomX, zoomY);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_Draw__DrawingContext_eVision_ERGBColorConstRef_Float32_Float32_Const.Invoke(InternalValue, graphicContext, ref color, zoomX, zoomY);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_Draw__DrawingContext_eVision_ERGBColorConstRef_Float32_Float32_Const");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -888,7 +888,7 @@ namespace eVision {
             // Native function call block
             {
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_Draw__DrawingContext_eVision_ERGBColorConstRef_Float32_Const");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_Draw__DrawingContext_eVision_ERGBColorConstRef_Float32_Const.Invoke(InternalValue, graphicContext, ref color, zoomX);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_Draw__DrawingContext_eVision_ERGBColorConstRef_Float32_Const.Invoke(InternalValue, graphicContext, ref color, zoomX);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_Draw__DrawingContext_eVision_ERGBColorConstRef_Float32_Const");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -903,7 +903,7 @@ namespace eVision {
             // Native function call block
             {
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_Draw__DrawingContext_eVision_ERGBColorConstRef_Const");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_Draw__DrawingContext_eVision_ERGBColorConstRef_Const.Invoke(InternalValue, graphicContext, ref color);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_Draw__DrawingContext_eVision_ERGBColorConstRef_Const.Invoke(InternalValue, graphicContext, ref color);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_Draw__DrawingContext_eVision_ERGBColorConstRef_Const");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -922,7 +922,7 @@ namespace eVision {
             // Native function call block
             {
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Float32_Float32_Const");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Float32_Float32_Const.Invoke(InternalValue, graphicContext, zoomX, zoomY, originX, originY);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Float32_Float32_Const.Invoke(InternalValue, graphicContext, zoomX, zoomY, originX, originY);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Float32_Float32_Const");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -937,7 +937,7 @@ namespace eVision {
             // Native function call block
             {
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Float32_Const");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Float32_Const.Invoke(InternalValue, graphicContext, zoomX, zoomY, originX);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Float32_Const.Invoke(InternalValue, graphicContext, zoomX, zoomY, originX);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Float32_Const");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -952,7 +952,7 @@ namespace eVision {
             // Native function call block
             {
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Const");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Const.Invoke(InternalValue, graphicContext, zoomX, zoomY);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Const.Invoke(InternalValue, graphicContext, zoomX, zoomY);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_DrawWithCurrentPen__DrawingContext_Float32_Float32_Const");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -967,7 +967,7 @@ namespace eVision {
             // Native function call block
             {
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_DrawWithCurrentPen__DrawingContext_Float32_Const");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_DrawWithCurrentPen__DrawingContext_Float32_Const.Invoke(InternalValue, graphicContext, zoomX);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_DrawWithCurrentPen__DrawingContext_Float32_Const.Invoke(InternalValue, graphicContext, zoomX);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_DrawWithCurrentPen__DrawingContext_Float32_Const");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -982,7 +982,7 @@ namespace eVision {
             // Native function call block
             {
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_DrawWithCurrentPen__DrawingContext_Const");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_DrawWithCurrentPen__DrawingContext_Const.Invoke(InternalValue, graphicContext);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_DrawWithCurrentPen__DrawingContext_Const.Invoke(InternalValue, graphicContext);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_DrawWithCurrentPen__DrawingContext_Const");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -1006,7 +1006,7 @@ namespace eVision {
                   nativegraphicContext = graphicContext.InternalValue;
                }
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_DrawClosedContour__eVision_EDrawAdapterPtr_eVision_EContourMode_Float32_Float32_Float32_Float32_Const");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_DrawClosedContour__eVision_EDrawAdapterPtr_eVision_EContourMode_Float32_Float32_Float32_Float32_Const.Invoke(InternalValue, nativegraphicContext, contourMode, zoomX, zoomY, originX, originY);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_DrawClosedContour__eVision_EDrawAdapterPtr_eVision_EContourMode_Float32_Float32_Float32_Float32_Const.Invoke(InternalValue, nativegraphicContext, contourMode, zoomX, zoomY, originX, originY);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_DrawClosedContour__eVision_EDrawAdapterPtr_eVision_EContourMode_Float32_Float32_Float32_Float32_Const");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -1026,7 +1026,7 @@ namespace eVision {
                   nativegraphicContext = graphicContext.InternalValue;
                }
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_DrawClosedContour__eVision_EDrawAdapterPtr_eVision_EContourMode_Float32_Float32_Float32_Const");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_DrawClosedContour__eVision_EDrawAdapterPtr_eVision_EContourMode_Float32_Float32_Float32_Const.Invoke(InternalValue, nativegraphicContext, contourMode, zoomX, zoomY, originX);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_DrawClosedContour__eVision_EDrawAdapterPtr_eVision_EContourMode_Float32_Float32_Float32_Const.Invoke(InternalValue, nativegraphicContext, contourMode, zoomX, zoomY, originX);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_DrawClosedContour__eVision_EDrawAdapterPtr_eVision_EContourMode_Float32_Float32_Float32_Const");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -1046,7 +1046,7 @@ namespace eVision {
                   nativegraphicContext = graphicContext.InternalValue;
                }
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_DrawClosedContour__eVision_EDrawAdapterPtr_eVision_EContourMode_Float32_Float32_Const");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_DrawClosedContour__eVision_EDrawAdapterPtr_eVision_EContourMode_Float32_Float32_Const.Invoke(InternalValue, nativegraphicContext, contourMode, zoomX, zoomY);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_DrawClosedContour__eVision_EDrawAdapterPtr_eVision_EContourMode_Float32_Float32_Const.Invoke(InternalValue, nativegraphicContext, contourMode, zoomX, zoomY);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_DrawClosedContour__eVision_EDrawAdapterPtr_eVision_EContourMode_Float32_Float32_Const");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -1066,7 +1066,7 @@ namespace eVision {
                   nativegraphicContext = graphicContext.InternalValue;
                }
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_DrawClosedContour__eVision_EDrawAdapterPtr_eVision_EContourMode_Float32_Const");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_DrawClosedContour__eVision_EDrawAdapterPtr_eVision_EContourMode_Float32_Const.Invoke(InternalValue, nativegraphicContext, contourMode, zoomX);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_DrawClosedContour__eVision_EDrawAdapterPtr_eVision_EContourMode_Float32_Const.Invoke(InternalValue, nativegraphicContext, contourMode, zoomX);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_DrawClosedContour__eVision_EDrawAdapterPtr_eVision_EContourMode_Float32_Const");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -1086,7 +1086,7 @@ namespace eVision {
                   nativegraphicContext = graphicContext.InternalValue;
                }
                WrapperLogger.Debug("Performing call to eVision_EC24PathVector_DrawClosedContour__eVision_EDrawAdapterPtr_eVision_EContourMode_Const");
-               global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_DrawClosedContour__eVision_EDrawAdapterPtr_eVision_EContourMode_Const.Invoke(InternalValue, nativegraphicContext, contourMode);
+               global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_DrawClosedContour__eVision_EDrawAdapterPtr_eVision_EContourMode_Const.Invoke(InternalValue, nativegraphicContext, contourMode);
                WrapperLogger.Debug("End of call to eVision_EC24PathVector_DrawClosedContour__eVision_EDrawAdapterPtr_eVision_EContourMode_Const");
                EException.CheckThrowFromIntPtr(errorCode);
             }
@@ -1112,7 +1112,7 @@ namespace eVision {
                {
                   System.IntPtr result;
                   WrapperLogger.Debug("Performing call to eVision_EC24PathVector_GetRawDataPtr_VoidPtr_Const");
-                  global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_GetRawDataPtr_VoidPtr_Const.Invoke(InternalValue, out result);
+                  global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_GetRawDataPtr_VoidPtr_Const.Invoke(InternalValue, out result);
                   WrapperLogger.Debug("End of call to eVision_EC24PathVector_GetRawDataPtr_VoidPtr_Const");
                   EException.CheckThrowFromIntPtr(errorCode);
                   return result;
@@ -1134,7 +1134,7 @@ namespace eVision {
                {
                   System.Boolean result;
                   WrapperLogger.Debug("Performing call to eVision_EC24PathVector_GetClosed_Boolean_Const");
-                  global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_GetClosed_Boolean_Const.Invoke(InternalValue, out result);
+                  global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_GetClosed_Boolean_Const.Invoke(InternalValue, out result);
                   WrapperLogger.Debug("End of call to eVision_EC24PathVector_GetClosed_Boolean_Const");
                   EException.CheckThrowFromIntPtr(errorCode);
                   return result;
@@ -1146,7 +1146,7 @@ namespace eVision {
                // Native function call block
                {
                   WrapperLogger.Debug("Performing call to eVision_EC24PathVector_SetClosed__Boolean");
-                  global::System.IntPtr errorCode = global::eVision.CsWrapper.ExternC.eVision_EC24PathVector_SetClosed__Boolean.Invoke(InternalValue, value);
+                  global::System.IntPtr errorCode = global::CsWrapper.ExternC.eVision_EC24PathVector_SetClosed__Boolean.Invoke(InternalValue, value);
                   WrapperLogger.Debug("End of call to eVision_EC24PathVector_SetClosed__Boolean");
                   EException.CheckThrowFromIntPtr(errorCode);
                }

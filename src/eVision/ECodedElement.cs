@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using CsWrapper = Evision.CSharp.Wrapper;
+using CsWrapper;
 using System.Runtime.InteropServices;
 using System.Linq;
 

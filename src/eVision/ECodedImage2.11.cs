@@ -1,7 +1,6 @@
 using System;
 using System.Security;
 using CsWrapper;
-using EImagingControl_Types;
 
 namespace eVision {
     public partial class ECodedImage2 : WrappedClass {

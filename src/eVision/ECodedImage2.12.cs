@@ -34,14 +34,14 @@ namespace eVision {
 				// repeats the entry-point name so that a log line can be matched to the export
 				// that was called.
 				WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_eVision_ECodedElementConstRef_Const");
-				// The arguments follow the type list spelled out in the entry-point name: mValue
+				// The arguments follow the type list spelled out in the entry-point name: InternalValue
 				// first, then the drawing context, the colour by reference, the feature and the
 				// element. Reordering them or changing a type here without the matching native
 				// signature would put values into the wrong slots. color is passed by ref to this
 				// method's own copy of the struct, so the caller's ERGBColor variable is never
 				// changed by the call. The element goes over as its InternalValue, not as the
 				// managed object.
-				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_eVision_ECodedElementConstRef_Const.Invoke(mValue, graphicContext, ref color, feature, ((element == null) ? System.IntPtr.Zero : element.InternalValue));
+				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_eVision_ECodedElementConstRef_Const.Invoke(InternalValue, graphicContext, ref color, feature, ((element == null) ? System.IntPtr.Zero : element.InternalValue));
 				// This is logged before the error check, so it shows up even when the native side
 				// reported a failure; it is missing from the log only when Invoke itself throws.
 				WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_eVision_ECodedElementConstRef_Const");
@@ -82,7 +82,7 @@ namespace eVision {
 				// infinite or NaN values are not checked here and reach the native side unchanged.
 				// Per the parameter doc, drawDiagonals true asks for the cell grid and false for
 				// the corners only.
-				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Float32_Float32_Float32_Boolean_Const.Invoke(mValue, graphicContext, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), zoomX, zoomY, panX, panY, drawDiagonals);
+				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Float32_Float32_Float32_Boolean_Const.Invoke(InternalValue, graphicContext, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), zoomX, zoomY, panX, panY, drawDiagonals);
 				WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Float32_Float32_Float32_Boolean_Const");
 				// A native error surfaces here as an exception, after the End line has already
 				// been logged.
@@ -113,7 +113,7 @@ namespace eVision {
 				// drawDiagonals is left out entirely. The export has no Boolean slot, so the
 				// choice between grid and corners is not made in managed code, and it is not
 				// filled in with false here.
-				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Float32_Float32_Float32_Const.Invoke(mValue, graphicContext, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), zoomX, zoomY, panX, panY);
+				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Float32_Float32_Float32_Const.Invoke(InternalValue, graphicContext, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), zoomX, zoomY, panX, panY);
 				WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Float32_Float32_Float32_Const");
 				// The native failure check stays after the End log so that the two log lines
 				// always pair for a call that returned.
@@ -141,7 +141,7 @@ namespace eVision {
 				WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Float32_Float32_Const");
 				// Only panX is passed. panY has no slot in this export, so this method does not
 				// set a vertical pan.
-				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Float32_Float32_Const.Invoke(mValue, graphicContext, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), zoomX, zoomY, panX);
+				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Float32_Float32_Const.Invoke(InternalValue, graphicContext, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), zoomX, zoomY, panX);
 				WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Float32_Float32_Const");
 				// Any error reported for this call is raised here.
 				EException.CheckThrowFromIntPtr(RetVal);
@@ -168,7 +168,7 @@ namespace eVision {
 				// No pan arguments are passed. Each shorter overload binds to its own export
 				// instead of calling a longer overload with filled-in values, so the omitted
 				// values are never decided in managed code.
-				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Float32_Const.Invoke(mValue, graphicContext, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), zoomX, zoomY);
+				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Float32_Const.Invoke(InternalValue, graphicContext, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), zoomX, zoomY);
 				WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Float32_Const");
 				// A failure is raised here, after logging.
 				EException.CheckThrowFromIntPtr(RetVal);
@@ -193,7 +193,7 @@ namespace eVision {
 				WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Const");
 				// A single zoom value is passed, for the horizontal axis per the parameter doc.
 				// How the vertical axis is scaled is not set by this method.
-				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Const.Invoke(mValue, graphicContext, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), zoomX);
+				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Const.Invoke(InternalValue, graphicContext, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), zoomX);
 				WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Const");
 				EException.CheckThrowFromIntPtr(RetVal);
 				return;
@@ -218,7 +218,7 @@ namespace eVision {
 				WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Const");
 				// Only the feature and the selection go with the context. No zoom, pan, colour or
 				// grid choice is made in managed code.
-				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Const.Invoke(mValue, graphicContext, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue));
+				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Const.Invoke(InternalValue, graphicContext, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue));
 				WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Const");
 				// The error check must follow Invoke directly, apart from the logging, so that no
 				// later code runs after a failed draw.
@@ -254,7 +254,7 @@ namespace eVision {
 				// parameter copy, the caller's value stays unchanged. The zoom, pan and
 				// drawDiagonals values go through unvalidated, as in the overload without a
 				// colour.
-				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Float32_Float32_Float32_Boolean_Const.Invoke(mValue, graphicContext, ref color, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), zoomX, zoomY, panX, panY, drawDiagonals);
+				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Float32_Float32_Float32_Boolean_Const.Invoke(InternalValue, graphicContext, ref color, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), zoomX, zoomY, panX, panY, drawDiagonals);
 				WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Float32_Float32_Float32_Boolean_Const");
 				// A reported native error becomes an exception here.
 				EException.CheckThrowFromIntPtr(RetVal);
@@ -283,7 +283,7 @@ namespace eVision {
 				WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Float32_Float32_Float32_Const");
 				// This is the colour variant without drawDiagonals. The grid-or-corners choice has
 				// no slot in this export.
-				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Float32_Float32_Float32_Const.Invoke(mValue, graphicContext, ref color, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), zoomX, zoomY, panX, panY);
+				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Float32_Float32_Float32_Const.Invoke(InternalValue, graphicContext, ref color, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), zoomX, zoomY, panX, panY);
 				WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Float32_Float32_Float32_Const");
 				// A failure is raised here, after the End log.
 				EException.CheckThrowFromIntPtr(RetVal);
@@ -310,7 +310,7 @@ namespace eVision {
 				if (Object.Equals(selection, null)) { throw new ArgumentException("Invalid argument 'selection', null is not allowed."); }
 				WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Float32_Float32_Const");
 				// Only panX follows the zoom values. No vertical pan is set by this method.
-				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Float32_Float32_Const.Invoke(mValue, graphicContext, ref color, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), zoomX, zoomY, panX);
+				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Float32_Float32_Const.Invoke(InternalValue, graphicContext, ref color, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), zoomX, zoomY, panX);
 				WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Float32_Float32_Const");
 				EException.CheckThrowFromIntPtr(RetVal);
 				return;
@@ -336,7 +336,7 @@ namespace eVision {
 				WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Float32_Const");
 				// Zoom is passed without any pan values, and the colour still goes by ref as the
 				// third argument.
-				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Float32_Const.Invoke(mValue, graphicContext, ref color, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), zoomX, zoomY);
+				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Float32_Const.Invoke(InternalValue, graphicContext, ref color, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), zoomX, zoomY);
 				WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Float32_Const");
 				EException.CheckThrowFromIntPtr(RetVal);
 				return;
@@ -361,7 +361,7 @@ namespace eVision {
 				WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Const");
 				// A single horizontal zoom is passed after the selection, with no other numeric
 				// arguments.
-				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Const.Invoke(mValue, graphicContext, ref color, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), zoomX);
+				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Const.Invoke(InternalValue, graphicContext, ref color, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), zoomX);
 				WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Float32_Const");
 				EException.CheckThrowFromIntPtr(RetVal);
 				return;
@@ -385,7 +385,7 @@ namespace eVision {
 				WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Const");
 				// Only the colour, feature and selection go with the context. Position and scale
 				// are left to the native side.
-				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Const.Invoke(mValue, graphicContext, ref color, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue));
+				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Const.Invoke(InternalValue, graphicContext, ref color, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue));
 				WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_Const");
 				// Any native error becomes an exception before the return.
 				EException.CheckThrowFromIntPtr(RetVal);
@@ -419,7 +419,7 @@ namespace eVision {
 				// elementIndex comes directly after selection, matching the UnsignedInteger32 slot
 				// in the export name. Moving it after the Float32 values would shift every
 				// following argument.
-				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Float32_Float32_Float32_Boolean_Const.Invoke(mValue, graphicContext, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), elementIndex, zoomX, zoomY, panX, panY, drawDiagonals);
+				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Float32_Float32_Float32_Boolean_Const.Invoke(InternalValue, graphicContext, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), elementIndex, zoomX, zoomY, panX, panY, drawDiagonals);
 				WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Float32_Float32_Float32_Boolean_Const");
 				// An error reported for this index or for the other arguments is raised here.
 				EException.CheckThrowFromIntPtr(RetVal);
@@ -448,7 +448,7 @@ namespace eVision {
 				WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Float32_Float32_Float32_Const");
 				// This is the indexed variant without drawDiagonals. The index still precedes the
 				// four Float32 values.
-				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Float32_Float32_Float32_Const.Invoke(mValue, graphicContext, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), elementIndex, zoomX, zoomY, panX, panY);
+				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Float32_Float32_Float32_Const.Invoke(InternalValue, graphicContext, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), elementIndex, zoomX, zoomY, panX, panY);
 				WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Float32_Float32_Float32_Const");
 				EException.CheckThrowFromIntPtr(RetVal);
 				return;
@@ -474,7 +474,7 @@ namespace eVision {
 				if (Object.Equals(selection, null)) { throw new ArgumentException("Invalid argument 'selection', null is not allowed."); }
 				WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Float32_Float32_Const");
 				// This is the indexed variant with panX only. No vertical pan is set here.
-				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Float32_Float32_Const.Invoke(mValue, graphicContext, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), elementIndex, zoomX, zoomY, panX);
+				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Float32_Float32_Const.Invoke(InternalValue, graphicContext, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), elementIndex, zoomX, zoomY, panX);
 				WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Float32_Float32_Const");
 				EException.CheckThrowFromIntPtr(RetVal);
 				return;
@@ -499,7 +499,7 @@ namespace eVision {
 				if (Object.Equals(selection, null)) { throw new ArgumentException("Invalid argument 'selection', null is not allowed."); }
 				WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Float32_Const");
 				// This is the indexed variant with zoom only. No pan values are passed.
-				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Float32_Const.Invoke(mValue, graphicContext, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), elementIndex, zoomX, zoomY);
+				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Float32_Const.Invoke(InternalValue, graphicContext, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), elementIndex, zoomX, zoomY);
 				WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Float32_Const");
 				EException.CheckThrowFromIntPtr(RetVal);
 				return;
@@ -523,7 +523,7 @@ namespace eVision {
 				if (Object.Equals(selection, null)) { throw new ArgumentException("Invalid argument 'selection', null is not allowed."); }
 				WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Const");
 				// This is the indexed variant with a single horizontal zoom.
-				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Const.Invoke(mValue, graphicContext, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), elementIndex, zoomX);
+				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Const.Invoke(InternalValue, graphicContext, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), elementIndex, zoomX);
 				WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Const");
 				EException.CheckThrowFromIntPtr(RetVal);
 				return;
@@ -549,7 +549,7 @@ namespace eVision {
 				WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_UnsignedInteger32_Const");
 				// Only the feature, the selection and the index go with the context. No zoom, pan
 				// or grid choice is made in managed code.
-				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_UnsignedInteger32_Const.Invoke(mValue, graphicContext, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), elementIndex);
+				nint RetVal = ExternC.eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_UnsignedInteger32_Const.Invoke(InternalValue, graphicContext, feature, ((selection == null) ? System.IntPtr.Zero : selection.InternalValue), elementIndex);
 				WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_UnsignedInteger32_Const");
 				// A native failure for this index becomes an exception here, before the
 				// DranelorDeleter is disposed.

@@ -13,19 +13,6 @@ namespace eVision
 		#region cond_Documentation_User
 
 		/// <summary>
-		/// Native handle of this image, passed as the first argument to every ExternC call below.
-		/// The getter returns m_Ptr as it stands, so a zero handle reaches native code without any
-		/// check here.
-		/// </summary>
-		internal IntPtr InternalValue
-		{
-		get
-		{
-			return m_Ptr;
-		}
-		}
-
-		/// <summary>
 		/// 	<para>Invokes the V1 function eVision_ECodedImage2_DrawFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_eVision_EObjectSelectionConstRef_UnsignedInteger32_Float32_Float32_Float32_Float32_Boolean_Const.</para>
 		/// </summary>
 		/// <param name="graphicContext">Parameter graphicContext (<see cref="CsWrapper.ExternC.DrawingContext">DrawingContext</see>)</param>

@@ -4,9 +4,6 @@ using System;
 
 using CsWrapper;
 
-using static CsWrapper.NativeDefinitions;
-using static CsWrapper.Helpers;
-using static CsWrapper.CSharpHelpers;
 
 namespace eVision {
   public partial class ECodedImage2 {

@@ -738,5 +738,203 @@ namespace eVision
                 }
             }
         }
+            [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public void DrawHoleFeature(IntPtr graphicContext, EDrawableFeature feature, uint objectIndex, uint holeIndex)
+        {
+            using (var deleter = new DranelorDeleter())
+            {
+                WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Const");
+                var to_return = ExternC.eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Const(InternalValue, graphicContext, feature, objectIndex, holeIndex);
+                WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Const");
+                EException.CheckThrowFromIntPtr(to_return);
+            }
+        }
+        [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public void DrawHoleFeature(IntPtr graphicContext, EDrawableFeature feature, uint objectIndex, uint holeIndex, float zoomX)
+        {
+            using (var deleter = new DranelorDeleter())
+            {
+                WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Const");
+                var to_return = ExternC.eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Const(InternalValue, graphicContext, feature, objectIndex, holeIndex, zoomX);
+                WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Const");
+                EException.CheckThrowFromIntPtr(to_return);
+            }
+        }
+        [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public void DrawHoleFeature(IntPtr graphicContext, EDrawableFeature feature, uint objectIndex, uint holeIndex, float zoomX, float zoomY)
+        {
+            using (var deleter = new DranelorDeleter())
+            {
+                WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Const");
+                var to_return = ExternC.eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Const(InternalValue, graphicContext, feature, objectIndex, holeIndex, zoomX, zoomY);
+                WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Const");
+                EException.CheckThrowFromIntPtr(to_return);
+            }
+        }
+        [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public void DrawHoleFeature(IntPtr graphicContext, EDrawableFeature feature, uint objectIndex, uint holeIndex, float zoomX, float zoomY, float panX)
+        {
+            using (var deleter = new DranelorDeleter())
+            {
+                WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Const");
+                var to_return = ExternC.eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Const(InternalValue, graphicContext, feature, objectIndex, holeIndex, zoomX, zoomY, panX);
+                WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Const");
+                EException.CheckThrowFromIntPtr(to_return);
+            }
+        }
+        [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public void DrawHoleFeature(IntPtr graphicContext, EDrawableFeature feature, uint objectIndex, uint holeIndex, float zoomX, float zoomY, float panX, float panY)
+        {
+            using (var deleter = new DranelorDeleter())
+            {
+                WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Float32_Const");
+                var to_return = ExternC.eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Float32_Const(InternalValue, graphicContext, feature, objectIndex, holeIndex, zoomX, zoomY, panX, panY);
+                WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Float32_Const");
+                EException.CheckThrowFromIntPtr(to_return);
+            }
+        }
+        [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public void DrawHoleFeature(IntPtr graphicContext, EDrawableFeature feature, uint objectIndex, uint holeIndex, float zoomX, float zoomY, float panX, float panY, bool drawDiagonals)
+        {
+            using (var deleter = new DranelorDeleter())
+            {
+                WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Float32_Boolean_Const");
+                var to_return = ExternC.eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Float32_Boolean_Const(InternalValue, graphicContext, feature, objectIndex, holeIndex, zoomX, zoomY, panX, panY, drawDiagonals);
+                WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Float32_Boolean_Const");
+                EException.CheckThrowFromIntPtr(to_return);
+            }
+        }
+        [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public void DrawHoleFeature(IntPtr graphicContext, EDrawableFeature feature, uint layerIndex, uint objectIndex, uint holeIndex)
+        {
+            using (var deleter = new DranelorDeleter())
+            {
+                WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32_Const");
+                var to_return = ExternC.eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32_Const(InternalValue, graphicContext, feature, layerIndex, objectIndex, holeIndex);
+                WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32_Const");
+                EException.CheckThrowFromIntPtr(to_return);
+            }
+        }
+        [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public void DrawHoleFeature(IntPtr graphicContext, EDrawableFeature feature, uint layerIndex, uint objectIndex, uint holeIndex, float zoomX)
+        {
+            using (var deleter = new DranelorDeleter())
+            {
+                WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32_Float32_Const");
+                var to_return = ExternC.eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32_Float32_Const(InternalValue, graphicContext, feature, layerIndex, objectIndex, holeIndex, zoomX);
+                WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32_Float32_Const");
+                EException.CheckThrowFromIntPtr(to_return);
+            }
+        }
+        [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public void DrawHoleFeature(IntPtr graphicContext, EDrawableFeature feature, uint layerIndex, uint objectIndex, uint holeIndex, float zoomX, float zoomY)
+        {
+            using (var deleter = new DranelorDeleter())
+            {
+                WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Const");
+                var to_return = ExternC.eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Const(InternalValue, graphicContext, feature, layerIndex, objectIndex, holeIndex, zoomX, zoomY);
+                WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Const");
+                EException.CheckThrowFromIntPtr(to_return);
+            }
+        }
+        [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public void DrawHoleFeature(IntPtr graphicContext, EDrawableFeature feature, uint layerIndex, uint objectIndex, uint holeIndex, float zoomX, float zoomY, float panX)
+        {
+            using (var deleter = new DranelorDeleter())
+            {
+                WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Const");
+                var to_return = ExternC.eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Const(InternalValue, graphicContext, feature, layerIndex, objectIndex, holeIndex, zoomX, zoomY, panX);
+                WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Const");
+                EException.CheckThrowFromIntPtr(to_return);
+            }
+        }
+        [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public void DrawHoleFeature(IntPtr graphicContext, EDrawableFeature feature, uint layerIndex, uint objectIndex, uint holeIndex, float zoomX, float zoomY, float panX, float panY)
+        {
+            using (var deleter = new DranelorDeleter())
+            {
+                WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Float32_Const");
+                var to_return = ExternC.eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Float32_Const(InternalValue, graphicContext, feature, layerIndex, objectIndex, holeIndex, zoomX, zoomY, panX, panY);
+                WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Float32_Const");
+                EException.CheckThrowFromIntPtr(to_return);
+            }
+        }
+        [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public void DrawHoleFeature(IntPtr graphicContext, EDrawableFeature feature, uint layerIndex, uint objectIndex, uint holeIndex, float zoomX, float zoomY, float panX, float panY, bool drawDiagonals)
+        {
+            using (var deleter = new DranelorDeleter())
+            {
+                WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Float32_Boolean_Const");
+                var to_return = ExternC.eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Float32_Boolean_Const(InternalValue, graphicContext, feature, layerIndex, objectIndex, holeIndex, zoomX, zoomY, panX, panY, drawDiagonals);
+                WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Float32_Boolean_Const");
+                EException.CheckThrowFromIntPtr(to_return);
+            }
+        }
+        [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public void DrawHoleFeature(IntPtr graphicContext, ERGBColor color, EDrawableFeature feature, uint objectIndex, uint holeIndex)
+        {
+            using (var deleter = new DranelorDeleter())
+            {
+                WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Const");
+                var to_return = ExternC.eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Const(InternalValue, graphicContext, ref color, feature, objectIndex, holeIndex);
+                WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Const");
+                EException.CheckThrowFromIntPtr(to_return);
+            }
+        }
+        [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public void DrawHoleFeature(IntPtr graphicContext, ERGBColor color, EDrawableFeature feature, uint objectIndex, uint holeIndex, float zoomX)
+        {
+            using (var deleter = new DranelorDeleter())
+            {
+                WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Const");
+                var to_return = ExternC.eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Const(InternalValue, graphicContext, ref color, feature, objectIndex, holeIndex, zoomX);
+                WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Const");
+                EException.CheckThrowFromIntPtr(to_return);
+            }
+        }
+        [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public void DrawHoleFeature(IntPtr graphicContext, ERGBColor color, EDrawableFeature feature, uint objectIndex, uint holeIndex, float zoomX, float zoomY)
+        {
+            using (var deleter = new DranelorDeleter())
+            {
+                WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Const");
+                var to_return = ExternC.eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Const(InternalValue, graphicContext, ref color, feature, objectIndex, holeIndex, zoomX, zoomY);
+                WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Const");
+                EException.CheckThrowFromIntPtr(to_return);
+            }
+        }
+        [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public void DrawHoleFeature(IntPtr graphicContext, ERGBColor color, EDrawableFeature feature, uint objectIndex, uint holeIndex, float zoomX, float zoomY, float panX)
+        {
+            using (var deleter = new DranelorDeleter())
+            {
+                WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Const");
+                var to_return = ExternC.eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Const(InternalValue, graphicContext, ref color, feature, objectIndex, holeIndex, zoomX, zoomY, panX);
+                WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Const");
+                EException.CheckThrowFromIntPtr(to_return);
+            }
+        }
+        [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public void DrawHoleFeature(IntPtr graphicContext, ERGBColor color, EDrawableFeature feature, uint objectIndex, uint holeIndex, float zoomX, float zoomY, float panX, float panY)
+        {
+            using (var deleter = new DranelorDeleter())
+            {
+                WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Float32_Const");
+                var to_return = ExternC.eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Float32_Const(InternalValue, graphicContext, ref color, feature, objectIndex, holeIndex, zoomX, zoomY, panX, panY);
+                WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Float32_Const");
+                EException.CheckThrowFromIntPtr(to_return);
+            }
+        }
+        [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
+        public void DrawHoleFeature(IntPtr graphicContext, ERGBColor color, EDrawableFeature feature, uint objectIndex, uint holeIndex, float zoomX, float zoomY, float panX, float panY, bool drawDiagonals)
+        {
+            using (var deleter = new DranelorDeleter())
+            {
+                WrapperLogger.Debug("Performing call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Float32_Boolean_Const");
+                var to_return = ExternC.eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Float32_Boolean_Const(InternalValue, graphicContext, ref color, feature, objectIndex, holeIndex, zoomX, zoomY, panX, panY, drawDiagonals);
+                WrapperLogger.Debug("End of call to eVision_ECodedImage2_DrawHoleFeature__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawableFeature_UnsignedInteger32_UnsignedInteger32_Float32_Float32_Float32_Float32_Boolean_Const");
+                EException.CheckThrowFromIntPtr(to_return);
+            }
+        }
     }
-} // eVision 
+} // eVision

@@ -1,6 +1,5 @@
 using System;
 using CsWrapper;
-using CsWrapper.Typed;
 using System.Drawing;
 using Point = System.Drawing.Point;
 

@@ -2,7 +2,6 @@ using System;
 using CsWrapper;
 namespace eVision
 {
-    using ImageSize = CsWrapper.ImageSize;
     public partial class ECodedImage2 : WrappedClass
     {
         /// <summary>

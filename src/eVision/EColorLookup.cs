@@ -350,7 +350,7 @@ EException.CheckThrowFromIntPtr(exceptionStack);
             // Set external object to internal object.
             {
     // Set new external object.
-    nint exceptionStack = CsWrapper.ExternC.eVision_EColorLookup_SetExternalObject.Invoke(internalObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(this._gcHandle), EColorLookup.savedLifeCycleCallback);
+    exceptionStack = CsWrapper.ExternC.eVision_EColorLookup_SetExternalObject.Invoke(internalObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(this._gcHandle), EColorLookup.savedLifeCycleCallback);
 EException.CheckThrowFromIntPtr(exceptionStack);
 }
             // The policy and pointer are set only after the handle is attached, so InternalValue
@@ -402,7 +402,7 @@ EException.CheckThrowFromIntPtr(exceptionStack);
             // Set external object to internal object.
             {
     // Set new external object.
-    nint exceptionStack = CsWrapper.ExternC.eVision_EColorLookup_SetExternalObject.Invoke(internalObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(this._gcHandle), EColorLookup.savedLifeCycleCallback);
+    exceptionStack = CsWrapper.ExternC.eVision_EColorLookup_SetExternalObject.Invoke(internalObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(this._gcHandle), EColorLookup.savedLifeCycleCallback);
 EException.CheckThrowFromIntPtr(exceptionStack);
 }
             this._memoryPolicy = CsWrapper.MemoryPolicy.Managed;

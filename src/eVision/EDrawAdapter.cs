@@ -1069,7 +1069,7 @@ namespace eVision
 		}
 
 		/// <summary>
-		/// Used when a DrawAdapter is in the MemoryPolicy.Unknown (abstract) state.
+		/// Used when a DrawAdapter is in the MemoryPolicy.Unbound (abstract) state.
 		/// </summary>
 		/// <param name="notUsed"></param>
 		/// <param name="direct"></param>
@@ -1101,9 +1101,9 @@ namespace eVision
 			get
 			{
 				// Any member that reaches the native object goes through this check, so an
-				// instance still in MemoryPolicy.Unknown fails here before a pointer is handed to
+				// instance still in MemoryPolicy.Unbound fails here before a pointer is handed to
 				// the native library.
-				CsWrapper.CheckHelpers.Check(_memoryPolicy != CsWrapper.MemoryPolicy.Unknown, "Attempting to use unbound object of type eVision.EDrawAdapter.");
+				CsWrapper.CheckHelpers.Check(_memoryPolicy != CsWrapper.MemoryPolicy.Unbound, "Attempting to use unbound object of type eVision.EDrawAdapter.");
 				return _internalValue;
 			}
 		}

@@ -199,8 +199,7 @@ namespace eVision {
 			catch(Exception ex)
 #pragma warning restore 168
 			{
-				WrapperLogger.Error(Invariant($"Unexpected exception in eVision.EExternalDrawAdapter LifeCycleCallback() while handling event of type " +
-					$"{event_.ToString()}:\n{ex.ToString()}"));
+				WrapperLogger.Error(Invariant($"Unexpected exception in eVision.EExternalDrawAdapter LifeCycleCallback() while handling event of type {event_.ToString()}:\n{ex.ToString()}"));
 				return 1;
 			}
 			return 0;

@@ -81,7 +81,7 @@ namespace eVision
         private protected bool _finalized;
         /// <summary> Native instance points to C++ objects. </summary>
         private protected nint _internalValue = IntPtr.Zero;
-        internal nint InternalValue
+        internal IntPtr InternalValue
         {
             get
             {

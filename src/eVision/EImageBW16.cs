@@ -328,7 +328,7 @@ public class EImageBW16 : EROIBW16, CsWrapper.WrappedClass {
             if (other == null) {
                 __cApiOtherObject = System.IntPtr.Zero;
             } else {
-                __cApiOtherObject = ((CsWrapper.WrappedClass) other).InternalValue;
+                __cApiOtherObject = other.InternalValue;
             }
             CsWrapper.WrapperLogger.Debug("Performing call to eVision_EImageBW16_CTor_EImageBW16__eVision_EImageBW16ConstRef");
             System.IntPtr __cApiDestObject;
@@ -433,7 +433,7 @@ public class EImageBW16 : EROIBW16, CsWrapper.WrappedClass {
             if (serializer == null) {
                 __cApiOtherSerializer = System.IntPtr.Zero;
             } else {
-                __cApiOtherSerializer = ((CsWrapper.WrappedClass) serializer).InternalValue;
+                __cApiOtherSerializer = serializer.InternalValue;
             }
             CsWrapper.WrapperLogger.Debug("Performing call to eVision_EImageBW16_Serialize__eVision_ESerializerPtr");
             System.IntPtr nativeResult = CsWrapper.ExternC.eVision_EImageBW16_Serialize__eVision_ESerializerPtr(this.InternalValue, __cApiOtherSerializer);

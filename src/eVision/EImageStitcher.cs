@@ -578,7 +578,7 @@ namespace eVision
 					// pointers, image 3 lands at offset 24. A null element throws
 					// NullReferenceException here, and an Unbound one fails in InternalValue.
 					// There is no other per-element check.
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -649,7 +649,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -696,7 +696,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -744,7 +744,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -792,7 +792,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -854,7 +854,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -901,7 +901,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -948,7 +948,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -997,7 +997,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -1014,7 +1014,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							// Same layout as the image vector: one native pointer per region at
 							// offset i * IntPtr.Size.
@@ -1079,7 +1079,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -1094,7 +1094,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							Marshal.WriteIntPtr(regions_.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 						}
@@ -1142,7 +1142,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -1157,7 +1157,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							Marshal.WriteIntPtr(regions_.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 						}
@@ -1205,7 +1205,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -1220,7 +1220,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							Marshal.WriteIntPtr(regions_.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 						}
@@ -1269,7 +1269,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -1284,7 +1284,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							Marshal.WriteIntPtr(regions_.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 						}
@@ -1347,7 +1347,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -1362,7 +1362,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							Marshal.WriteIntPtr(regions_.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 						}
@@ -1410,7 +1410,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -1425,7 +1425,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							Marshal.WriteIntPtr(regions_.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 						}
@@ -1473,7 +1473,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -1488,7 +1488,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							Marshal.WriteIntPtr(regions_.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 						}
@@ -1538,7 +1538,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -1600,7 +1600,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -1647,7 +1647,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -1695,7 +1695,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -1743,7 +1743,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -1805,7 +1805,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -1852,7 +1852,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -1899,7 +1899,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -1947,7 +1947,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -1962,7 +1962,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							Marshal.WriteIntPtr(regions_.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 						}
@@ -2025,7 +2025,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -2040,7 +2040,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							Marshal.WriteIntPtr(regions_.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 						}
@@ -2088,7 +2088,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -2103,7 +2103,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							Marshal.WriteIntPtr(regions_.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 						}
@@ -2151,7 +2151,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -2166,7 +2166,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							Marshal.WriteIntPtr(regions_.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 						}
@@ -2214,7 +2214,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -2229,7 +2229,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							Marshal.WriteIntPtr(regions_.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 						}
@@ -2292,7 +2292,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -2307,7 +2307,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							Marshal.WriteIntPtr(regions_.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 						}
@@ -2355,7 +2355,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -2370,7 +2370,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							Marshal.WriteIntPtr(regions_.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 						}
@@ -2418,7 +2418,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -2433,7 +2433,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							Marshal.WriteIntPtr(regions_.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 						}
@@ -3098,7 +3098,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -3145,7 +3145,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -3177,7 +3177,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -3209,7 +3209,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -3242,7 +3242,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -3257,7 +3257,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							Marshal.WriteIntPtr(regions_.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 						}
@@ -3305,7 +3305,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -3320,7 +3320,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							Marshal.WriteIntPtr(regions_.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 						}
@@ -3353,7 +3353,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -3368,7 +3368,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							Marshal.WriteIntPtr(regions_.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 						}
@@ -3401,7 +3401,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -3416,7 +3416,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							Marshal.WriteIntPtr(regions_.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 						}
@@ -3449,7 +3449,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -3496,7 +3496,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -3528,7 +3528,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -3560,7 +3560,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -3592,7 +3592,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -3607,7 +3607,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							Marshal.WriteIntPtr(regions_.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 						}
@@ -3655,7 +3655,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -3670,7 +3670,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							Marshal.WriteIntPtr(regions_.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 						}
@@ -3703,7 +3703,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -3718,7 +3718,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							Marshal.WriteIntPtr(regions_.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 						}
@@ -3751,7 +3751,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -3766,7 +3766,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							Marshal.WriteIntPtr(regions_.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 						}
@@ -3800,7 +3800,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -3847,7 +3847,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -3879,7 +3879,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -3911,7 +3911,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -3943,7 +3943,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -3958,7 +3958,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							Marshal.WriteIntPtr(regions_.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 						}
@@ -4006,7 +4006,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -4021,7 +4021,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							Marshal.WriteIntPtr(regions_.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 						}
@@ -4054,7 +4054,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -4069,7 +4069,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							Marshal.WriteIntPtr(regions_.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 						}
@@ -4102,7 +4102,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -4117,7 +4117,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							Marshal.WriteIntPtr(regions_.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 						}
@@ -4150,7 +4150,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -4197,7 +4197,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -4229,7 +4229,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -4261,7 +4261,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -4293,7 +4293,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -4308,7 +4308,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							Marshal.WriteIntPtr(regions_.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 						}
@@ -4356,7 +4356,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -4371,7 +4371,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							Marshal.WriteIntPtr(regions_.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 						}
@@ -4404,7 +4404,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -4419,7 +4419,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							Marshal.WriteIntPtr(regions_.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 						}
@@ -4452,7 +4452,7 @@ namespace eVision
 					{
 						images_.Dispose();
 					})));
-					for (int i = 0; i < images_.Size; ++i)
+					for (int i = 0; i < (int)images_.Size; ++i)
 					{
 						Marshal.WriteIntPtr(images_.Buffer, i * IntPtr.Size, images[i].InternalValue);
 					}
@@ -4467,7 +4467,7 @@ namespace eVision
 						{
 							regions_.Dispose();
 						})));
-						for (int i = 0; i < regions_.Size; ++i)
+						for (int i = 0; i < (int)regions_.Size; ++i)
 						{
 							Marshal.WriteIntPtr(regions_.Buffer, i * IntPtr.Size, regions[i].InternalValue);
 						}

@@ -260,7 +260,7 @@ namespace eVision
 								{
 									WrapperLogger.Error( "Unexpected life cycle event of type Destruction in owned object"
 										+ " of type eVision.EMailBarcode, references to object may still exist" );
-									return (int)Errors.No_Error;
+									return (int)LifeCycleResult.Ok;
 								}
 	
 								CheckHelpers.Check( false, "Unexpected life cycle event of type Destruction in owned object"
@@ -346,9 +346,9 @@ namespace eVision
 				WrapperLogger.Error( "Unexpected exception in eVision.EMailBarcode LifeCycleCallback()"
 					+ " while handling event of type " + event_.ToString()
 					+ ":\n" + e.ToString() );
-				return (int)Errors.Error_Exception;
+				return (int)LifeCycleResult.Error;
 			}
-			return (int)Errors.No_Error;
+			return (int)LifeCycleResult.Ok;
 		}
 		#endregion
 		/// <summary>

@@ -422,8 +422,7 @@ namespace eVision {
         }
 
         /// <summary>
-        /// Passing a null serializer sends a zero pointer to the engine. A non-null serializer must
-        /// have no parent.
+        /// Passing a null serializer sends a zero pointer to the engine.
         /// </summary>
         public void Save(ESerializer serializer)
         {
@@ -433,7 +432,6 @@ namespace eVision {
                     unwrapped_v0 = System.IntPtr.Zero;
                 }
                 else {
-                    CsWrapper.CheckHelpers.Check((serializer as CsWrapper.WrappedClass).WrappedObjectParent == null, "Argument 'serializer' in call to callee 'Save' is invalid because it's owned, ownership can only be taken by ownerless objects");
                     unwrapped_v0 = serializer.InternalValue;
                 }
 
@@ -465,8 +463,7 @@ namespace eVision {
         }
 
         /// <summary>
-        /// Passing a null serializer sends a zero pointer to the engine. A non-null serializer must
-        /// have no parent.
+        /// Passing a null serializer sends a zero pointer to the engine.
         /// </summary>
         public void Load(ESerializer serializer)
         {
@@ -476,7 +473,6 @@ namespace eVision {
                     unwrapped_v0 = System.IntPtr.Zero;
                 }
                 else {
-                    CsWrapper.CheckHelpers.Check((serializer as CsWrapper.WrappedClass).WrappedObjectParent == null, "Argument 'serializer' in call to callee 'Load' is invalid because it's owned, ownership can only be taken by ownerless objects");
                     unwrapped_v0 = serializer.InternalValue;
                 }
 

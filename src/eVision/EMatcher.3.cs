@@ -76,7 +76,7 @@ namespace eVision
 				var retval = new List<EFoundPattern>((int)extcToReturn.Size);
 				// The loop bound is read from the native vector on each pass. It does not change
 				// during the loop because nothing here modifies the vector.
-				for (int i = 0; i < extcToReturn.Size; i++)
+				for (int i = 0; i < (int)extcToReturn.Size; i++)
 				{
 				    // Buffer is a packed array of native pointers, one per found pattern. Element
 				    // i starts i * IntPtr.Size bytes in, so on a 64-bit process the fourth result
@@ -149,7 +149,7 @@ namespace eVision
 				// Failures from the region search surface here, after the disposer is registered.
 				EException.CheckThrowFromIntPtr(extcException);
 				var retval = new List<EFoundPattern>((int)extcToReturn.Size);
-				for (int i = 0; i < extcToReturn.Size; i++)
+				for (int i = 0; i < (int)extcToReturn.Size; i++)
 				{
 				    // Same stride as the other overloads: slot i is IntPtr.Size * i bytes into
 				    // Buffer.
@@ -203,7 +203,7 @@ namespace eVision
 				// Results are wrapped only after this check passes.
 				EException.CheckThrowFromIntPtr(extcException);
 				var retval = new List<EFoundPattern>((int)extcToReturn.Size);
-				for (int i = 0; i < extcToReturn.Size; i++)
+				for (int i = 0; i < (int)extcToReturn.Size; i++)
 				{
 				    // Each slot holds one native pointer; slot 2 on a 64-bit process is at byte
 				    // 16.
@@ -270,7 +270,7 @@ namespace eVision
 				// Native errors are raised only once the vector has been handed to the deleter.
 				EException.CheckThrowFromIntPtr(extcException);
 				var retval = new List<EFoundPattern>((int)extcToReturn.Size);
-				for (int i = 0; i < extcToReturn.Size; i++)
+				for (int i = 0; i < (int)extcToReturn.Size; i++)
 				{
 				    // The pointer stride is IntPtr.Size, so the same code reads 4-byte slots in
 				    // 32-bit processes and 8-byte slots in 64-bit processes.
@@ -340,7 +340,7 @@ namespace eVision
 				// Framed-search errors are thrown here, after cleanup has been arranged.
 				EException.CheckThrowFromIntPtr(extcException);
 				var retval = new List<EFoundPattern>((int)extcToReturn.Size);
-				for (int i = 0; i < extcToReturn.Size; i++)
+				for (int i = 0; i < (int)extcToReturn.Size; i++)
 				{
 				    // Each wrapped result comes from the pointer at byte offset i * IntPtr.Size.
 				    var nativeObject = EFoundPattern.GetAsWrappedObject(Marshal.ReadIntPtr(extcToReturn.Buffer, i * IntPtr.Size), true, this);
@@ -421,7 +421,7 @@ namespace eVision
 				// Errors from the region-and-frame search are raised here.
 				EException.CheckThrowFromIntPtr(extcException);
 				var retval = new List<EFoundPattern>((int)extcToReturn.Size);
-				for (int i = 0; i < extcToReturn.Size; i++)
+				for (int i = 0; i < (int)extcToReturn.Size; i++)
 				{
 				    // Slot i of Buffer is read at i * IntPtr.Size bytes.
 				    var nativeObject = EFoundPattern.GetAsWrappedObject(Marshal.ReadIntPtr(extcToReturn.Buffer, i * IntPtr.Size), true, this);
@@ -489,7 +489,7 @@ namespace eVision
 				// Native failure is surfaced only after the vector is owned by the deleter.
 				EException.CheckThrowFromIntPtr(extcException);
 				var retval = new List<EFoundPattern>((int)extcToReturn.Size);
-				for (int i = 0; i < extcToReturn.Size; i++)
+				for (int i = 0; i < (int)extcToReturn.Size; i++)
 				{
 				    // Pointer slots are IntPtr.Size wide; the third result on a 64-bit process is
 				    // at byte 16.
@@ -568,7 +568,7 @@ namespace eVision
 				// Errors from the combined colour search are raised here.
 				EException.CheckThrowFromIntPtr(extcException);
 				var retval = new List<EFoundPattern>((int)extcToReturn.Size);
-				for (int i = 0; i < extcToReturn.Size; i++)
+				for (int i = 0; i < (int)extcToReturn.Size; i++)
 				{
 				    // Each slot is read at i * IntPtr.Size into Buffer.
 				    var nativeObject = EFoundPattern.GetAsWrappedObject(Marshal.ReadIntPtr(extcToReturn.Buffer, i * IntPtr.Size), true, this);

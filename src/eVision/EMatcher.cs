@@ -582,7 +582,7 @@ namespace eVision
         var patternInternal = pattern == null ? IntPtr.Zero : pattern.InternalValue;
         if (frame == null && !(frame is EFrame))
           throw new ArgumentException("Invalid argument 'frame', null is not allowed.");
-        var frameInternal = frame == null ? IntPtr.Zero : frame.InternalValue;
+        IntPtr frameInternal = frame == null ? IntPtr.Zero : frame.InternalValue;
 
         WrapperLogger.Debug("Performing call to eVision_EMatcher_LearnPattern__eVision_EROIBW8Ptr_eVision_EFrameConstRef");
         var call = ExternC.eVision_EMatcher_LearnPattern__eVision_EROIBW8Ptr_eVision_EFrameConstRef(InternalValue, patternInternal, frameInternal);
@@ -598,7 +598,7 @@ namespace eVision
         var patternInternal = pattern == null ? IntPtr.Zero : pattern.InternalValue;
         if (frame == null && !(frame is EFrame))
           throw new ArgumentException("Invalid argument 'frame', null is not allowed.");
-        var frameInternal = frame == null ? IntPtr.Zero : frame.InternalValue;
+        IntPtr frameInternal = frame == null ? IntPtr.Zero : frame.InternalValue;
 
         WrapperLogger.Debug("Performing call to eVision_EMatcher_LearnPattern__eVision_EROIC24Ptr_eVision_EFrameConstRef");
         var call = ExternC.eVision_EMatcher_LearnPattern__eVision_EROIC24Ptr_eVision_EFrameConstRef(InternalValue, patternInternal, frameInternal);
@@ -621,7 +621,7 @@ namespace eVision
         var regionInternal = region == null ? IntPtr.Zero : region.InternalValue;
         if (frame == null && !(frame is EFrame))
           throw new ArgumentException("Invalid argument 'frame', null is not allowed.");
-        var frameInternal = frame == null ? IntPtr.Zero : frame.InternalValue;
+        IntPtr frameInternal = frame == null ? IntPtr.Zero : frame.InternalValue;
 
         WrapperLogger.Debug("Performing call to eVision_EMatcher_LearnPattern__eVision_EROIBW8Ptr_eVision_ERegionConstRef_eVision_EFrameConstRef");
         var call = ExternC.eVision_EMatcher_LearnPattern__eVision_EROIBW8Ptr_eVision_ERegionConstRef_eVision_EFrameConstRef(InternalValue, patternInternal, regionInternal, frameInternal);

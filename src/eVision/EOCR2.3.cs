@@ -284,7 +284,7 @@ namespace eVision {
 				if (Equals(frame, null)) {
 					throw new ArgumentException("Invalid argument 'frame', null is not allowed.");
 				}
-				var frame_i = frame == null ? IntPtr.Zero : frame.InternalValue;
+				IntPtr frame_i = frame == null ? IntPtr.Zero : frame.InternalValue;
 				WrapperLogger.Debug("Performing call to eVision_EOCR2_DrawDetection__eVision_EDrawAdapterPtr_eVision_EasyOCR2DrawDetectionStyle_Float32_Float32_Float32_Float32_eVision_EFrameConstRef_Const");
 				// The frame handle goes last, after the pan values, following the native
 				// const-reference parameter order.

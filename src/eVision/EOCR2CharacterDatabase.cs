@@ -568,7 +568,7 @@ namespace eVision
 
 				// Each slot is IntPtr.Size bytes wide; with 8-byte pointers, element 3 sits at
 				// offset 24.
-				for (int charactersCounter = 0; charactersCounter < charactersFcToCall.Size; ++charactersCounter)
+				for (int charactersCounter = 0; charactersCounter < (int)charactersFcToCall.Size; ++charactersCounter)
 				{
 					Marshal.WriteIntPtr(
 						charactersFcToCall.Buffer,
@@ -780,7 +780,7 @@ namespace eVision
 				CsWrapper.InternalStdVector clustersFcToCall = new CsWrapper.InternalStdVector(clusters);
 				dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => clustersFcToCall.Dispose()));
 
-				for (int clustersCounter = 0; clustersCounter < clustersFcToCall.Size; ++clustersCounter)
+				for (int clustersCounter = 0; clustersCounter < (int)clustersFcToCall.Size; ++clustersCounter)
 				{
 					Marshal.WriteIntPtr(
 						clustersFcToCall.Buffer,

@@ -575,7 +575,7 @@ namespace eVision {
                     extcDranelorPtrAllocations.AddForDeletion(extc_value);
                     //Call to eVision_EOCR2Word_SetText__StringConstRef
                     WrapperLogger.Debug("Performing call to eVision_EOCR2Word_SetText__StringConstRef");
-                    IntPtr extcReturnValue = ExternC.eVision_EOCR2Word_SetText__StringConstRef(InternalValue, extc_value);
+                    IntPtr extcReturnValue = ExternC.eVision_EOCR2Word_SetText__StringConstRef(InternalValue, ref extc_value);
                     WrapperLogger.Debug("End of call to eVision_EOCR2Word_SetText__StringConstRef");
                     EException.CheckThrowFromIntPtr(extcReturnValue);
                 }

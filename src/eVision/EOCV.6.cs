@@ -62,10 +62,10 @@ Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
                 // it compares references before it would call any Equals override. The error
                 // thrown is ArgumentException, not ArgumentNullException, so a handler written
                 // only for ArgumentNullException will not catch it.
-                if (object.Equals((global::CsWrapper.IOwnerChangeable)text, null)) { throw new global::System.ArgumentException("Invalid argument 'text', null is not allowed."); }
+                if (object.Equals((global::CsWrapper.WrappedClass)text, null)) { throw new global::System.ArgumentException("Invalid argument 'text', null is not allowed."); }
                 // Text is known to be non-null at this point, so this reads its InternalValue.
                 // That native handle, not the managed object, is what the draw call receives.
-                var __local_text = text == null ? global::System.IntPtr.Zero : text.InternalValue;
+                global::System.IntPtr __local_text = text == null ? global::System.IntPtr.Zero : text.InternalValue;
                 global::CsWrapper.WrapperLogger.Debug("Performing call to eVision_EOCV_DrawText__DrawingContext_eVision_ERGBColorConstRef_eVision_EOCVTextRef_Float32_Float32_Float32_Float32");
                 // The exported name lists the native parameter types in order, and the arguments
                 // must follow that order. Zoom and origin are all float, so swapping two of them
@@ -123,8 +123,8 @@ Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
             // error check. All of it runs inside the scope opened here.
             using (new global::CsWrapper.DranelorDeleter())
             {
-                if (object.Equals((global::CsWrapper.IOwnerChangeable)text, null)) { throw new global::System.ArgumentException("Invalid argument 'text', null is not allowed."); }
-                var __local_text = text == null ? global::System.IntPtr.Zero : text.InternalValue;
+                if (object.Equals((global::CsWrapper.WrappedClass)text, null)) { throw new global::System.ArgumentException("Invalid argument 'text', null is not allowed."); }
+                global::System.IntPtr __local_text = text == null ? global::System.IntPtr.Zero : text.InternalValue;
                 global::CsWrapper.WrapperLogger.Debug("Performing call to eVision_EOCV_DrawText__DrawingContext_eVision_ERGBColorConstRef_eVision_EOCVTextRef_Float32_Float32_Float32");
                 // This overload has no originY, and no value is filled in for it here. A separate
                 // exported function with the shorter parameter list is called instead, so any
@@ -171,8 +171,8 @@ Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
             // then error check. All of it runs inside the scope opened here.
             using (new global::CsWrapper.DranelorDeleter())
             {
-                if (object.Equals((global::CsWrapper.IOwnerChangeable)text, null)) { throw new global::System.ArgumentException("Invalid argument 'text', null is not allowed."); }
-                var __local_text = text == null ? global::System.IntPtr.Zero : text.InternalValue;
+                if (object.Equals((global::CsWrapper.WrappedClass)text, null)) { throw new global::System.ArgumentException("Invalid argument 'text', null is not allowed."); }
+                global::System.IntPtr __local_text = text == null ? global::System.IntPtr.Zero : text.InternalValue;
                 global::CsWrapper.WrapperLogger.Debug("Performing call to eVision_EOCV_DrawText__DrawingContext_eVision_ERGBColorConstRef_eVision_EOCVTextRef_Float32_Float32");
                 // Both origins are left out, and the exported function chosen matches that shorter
                 // list. No default for them is supplied in managed code.
@@ -214,8 +214,8 @@ Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
             // then error check. All of it runs inside the scope opened here.
             using (new global::CsWrapper.DranelorDeleter())
             {
-                if (object.Equals((global::CsWrapper.IOwnerChangeable)text, null)) { throw new global::System.ArgumentException("Invalid argument 'text', null is not allowed."); }
-                var __local_text = text == null ? global::System.IntPtr.Zero : text.InternalValue;
+                if (object.Equals((global::CsWrapper.WrappedClass)text, null)) { throw new global::System.ArgumentException("Invalid argument 'text', null is not allowed."); }
+                global::System.IntPtr __local_text = text == null ? global::System.IntPtr.Zero : text.InternalValue;
                 global::CsWrapper.WrapperLogger.Debug("Performing call to eVision_EOCV_DrawText__DrawingContext_eVision_ERGBColorConstRef_eVision_EOCVTextRef_Float32");
                 // Only the horizontal zoom is sent. Any value for the vertical zoom and the
                 // origins is decided by the exported function with this shorter parameter list.
@@ -253,8 +253,8 @@ Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
             // then error check. All of it runs inside the scope opened here.
             using (new global::CsWrapper.DranelorDeleter())
             {
-                if (object.Equals((global::CsWrapper.IOwnerChangeable)text, null)) { throw new global::System.ArgumentException("Invalid argument 'text', null is not allowed."); }
-                var __local_text = text == null ? global::System.IntPtr.Zero : text.InternalValue;
+                if (object.Equals((global::CsWrapper.WrappedClass)text, null)) { throw new global::System.ArgumentException("Invalid argument 'text', null is not allowed."); }
+                global::System.IntPtr __local_text = text == null ? global::System.IntPtr.Zero : text.InternalValue;
                 global::CsWrapper.WrapperLogger.Debug("Performing call to eVision_EOCV_DrawText__DrawingContext_eVision_ERGBColorConstRef_eVision_EOCVTextRef");
                 // No zoom or origin is sent, only the context, the colour and the text handle.
                 // Every other drawing parameter is left to the native side.
@@ -304,8 +304,8 @@ Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
             {
                 // The same null rule as in DrawText applies: a null text throws ArgumentException
                 // before any native call is made.
-                if (object.Equals((global::CsWrapper.IOwnerChangeable)text, null)) { throw new global::System.ArgumentException("Invalid argument 'text', null is not allowed."); }
-                var __local_text = text == null ? global::System.IntPtr.Zero : text.InternalValue;
+                if (object.Equals((global::CsWrapper.WrappedClass)text, null)) { throw new global::System.ArgumentException("Invalid argument 'text', null is not allowed."); }
+                global::System.IntPtr __local_text = text == null ? global::System.IntPtr.Zero : text.InternalValue;
                 global::CsWrapper.WrapperLogger.Debug("Performing call to eVision_EOCV_DrawTextWithCurrentPen__DrawingContext_eVision_EOCVTextRef_Float32_Float32_Float32_Float32");
                 // No colour is passed in this family of overloads, so the colour the text is drawn
                 // in is decided on the native side, not by the caller.
@@ -349,8 +349,8 @@ Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
         {
             using (new global::CsWrapper.DranelorDeleter())
             {
-                if (object.Equals((global::CsWrapper.IOwnerChangeable)text, null)) { throw new global::System.ArgumentException("Invalid argument 'text', null is not allowed."); }
-                var __local_text = text == null ? global::System.IntPtr.Zero : text.InternalValue;
+                if (object.Equals((global::CsWrapper.WrappedClass)text, null)) { throw new global::System.ArgumentException("Invalid argument 'text', null is not allowed."); }
+                global::System.IntPtr __local_text = text == null ? global::System.IntPtr.Zero : text.InternalValue;
                 global::CsWrapper.WrapperLogger.Debug("Performing call to eVision_EOCV_DrawTextWithCurrentPen__DrawingContext_eVision_EOCVTextRef_Float32_Float32_Float32");
                 // originY is left out, and a separate exported function with the shorter list is
                 // called. Nothing is defaulted in managed code.
@@ -390,8 +390,8 @@ Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
         {
             using (new global::CsWrapper.DranelorDeleter())
             {
-                if (object.Equals((global::CsWrapper.IOwnerChangeable)text, null)) { throw new global::System.ArgumentException("Invalid argument 'text', null is not allowed."); }
-                var __local_text = text == null ? global::System.IntPtr.Zero : text.InternalValue;
+                if (object.Equals((global::CsWrapper.WrappedClass)text, null)) { throw new global::System.ArgumentException("Invalid argument 'text', null is not allowed."); }
+                global::System.IntPtr __local_text = text == null ? global::System.IntPtr.Zero : text.InternalValue;
                 global::CsWrapper.WrapperLogger.Debug("Performing call to eVision_EOCV_DrawTextWithCurrentPen__DrawingContext_eVision_EOCVTextRef_Float32_Float32");
                 // Both origins are left out. The exported function for this shorter list is
                 // called, with nothing filled in here.
@@ -427,8 +427,8 @@ Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
         {
             using (new global::CsWrapper.DranelorDeleter())
             {
-                if (object.Equals((global::CsWrapper.IOwnerChangeable)text, null)) { throw new global::System.ArgumentException("Invalid argument 'text', null is not allowed."); }
-                var __local_text = text == null ? global::System.IntPtr.Zero : text.InternalValue;
+                if (object.Equals((global::CsWrapper.WrappedClass)text, null)) { throw new global::System.ArgumentException("Invalid argument 'text', null is not allowed."); }
+                global::System.IntPtr __local_text = text == null ? global::System.IntPtr.Zero : text.InternalValue;
                 global::CsWrapper.WrapperLogger.Debug("Performing call to eVision_EOCV_DrawTextWithCurrentPen__DrawingContext_eVision_EOCVTextRef_Float32");
                 // Only the horizontal zoom is sent, with no colour. Any value for the vertical
                 // zoom and the origins comes from the native side.
@@ -460,8 +460,8 @@ Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
         {
             using (new global::CsWrapper.DranelorDeleter())
             {
-                if (object.Equals((global::CsWrapper.IOwnerChangeable)text, null)) { throw new global::System.ArgumentException("Invalid argument 'text', null is not allowed."); }
-                var __local_text = text == null ? global::System.IntPtr.Zero : text.InternalValue;
+                if (object.Equals((global::CsWrapper.WrappedClass)text, null)) { throw new global::System.ArgumentException("Invalid argument 'text', null is not allowed."); }
+                global::System.IntPtr __local_text = text == null ? global::System.IntPtr.Zero : text.InternalValue;
                 global::CsWrapper.WrapperLogger.Debug("Performing call to eVision_EOCV_DrawTextWithCurrentPen__DrawingContext_eVision_EOCVTextRef");
                 // Only the context and the text handle are sent. Colour, zoom and origin are all
                 // decided on the native side.

@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
 using CsWrapper;
-using CsWrapper.Converters;
 
 namespace eVision
 {

@@ -3709,7 +3709,7 @@ namespace eVision
           // Each element is read at Buffer plus i times the marshaled size of EMatrixPosition. For
           // example, with a size of 8 bytes, element 3 is read at Buffer+24. Each read copies into
           // a managed struct, so the array stays valid after the vector is disposed.
-          EMatrixPosition retToReturn = (EMatrixPosition)Marshal.PtrToStructure(new IntPtr((IntPtr)extcToReturn.Buffer + i * Marshal.SizeOf(Type.GetType("eVision.EMatrixPosition"))), Type.GetType("eVision.EMatrixPosition")); retVal.Add(retToReturn);
+          EMatrixPosition retToReturn = (EMatrixPosition)Marshal.PtrToStructure(new IntPtr(((IntPtr)extcToReturn.Buffer).ToInt64() + i * Marshal.SizeOf(Type.GetType("eVision.EMatrixPosition"))), Type.GetType("eVision.EMatrixPosition")); retVal.Add(retToReturn);
         }
         return retVal.ToArray();
       }

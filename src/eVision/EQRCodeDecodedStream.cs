@@ -19,15 +19,15 @@ namespace eVision
     
     private static object objectAssignerLock = new object();
 
-    protected CsWrapper.MemoryPolicy _memoryPolicy;
-    protected CsWrapper.WrappedClass _parent;
+    private protected CsWrapper.MemoryPolicy _memoryPolicy;
+    private protected CsWrapper.WrappedClass _parent;
     protected GCHandle _gcHandle;
     protected ulong _objectId;
     protected bool _finalized = false;
     
     internal nint _internalValue = IntPtr.Zero;
 
-    protected CsWrapper.WrappedClass WrappedObjectParent
+    private protected CsWrapper.WrappedClass WrappedObjectParent
     {
       get 
       {
@@ -73,7 +73,7 @@ namespace eVision
     /// With direct set to false, no id or GC handle is allocated, and the wrapper cannot be
     /// registered with a native object.
     /// </summary>
-    protected EQRCodeDecodedStream(CsWrapper.InternalConstructor notUsed, bool direct = true)
+    private protected EQRCodeDecodedStream(CsWrapper.InternalConstructor notUsed, bool direct = true)
     { 
       if(direct) {
         _objectId = CsWrapper.UniqueIdGenerator.Instance.GetNewId();

@@ -44,7 +44,7 @@ namespace eVision {
 				// Each corner is written at Buffer + i * sizeof(EPoint). For example, with an
 				// element size of s bytes, corner 2 starts at Buffer + 2s. The managed EPoint
 				// layout must therefore match the native element layout.
-				for(int i=0; i<extc_corners.Size; ++i)
+				for(int i=0; i<(int)extc_corners.Size; ++i)
 				{
 					// ToInt64 keeps the address arithmetic in 64 bits, so the offset does not wrap
 					// on 64-bit processes.
@@ -979,7 +979,7 @@ namespace eVision {
 					// The size is cast to int only to presize the list. The loop below still reads
 					// exactly Size elements.
 					var marshVec = new System.Collections.Generic.List<EPoint>( (int)extcToReturn.Size );
-					for(int i=0; i<extcToReturn.Size; ++i)
+					for(int i=0; i<(int)extcToReturn.Size; ++i)
 					{
 						// Each element is copied out of native memory at Buffer + i *
 						// sizeof(EPoint). The copies must be finished before the block ends and

@@ -1,7 +1,6 @@
 using System;
 using CsWrapper;
 using static CsWrapper.ExternC;
-using static CsWrapper.StaticSupportCode;
 
 namespace eVision {
     /// <summary>

@@ -280,7 +280,7 @@ namespace eVision
 				WrapperLogger.Debug("End of call to eVision_ERegion_Clone_eVision_ERegionUniquePtr_Const");
 				EException.CheckThrowFromIntPtr(result);
                 // The true flag hands ownership of the new native object to the returned wrapper.
-                return (ERegion)WrappedClass.GetAsWrappedObject(extc_retVal, true, this);
+                return (ERegion)ERegion.GetAsWrappedObject(extc_retVal, true, this);
             }
         }
         #endregion
@@ -311,7 +311,7 @@ namespace eVision
 				WrapperLogger.Debug("End of call to eVision_ERegion_Union_eVision_ERegion_eVision_ERegionConstRef_eVision_ERegionConstRef");
 				EException.CheckThrowFromIntPtr(result);
                 // The new wrapper owns the returned native region.
-                return (ERegion)WrappedClass.GetAsWrappedObject(extc_retVal, true);
+                return (ERegion)ERegion.GetAsWrappedObject(extc_retVal, true, null);
             }
         }
 		
@@ -340,7 +340,7 @@ namespace eVision
 				WrapperLogger.Debug("End of call to eVision_ERegion_Intersection_eVision_ERegion_eVision_ERegionConstRef_eVision_ERegionConstRef");
 				EException.CheckThrowFromIntPtr(result);
                 // The new wrapper owns the returned native region.
-                return (ERegion)WrappedClass.GetAsWrappedObject(extc_retVal, true);
+                return (ERegion)ERegion.GetAsWrappedObject(extc_retVal, true, null);
             }
         }
 		
@@ -370,7 +370,7 @@ namespace eVision
 				WrapperLogger.Debug("End of call to eVision_ERegion_Subtraction_eVision_ERegion_eVision_ERegionConstRef_eVision_ERegionConstRef");
 				EException.CheckThrowFromIntPtr(result);
                 // The new wrapper owns the returned native region.
-                return (ERegion)WrappedClass.GetAsWrappedObject(extc_retVal, true);
+                return (ERegion)ERegion.GetAsWrappedObject(extc_retVal, true, null);
             }
         }
 		
@@ -399,7 +399,7 @@ namespace eVision
 				WrapperLogger.Debug("End of call to eVision_ERegion_Make_eVision_ERegionUniquePtr_StringConstRef");
 				EException.CheckThrowFromIntPtr(result);
                 // The new wrapper owns the native region built from the file.
-                return (ERegion)WrappedClass.GetAsWrappedObject(extc_retVal, true);
+                return (ERegion)ERegion.GetAsWrappedObject(extc_retVal, true, null);
             }
         }
 		
@@ -424,7 +424,7 @@ namespace eVision
 				WrapperLogger.Debug("End of call to eVision_ERegion_Make_eVision_ERegionUniquePtr_eVision_ESerializerPtr");
 				EException.CheckThrowFromIntPtr(result);
                 // The new wrapper owns the native region built from the serializer.
-                return (ERegion)WrappedClass.GetAsWrappedObject(extc_retVal, true);
+                return (ERegion)ERegion.GetAsWrappedObject(extc_retVal, true, null);
             }
         }
         #endregion

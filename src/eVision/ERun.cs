@@ -1,6 +1,5 @@
 using System;
 using CsWrapper;
-using EnumValueConverter;
 
 namespace eVision
 {

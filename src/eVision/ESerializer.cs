@@ -30,7 +30,7 @@ namespace eVision
     /// <seealso cref="eVision.EMemorySerializer" />
     public abstract class ESerializer : WrappedClass
     {
-        private protected MemoryPolicy _memoryPolicy = MemoryPolicy.None;
+        private protected MemoryPolicy _memoryPolicy = MemoryPolicy.Unbound;
         WrappedClass _parent = null;
         private protected System.Runtime.InteropServices.GCHandle _gcHandle;
         /// <summary>Unique identifier associated with this object to perform reference based memory management. Should not be modified by user.</summary>
@@ -86,10 +86,10 @@ namespace eVision
         {
              get
              {
-                 // A wrapper whose memory policy is still None is not bound to a native object, so
+                 // A wrapper whose memory policy is still Unbound is not bound to a native object, so
                  // any native call through it fails here before a zero or stale pointer reaches
                  // the native library.
-                 CheckHelpers.Check(_memoryPolicy != MemoryPolicy.None, "Attempting to use unbound object of type eVision.ESerializer.");
+                 CheckHelpers.Check(_memoryPolicy != MemoryPolicy.Unbound, "Attempting to use unbound object of type eVision.ESerializer.");
                  return _internalValue;
              }
         }

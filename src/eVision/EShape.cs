@@ -61,7 +61,7 @@ namespace eVision {
     /// </summary>
     internal IntPtr InternalValue {
       get {
-        CheckHelpers.Check((_memoryPolicy != MemoryPolicy.NotPopulated), "Attempting to use unbound object of type eVision.EShape.");
+        CheckHelpers.Check((_memoryPolicy != MemoryPolicy.Unbound), "Attempting to use unbound object of type eVision.EShape.");
         return _internalValue;
       }
     }

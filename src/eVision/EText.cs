@@ -480,11 +480,7 @@ EException.CheckThrowFromIntPtr(__cApiResult);
 public void Load(ESerializer serializer) {
 using (DranelorDeleter rabideleter__ = new DranelorDeleter()) {
 // The serializer may be null. In that case IntPtr.Zero is passed and any handling is left to
-// native code. A non-null serializer is notified before the call.
-if (object.Equals(serializer, null)) { }
-else {
-((WrappedClass)serializer).NotifyForCall();
-}
+// native code.
 IntPtr __serializer = (serializer == null) ? IntPtr.Zero : serializer.InternalValue;
 WrapperLogger.Debug("Performing call to eVision_EasyDeepOCR_EText_Load__eVision_ESerializerPtr");
 IntPtr __cApiResult = ExternC.eVision_EasyDeepOCR_EText_Load__eVision_ESerializerPtr(InternalValue, __serializer);
@@ -513,10 +509,6 @@ EException.CheckThrowFromIntPtr(__cApiResult);
 ///<param name="serializer">EText serializer.</param>
 public void Save(ESerializer serializer) {
 using (DranelorDeleter rabideleter__ = new DranelorDeleter()) {
-if (object.Equals(serializer, null)) { }
-else {
-((WrappedClass)serializer).NotifyForCall();
-}
 IntPtr __serializer = (serializer == null) ? IntPtr.Zero : serializer.InternalValue;
 WrapperLogger.Debug("Performing call to eVision_EasyDeepOCR_EText_Save__eVision_ESerializerPtr");
 IntPtr __cApiResult = ExternC.eVision_EasyDeepOCR_EText_Save__eVision_ESerializerPtr(InternalValue, __serializer);

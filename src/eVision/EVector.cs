@@ -43,7 +43,7 @@ namespace eVision {
 		/// has already been finalized fails the check instead of passing a zero pointer to native
 		/// code.
 		/// </summary>
-		internal nint InternalValue {
+		internal IntPtr InternalValue {
 			get {
 				CheckHelpers.Check(_memoryPolicy != MemoryPolicy.Unbound, "Attempting to use unbound object of type eVision.EVector.");
 				return _internalValue;

@@ -763,7 +763,7 @@ namespace eVision
                 // The vector is disposed through the deleter, so the native buffer is freed even
                 // if the copy or the native call throws.
                 dranelorDeleter__.AddForDeletion(new CsWrapper.DelayedDisposer(() => points_stdVector__.Dispose()));
-                for (int i__=0; i__<points_stdVector__.Size; ++i__)
+                for (int i__=0; i__<(int)points_stdVector__.Size; ++i__)
                 {
                     // Each element is written at Buffer plus i times the marshalled size of
                     // EPoint. For example, if that size is 8 bytes, element 3 lands 24 bytes past
@@ -796,7 +796,7 @@ namespace eVision
 
                 CsWrapper.InternalStdVector points_stdVector__ = new CsWrapper.InternalStdVector(points);
                 dranelorDeleter__.AddForDeletion(new CsWrapper.DelayedDisposer(() => points_stdVector__.Dispose()));
-                for (int i__=0; i__<points_stdVector__.Size; ++i__)
+                for (int i__=0; i__<(int)points_stdVector__.Size; ++i__)
                 {
                     long bufferAddress__ = points_stdVector__.Buffer.ToInt64() + i__ * System.Runtime.InteropServices.Marshal.SizeOf(System.Type.GetType("eVision.EPoint"));
                     System.Runtime.InteropServices.Marshal.StructureToPtr(points[(i__)], new System.IntPtr(bufferAddress__), false);
@@ -923,7 +923,7 @@ namespace eVision
 
                 CsWrapper.InternalStdVector points_stdVector__ = new CsWrapper.InternalStdVector(points);
                 dranelorDeleter__.AddForDeletion(new CsWrapper.DelayedDisposer(() => points_stdVector__.Dispose()));
-                for (int i__=0; i__<points_stdVector__.Size; ++i__)
+                for (int i__=0; i__<(int)points_stdVector__.Size; ++i__)
                 {
                     long bufferAddress__ = points_stdVector__.Buffer.ToInt64() + i__ * System.Runtime.InteropServices.Marshal.SizeOf(System.Type.GetType("eVision.EPoint"));
                     System.Runtime.InteropServices.Marshal.StructureToPtr(points[(i__)], new System.IntPtr(bufferAddress__), false);
@@ -947,7 +947,7 @@ namespace eVision
 
                 CsWrapper.InternalStdVector points_stdVector__ = new CsWrapper.InternalStdVector(points);
                 dranelorDeleter__.AddForDeletion(new CsWrapper.DelayedDisposer(() => points_stdVector__.Dispose()));
-                for (int i__=0; i__<points_stdVector__.Size; ++i__)
+                for (int i__=0; i__<(int)points_stdVector__.Size; ++i__)
                 {
                     long bufferAddress__ = points_stdVector__.Buffer.ToInt64() + i__ * System.Runtime.InteropServices.Marshal.SizeOf(System.Type.GetType("eVision.EPoint"));
                     System.Runtime.InteropServices.Marshal.StructureToPtr(points[(i__)], new System.IntPtr(bufferAddress__), false);
@@ -971,7 +971,7 @@ namespace eVision
 
                 CsWrapper.InternalStdVector points_stdVector__ = new CsWrapper.InternalStdVector(points);
                 dranelorDeleter__.AddForDeletion(new CsWrapper.DelayedDisposer(() => points_stdVector__.Dispose()));
-                for (int i__=0; i__<points_stdVector__.Size; ++i__)
+                for (int i__=0; i__<(int)points_stdVector__.Size; ++i__)
                 {
                     long bufferAddress__ = points_stdVector__.Buffer.ToInt64() + i__ * System.Runtime.InteropServices.Marshal.SizeOf(System.Type.GetType("eVision.EPoint"));
                     System.Runtime.InteropServices.Marshal.StructureToPtr(points[(i__)], new System.IntPtr(bufferAddress__), false);

@@ -1,6 +1,5 @@
 using System;
 using CsWrapper;
-using static CsWrapper.Utils;
 namespace eVision
 {
 	/// <summary>

@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Security;
 
 using CsWrapper;
-using CsWrapper.Utilities;
 
 namespace eVision
 {

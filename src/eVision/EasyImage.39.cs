@@ -3,9 +3,6 @@ using System.Drawing.Imaging;
 
 using CsWrapper;
 
-using eVision.Classification;
-using eVision.Internal.Wrap;
-using eVision.Internal;
 
 namespace eVision
 {

@@ -1,7 +1,6 @@
 namespace eVision
 {
     using System;
-    using Utils;
     using CsWrapper;
 
 

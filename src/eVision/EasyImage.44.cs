@@ -1,7 +1,6 @@
 using System;
 
 using CsWrapper;
-using eVision.base_.wp;
 using NLog;
 
 namespace eVision {

@@ -34,7 +34,7 @@ using (new CsWrapper.DranelorDeleter())
 // failure comes back through the returned error pointer rather than as an ArgumentException.
 nint __parameterMarshaled_sourceImage0;
 if (sourceImage0 is null)
-	__parameterMarshaled_sourceImage0 = nint.Zero;
+	__parameterMarshaled_sourceImage0 = IntPtr.Zero;
 else
 	__parameterMarshaled_sourceImage0 = sourceImage0.InternalValue;
 // The static object.Equals is true only for a null reference, so an overloaded == or Equals on
@@ -46,14 +46,14 @@ throw new System.ArgumentException("Invalid argument 'region', null is not allow
 }
 nint __parameterMarshaled_region;
 if (region is null)
-	__parameterMarshaled_region = nint.Zero;
+	__parameterMarshaled_region = IntPtr.Zero;
 else
 	__parameterMarshaled_region = region.InternalValue;
 // The reference image is handled like the first image: null becomes a zero handle and is left for
 // native code to accept or reject.
 nint __parameterMarshaled_sourceImage1;
 if (sourceImage1 is null)
-	__parameterMarshaled_sourceImage1 = nint.Zero;
+	__parameterMarshaled_sourceImage1 = IntPtr.Zero;
 else
 	__parameterMarshaled_sourceImage1 = sourceImage1.InternalValue;
 // Both debug lines carry the exact entry point name, so the log shows which overload ran. The
@@ -88,7 +88,7 @@ using (new CsWrapper.DranelorDeleter())
 {
 nint __parameterMarshaled_sourceImage0;
 if (sourceImage0 is null)
-	__parameterMarshaled_sourceImage0 = nint.Zero;
+	__parameterMarshaled_sourceImage0 = IntPtr.Zero;
 else
 	__parameterMarshaled_sourceImage0 = sourceImage0.InternalValue;
 // Both images may be null and reach native code as zero handles, but the region may not. This
@@ -99,12 +99,12 @@ throw new System.ArgumentException("Invalid argument 'region', null is not allow
 }
 nint __parameterMarshaled_region;
 if (region is null)
-	__parameterMarshaled_region = nint.Zero;
+	__parameterMarshaled_region = IntPtr.Zero;
 else
 	__parameterMarshaled_region = region.InternalValue;
 nint __parameterMarshaled_sourceImage1;
 if (sourceImage1 is null)
-	__parameterMarshaled_sourceImage1 = nint.Zero;
+	__parameterMarshaled_sourceImage1 = IntPtr.Zero;
 else
 	__parameterMarshaled_sourceImage1 = sourceImage1.InternalValue;
 CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyImage_PixelCompare_NewUnsignedInteger32_eVision_EROIC24ConstPtr_eVision_ERegionConstRef_eVision_EROIC24ConstPtr");
@@ -135,7 +135,7 @@ using (new CsWrapper.DranelorDeleter())
 {
 nint __parameterMarshaled_sourceImage0;
 if (sourceImage0 is null)
-	__parameterMarshaled_sourceImage0 = nint.Zero;
+	__parameterMarshaled_sourceImage0 = IntPtr.Zero;
 else
 	__parameterMarshaled_sourceImage0 = sourceImage0.InternalValue;
 if (object.Equals(region, null)) 
@@ -144,7 +144,7 @@ throw new System.ArgumentException("Invalid argument 'region', null is not allow
 }
 nint __parameterMarshaled_region;
 if (region is null)
-	__parameterMarshaled_region = nint.Zero;
+	__parameterMarshaled_region = IntPtr.Zero;
 else
 	__parameterMarshaled_region = region.InternalValue;
 // The frame gets the same reference-null check as the region and is rejected before it is
@@ -156,12 +156,12 @@ throw new System.ArgumentException("Invalid argument 'frame', null is not allowe
 }
 nint __parameterMarshaled_frame;
 if (frame is null)
-	__parameterMarshaled_frame = nint.Zero;
+	__parameterMarshaled_frame = IntPtr.Zero;
 else
 	__parameterMarshaled_frame = frame.InternalValue;
 nint __parameterMarshaled_sourceImage1;
 if (sourceImage1 is null)
-	__parameterMarshaled_sourceImage1 = nint.Zero;
+	__parameterMarshaled_sourceImage1 = IntPtr.Zero;
 else
 	__parameterMarshaled_sourceImage1 = sourceImage1.InternalValue;
 CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyImage_PixelCompare_NewUnsignedInteger32_eVision_EROIBW8ConstPtr_eVision_ERegionConstRef_eVision_EFrameConstRef_eVision_EROIBW8ConstPtr");
@@ -193,7 +193,7 @@ using (new CsWrapper.DranelorDeleter())
 {
 nint __parameterMarshaled_sourceImage0;
 if (sourceImage0 is null)
-	__parameterMarshaled_sourceImage0 = nint.Zero;
+	__parameterMarshaled_sourceImage0 = IntPtr.Zero;
 else
 	__parameterMarshaled_sourceImage0 = sourceImage0.InternalValue;
 if (object.Equals(region, null)) 
@@ -202,7 +202,7 @@ throw new System.ArgumentException("Invalid argument 'region', null is not allow
 }
 nint __parameterMarshaled_region;
 if (region is null)
-	__parameterMarshaled_region = nint.Zero;
+	__parameterMarshaled_region = IntPtr.Zero;
 else
 	__parameterMarshaled_region = region.InternalValue;
 if (object.Equals(frame, null)) 
@@ -211,12 +211,12 @@ throw new System.ArgumentException("Invalid argument 'frame', null is not allowe
 }
 nint __parameterMarshaled_frame;
 if (frame is null)
-	__parameterMarshaled_frame = nint.Zero;
+	__parameterMarshaled_frame = IntPtr.Zero;
 else
 	__parameterMarshaled_frame = frame.InternalValue;
 nint __parameterMarshaled_sourceImage1;
 if (sourceImage1 is null)
-	__parameterMarshaled_sourceImage1 = nint.Zero;
+	__parameterMarshaled_sourceImage1 = IntPtr.Zero;
 else
 	__parameterMarshaled_sourceImage1 = sourceImage1.InternalValue;
 CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyImage_PixelCompare_NewUnsignedInteger32_eVision_EROIBW16ConstPtr_eVision_ERegionConstRef_eVision_EFrameConstRef_eVision_EROIBW16ConstPtr");
@@ -247,7 +247,7 @@ using (new CsWrapper.DranelorDeleter())
 {
 nint __parameterMarshaled_sourceImage0;
 if (sourceImage0 is null)
-	__parameterMarshaled_sourceImage0 = nint.Zero;
+	__parameterMarshaled_sourceImage0 = IntPtr.Zero;
 else
 	__parameterMarshaled_sourceImage0 = sourceImage0.InternalValue;
 if (object.Equals(region, null)) 
@@ -256,7 +256,7 @@ throw new System.ArgumentException("Invalid argument 'region', null is not allow
 }
 nint __parameterMarshaled_region;
 if (region is null)
-	__parameterMarshaled_region = nint.Zero;
+	__parameterMarshaled_region = IntPtr.Zero;
 else
 	__parameterMarshaled_region = region.InternalValue;
 if (object.Equals(frame, null)) 
@@ -265,12 +265,12 @@ throw new System.ArgumentException("Invalid argument 'frame', null is not allowe
 }
 nint __parameterMarshaled_frame;
 if (frame is null)
-	__parameterMarshaled_frame = nint.Zero;
+	__parameterMarshaled_frame = IntPtr.Zero;
 else
 	__parameterMarshaled_frame = frame.InternalValue;
 nint __parameterMarshaled_sourceImage1;
 if (sourceImage1 is null)
-	__parameterMarshaled_sourceImage1 = nint.Zero;
+	__parameterMarshaled_sourceImage1 = IntPtr.Zero;
 else
 	__parameterMarshaled_sourceImage1 = sourceImage1.InternalValue;
 CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyImage_PixelCompare_NewUnsignedInteger32_eVision_EROIC24ConstPtr_eVision_ERegionConstRef_eVision_EFrameConstRef_eVision_EROIC24ConstPtr");
@@ -299,19 +299,19 @@ using (new CsWrapper.DranelorDeleter())
 {
 nint __parameterMarshaled_sourceImage0;
 if (sourceImage0 is null)
-	__parameterMarshaled_sourceImage0 = nint.Zero;
+	__parameterMarshaled_sourceImage0 = IntPtr.Zero;
 else
 	__parameterMarshaled_sourceImage0 = sourceImage0.InternalValue;
 nint __parameterMarshaled_sourceImage1;
 if (sourceImage1 is null)
-	__parameterMarshaled_sourceImage1 = nint.Zero;
+	__parameterMarshaled_sourceImage1 = IntPtr.Zero;
 else
 	__parameterMarshaled_sourceImage1 = sourceImage1.InternalValue;
 // The mask is always an EROIBW8, whatever the type of the source images, and the BW16 and C24
 // overloads below keep that rule.
 nint __parameterMarshaled_mask;
 if (mask is null)
-	__parameterMarshaled_mask = nint.Zero;
+	__parameterMarshaled_mask = IntPtr.Zero;
 else
 	__parameterMarshaled_mask = mask.InternalValue;
 CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyImage_PixelCompare_NewUnsignedInteger32_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr");
@@ -340,17 +340,17 @@ using (new CsWrapper.DranelorDeleter())
 {
 nint __parameterMarshaled_sourceImage0;
 if (sourceImage0 is null)
-	__parameterMarshaled_sourceImage0 = nint.Zero;
+	__parameterMarshaled_sourceImage0 = IntPtr.Zero;
 else
 	__parameterMarshaled_sourceImage0 = sourceImage0.InternalValue;
 nint __parameterMarshaled_sourceImage1;
 if (sourceImage1 is null)
-	__parameterMarshaled_sourceImage1 = nint.Zero;
+	__parameterMarshaled_sourceImage1 = IntPtr.Zero;
 else
 	__parameterMarshaled_sourceImage1 = sourceImage1.InternalValue;
 nint __parameterMarshaled_mask;
 if (mask is null)
-	__parameterMarshaled_mask = nint.Zero;
+	__parameterMarshaled_mask = IntPtr.Zero;
 else
 	__parameterMarshaled_mask = mask.InternalValue;
 CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyImage_PixelCompare_NewUnsignedInteger32_eVision_EROIBW16ConstPtr_eVision_EROIBW16ConstPtr_eVision_EROIBW8ConstPtr");
@@ -379,17 +379,17 @@ using (new CsWrapper.DranelorDeleter())
 {
 nint __parameterMarshaled_sourceImage0;
 if (sourceImage0 is null)
-	__parameterMarshaled_sourceImage0 = nint.Zero;
+	__parameterMarshaled_sourceImage0 = IntPtr.Zero;
 else
 	__parameterMarshaled_sourceImage0 = sourceImage0.InternalValue;
 nint __parameterMarshaled_sourceImage1;
 if (sourceImage1 is null)
-	__parameterMarshaled_sourceImage1 = nint.Zero;
+	__parameterMarshaled_sourceImage1 = IntPtr.Zero;
 else
 	__parameterMarshaled_sourceImage1 = sourceImage1.InternalValue;
 nint __parameterMarshaled_mask;
 if (mask is null)
-	__parameterMarshaled_mask = nint.Zero;
+	__parameterMarshaled_mask = IntPtr.Zero;
 else
 	__parameterMarshaled_mask = mask.InternalValue;
 CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyImage_PixelCompare_NewUnsignedInteger32_eVision_EROIC24ConstPtr_eVision_EROIC24ConstPtr_eVision_EROIBW8ConstPtr");
@@ -415,7 +415,7 @@ nint __parameterMarshaled_sourceImage;
 // With no region, the whole source image is searched. A null image goes to native code as a zero
 // handle.
 if (sourceImage is null)
-	__parameterMarshaled_sourceImage = nint.Zero;
+	__parameterMarshaled_sourceImage = IntPtr.Zero;
 else
 	__parameterMarshaled_sourceImage = sourceImage.InternalValue;
 CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyImage_PixelMin__eVision_EROIBW8ConstPtr_eVision_EBW8Ref");
@@ -440,7 +440,7 @@ using (new CsWrapper.DranelorDeleter())
 {
 nint __parameterMarshaled_sourceImage;
 if (sourceImage is null)
-	__parameterMarshaled_sourceImage = nint.Zero;
+	__parameterMarshaled_sourceImage = IntPtr.Zero;
 else
 	__parameterMarshaled_sourceImage = sourceImage.InternalValue;
 CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyImage_PixelMin__eVision_EROIBW16ConstPtr_eVision_EBW16Ref");
@@ -465,7 +465,7 @@ using (new CsWrapper.DranelorDeleter())
 {
 nint __parameterMarshaled_sourceImage;
 if (sourceImage is null)
-	__parameterMarshaled_sourceImage = nint.Zero;
+	__parameterMarshaled_sourceImage = IntPtr.Zero;
 else
 	__parameterMarshaled_sourceImage = sourceImage.InternalValue;
 // This check runs before the region is marshalled, so the native min search is never given a zero
@@ -476,7 +476,7 @@ throw new System.ArgumentException("Invalid argument 'region', null is not allow
 }
 nint __parameterMarshaled_region;
 if (region is null)
-	__parameterMarshaled_region = nint.Zero;
+	__parameterMarshaled_region = IntPtr.Zero;
 else
 	__parameterMarshaled_region = region.InternalValue;
 CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyImage_PixelMin__eVision_EROIBW8ConstPtr_eVision_ERegionConstRef_eVision_EBW8Ref");
@@ -500,7 +500,7 @@ using (new CsWrapper.DranelorDeleter())
 {
 nint __parameterMarshaled_sourceImage;
 if (sourceImage is null)
-	__parameterMarshaled_sourceImage = nint.Zero;
+	__parameterMarshaled_sourceImage = IntPtr.Zero;
 else
 	__parameterMarshaled_sourceImage = sourceImage.InternalValue;
 if (object.Equals(region, null)) 
@@ -509,7 +509,7 @@ throw new System.ArgumentException("Invalid argument 'region', null is not allow
 }
 nint __parameterMarshaled_region;
 if (region is null)
-	__parameterMarshaled_region = nint.Zero;
+	__parameterMarshaled_region = IntPtr.Zero;
 else
 	__parameterMarshaled_region = region.InternalValue;
 CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyImage_PixelMin__eVision_EROIBW16ConstPtr_eVision_ERegionConstRef_eVision_EBW16Ref");
@@ -536,7 +536,7 @@ using (new CsWrapper.DranelorDeleter())
 {
 nint __parameterMarshaled_sourceImage;
 if (sourceImage is null)
-	__parameterMarshaled_sourceImage = nint.Zero;
+	__parameterMarshaled_sourceImage = IntPtr.Zero;
 else
 	__parameterMarshaled_sourceImage = sourceImage.InternalValue;
 if (object.Equals(region, null)) 
@@ -545,7 +545,7 @@ throw new System.ArgumentException("Invalid argument 'region', null is not allow
 }
 nint __parameterMarshaled_region;
 if (region is null)
-	__parameterMarshaled_region = nint.Zero;
+	__parameterMarshaled_region = IntPtr.Zero;
 else
 	__parameterMarshaled_region = region.InternalValue;
 if (object.Equals(frame, null)) 
@@ -554,7 +554,7 @@ throw new System.ArgumentException("Invalid argument 'frame', null is not allowe
 }
 nint __parameterMarshaled_frame;
 if (frame is null)
-	__parameterMarshaled_frame = nint.Zero;
+	__parameterMarshaled_frame = IntPtr.Zero;
 else
 	__parameterMarshaled_frame = frame.InternalValue;
 CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyImage_PixelMin__eVision_EROIBW8ConstPtr_eVision_ERegionConstRef_eVision_EFrameConstRef_eVision_EBW8Ref");
@@ -582,7 +582,7 @@ using (new CsWrapper.DranelorDeleter())
 {
 nint __parameterMarshaled_sourceImage;
 if (sourceImage is null)
-	__parameterMarshaled_sourceImage = nint.Zero;
+	__parameterMarshaled_sourceImage = IntPtr.Zero;
 else
 	__parameterMarshaled_sourceImage = sourceImage.InternalValue;
 if (object.Equals(region, null)) 
@@ -591,7 +591,7 @@ throw new System.ArgumentException("Invalid argument 'region', null is not allow
 }
 nint __parameterMarshaled_region;
 if (region is null)
-	__parameterMarshaled_region = nint.Zero;
+	__parameterMarshaled_region = IntPtr.Zero;
 else
 	__parameterMarshaled_region = region.InternalValue;
 if (object.Equals(frame, null)) 
@@ -600,7 +600,7 @@ throw new System.ArgumentException("Invalid argument 'frame', null is not allowe
 }
 nint __parameterMarshaled_frame;
 if (frame is null)
-	__parameterMarshaled_frame = nint.Zero;
+	__parameterMarshaled_frame = IntPtr.Zero;
 else
 	__parameterMarshaled_frame = frame.InternalValue;
 CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyImage_PixelMin__eVision_EROIBW16ConstPtr_eVision_ERegionConstRef_eVision_EFrameConstRef_eVision_EBW16Ref");
@@ -625,12 +625,12 @@ using (new CsWrapper.DranelorDeleter())
 {
 nint __parameterMarshaled_sourceImage;
 if (sourceImage is null)
-	__parameterMarshaled_sourceImage = nint.Zero;
+	__parameterMarshaled_sourceImage = IntPtr.Zero;
 else
 	__parameterMarshaled_sourceImage = sourceImage.InternalValue;
 nint __parameterMarshaled_mask;
 if (mask is null)
-	__parameterMarshaled_mask = nint.Zero;
+	__parameterMarshaled_mask = IntPtr.Zero;
 else
 	__parameterMarshaled_mask = mask.InternalValue;
 CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyImage_PixelMin__eVision_EROIBW8ConstPtr_eVision_EROIBW8ConstPtr_eVision_EBW8Ref");
@@ -654,12 +654,12 @@ using (new CsWrapper.DranelorDeleter())
 {
 nint __parameterMarshaled_sourceImage;
 if (sourceImage is null)
-	__parameterMarshaled_sourceImage = nint.Zero;
+	__parameterMarshaled_sourceImage = IntPtr.Zero;
 else
 	__parameterMarshaled_sourceImage = sourceImage.InternalValue;
 nint __parameterMarshaled_mask;
 if (mask is null)
-	__parameterMarshaled_mask = nint.Zero;
+	__parameterMarshaled_mask = IntPtr.Zero;
 else
 	__parameterMarshaled_mask = mask.InternalValue;
 CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyImage_PixelMin__eVision_EROIBW16ConstPtr_eVision_EROIBW8ConstPtr_eVision_EBW16Ref");
@@ -682,7 +682,7 @@ using (new CsWrapper.DranelorDeleter())
 {
 nint __parameterMarshaled_sourceImage;
 if (sourceImage is null)
-	__parameterMarshaled_sourceImage = nint.Zero;
+	__parameterMarshaled_sourceImage = IntPtr.Zero;
 else
 	__parameterMarshaled_sourceImage = sourceImage.InternalValue;
 CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyImage_PixelMinBW8__eVision_EROIBW8ConstPtr_eVision_EBW8Ref");
@@ -704,7 +704,7 @@ using (new CsWrapper.DranelorDeleter())
 {
 nint __parameterMarshaled_sourceImage;
 if (sourceImage is null)
-	__parameterMarshaled_sourceImage = nint.Zero;
+	__parameterMarshaled_sourceImage = IntPtr.Zero;
 else
 	__parameterMarshaled_sourceImage = sourceImage.InternalValue;
 CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyImage_PixelMinBW16__eVision_EROIBW16ConstPtr_eVision_EBW16Ref");
@@ -727,7 +727,7 @@ using (new CsWrapper.DranelorDeleter())
 {
 nint __parameterMarshaled_sourceImage;
 if (sourceImage is null)
-	__parameterMarshaled_sourceImage = nint.Zero;
+	__parameterMarshaled_sourceImage = IntPtr.Zero;
 else
 	__parameterMarshaled_sourceImage = sourceImage.InternalValue;
 CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyImage_PixelMax__eVision_EROIBW8ConstPtr_eVision_EBW8Ref");
@@ -749,7 +749,7 @@ using (new CsWrapper.DranelorDeleter())
 {
 nint __parameterMarshaled_sourceImage;
 if (sourceImage is null)
-	__parameterMarshaled_sourceImage = nint.Zero;
+	__parameterMarshaled_sourceImage = IntPtr.Zero;
 else
 	__parameterMarshaled_sourceImage = sourceImage.InternalValue;
 CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyImage_PixelMax__eVision_EROIBW16ConstPtr_eVision_EBW16Ref");
@@ -773,7 +773,7 @@ using (new CsWrapper.DranelorDeleter())
 {
 nint __parameterMarshaled_sourceImage;
 if (sourceImage is null)
-	__parameterMarshaled_sourceImage = nint.Zero;
+	__parameterMarshaled_sourceImage = IntPtr.Zero;
 else
 	__parameterMarshaled_sourceImage = sourceImage.InternalValue;
 if (object.Equals(region, null)) 
@@ -782,7 +782,7 @@ throw new System.ArgumentException("Invalid argument 'region', null is not allow
 }
 nint __parameterMarshaled_region;
 if (region is null)
-	__parameterMarshaled_region = nint.Zero;
+	__parameterMarshaled_region = IntPtr.Zero;
 else
 	__parameterMarshaled_region = region.InternalValue;
 CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyImage_PixelMax__eVision_EROIBW8ConstPtr_eVision_ERegionConstRef_eVision_EBW8Ref");
@@ -807,7 +807,7 @@ using (new CsWrapper.DranelorDeleter())
 {
 nint __parameterMarshaled_sourceImage;
 if (sourceImage is null)
-	__parameterMarshaled_sourceImage = nint.Zero;
+	__parameterMarshaled_sourceImage = IntPtr.Zero;
 else
 	__parameterMarshaled_sourceImage = sourceImage.InternalValue;
 if (object.Equals(region, null)) 
@@ -816,7 +816,7 @@ throw new System.ArgumentException("Invalid argument 'region', null is not allow
 }
 nint __parameterMarshaled_region;
 if (region is null)
-	__parameterMarshaled_region = nint.Zero;
+	__parameterMarshaled_region = IntPtr.Zero;
 else
 	__parameterMarshaled_region = region.InternalValue;
 CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyImage_PixelMax__eVision_EROIBW16ConstPtr_eVision_ERegionConstRef_eVision_EBW16Ref");
@@ -843,7 +843,7 @@ using (new CsWrapper.DranelorDeleter())
 {
 nint __parameterMarshaled_sourceImage;
 if (sourceImage is null)
-	__parameterMarshaled_sourceImage = nint.Zero;
+	__parameterMarshaled_sourceImage = IntPtr.Zero;
 else
 	__parameterMarshaled_sourceImage = sourceImage.InternalValue;
 if (object.Equals(region, null)) 
@@ -852,7 +852,7 @@ throw new System.ArgumentException("Invalid argument 'region', null is not allow
 }
 nint __parameterMarshaled_region;
 if (region is null)
-	__parameterMarshaled_region = nint.Zero;
+	__parameterMarshaled_region = IntPtr.Zero;
 else
 	__parameterMarshaled_region = region.InternalValue;
 if (object.Equals(frame, null)) 
@@ -861,7 +861,7 @@ throw new System.ArgumentException("Invalid argument 'frame', null is not allowe
 }
 nint __parameterMarshaled_frame;
 if (frame is null)
-	__parameterMarshaled_frame = nint.Zero;
+	__parameterMarshaled_frame = IntPtr.Zero;
 else
 	__parameterMarshaled_frame = frame.InternalValue;
 CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyImage_PixelMax__eVision_EROIBW8ConstPtr_eVision_ERegionConstRef_eVision_EFrameConstRef_eVision_EBW8Ref");

@@ -1,6 +1,4 @@
 using System;
-using CsMssclWrapper.Wrapper;
-using eVision.Parameters;
 using CsWrapper;
 
 namespace eVision

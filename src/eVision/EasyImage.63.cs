@@ -1,6 +1,5 @@
 using System;
-using Euresys.CsWrapper;
-using Euresys.CsWrapper.EnumExtension;
+using CsWrapper;
 
 namespace eVision
 {

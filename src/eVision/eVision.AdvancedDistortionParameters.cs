@@ -98,7 +98,7 @@ namespace eVision
 		/// </summary>
 		/// <param name="notUsed">Dummy parameter to force call to this constructor variant.</param>
 		/// <param name="direct">Indicates if the Id must be assigned with this call or not.</param>
-		protected AdvancedDistortionParameters(CsWrapper.InternalConstructor notUsed, bool direct = true) : base()
+		private protected AdvancedDistortionParameters(CsWrapper.InternalConstructor notUsed, bool direct = true) : base()
 		{
 			// With direct false no id or handle is allocated, and the caller is then responsible
 			// for both.

@@ -7,9 +7,9 @@ using CsWrapper;
 using System.Linq;
 using NLog;
 
-namespace teltaVik
+namespace eVision
 {
-    /// @copydoc teltaVik.EFourierImage
+    /// @copydoc eVision.EFourierImage
     public  class EFourierImage:CsWrapper.WrappedClass
     {
 
@@ -83,7 +83,7 @@ namespace teltaVik
         internal nint InternalValue
         {
             get{
-                CheckHelpers.Check(_memoryPolicy != MemoryPolicy.Unbound, "Attempting to use unbound object of type teltaVik.EFourierImage.");
+                CheckHelpers.Check(_memoryPolicy != MemoryPolicy.Unbound, "Attempting to use unbound object of type eVision.EFourierImage.");
                 return _internalValue;
             }
         }
@@ -108,7 +108,7 @@ namespace teltaVik
                 // not by itself keep this wrapper alive. Anything resolving the handle must cope
                 // with a null Target once the wrapper has been collected.
                 _gcHandle = System.Runtime.InteropServices.GCHandle.Alloc(this, GCHandleType.Weak);
-                WrapperLogger.Debug("Allocated new object of type teltaVik.EFourierImage");
+                WrapperLogger.Debug("Allocated new object of type eVision.EFourierImage");
             }
         }
         #endregion // Private constructors
@@ -125,15 +125,15 @@ namespace teltaVik
                 return null;
             }
             CsWrapper.AllClasses dataType;
-            EException.CheckThrowFromIntPtr(CsWrapper.ExternC.teltaVik_EFourierImage_GetConcreteTypeName(cApiObject, out dataType));
+            EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EFourierImage_GetConcreteTypeName(cApiObject, out dataType));
             switch(dataType)
             {
-            case CsWrapper.AllClasses.AllClasses_teltaVik_EFourierImage:
+            case CsWrapper.AllClasses.AllClasses_eVision_EFourierImage:
                 {
                     return GetAsWrappedObjectDirect(cApiObject, manageObject, parent);
                 }
             default:
-                throw new System.InvalidOperationException("Invalid datatype received when trying to wrap object in class teltaVik.EFourierImage");
+                throw new System.InvalidOperationException("Invalid datatype received when trying to wrap object in class eVision.EFourierImage");
             }
         }
         /// <summary>
@@ -147,7 +147,7 @@ namespace teltaVik
             if(manageObject)
             {
                 System.IntPtr currentExtern;
-                EException.CheckThrowFromIntPtr(CsWrapper.ExternC.teltaVik_EFourierImage_GetExternalObject(cApiObject, out currentExtern));
+                EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EFourierImage_GetExternalObject(cApiObject, out currentExtern));
                 // A native object handed over for management must not already carry a wrapper. Two
                 // owners would each destroy it from their finalizer.
                 CheckHelpers.Check(currentExtern == System.IntPtr.Zero, "Unexpected object to manage whose external object was already set to a defined value");
@@ -156,13 +156,13 @@ namespace teltaVik
                 // The wrapper is attached on the native side before its policy and pointer are
                 // set. If attaching throws, the wrapper is left Unbound with a zero pointer, and
                 // its finalizer then only checks state.
-                EException.CheckThrowFromIntPtr(CsWrapper.ExternC.teltaVik_EFourierImage_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(result._gcHandle), savedLifeCycleCallback));
+                EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EFourierImage_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(result._gcHandle), savedLifeCycleCallback));
 
                 result._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
                 result.WrappedObjectParent = null;
                 result._internalValue = cApiObject;
 
-                WrapperLogger.Debug("Allocated new managed object of type teltaVik.EFourierImage during function call");
+                WrapperLogger.Debug("Allocated new managed object of type eVision.EFourierImage during function call");
                 return result;
             }
             else
@@ -173,7 +173,7 @@ namespace teltaVik
                 lock (objectAssignerLock)
                 {
                     nint currentExtern;
-                    EException.CheckThrowFromIntPtr(CsWrapper.ExternC.teltaVik_EFourierImage_GetExternalObject(cApiObject, out currentExtern));
+                    EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EFourierImage_GetExternalObject(cApiObject, out currentExtern));
                     object existing = null;
                     // A non-zero external object is the GCHandle of an earlier wrapper. Its weak
                     // Target is null if that wrapper has already been collected, and then a new
@@ -186,7 +186,7 @@ namespace teltaVik
                     }
                     if(existing != null)
                     {
-                        CheckHelpers.Check(existing is EFourierImage, "Invalid state in life cycle callback, object must be of type teltaVik.EFourierImage");
+                        CheckHelpers.Check(existing is EFourierImage, "Invalid state in life cycle callback, object must be of type eVision.EFourierImage");
                         EFourierImage result = (EFourierImage)existing;
                         // A reused wrapper must still point at this native object with a live
                         // policy. Its policy is kept as it is, even if the caller now passes a
@@ -200,19 +200,19 @@ namespace teltaVik
                                 // The parent rule checked in each case matches the finalizer: only
                                 // Owned wrappers carry a parent.
                                 CheckHelpers.Check(result.WrappedObjectParent == null, "Managed external object with unexpected parent");
-                                WrapperLogger.Debug("Retrieved already existing managed object of type teltaVik.EFourierImage during function call");
+                                WrapperLogger.Debug("Retrieved already existing managed object of type eVision.EFourierImage during function call");
                                 break;
                             }
                         case MemoryPolicy.Unmanaged:
                             {
                                 CheckHelpers.Check(result.WrappedObjectParent == null, "Unmanaged external object with unexpected parent");
-                                WrapperLogger.Debug("Retrieved already existing unmanaged object of type teltaVik.EFourierImage during function call");
+                                WrapperLogger.Debug("Retrieved already existing unmanaged object of type eVision.EFourierImage during function call");
                                 break;
                             }
                         case MemoryPolicy.Owned:
                             {
                                 CheckHelpers.Check(result.WrappedObjectParent != null, "Owned external object with invalid parent");
-                                WrapperLogger.Debug("Retrieved already existing owned object of type teltaVik.EFourierImage during function call");
+                                WrapperLogger.Debug("Retrieved already existing owned object of type eVision.EFourierImage during function call");
                                 break;
                             }
                         default:
@@ -227,7 +227,7 @@ namespace teltaVik
                     {
                         EFourierImage result = new EFourierImage(CsWrapper.InternalConstructor.Dummy);
 
-                        EException.CheckThrowFromIntPtr(CsWrapper.ExternC.teltaVik_EFourierImage_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(result._gcHandle), savedLifeCycleCallback));
+                        EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EFourierImage_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(result._gcHandle), savedLifeCycleCallback));
 
                         // A non-null parent makes the wrapper Owned and keeps the parent
                         // referenced for the wrapper's lifetime. Without a parent, the wrapper is
@@ -237,14 +237,14 @@ namespace teltaVik
                             result._memoryPolicy = CsWrapper.MemoryPolicy.Owned;
                             result.WrappedObjectParent = parent;
                             result._internalValue = cApiObject;
-                            WrapperLogger.Debug("Allocated new owned object of type teltaVik.EFourierImage during function call");
+                            WrapperLogger.Debug("Allocated new owned object of type eVision.EFourierImage during function call");
                         }
                         else
                         {
                             result._memoryPolicy = CsWrapper.MemoryPolicy.Unmanaged;
                             result.WrappedObjectParent = null;
                             result._internalValue = cApiObject;
-                            WrapperLogger.Debug("Allocated new unmanaged object of type teltaVik.EFourierImage during function call");
+                            WrapperLogger.Debug("Allocated new unmanaged object of type eVision.EFourierImage during function call");
                         }
                         return result;
                     }
@@ -265,7 +265,7 @@ namespace teltaVik
                 CheckHelpers.Check(true, "Invalid state, GCHandle can't return null in life cycle callback");
                 object target = gcHandle.Target;
                 CheckHelpers.Check(target != null, "Invalid state, GCHandle can't return a target at null in life cycle callback");
-                CheckHelpers.Check(target is EFourierImage, "Invalid state in life cycle callback, object must be of type teltaVik.EFourierImage");
+                CheckHelpers.Check(target is EFourierImage, "Invalid state in life cycle callback, object must be of type eVision.EFourierImage");
                 EFourierImage wrapped = (EFourierImage)target;
                 switch(event_)
                 {
@@ -278,12 +278,12 @@ namespace teltaVik
                     {
                     case MemoryPolicy.Unbound:
                         {
-                            CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unbound object of type teltaVik.EFourierImage");
+                            CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unbound object of type eVision.EFourierImage");
                             break;
                         }
                     case MemoryPolicy.Managed:
                         {
-                            CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in managed object of type teltaVik.EFourierImage, references to object may still exist");
+                            CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in managed object of type eVision.EFourierImage, references to object may still exist");
                             break;
                         }
                     case MemoryPolicy.Owned:
@@ -294,18 +294,18 @@ namespace teltaVik
                             // a return of 1.
                             if(Environment.Version.Major <= 4)
                             {
-                                WrapperLogger.Error("Unexpected life cycle event of type Destruction in owned object of type teltaVik.EFourierImage, references to object may still exist");
+                                WrapperLogger.Error("Unexpected life cycle event of type Destruction in owned object of type eVision.EFourierImage, references to object may still exist");
                                 return 0;
                             }
                             else
                             {
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type teltaVik.EFourierImage, references to object may still exist");
+                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EFourierImage, references to object may still exist");
                             }
                             break;
                         }
                     case MemoryPolicy.Unmanaged:
                         {
-                            CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type teltaVik.EFourierImage, references to object may still exist");
+                            CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EFourierImage, references to object may still exist");
                             break;
                         }
                     default:
@@ -325,24 +325,24 @@ namespace teltaVik
                     {
                     case MemoryPolicy.Unbound:
                         {
-                            WrapperLogger.Error("Unexpected life cycle event of type ReferenceAdded in unbound object of type teltaVik.EFourierImage");
+                            WrapperLogger.Error("Unexpected life cycle event of type ReferenceAdded in unbound object of type eVision.EFourierImage");
                             break;
                         }
                     case MemoryPolicy.Managed:
                         {
-                            WrapperLogger.Debug("Life cycle event of type ReferenceAdded in managed object of type teltaVik.EFourierImage");
+                            WrapperLogger.Debug("Life cycle event of type ReferenceAdded in managed object of type eVision.EFourierImage");
                             CsWrapper.ObjectReferenceCounter.Instance.AddReference(wrapped);
                             break;
                         }
                     case MemoryPolicy.Owned:
                         {
-                            WrapperLogger.Debug("Life cycle event of type ReferenceAdded in owned object of type teltaVik.EFourierImage");
+                            WrapperLogger.Debug("Life cycle event of type ReferenceAdded in owned object of type eVision.EFourierImage");
                             CsWrapper.ObjectReferenceCounter.Instance.AddReference(wrapped);
                             break;
                         }
                     case MemoryPolicy.Unmanaged:
                         {
-                            WrapperLogger.Debug("Life cycle event of type ReferenceAdded in unmanaged object of type teltaVik.EFourierImage");
+                            WrapperLogger.Debug("Life cycle event of type ReferenceAdded in unmanaged object of type eVision.EFourierImage");
                             break;
                         }
                     default:
@@ -361,24 +361,24 @@ namespace teltaVik
                     {
                     case MemoryPolicy.Unbound:
                         {
-                            WrapperLogger.Error("Unexpected life cycle event of type ReferenceRemoved in unbound object of type teltaVik.EFourierImage");
+                            WrapperLogger.Error("Unexpected life cycle event of type ReferenceRemoved in unbound object of type eVision.EFourierImage");
                             break;
                         }
                     case MemoryPolicy.Managed:
                         {
-                            WrapperLogger.Debug("Life cycle event of type ReferenceRemoved in managed object of type teltaVik.EFourierImage");
+                            WrapperLogger.Debug("Life cycle event of type ReferenceRemoved in managed object of type eVision.EFourierImage");
                             CsWrapper.ObjectReferenceCounter.Instance.RemoveReference(wrapped);
                             break;
                         }
                     case MemoryPolicy.Owned:
                         {
-                            WrapperLogger.Debug("Life cycle event of type ReferenceRemoved in owned object of type teltaVik.EFourierImage");
+                            WrapperLogger.Debug("Life cycle event of type ReferenceRemoved in owned object of type eVision.EFourierImage");
                             CsWrapper.ObjectReferenceCounter.Instance.RemoveReference(wrapped);
                             break;
                         }
                     case MemoryPolicy.Unmanaged:
                         {
-                            WrapperLogger.Debug("Life cycle event of type ReferenceRemoved in unmanaged object of type teltaVik.EFourierImage");
+                            WrapperLogger.Debug("Life cycle event of type ReferenceRemoved in unmanaged object of type eVision.EFourierImage");
                             break;
                         }
                     default:
@@ -392,7 +392,7 @@ namespace teltaVik
                 // Unknown event kinds are logged and still reported as handled.
                 default:
                 {
-                    WrapperLogger.Debug("Life cycle event of unknown type in object of type teltaVik.EFourierImage");
+                    WrapperLogger.Debug("Life cycle event of unknown type in object of type eVision.EFourierImage");
                     break;
                 }
                 } // End of switch
@@ -401,7 +401,7 @@ namespace teltaVik
             {
                 // Every failing check or cast above lands here. It is logged and reported to the
                 // native side as 1.
-                WrapperLogger.Error("Unexpected exception in teltaVik.EFourierImage LifeCycleCallback() while handling event of type "+event_.ToString()+":\n"+ex.ToString());
+                WrapperLogger.Error("Unexpected exception in eVision.EFourierImage LifeCycleCallback() while handling event of type "+event_.ToString()+":\n"+ex.ToString());
                 return 1;
             }
             return 0;
@@ -412,7 +412,7 @@ namespace teltaVik
         #region // ******** Constructors and Destructors ********
 
         /// <summary>
-        /// @copydoc teltaVik.EFourierImage::EFourierImage() const
+        /// @copydoc eVision.EFourierImage::EFourierImage() const
         /// </summary>
         public EFourierImage()
             :this(CsWrapper.InternalConstructor.Dummy)
@@ -421,11 +421,11 @@ namespace teltaVik
             // when the scope ends, including on exceptions.
             using(DranelorDeleter __dranelorDeleter = new DranelorDeleter())
             {
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_CTor_EFourierImage_");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_CTor_EFourierImage_");
             
                 System.IntPtr internalReturn;
-                System.IntPtr return_ = CsWrapper.ExternC.teltaVik_EFourierImage_CTor_EFourierImage_(out internalReturn);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_CTor_EFourierImage_");
+                System.IntPtr return_ = CsWrapper.ExternC.eVision_EFourierImage_CTor_EFourierImage_(out internalReturn);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_CTor_EFourierImage_");
                 // On a native construction failure, finalization is suppressed because the wrapper
                 // is still Unbound and holds no native object.
                 try
@@ -442,30 +442,30 @@ namespace teltaVik
                 // Attaching comes before _memoryPolicy is set to Managed. If it throws, the new
                 // native object is not recorded on this wrapper, and the finalizer sees an Unbound
                 // wrapper.
-                EException.CheckThrowFromIntPtr(CsWrapper.ExternC.teltaVik_EFourierImage_SetExternalObject(internalReturn, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
+                EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EFourierImage_SetExternalObject(internalReturn, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
                 // A publicly constructed wrapper is always Managed with no parent, so its
                 // finalizer destroys the native object.
                 _memoryPolicy = MemoryPolicy.Managed;
                 WrappedObjectParent = null;
                 _internalValue = internalReturn;
 
-                WrapperLogger.Debug("Initialized new managed object of type teltaVik.EFourierImage");
+                WrapperLogger.Debug("Initialized new managed object of type eVision.EFourierImage");
             }
         }
 
         /// <summary>
-        /// @copydoc teltaVik.EFourierImage::EFourierImage(EFrequentialDomainFormat) const
+        /// @copydoc eVision.EFourierImage::EFourierImage(EFrequentialDomainFormat) const
         /// </summary>
         public EFourierImage(EFrequentialDomainFormat domainFormat)
             :this(CsWrapper.InternalConstructor.Dummy)
         {
             using(DranelorDeleter __dranelorDeleter = new DranelorDeleter())
             {
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_CTor_EFourierImage__teltaVik_EFrequentialDomainFormat");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_CTor_EFourierImage__eVision_EFrequentialDomainFormat");
             
                 System.IntPtr internalReturn;
-                System.IntPtr return_ = CsWrapper.ExternC.teltaVik_EFourierImage_CTor_EFourierImage__teltaVik_EFrequentialDomainFormat(out internalReturn, domainFormat);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_CTor_EFourierImage__teltaVik_EFrequentialDomainFormat");
+                System.IntPtr return_ = CsWrapper.ExternC.eVision_EFourierImage_CTor_EFourierImage__eVision_EFrequentialDomainFormat(out internalReturn, domainFormat);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_CTor_EFourierImage__eVision_EFrequentialDomainFormat");
                 try
                 {
                     EException.CheckThrowFromIntPtr(return_);
@@ -476,28 +476,28 @@ namespace teltaVik
                     throw e;
                 }
                 CsWrapper.CheckHelpers.Check(internalReturn != System.IntPtr.Zero, "Invalid class initialization");
-                EException.CheckThrowFromIntPtr(CsWrapper.ExternC.teltaVik_EFourierImage_SetExternalObject(internalReturn, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
+                EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EFourierImage_SetExternalObject(internalReturn, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
                 _memoryPolicy = MemoryPolicy.Managed;
                 WrappedObjectParent = null;
                 _internalValue = internalReturn;
 
-                WrapperLogger.Debug("Initialized new managed object of type teltaVik.EFourierImage");
+                WrapperLogger.Debug("Initialized new managed object of type eVision.EFourierImage");
             }
         }
 
         /// <summary>
-        /// @copydoc teltaVik.EFourierImage::EFourierImage(EFrequentialDomainFormat, NewInteger32, NewInteger32) const
+        /// @copydoc eVision.EFourierImage::EFourierImage(EFrequentialDomainFormat, NewInteger32, NewInteger32) const
         /// </summary>
         public EFourierImage(EFrequentialDomainFormat domainFormat, int width, int height)
             :this(CsWrapper.InternalConstructor.Dummy)
         {
             using(DranelorDeleter __dranelorDeleter = new DranelorDeleter())
             {
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_CTor_EFourierImage__teltaVik_EFrequentialDomainFormat_NewInteger32_NewInteger32");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_CTor_EFourierImage__eVision_EFrequentialDomainFormat_NewInteger32_NewInteger32");
             
                 System.IntPtr internalReturn;
-                System.IntPtr return_ = CsWrapper.ExternC.teltaVik_EFourierImage_CTor_EFourierImage__teltaVik_EFrequentialDomainFormat_NewInteger32_NewInteger32(out internalReturn, domainFormat, width, height);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_CTor_EFourierImage__teltaVik_EFrequentialDomainFormat_NewInteger32_NewInteger32");
+                System.IntPtr return_ = CsWrapper.ExternC.eVision_EFourierImage_CTor_EFourierImage__eVision_EFrequentialDomainFormat_NewInteger32_NewInteger32(out internalReturn, domainFormat, width, height);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_CTor_EFourierImage__eVision_EFrequentialDomainFormat_NewInteger32_NewInteger32");
                 try
                 {
                     EException.CheckThrowFromIntPtr(return_);
@@ -508,28 +508,28 @@ namespace teltaVik
                     throw e;
                 }
                 CsWrapper.CheckHelpers.Check(internalReturn != System.IntPtr.Zero, "Invalid class initialization");
-                EException.CheckThrowFromIntPtr(CsWrapper.ExternC.teltaVik_EFourierImage_SetExternalObject(internalReturn, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
+                EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EFourierImage_SetExternalObject(internalReturn, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
                 _memoryPolicy = MemoryPolicy.Managed;
                 WrappedObjectParent = null;
                 _internalValue = internalReturn;
 
-                WrapperLogger.Debug("Initialized new managed object of type teltaVik.EFourierImage");
+                WrapperLogger.Debug("Initialized new managed object of type eVision.EFourierImage");
             }
         }
 
         /// <summary>
-        /// @copydoc teltaVik.EFourierImage::EFourierImage(EFrequentialDomainFormat, NewInteger32, NewInteger32, EBW32f) const
+        /// @copydoc eVision.EFourierImage::EFourierImage(EFrequentialDomainFormat, NewInteger32, NewInteger32, EBW32f) const
         /// </summary>
         public EFourierImage(EFrequentialDomainFormat domainFormat, int width, int height, EBW32f constant)
             :this(CsWrapper.InternalConstructor.Dummy)
         {
             using(DranelorDeleter __dranelorDeleter = new DranelorDeleter())
             {
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_CTor_EFourierImage__teltaVik_EFrequentialDomainFormat_NewInteger32_NewInteger32_teltaVik_EBW32f");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_CTor_EFourierImage__eVision_EFrequentialDomainFormat_NewInteger32_NewInteger32_eVision_EBW32f");
             
                 System.IntPtr internalReturn;
-                System.IntPtr return_ = CsWrapper.ExternC.teltaVik_EFourierImage_CTor_EFourierImage__teltaVik_EFrequentialDomainFormat_NewInteger32_NewInteger32_teltaVik_EBW32f(out internalReturn, domainFormat, width, height, constant);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_CTor_EFourierImage__teltaVik_EFrequentialDomainFormat_NewInteger32_NewInteger32_teltaVik_EBW32f");
+                System.IntPtr return_ = CsWrapper.ExternC.eVision_EFourierImage_CTor_EFourierImage__eVision_EFrequentialDomainFormat_NewInteger32_NewInteger32_eVision_EBW32f(out internalReturn, domainFormat, width, height, constant);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_CTor_EFourierImage__eVision_EFrequentialDomainFormat_NewInteger32_NewInteger32_eVision_EBW32f");
                 try
                 {
                     EException.CheckThrowFromIntPtr(return_);
@@ -540,17 +540,17 @@ namespace teltaVik
                     throw e;
                 }
                 CsWrapper.CheckHelpers.Check(internalReturn != System.IntPtr.Zero, "Invalid class initialization");
-                EException.CheckThrowFromIntPtr(CsWrapper.ExternC.teltaVik_EFourierImage_SetExternalObject(internalReturn, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
+                EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EFourierImage_SetExternalObject(internalReturn, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
                 _memoryPolicy = MemoryPolicy.Managed;
                 WrappedObjectParent = null;
                 _internalValue = internalReturn;
 
-                WrapperLogger.Debug("Initialized new managed object of type teltaVik.EFourierImage");
+                WrapperLogger.Debug("Initialized new managed object of type eVision.EFourierImage");
             }
         }
 
         /// <summary>
-        /// @copydoc teltaVik.EFourierImage::EFourierImage(EFourierImage const) const
+        /// @copydoc eVision.EFourierImage::EFourierImage(EFourierImage const) const
         /// </summary>
         public EFourierImage(EFourierImage other)
             :this(CsWrapper.InternalConstructor.Dummy)
@@ -573,11 +573,11 @@ namespace teltaVik
                 {
                     other_nativ = other.InternalValue;
                 }
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_CTor_EFourierImage__teltaVik_EFourierImageConstRef");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_CTor_EFourierImage__eVision_EFourierImageConstRef");
             
                 System.IntPtr internalReturn;
-                System.IntPtr return_ = CsWrapper.ExternC.teltaVik_EFourierImage_CTor_EFourierImage__teltaVik_EFourierImageConstRef(out internalReturn, other_nativ);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_CTor_EFourierImage__teltaVik_EFourierImageConstRef");
+                System.IntPtr return_ = CsWrapper.ExternC.eVision_EFourierImage_CTor_EFourierImage__eVision_EFourierImageConstRef(out internalReturn, other_nativ);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_CTor_EFourierImage__eVision_EFourierImageConstRef");
                 try
                 {
                     EException.CheckThrowFromIntPtr(return_);
@@ -588,16 +588,16 @@ namespace teltaVik
                     throw e;
                 }
                 CsWrapper.CheckHelpers.Check(internalReturn != System.IntPtr.Zero, "Invalid class initialization");
-                EException.CheckThrowFromIntPtr(CsWrapper.ExternC.teltaVik_EFourierImage_SetExternalObject(internalReturn, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
+                EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EFourierImage_SetExternalObject(internalReturn, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
                 _memoryPolicy = MemoryPolicy.Managed;
                 WrappedObjectParent = null;
                 _internalValue = internalReturn;
 
-                WrapperLogger.Debug("Initialized new managed object of type teltaVik.EFourierImage");
+                WrapperLogger.Debug("Initialized new managed object of type eVision.EFourierImage");
             }
         }
 
-        /// @copydoc teltaVik::EFourierImage()
+        /// @copydoc eVision::EFourierImage()
         ~EFourierImage()
         {
             if(_finalized)
@@ -610,18 +610,18 @@ namespace teltaVik
                 {
                 case CsWrapper.MemoryPolicy.Unbound:
                     {
-                        WrapperLogger.Debug("Call to finalizer for unbound object of class teltaVik.EFourierImage");
+                        WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.EFourierImage");
 
-                        CheckHelpers.Check(_internalValue == System.IntPtr.Zero, "Invalid state, invalid internal value in unbound object of type teltaVik.EFourierImage");
-                        CheckHelpers.Check(WrappedObjectParent == null, "Invalid state, invalid parent value in unbound object of type teltaVik.EFourierImage");
+                        CheckHelpers.Check(_internalValue == System.IntPtr.Zero, "Invalid state, invalid internal value in unbound object of type eVision.EFourierImage");
+                        CheckHelpers.Check(WrappedObjectParent == null, "Invalid state, invalid parent value in unbound object of type eVision.EFourierImage");
                         break;
                     }
                 case CsWrapper.MemoryPolicy.Managed:
                     {
-                        WrapperLogger.Debug("Call to finalizer for managed object of class teltaVik.EFourierImage");
+                        WrapperLogger.Debug("Call to finalizer for managed object of class eVision.EFourierImage");
 
-                        CheckHelpers.Check(_internalValue != System.IntPtr.Zero, "Invalid state, invalid internal value in managed object of type teltaVik.EFourierImage");
-                        CheckHelpers.Check(WrappedObjectParent == null, "Invalid state, invalid parent value in managed object of type teltaVik.EFourierImage");
+                        CheckHelpers.Check(_internalValue != System.IntPtr.Zero, "Invalid state, invalid internal value in managed object of type eVision.EFourierImage");
+                        CheckHelpers.Check(WrappedObjectParent == null, "Invalid state, invalid parent value in managed object of type eVision.EFourierImage");
                         // The pointer is copied to a local and the fields are cleared before any
                         // native call. Even if detaching or destroying throws, the wrapper stays
                         // Unbound and the pointer is not reused.
@@ -631,18 +631,18 @@ namespace teltaVik
                         _internalValue = System.IntPtr.Zero;
                         // Detaching the GCHandle comes before destruction, so the lifecycle
                         // callback is not invoked against a wrapper that is being finalized.
-                        EException.CheckThrowFromIntPtr(CsWrapper.ExternC.teltaVik_EFourierImage_SetExternalObject(internalValue, System.IntPtr.Zero, null));
+                        EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EFourierImage_SetExternalObject(internalValue, System.IntPtr.Zero, null));
                         // Only Managed wrappers destroy the native object.
-                        EException.CheckThrowFromIntPtr(CsWrapper.ExternC.teltaVik_EFourierImage_DTor_teltaVik_EFourierImage(internalValue));
+                        EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EFourierImage_DTor_eVision_EFourierImage(internalValue));
 
                         break;
                     }
                 case CsWrapper.MemoryPolicy.Owned:
                     {
-                        WrapperLogger.Debug("Call to finalizer for owned object of class teltaVik.EFourierImage");
+                        WrapperLogger.Debug("Call to finalizer for owned object of class eVision.EFourierImage");
 
-                        CheckHelpers.Check(_internalValue != System.IntPtr.Zero, "Invalid state, invalid internal value in owned object of type teltaVik.EFourierImage");
-                        CheckHelpers.Check(WrappedObjectParent != null, "Invalid state, invalid parent value in owned object of type teltaVik.EFourierImage");
+                        CheckHelpers.Check(_internalValue != System.IntPtr.Zero, "Invalid state, invalid internal value in owned object of type eVision.EFourierImage");
+                        CheckHelpers.Check(WrappedObjectParent != null, "Invalid state, invalid parent value in owned object of type eVision.EFourierImage");
                         System.IntPtr internalValue = _internalValue;
                         // The parent is captured before WrappedObjectParent is cleared. Clearing
                         // it releases the parent's reference-counter entry taken when the wrapper
@@ -653,23 +653,23 @@ namespace teltaVik
                         _internalValue = System.IntPtr.Zero;
                         // Owned and Unmanaged wrappers only detach. The native object is left to
                         // its owner or parent.
-                        EException.CheckThrowFromIntPtr(CsWrapper.ExternC.teltaVik_EFourierImage_SetExternalObject(internalValue, System.IntPtr.Zero, null));
+                        EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EFourierImage_SetExternalObject(internalValue, System.IntPtr.Zero, null));
 
                         break;
                     }
                 case CsWrapper.MemoryPolicy.Unmanaged:
                     {
-                        WrapperLogger.Debug("Call to finalizer for unmanaged object of class teltaVik.EFourierImage");
+                        WrapperLogger.Debug("Call to finalizer for unmanaged object of class eVision.EFourierImage");
 
-                        CheckHelpers.Check(_internalValue != System.IntPtr.Zero, "Invalid state, invalid internal value in unmanaged object of type teltaVik.EFourierImage");
-                        CheckHelpers.Check(WrappedObjectParent == null, "Invalid state, invalid parent value in unmanaged object of type teltaVik.EFourierImage");
+                        CheckHelpers.Check(_internalValue != System.IntPtr.Zero, "Invalid state, invalid internal value in unmanaged object of type eVision.EFourierImage");
+                        CheckHelpers.Check(WrappedObjectParent == null, "Invalid state, invalid parent value in unmanaged object of type eVision.EFourierImage");
                         System.IntPtr internalValue = _internalValue;
                         _memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
                         WrappedObjectParent = null;
                         _internalValue = System.IntPtr.Zero;
                         // A later GetAsWrappedObjectDirect call on the same native object will
                         // find no external object and create a fresh Unmanaged or Owned wrapper.
-                        EException.CheckThrowFromIntPtr(CsWrapper.ExternC.teltaVik_EFourierImage_SetExternalObject(internalValue, System.IntPtr.Zero, null));
+                        EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EFourierImage_SetExternalObject(internalValue, System.IntPtr.Zero, null));
 
                         break;
                     }
@@ -682,7 +682,7 @@ namespace teltaVik
         }
         catch(Exception ex)
         {
-            WrapperLogger.Error("Unexpected exception in teltaVik.EFourierImage finalizer:\n"+ex.ToString());
+            WrapperLogger.Error("Unexpected exception in eVision.EFourierImage finalizer:\n"+ex.ToString());
         }
             // This is set even after a logged exception, so a repeated finalizer call does
             // nothing.
@@ -694,39 +694,39 @@ namespace teltaVik
         #region // ********* Public methods definitions *********
 
         /// <summary>
-        /// @copydoc teltaVik::EFourierImage::InitializeFromUnalignedBuffer(Integer32, Integer32, const void *, Integer32)
+        /// @copydoc eVision::EFourierImage::InitializeFromUnalignedBuffer(Integer32, Integer32, const void *, Integer32)
         /// </summary>
         public void InitializeFromUnalignedBuffer(int width, int height, nint buffer, int pitch)
         {
             using(DranelorDeleter __dranelorDeleter = new DranelorDeleter())
             {
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_InitializeFromUnalignedBuffer__Integer32_Integer32_VoidPtr_Integer32");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_InitializeFromUnalignedBuffer__Integer32_Integer32_VoidPtr_Integer32");
             
                 // The buffer is passed as a raw pointer. Nothing here pins it or tracks its
                 // lifetime.
-                System.IntPtr internalReturn = CsWrapper.ExternC.teltaVik_EFourierImage_InitializeFromUnalignedBuffer__Integer32_Integer32_VoidPtr_Integer32(InternalValue, width, height, buffer, pitch);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_InitializeFromUnalignedBuffer__Integer32_Integer32_VoidPtr_Integer32");
+                System.IntPtr internalReturn = CsWrapper.ExternC.eVision_EFourierImage_InitializeFromUnalignedBuffer__Integer32_Integer32_VoidPtr_Integer32(InternalValue, width, height, buffer, pitch);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_InitializeFromUnalignedBuffer__Integer32_Integer32_VoidPtr_Integer32");
                 EException.CheckThrowFromIntPtr(internalReturn);
             }
         }
 
         /// <summary>
-        /// @copydoc teltaVik::EFourierImage::InitializeFromUnalignedBuffer(Integer32, Integer32, const void *)
+        /// @copydoc eVision::EFourierImage::InitializeFromUnalignedBuffer(Integer32, Integer32, const void *)
         /// </summary>
         public void InitializeFromUnalignedBuffer(int width, int height, nint buffer)
         {
             using(DranelorDeleter __dranelorDeleter = new DranelorDeleter())
             {
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_InitializeFromUnalignedBuffer__Integer32_Integer32_VoidPtr");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_InitializeFromUnalignedBuffer__Integer32_Integer32_VoidPtr");
             
-                System.IntPtr internalReturn = CsWrapper.ExternC.teltaVik_EFourierImage_InitializeFromUnalignedBuffer__Integer32_Integer32_VoidPtr(InternalValue, width, height, buffer);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_InitializeFromUnalignedBuffer__Integer32_Integer32_VoidPtr");
+                System.IntPtr internalReturn = CsWrapper.ExternC.eVision_EFourierImage_InitializeFromUnalignedBuffer__Integer32_Integer32_VoidPtr(InternalValue, width, height, buffer);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_InitializeFromUnalignedBuffer__Integer32_Integer32_VoidPtr");
                 EException.CheckThrowFromIntPtr(internalReturn);
             }
         }
 
         /// <summary>
-        /// @copydoc teltaVik::EFourierImage::ComputeMagnitude(EImageBW8&)
+        /// @copydoc eVision::EFourierImage::ComputeMagnitude(EImageBW8&)
         /// </summary>
         public void ComputeMagnitude(EImageBW8 dest)
         {
@@ -745,16 +745,16 @@ namespace teltaVik
                 {
                     dest_nativ = dest.InternalValue;
                 }
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_ComputeMagnitude__teltaVik_EImageBW8Ref");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_ComputeMagnitude__eVision_EImageBW8Ref");
             
-                System.IntPtr internalReturn = CsWrapper.ExternC.teltaVik_EFourierImage_ComputeMagnitude__teltaVik_EImageBW8Ref(InternalValue, dest_nativ);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_ComputeMagnitude__teltaVik_EImageBW8Ref");
+                System.IntPtr internalReturn = CsWrapper.ExternC.eVision_EFourierImage_ComputeMagnitude__eVision_EImageBW8Ref(InternalValue, dest_nativ);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_ComputeMagnitude__eVision_EImageBW8Ref");
                 EException.CheckThrowFromIntPtr(internalReturn);
             }
         }
 
         /// <summary>
-        /// @copydoc teltaVik::EFourierImage::ComputeMagnitude(EImageBW32f&)
+        /// @copydoc eVision::EFourierImage::ComputeMagnitude(EImageBW32f&)
         /// </summary>
         public void ComputeMagnitude(EImageBW32f dest)
         {
@@ -773,16 +773,16 @@ namespace teltaVik
                 {
                     dest_nativ = dest.InternalValue;
                 }
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_ComputeMagnitude__teltaVik_EImageBW32fRef");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_ComputeMagnitude__eVision_EImageBW32fRef");
             
-                System.IntPtr internalReturn = CsWrapper.ExternC.teltaVik_EFourierImage_ComputeMagnitude__teltaVik_EImageBW32fRef(InternalValue, dest_nativ);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_ComputeMagnitude__teltaVik_EImageBW32fRef");
+                System.IntPtr internalReturn = CsWrapper.ExternC.eVision_EFourierImage_ComputeMagnitude__eVision_EImageBW32fRef(InternalValue, dest_nativ);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_ComputeMagnitude__eVision_EImageBW32fRef");
                 EException.CheckThrowFromIntPtr(internalReturn);
             }
         }
 
         /// <summary>
-        /// @copydoc teltaVik::EFourierImage::ComputePhase(EImageBW8&)
+        /// @copydoc eVision::EFourierImage::ComputePhase(EImageBW8&)
         /// </summary>
         public void ComputePhase(EImageBW8 dest)
         {
@@ -801,16 +801,16 @@ namespace teltaVik
                 {
                     dest_nativ = dest.InternalValue;
                 }
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_ComputePhase__teltaVik_EImageBW8Ref");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_ComputePhase__eVision_EImageBW8Ref");
             
-                System.IntPtr internalReturn = CsWrapper.ExternC.teltaVik_EFourierImage_ComputePhase__teltaVik_EImageBW8Ref(InternalValue, dest_nativ);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_ComputePhase__teltaVik_EImageBW8Ref");
+                System.IntPtr internalReturn = CsWrapper.ExternC.eVision_EFourierImage_ComputePhase__eVision_EImageBW8Ref(InternalValue, dest_nativ);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_ComputePhase__eVision_EImageBW8Ref");
                 EException.CheckThrowFromIntPtr(internalReturn);
             }
         }
 
         /// <summary>
-        /// @copydoc teltaVik::EFourierImage::ComputePhase(EImageBW32f&)
+        /// @copydoc eVision::EFourierImage::ComputePhase(EImageBW32f&)
         /// </summary>
         public void ComputePhase(EImageBW32f dest)
         {
@@ -829,31 +829,31 @@ namespace teltaVik
                 {
                     dest_nativ = dest.InternalValue;
                 }
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_ComputePhase__teltaVik_EImageBW32fRef");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_ComputePhase__eVision_EImageBW32fRef");
             
-                System.IntPtr internalReturn = CsWrapper.ExternC.teltaVik_EFourierImage_ComputePhase__teltaVik_EImageBW32fRef(InternalValue, dest_nativ);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_ComputePhase__teltaVik_EImageBW32fRef");
+                System.IntPtr internalReturn = CsWrapper.ExternC.eVision_EFourierImage_ComputePhase__eVision_EImageBW32fRef(InternalValue, dest_nativ);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_ComputePhase__eVision_EImageBW32fRef");
                 EException.CheckThrowFromIntPtr(internalReturn);
             }
         }
 
         /// <summary>
-        /// @copydoc teltaVik::EFourierImage::Shift()
+        /// @copydoc eVision::EFourierImage::Shift()
         /// </summary>
         public void Shift()
         {
             using(DranelorDeleter __dranelorDeleter = new DranelorDeleter())
             {
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_Shift_");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_Shift_");
             
-                System.IntPtr internalReturn = CsWrapper.ExternC.teltaVik_EFourierImage_Shift_(InternalValue);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_Shift_");
+                System.IntPtr internalReturn = CsWrapper.ExternC.eVision_EFourierImage_Shift_(InternalValue);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_Shift_");
                 EException.CheckThrowFromIntPtr(internalReturn);
             }
         }
 
         /// <summary>
-        /// @copydoc teltaVik::EFourierImage::Shift(EFourierImage&)
+        /// @copydoc eVision::EFourierImage::Shift(EFourierImage&)
         /// </summary>
         public void Shift(EFourierImage dest)
         {
@@ -872,16 +872,16 @@ namespace teltaVik
                 {
                     dest_nativ = dest.InternalValue;
                 }
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_Shift__teltaVik_EFourierImageRef");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_Shift__eVision_EFourierImageRef");
             
-                System.IntPtr internalReturn = CsWrapper.ExternC.teltaVik_EFourierImage_Shift__teltaVik_EFourierImageRef(InternalValue, dest_nativ);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_Shift__teltaVik_EFourierImageRef");
+                System.IntPtr internalReturn = CsWrapper.ExternC.eVision_EFourierImage_Shift__eVision_EFourierImageRef(InternalValue, dest_nativ);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_Shift__eVision_EFourierImageRef");
                 EException.CheckThrowFromIntPtr(internalReturn);
             }
         }
 
         /// <summary>
-        /// @copydoc teltaVik::EFourierImage::Mask(EFourierImage&, const ERegion&)
+        /// @copydoc eVision::EFourierImage::Mask(EFourierImage&, const ERegion&)
         /// </summary>
         public void Mask(EFourierImage dest, ERegion mask)
         {
@@ -913,16 +913,16 @@ namespace teltaVik
                 {
                     mask_nativ = mask.InternalValue;
                 }
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_Mask__teltaVik_EFourierImageRef_teltaVik_ERegionConstRef");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_Mask__eVision_EFourierImageRef_eVision_ERegionConstRef");
             
-                System.IntPtr internalReturn = CsWrapper.ExternC.teltaVik_EFourierImage_Mask__teltaVik_EFourierImageRef_teltaVik_ERegionConstRef(InternalValue, dest_nativ, mask_nativ);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_Mask__teltaVik_EFourierImageRef_teltaVik_ERegionConstRef");
+                System.IntPtr internalReturn = CsWrapper.ExternC.eVision_EFourierImage_Mask__eVision_EFourierImageRef_eVision_ERegionConstRef(InternalValue, dest_nativ, mask_nativ);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_Mask__eVision_EFourierImageRef_eVision_ERegionConstRef");
                 EException.CheckThrowFromIntPtr(internalReturn);
             }
         }
 
         /// <summary>
-        /// @copydoc teltaVik::EFourierImage::Mask(EFourierImage&, const EImageBW8&)
+        /// @copydoc eVision::EFourierImage::Mask(EFourierImage&, const EImageBW8&)
         /// </summary>
         public void Mask(EFourierImage dest, EImageBW8 region)
         {
@@ -954,31 +954,31 @@ namespace teltaVik
                 {
                     region_nativ = region.InternalValue;
                 }
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_Mask__teltaVik_EFourierImageRef_teltaVik_EImageBW8ConstRef");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_Mask__eVision_EFourierImageRef_eVision_EImageBW8ConstRef");
             
-                System.IntPtr internalReturn = CsWrapper.ExternC.teltaVik_EFourierImage_Mask__teltaVik_EFourierImageRef_teltaVik_EImageBW8ConstRef(InternalValue, dest_nativ, region_nativ);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_Mask__teltaVik_EFourierImageRef_teltaVik_EImageBW8ConstRef");
+                System.IntPtr internalReturn = CsWrapper.ExternC.eVision_EFourierImage_Mask__eVision_EFourierImageRef_eVision_EImageBW8ConstRef(InternalValue, dest_nativ, region_nativ);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_Mask__eVision_EFourierImageRef_eVision_EImageBW8ConstRef");
                 EException.CheckThrowFromIntPtr(internalReturn);
             }
         }
 
         /// <summary>
-        /// @copydoc teltaVik::EFourierImage::InverseShift()
+        /// @copydoc eVision::EFourierImage::InverseShift()
         /// </summary>
         public void InverseShift()
         {
             using(DranelorDeleter __dranelorDeleter = new DranelorDeleter())
             {
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_InverseShift_");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_InverseShift_");
             
-                System.IntPtr internalReturn = CsWrapper.ExternC.teltaVik_EFourierImage_InverseShift_(InternalValue);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_InverseShift_");
+                System.IntPtr internalReturn = CsWrapper.ExternC.eVision_EFourierImage_InverseShift_(InternalValue);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_InverseShift_");
                 EException.CheckThrowFromIntPtr(internalReturn);
             }
         }
 
         /// <summary>
-        /// @copydoc teltaVik::EFourierImage::InverseShift(EFourierImage&)
+        /// @copydoc eVision::EFourierImage::InverseShift(EFourierImage&)
         /// </summary>
         public void InverseShift(EFourierImage dest)
         {
@@ -997,16 +997,16 @@ namespace teltaVik
                 {
                     dest_nativ = dest.InternalValue;
                 }
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_InverseShift__teltaVik_EFourierImageRef");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_InverseShift__eVision_EFourierImageRef");
             
-                System.IntPtr internalReturn = CsWrapper.ExternC.teltaVik_EFourierImage_InverseShift__teltaVik_EFourierImageRef(InternalValue, dest_nativ);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_InverseShift__teltaVik_EFourierImageRef");
+                System.IntPtr internalReturn = CsWrapper.ExternC.eVision_EFourierImage_InverseShift__eVision_EFourierImageRef(InternalValue, dest_nativ);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_InverseShift__eVision_EFourierImageRef");
                 EException.CheckThrowFromIntPtr(internalReturn);
             }
         }
 
         /// <summary>
-        /// @copydoc teltaVik::EFourierImage::ExtractReal(EImageBW32f&)
+        /// @copydoc eVision::EFourierImage::ExtractReal(EImageBW32f&)
         /// </summary>
         public void ExtractReal(EImageBW32f dest)
         {
@@ -1025,16 +1025,16 @@ namespace teltaVik
                 {
                     dest_nativ = dest.InternalValue;
                 }
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_ExtractReal__teltaVik_EImageBW32fRef");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_ExtractReal__eVision_EImageBW32fRef");
             
-                System.IntPtr internalReturn = CsWrapper.ExternC.teltaVik_EFourierImage_ExtractReal__teltaVik_EImageBW32fRef(InternalValue, dest_nativ);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_ExtractReal__teltaVik_EImageBW32fRef");
+                System.IntPtr internalReturn = CsWrapper.ExternC.eVision_EFourierImage_ExtractReal__eVision_EImageBW32fRef(InternalValue, dest_nativ);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_ExtractReal__eVision_EImageBW32fRef");
                 EException.CheckThrowFromIntPtr(internalReturn);
             }
         }
 
         /// <summary>
-        /// @copydoc teltaVik::EFourierImage::ExtractImaginary(EImageBW32f&)
+        /// @copydoc eVision::EFourierImage::ExtractImaginary(EImageBW32f&)
         /// </summary>
         public void ExtractImaginary(EImageBW32f dest)
         {
@@ -1053,33 +1053,33 @@ namespace teltaVik
                 {
                     dest_nativ = dest.InternalValue;
                 }
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_ExtractImaginary__teltaVik_EImageBW32fRef");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_ExtractImaginary__eVision_EImageBW32fRef");
             
-                System.IntPtr internalReturn = CsWrapper.ExternC.teltaVik_EFourierImage_ExtractImaginary__teltaVik_EImageBW32fRef(InternalValue, dest_nativ);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_ExtractImaginary__teltaVik_EImageBW32fRef");
+                System.IntPtr internalReturn = CsWrapper.ExternC.eVision_EFourierImage_ExtractImaginary__eVision_EImageBW32fRef(InternalValue, dest_nativ);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_ExtractImaginary__eVision_EImageBW32fRef");
                 EException.CheckThrowFromIntPtr(internalReturn);
             }
         }
 
         /// <summary>
-        /// @copydoc teltaVik::EFourierImage::GetImagePtr() const
+        /// @copydoc eVision::EFourierImage::GetImagePtr() const
         /// </summary>
         public nint GetImagePtr()
         {
             using(DranelorDeleter __dranelorDeleter = new DranelorDeleter())
             {
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_GetImagePtr_VoidPtr");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_GetImagePtr_VoidPtr");
             
                 System.IntPtr pointer;
-                System.IntPtr return_ = CsWrapper.ExternC.teltaVik_EFourierImage_GetImagePtr_VoidPtr(InternalValue, out pointer);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_GetImagePtr_VoidPtr");
+                System.IntPtr return_ = CsWrapper.ExternC.eVision_EFourierImage_GetImagePtr_VoidPtr(InternalValue, out pointer);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_GetImagePtr_VoidPtr");
                 EException.CheckThrowFromIntPtr(return_);
                 return pointer;
             }
         }
 
         /// <summary>
-        /// @copydoc teltaVik::EFourierImage::Save(const String &) const
+        /// @copydoc eVision::EFourierImage::Save(const String &) const
         /// </summary>
         public void Save(string path)
         {
@@ -1094,15 +1094,15 @@ namespace teltaVik
                 CsWrapper.InternalString path_nativ = new CsWrapper.InternalString(path);
                 
                 __dranelorDeleter.AddForDeletion(path_nativ);
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_Save__StringConstRef");
-                System.IntPtr internalReturn = CsWrapper.ExternC.teltaVik_EFourierImage_Save__StringConstRef(InternalValue, ref path_nativ);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_Save__StringConstRef");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_Save__StringConstRef");
+                System.IntPtr internalReturn = CsWrapper.ExternC.eVision_EFourierImage_Save__StringConstRef(InternalValue, ref path_nativ);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_Save__StringConstRef");
                 EException.CheckThrowFromIntPtr(internalReturn);
             }
         }
 
         /// <summary>
-        /// @copydoc teltaVik::EFourierImage::Save(ESerializer*) const
+        /// @copydoc eVision::EFourierImage::Save(ESerializer*) const
         /// </summary>
         public void Save(ESerializer serializer)
         {
@@ -1119,16 +1119,16 @@ namespace teltaVik
                 {
                     serializer_nativ = serializer.InternalValue;
                 }
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_Save__teltaVik_ESerializerPtr");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_Save__eVision_ESerializerPtr");
             
-                System.IntPtr internalReturn = CsWrapper.ExternC.teltaVik_EFourierImage_Save__teltaVik_ESerializerPtr(InternalValue, serializer_nativ);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_Save__teltaVik_ESerializerPtr");
+                System.IntPtr internalReturn = CsWrapper.ExternC.eVision_EFourierImage_Save__eVision_ESerializerPtr(InternalValue, serializer_nativ);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_Save__eVision_ESerializerPtr");
                 EException.CheckThrowFromIntPtr(internalReturn);
             }
         }
 
         /// <summary>
-        /// @copydoc teltaVik::EFourierImage::Load(const String &)
+        /// @copydoc eVision::EFourierImage::Load(const String &)
         /// </summary>
         public void Load(string path)
         {
@@ -1141,15 +1141,15 @@ namespace teltaVik
                 CsWrapper.InternalString path_nativ = new CsWrapper.InternalString(path);
                 
                 __dranelorDeleter.AddForDeletion(path_nativ);
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_Load__StringConstRef");
-                System.IntPtr internalReturn = CsWrapper.ExternC.teltaVik_EFourierImage_Load__StringConstRef(InternalValue, ref path_nativ);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_Load__StringConstRef");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_Load__StringConstRef");
+                System.IntPtr internalReturn = CsWrapper.ExternC.eVision_EFourierImage_Load__StringConstRef(InternalValue, ref path_nativ);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_Load__StringConstRef");
                 EException.CheckThrowFromIntPtr(internalReturn);
             }
         }
 
         /// <summary>
-        /// @copydoc teltaVik::EFourierImage::Load(ESerializer*)
+        /// @copydoc eVision::EFourierImage::Load(ESerializer*)
         /// </summary>
         public void Load(ESerializer serializer)
         {
@@ -1165,16 +1165,16 @@ namespace teltaVik
                 {
                     serializer_nativ = serializer.InternalValue;
                 }
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_Load__teltaVik_ESerializerPtr");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_Load__eVision_ESerializerPtr");
             
-                System.IntPtr internalReturn = CsWrapper.ExternC.teltaVik_EFourierImage_Load__teltaVik_ESerializerPtr(InternalValue, serializer_nativ);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_Load__teltaVik_ESerializerPtr");
+                System.IntPtr internalReturn = CsWrapper.ExternC.eVision_EFourierImage_Load__eVision_ESerializerPtr(InternalValue, serializer_nativ);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_Load__eVision_ESerializerPtr");
                 EException.CheckThrowFromIntPtr(internalReturn);
             }
         }
 
         /// <summary>
-        /// @copydoc teltaVik::EFourierImage::SaveImage(const String &) const
+        /// @copydoc eVision::EFourierImage::SaveImage(const String &) const
         /// </summary>
         public void SaveImage(string path)
         {
@@ -1187,15 +1187,15 @@ namespace teltaVik
                 CsWrapper.InternalString path_nativ = new CsWrapper.InternalString(path);
                 
                 __dranelorDeleter.AddForDeletion(path_nativ);
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_SaveImage__StringConstRef");
-                System.IntPtr internalReturn = CsWrapper.ExternC.teltaVik_EFourierImage_SaveImage__StringConstRef(InternalValue, ref path_nativ);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_SaveImage__StringConstRef");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_SaveImage__StringConstRef");
+                System.IntPtr internalReturn = CsWrapper.ExternC.eVision_EFourierImage_SaveImage__StringConstRef(InternalValue, ref path_nativ);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_SaveImage__StringConstRef");
                 EException.CheckThrowFromIntPtr(internalReturn);
             }
         }
 
         /// <summary>
-        /// @copydoc teltaVik::EFourierImage::Load(const String &, EFrequentialDomainFormat)
+        /// @copydoc eVision::EFourierImage::Load(const String &, EFrequentialDomainFormat)
         /// </summary>
         public void Load(string path, EFrequentialDomainFormat domainFormat)
         {
@@ -1208,92 +1208,92 @@ namespace teltaVik
                 CsWrapper.InternalString path_nativ = new CsWrapper.InternalString(path);
                 
                 __dranelorDeleter.AddForDeletion(path_nativ);
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_Load__StringConstRef_teltaVik_EFrequentialDomainFormat");
-                System.IntPtr internalReturn = CsWrapper.ExternC.teltaVik_EFourierImage_Load__StringConstRef_teltaVik_EFrequentialDomainFormat(InternalValue, ref path_nativ, domainFormat);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_Load__StringConstRef_teltaVik_EFrequentialDomainFormat");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_Load__StringConstRef_eVision_EFrequentialDomainFormat");
+                System.IntPtr internalReturn = CsWrapper.ExternC.eVision_EFourierImage_Load__StringConstRef_eVision_EFrequentialDomainFormat(InternalValue, ref path_nativ, domainFormat);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_Load__StringConstRef_eVision_EFrequentialDomainFormat");
                 EException.CheckThrowFromIntPtr(internalReturn);
             }
         }
 
-        /// @copydoc teltaVik::EFourierImage::SetImagePtr(Integer32, Integer32, void *, EFrequentialDomainFormat, Integer32)
-        [Obsolete("Use <see cref=\"teltaVik.EFourierImage.UseExternalBuffer\">EFourierImage.UseExternalBuffer</see> instead.\n\nDeprecated in version 26.2. Scheduled to be removed in version 27.6.")]
+        /// @copydoc eVision::EFourierImage::SetImagePtr(Integer32, Integer32, void *, EFrequentialDomainFormat, Integer32)
+        [Obsolete("Use <see cref=\"eVision.EFourierImage.UseExternalBuffer\">EFourierImage.UseExternalBuffer</see> instead.\n\nDeprecated in version 26.2. Scheduled to be removed in version 27.6.")]
         public void SetImagePtr(int width, int height, nint imagePointer, EFrequentialDomainFormat domainFormat, int bitsPerRow)
         {
             using(DranelorDeleter __dranelorDeleter = new DranelorDeleter())
             {
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_SetImagePtr__Integer32_Integer32_VoidPtr_teltaVik_EFrequentialDomainFormat_Integer32");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_SetImagePtr__Integer32_Integer32_VoidPtr_eVision_EFrequentialDomainFormat_Integer32");
             
-                System.IntPtr internalReturn = CsWrapper.ExternC.teltaVik_EFourierImage_SetImagePtr__Integer32_Integer32_VoidPtr_teltaVik_EFrequentialDomainFormat_Integer32(InternalValue, width, height, imagePointer, domainFormat, bitsPerRow);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_SetImagePtr__Integer32_Integer32_VoidPtr_teltaVik_EFrequentialDomainFormat_Integer32");
+                System.IntPtr internalReturn = CsWrapper.ExternC.eVision_EFourierImage_SetImagePtr__Integer32_Integer32_VoidPtr_eVision_EFrequentialDomainFormat_Integer32(InternalValue, width, height, imagePointer, domainFormat, bitsPerRow);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_SetImagePtr__Integer32_Integer32_VoidPtr_eVision_EFrequentialDomainFormat_Integer32");
                 EException.CheckThrowFromIntPtr(internalReturn);
             }
         }
 
-        /// @copydoc teltaVik::EFourierImage::SetImagePtr(Integer32, Integer32, void *, EFrequentialDomainFormat)
-        [Obsolete("Use <see cref=\"teltaVik.EFourierImage.UseExternalBuffer\">EFourierImage.UseExternalBuffer</see> instead.\n\nDeprecated in version 26.2. Scheduled to be removed in version 27.6.")]
+        /// @copydoc eVision::EFourierImage::SetImagePtr(Integer32, Integer32, void *, EFrequentialDomainFormat)
+        [Obsolete("Use <see cref=\"eVision.EFourierImage.UseExternalBuffer\">EFourierImage.UseExternalBuffer</see> instead.\n\nDeprecated in version 26.2. Scheduled to be removed in version 27.6.")]
         public void SetImagePtr(int width, int height, nint imagePointer, EFrequentialDomainFormat domainFormat)
         {
             using(DranelorDeleter __dranelorDeleter = new DranelorDeleter())
             {
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_SetImagePtr__Integer32_Integer32_VoidPtr_teltaVik_EFrequentialDomainFormat");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_SetImagePtr__Integer32_Integer32_VoidPtr_eVision_EFrequentialDomainFormat");
             
-                System.IntPtr internalReturn = CsWrapper.ExternC.teltaVik_EFourierImage_SetImagePtr__Integer32_Integer32_VoidPtr_teltaVik_EFrequentialDomainFormat(InternalValue, width, height, imagePointer, domainFormat);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_SetImagePtr__Integer32_Integer32_VoidPtr_teltaVik_EFrequentialDomainFormat");
+                System.IntPtr internalReturn = CsWrapper.ExternC.eVision_EFourierImage_SetImagePtr__Integer32_Integer32_VoidPtr_eVision_EFrequentialDomainFormat(InternalValue, width, height, imagePointer, domainFormat);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_SetImagePtr__Integer32_Integer32_VoidPtr_eVision_EFrequentialDomainFormat");
                 EException.CheckThrowFromIntPtr(internalReturn);
             }
         }
 
         /// <summary>
-        /// @copydoc teltaVik::EFourierImage::UseExternalBuffer(Integer32, Integer32, void *, EFrequentialDomainFormat, Integer32)
+        /// @copydoc eVision::EFourierImage::UseExternalBuffer(Integer32, Integer32, void *, EFrequentialDomainFormat, Integer32)
         /// </summary>
         public void UseExternalBuffer(int width, int height, nint buffer, EFrequentialDomainFormat domainFormat, int rowPitch)
         {
             using(DranelorDeleter __dranelorDeleter = new DranelorDeleter())
             {
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_UseExternalBuffer__Integer32_Integer32_VoidPtr_teltaVik_EFrequentialDomainFormat_Integer32");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_UseExternalBuffer__Integer32_Integer32_VoidPtr_eVision_EFrequentialDomainFormat_Integer32");
             
                 // The buffer is handed over as a raw pointer. Nothing in this wrapper pins it or
                 // keeps it alive for the image.
-                System.IntPtr internalReturn = CsWrapper.ExternC.teltaVik_EFourierImage_UseExternalBuffer__Integer32_Integer32_VoidPtr_teltaVik_EFrequentialDomainFormat_Integer32(InternalValue, width, height, buffer, domainFormat, rowPitch);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_UseExternalBuffer__Integer32_Integer32_VoidPtr_teltaVik_EFrequentialDomainFormat_Integer32");
+                System.IntPtr internalReturn = CsWrapper.ExternC.eVision_EFourierImage_UseExternalBuffer__Integer32_Integer32_VoidPtr_eVision_EFrequentialDomainFormat_Integer32(InternalValue, width, height, buffer, domainFormat, rowPitch);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_UseExternalBuffer__Integer32_Integer32_VoidPtr_eVision_EFrequentialDomainFormat_Integer32");
                 EException.CheckThrowFromIntPtr(internalReturn);
             }
         }
 
         /// <summary>
-        /// @copydoc teltaVik::EFourierImage::SetSize(NewInteger32, NewInteger32)
+        /// @copydoc eVision::EFourierImage::SetSize(NewInteger32, NewInteger32)
         /// </summary>
         public void SetSize(int width, int height)
         {
             using(DranelorDeleter __dranelorDeleter = new DranelorDeleter())
             {
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_SetSize__NewInteger32_NewInteger32");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_SetSize__NewInteger32_NewInteger32");
             
-                System.IntPtr internalReturn = CsWrapper.ExternC.teltaVik_EFourierImage_SetSize__NewInteger32_NewInteger32(InternalValue, width, height);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_SetSize__NewInteger32_NewInteger32");
+                System.IntPtr internalReturn = CsWrapper.ExternC.eVision_EFourierImage_SetSize__NewInteger32_NewInteger32(InternalValue, width, height);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_SetSize__NewInteger32_NewInteger32");
                 EException.CheckThrowFromIntPtr(internalReturn);
             }
         }
 
         /// <summary>
-        /// @copydoc teltaVik::EFourierImage::IsVoid() const
+        /// @copydoc eVision::EFourierImage::IsVoid() const
         /// </summary>
         public bool IsVoid()
         {
             using(DranelorDeleter __dranelorDeleter = new DranelorDeleter())
             {
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_IsVoid_Boolean");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_IsVoid_Boolean");
             
                 bool returnVal;
-                System.IntPtr return_ = CsWrapper.ExternC.teltaVik_EFourierImage_IsVoid_Boolean(InternalValue, out returnVal);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_IsVoid_Boolean");
+                System.IntPtr return_ = CsWrapper.ExternC.eVision_EFourierImage_IsVoid_Boolean(InternalValue, out returnVal);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_IsVoid_Boolean");
                 EException.CheckThrowFromIntPtr(return_);
                 return returnVal;
             }
         }
 
         /// <summary>
-        /// @copydoc teltaVik::EFourierImage::CopyTo(EFourierImage &) const
+        /// @copydoc eVision::EFourierImage::CopyTo(EFourierImage &) const
         /// </summary>
         public void CopyTo(EFourierImage other)
         {
@@ -1313,17 +1313,17 @@ namespace teltaVik
                 {
                     other_nativ = other.InternalValue;
                 }
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_CopyTo__teltaVik_EFourierImageRef");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_CopyTo__eVision_EFourierImageRef");
             
-                System.IntPtr internalReturn = CsWrapper.ExternC.teltaVik_EFourierImage_CopyTo__teltaVik_EFourierImageRef(InternalValue, other_nativ);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_CopyTo__teltaVik_EFourierImageRef");
+                System.IntPtr internalReturn = CsWrapper.ExternC.eVision_EFourierImage_CopyTo__eVision_EFourierImageRef(InternalValue, other_nativ);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_CopyTo__eVision_EFourierImageRef");
                 EException.CheckThrowFromIntPtr(internalReturn);
             }
         }
         #region // Static methods definition
 
         /// <summary>
-        /// @copydoc teltaVik::EFourierImage::ShiftMask(const ERegion &, ERegion &, NewInteger32, NewInteger32)
+        /// @copydoc eVision::EFourierImage::ShiftMask(const ERegion &, ERegion &, NewInteger32, NewInteger32)
         /// </summary>
         public static void ShiftMask(ERegion region, ERegion shiftedRegion, int regionWidth, int regionHeight)
         {
@@ -1355,16 +1355,16 @@ namespace teltaVik
                 {
                     shiftedRegion_nativ = shiftedRegion.InternalValue;
                 }
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_ShiftMask__teltaVik_ERegionConstRef_teltaVik_ERegionRef_NewInteger32_NewInteger32");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_ShiftMask__eVision_ERegionConstRef_eVision_ERegionRef_NewInteger32_NewInteger32");
             
-                System.IntPtr internalReturn = CsWrapper.ExternC.teltaVik_EFourierImage_ShiftMask__teltaVik_ERegionConstRef_teltaVik_ERegionRef_NewInteger32_NewInteger32(region_nativ, shiftedRegion_nativ, regionWidth, regionHeight);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_ShiftMask__teltaVik_ERegionConstRef_teltaVik_ERegionRef_NewInteger32_NewInteger32");
+                System.IntPtr internalReturn = CsWrapper.ExternC.eVision_EFourierImage_ShiftMask__eVision_ERegionConstRef_eVision_ERegionRef_NewInteger32_NewInteger32(region_nativ, shiftedRegion_nativ, regionWidth, regionHeight);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_ShiftMask__eVision_ERegionConstRef_eVision_ERegionRef_NewInteger32_NewInteger32");
                 EException.CheckThrowFromIntPtr(internalReturn);
             }
         }
 
         /// <summary>
-        /// @copydoc teltaVik::EFourierImage::ShiftMask(const EImageBW8 &, EImageBW8 &)
+        /// @copydoc eVision::EFourierImage::ShiftMask(const EImageBW8 &, EImageBW8 &)
         /// </summary>
         public static void ShiftMask(EImageBW8 mask, EImageBW8 shiftedMask)
         {
@@ -1397,10 +1397,10 @@ namespace teltaVik
                 {
                     shiftedMask_nativ = shiftedMask.InternalValue;
                 }
-                WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_ShiftMask__teltaVik_EImageBW8ConstRef_teltaVik_EImageBW8Ref");
+                WrapperLogger.Debug("Performing call to eVision_EFourierImage_ShiftMask__eVision_EImageBW8ConstRef_eVision_EImageBW8Ref");
             
-                System.IntPtr internalReturn = CsWrapper.ExternC.teltaVik_EFourierImage_ShiftMask__teltaVik_EImageBW8ConstRef_teltaVik_EImageBW8Ref(mask_nativ, shiftedMask_nativ);
-                WrapperLogger.Debug("End of call to teltaVik_EFourierImage_ShiftMask__teltaVik_EImageBW8ConstRef_teltaVik_EImageBW8Ref");
+                System.IntPtr internalReturn = CsWrapper.ExternC.eVision_EFourierImage_ShiftMask__eVision_EImageBW8ConstRef_eVision_EImageBW8Ref(mask_nativ, shiftedMask_nativ);
+                WrapperLogger.Debug("End of call to eVision_EFourierImage_ShiftMask__eVision_EImageBW8ConstRef_eVision_EImageBW8Ref");
                 EException.CheckThrowFromIntPtr(internalReturn);
             }
         }
@@ -1410,7 +1410,7 @@ namespace teltaVik
 
 
         #region // ************* Public properties definitions ************
-        /// @copydoc teltaVik::EFourierImage::FrequentialDomainFormat
+        /// @copydoc eVision::EFourierImage::FrequentialDomainFormat
         public EFrequentialDomainFormat FrequentialDomainFormat
         {
             // Every property read is a separate native call through InternalValue, so each throws
@@ -1419,153 +1419,153 @@ namespace teltaVik
             {
                 using(DranelorDeleter __dranelorDeleter = new DranelorDeleter())
                 {
-                    WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_GetFrequentialDomainFormat_teltaVik_EFrequentialDomainFormat_Const");
+                    WrapperLogger.Debug("Performing call to eVision_EFourierImage_GetFrequentialDomainFormat_eVision_EFrequentialDomainFormat_Const");
                 
                     EFrequentialDomainFormat result;
-                    System.IntPtr return_ = CsWrapper.ExternC.teltaVik_EFourierImage_GetFrequentialDomainFormat_teltaVik_EFrequentialDomainFormat_Const(InternalValue, out result);
-                    WrapperLogger.Debug("End of call to teltaVik_EFourierImage_GetFrequentialDomainFormat_teltaVik_EFrequentialDomainFormat_Const");
+                    System.IntPtr return_ = CsWrapper.ExternC.eVision_EFourierImage_GetFrequentialDomainFormat_eVision_EFrequentialDomainFormat_Const(InternalValue, out result);
+                    WrapperLogger.Debug("End of call to eVision_EFourierImage_GetFrequentialDomainFormat_eVision_EFrequentialDomainFormat_Const");
                     EException.CheckThrowFromIntPtr(return_);
                     return result;
                 }
             }
         }
 
-        /// @copydoc teltaVik::EFourierImage::IsShifted
+        /// @copydoc eVision::EFourierImage::IsShifted
         public bool IsShifted
         {
             set
             {
                 using(DranelorDeleter __dranelorDeleter = new DranelorDeleter())
                 {
-                    WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_SetIsShifted__Boolean");
+                    WrapperLogger.Debug("Performing call to eVision_EFourierImage_SetIsShifted__Boolean");
                 
-                    System.IntPtr internalReturn = CsWrapper.ExternC.teltaVik_EFourierImage_SetIsShifted__Boolean(InternalValue, value);
-                    WrapperLogger.Debug("End of call to teltaVik_EFourierImage_SetIsShifted__Boolean");
+                    System.IntPtr internalReturn = CsWrapper.ExternC.eVision_EFourierImage_SetIsShifted__Boolean(InternalValue, value);
+                    WrapperLogger.Debug("End of call to eVision_EFourierImage_SetIsShifted__Boolean");
                     EException.CheckThrowFromIntPtr(internalReturn);
                 }
             }
         }
 
-        /// @copydoc teltaVik::EFourierImage::RowPitch
+        /// @copydoc eVision::EFourierImage::RowPitch
         public int RowPitch
         {
             get
             {
                 using(DranelorDeleter __dranelorDeleter = new DranelorDeleter())
                 {
-                    WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_GetRowPitch_NewInteger32_Const");
+                    WrapperLogger.Debug("Performing call to eVision_EFourierImage_GetRowPitch_NewInteger32_Const");
                 
                     int result;
-                    System.IntPtr return_ = CsWrapper.ExternC.teltaVik_EFourierImage_GetRowPitch_NewInteger32_Const(InternalValue, out result);
-                    WrapperLogger.Debug("End of call to teltaVik_EFourierImage_GetRowPitch_NewInteger32_Const");
+                    System.IntPtr return_ = CsWrapper.ExternC.eVision_EFourierImage_GetRowPitch_NewInteger32_Const(InternalValue, out result);
+                    WrapperLogger.Debug("End of call to eVision_EFourierImage_GetRowPitch_NewInteger32_Const");
                     EException.CheckThrowFromIntPtr(return_);
                     return result;
                 }
             }
         }
 
-        /// @copydoc teltaVik::EFourierImage::ColPitch
+        /// @copydoc eVision::EFourierImage::ColPitch
         public int ColPitch
         {
             get
             {
                 using(DranelorDeleter __dranelorDeleter = new DranelorDeleter())
                 {
-                    WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_GetColPitch_NewInteger32_Const");
+                    WrapperLogger.Debug("Performing call to eVision_EFourierImage_GetColPitch_NewInteger32_Const");
                 
                     int result;
-                    System.IntPtr return_ = CsWrapper.ExternC.teltaVik_EFourierImage_GetColPitch_NewInteger32_Const(InternalValue, out result);
-                    WrapperLogger.Debug("End of call to teltaVik_EFourierImage_GetColPitch_NewInteger32_Const");
+                    System.IntPtr return_ = CsWrapper.ExternC.eVision_EFourierImage_GetColPitch_NewInteger32_Const(InternalValue, out result);
+                    WrapperLogger.Debug("End of call to eVision_EFourierImage_GetColPitch_NewInteger32_Const");
                     EException.CheckThrowFromIntPtr(return_);
                     return result;
                 }
             }
         }
 
-        /// @copydoc teltaVik::EFourierImage::Width
+        /// @copydoc eVision::EFourierImage::Width
         public int Width
         {
             get
             {
                 using(DranelorDeleter __dranelorDeleter = new DranelorDeleter())
                 {
-                    WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_GetWidth_NewInteger32_Const");
+                    WrapperLogger.Debug("Performing call to eVision_EFourierImage_GetWidth_NewInteger32_Const");
                 
                     int result;
-                    System.IntPtr return_ = CsWrapper.ExternC.teltaVik_EFourierImage_GetWidth_NewInteger32_Const(InternalValue, out result);
-                    WrapperLogger.Debug("End of call to teltaVik_EFourierImage_GetWidth_NewInteger32_Const");
+                    System.IntPtr return_ = CsWrapper.ExternC.eVision_EFourierImage_GetWidth_NewInteger32_Const(InternalValue, out result);
+                    WrapperLogger.Debug("End of call to eVision_EFourierImage_GetWidth_NewInteger32_Const");
                     EException.CheckThrowFromIntPtr(return_);
                     return result;
                 }
             }
         }
 
-        /// @copydoc teltaVik::EFourierImage::Height
+        /// @copydoc eVision::EFourierImage::Height
         public int Height
         {
             get
             {
                 using(DranelorDeleter __dranelorDeleter = new DranelorDeleter())
                 {
-                    WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_GetHeight_NewInteger32_Const");
+                    WrapperLogger.Debug("Performing call to eVision_EFourierImage_GetHeight_NewInteger32_Const");
                 
                     int result;
-                    System.IntPtr return_ = CsWrapper.ExternC.teltaVik_EFourierImage_GetHeight_NewInteger32_Const(InternalValue, out result);
-                    WrapperLogger.Debug("End of call to teltaVik_EFourierImage_GetHeight_NewInteger32_Const");
+                    System.IntPtr return_ = CsWrapper.ExternC.eVision_EFourierImage_GetHeight_NewInteger32_Const(InternalValue, out result);
+                    WrapperLogger.Debug("End of call to eVision_EFourierImage_GetHeight_NewInteger32_Const");
                     EException.CheckThrowFromIntPtr(return_);
                     return result;
                 }
             }
         }
 
-        /// @copydoc teltaVik::EFourierImage::BitsPerPixel
+        /// @copydoc eVision::EFourierImage::BitsPerPixel
         public uint BitsPerPixel
         {
             get
             {
                 using(DranelorDeleter __dranelorDeleter = new DranelorDeleter())
                 {
-                    WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_GetBitsPerPixel_NewUnsignedInteger32");
+                    WrapperLogger.Debug("Performing call to eVision_EFourierImage_GetBitsPerPixel_NewUnsignedInteger32");
                 
                     uint result;
-                    System.IntPtr return_ = CsWrapper.ExternC.teltaVik_EFourierImage_GetBitsPerPixel_NewUnsignedInteger32(InternalValue, out result);
-                    WrapperLogger.Debug("End of call to teltaVik_EFourierImage_GetBitsPerPixel_NewUnsignedInteger32");
+                    System.IntPtr return_ = CsWrapper.ExternC.eVision_EFourierImage_GetBitsPerPixel_NewUnsignedInteger32(InternalValue, out result);
+                    WrapperLogger.Debug("End of call to eVision_EFourierImage_GetBitsPerPixel_NewUnsignedInteger32");
                     EException.CheckThrowFromIntPtr(return_);
                     return result;
                 }
             }
         }
 
-        /// @copydoc teltaVik::EFourierImage::PlanesPerPixel
+        /// @copydoc eVision::EFourierImage::PlanesPerPixel
         public uint PlanesPerPixel
         {
             get
             {
                 using(DranelorDeleter __dranelorDeleter = new DranelorDeleter())
                 {
-                    WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_GetPlanesPerPixel_NewUnsignedInteger32_Const");
+                    WrapperLogger.Debug("Performing call to eVision_EFourierImage_GetPlanesPerPixel_NewUnsignedInteger32_Const");
                 
                     uint result;
-                    System.IntPtr return_ = CsWrapper.ExternC.teltaVik_EFourierImage_GetPlanesPerPixel_NewUnsignedInteger32_Const(InternalValue, out result);
-                    WrapperLogger.Debug("End of call to teltaVik_EFourierImage_GetPlanesPerPixel_NewUnsignedInteger32_Const");
+                    System.IntPtr return_ = CsWrapper.ExternC.eVision_EFourierImage_GetPlanesPerPixel_NewUnsignedInteger32_Const(InternalValue, out result);
+                    WrapperLogger.Debug("End of call to eVision_EFourierImage_GetPlanesPerPixel_NewUnsignedInteger32_Const");
                     EException.CheckThrowFromIntPtr(return_);
                     return result;
                 }
             }
         }
 
-        /// @copydoc teltaVik::EFourierImage::Type
+        /// @copydoc eVision::EFourierImage::Type
         public EImageType Type
         {
             get
             {
                 using(DranelorDeleter __dranelorDeleter = new DranelorDeleter())
                 {
-                    WrapperLogger.Debug("Performing call to teltaVik_EFourierImage_GetType_teltaVik_EImageType_Const");
+                    WrapperLogger.Debug("Performing call to eVision_EFourierImage_GetType_eVision_EImageType_Const");
                 
                     EImageType result;
-                    System.IntPtr return_ = CsWrapper.ExternC.teltaVik_EFourierImage_GetType_teltaVik_EImageType_Const(InternalValue, out result);
-                    WrapperLogger.Debug("End of call to teltaVik_EFourierImage_GetType_teltaVik_EImageType_Const");
+                    System.IntPtr return_ = CsWrapper.ExternC.eVision_EFourierImage_GetType_eVision_EImageType_Const(InternalValue, out result);
+                    WrapperLogger.Debug("End of call to eVision_EFourierImage_GetType_eVision_EImageType_Const");
                     EException.CheckThrowFromIntPtr(return_);
                     return result;
                 }

@@ -414,7 +414,7 @@ public void SetReference(EMesh mesh, Easy3D.E3DPlane[] planes) {
         System.IntPtr _mesh = mesh == null ? System.IntPtr.Zero : mesh.InternalValue;
         if (object.Equals(planes, null)) throw new System.ArgumentException("Invalid argument 'planes', null is not allowed.");
         CsWrapper.InternalStdVector internalStdVector_planes = new CsWrapper.InternalStdVector(planes); raiiDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(()=>{internalStdVector_planes.Dispose();}));
-        for (int pointerIdx = 0; pointerIdx < internalStdVector_planes.Size; ++pointerIdx) { System.Runtime.InteropServices.Marshal.WriteIntPtr(internalStdVector_planes.Buffer, pointerIdx*System.IntPtr.Size, planes[pointerIdx].InternalValue); }
+        for (int pointerIdx = 0; pointerIdx < (int)internalStdVector_planes.Size; ++pointerIdx) { System.Runtime.InteropServices.Marshal.WriteIntPtr(internalStdVector_planes.Buffer, pointerIdx*System.IntPtr.Size, planes[pointerIdx].InternalValue); }
         CsWrapper.WrapperLogger.Debug("Performing call to eVision_Easy3D_E3DAligner_SetReference__eVision_Easy3D_EMeshConstRef_StdVectoreVision_Easy3D_E3DPlaneConstRef");
         System.IntPtr errorCode = CsWrapper.ExternC.eVision_Easy3D_E3DAligner_SetReference__eVision_Easy3D_EMeshConstRef_StdVectoreVision_Easy3D_E3DPlaneConstRef(InternalValue, _mesh, ref internalStdVector_planes);
         CsWrapper.WrapperLogger.Debug("End of call to eVision_Easy3D_E3DAligner_SetReference__eVision_Easy3D_EMeshConstRef_StdVectoreVision_Easy3D_E3DPlaneConstRef");
@@ -581,7 +581,7 @@ public void RetrieveReferencePosesProjections(out EZMap8[] referencePosesProject
         CsWrapper.WrapperLogger.Debug("End of call to eVision_Easy3D_E3DAligner_RetrieveReferencePosesProjections__StdVectoreVision_Easy3D_EZMap8Ref_Const");
         raiiDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(()=>{internalStdVector_referencePosesProjections.Dispose();}));
         eVision.EException.CheckThrowFromIntPtr(errorCode);
-        List<EZMap8> tmpList_referencePosesProjections = new List<EZMap8>((int)internalStdVector_referencePosesProjections.Size); for (int i=0; i<internalStdVector_referencePosesProjections.Size; i++) { System.IntPtr ptr = System.Runtime.InteropServices.Marshal.ReadIntPtr(internalStdVector_referencePosesProjections.Buffer, i*System.IntPtr.Size); EZMap8 tmp = EZMap8.GetAsWrappedObject(ptr, true, this); tmpList_referencePosesProjections.Add(tmp); }
+        List<EZMap8> tmpList_referencePosesProjections = new List<EZMap8>((int)internalStdVector_referencePosesProjections.Size); for (int i=0; i<(int)internalStdVector_referencePosesProjections.Size; i++) { System.IntPtr ptr = System.Runtime.InteropServices.Marshal.ReadIntPtr(internalStdVector_referencePosesProjections.Buffer, i*System.IntPtr.Size); EZMap8 tmp = EZMap8.GetAsWrappedObject(ptr, true, this); tmpList_referencePosesProjections.Add(tmp); }
         referencePosesProjections = tmpList_referencePosesProjections.ToArray();
     }
 }
@@ -595,7 +595,7 @@ public void RetrieveReferencePoses(out Easy3D.E3DPlane[] referencePoses) {
         CsWrapper.WrapperLogger.Debug("End of call to eVision_Easy3D_E3DAligner_RetrieveReferencePoses__StdVectoreVision_Easy3D_E3DPlaneRef_Const");
         raiiDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(()=>{internalStdVector_referencePoses.Dispose();}));
         eVision.EException.CheckThrowFromIntPtr(errorCode);
-        List<Easy3D.E3DPlane> tmpList_referencePoses = new List<Easy3D.E3DPlane>((int)internalStdVector_referencePoses.Size); for (int i=0; i<internalStdVector_referencePoses.Size; i++) { System.IntPtr ptr = System.Runtime.InteropServices.Marshal.ReadIntPtr(internalStdVector_referencePoses.Buffer, i*System.IntPtr.Size); Easy3D.E3DPlane tmp = Easy3D.E3DPlane.GetAsWrappedObject(ptr, true, this); tmpList_referencePoses.Add(tmp); }
+        List<Easy3D.E3DPlane> tmpList_referencePoses = new List<Easy3D.E3DPlane>((int)internalStdVector_referencePoses.Size); for (int i=0; i<(int)internalStdVector_referencePoses.Size; i++) { System.IntPtr ptr = System.Runtime.InteropServices.Marshal.ReadIntPtr(internalStdVector_referencePoses.Buffer, i*System.IntPtr.Size); Easy3D.E3DPlane tmp = Easy3D.E3DPlane.GetAsWrappedObject(ptr, true, this); tmpList_referencePoses.Add(tmp); }
         referencePoses = tmpList_referencePoses.ToArray();
     }
 }

@@ -234,7 +234,7 @@ namespace eVision.Easy3D {
 							// ApplicationErrorFailure.
 							if(System.Environment.Version.Major <= 4) {
 								WrapperLogger.Error("Unexpected life cycle event of type Destruction in owned object of type " + typeof( E3DObjectExtractor ) + ", references to object may still exist");
-								return (int) ReturnCode.Success;
+								return 0;
 							} else
 								CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type " + typeof( E3DObjectExtractor ) + ", references to object may still exist");
 							break;
@@ -300,8 +300,8 @@ namespace eVision.Easy3D {
 			
 		} catch(System.Exception ex) { 
 			WrapperLogger.Error("Unexpected exception in " + typeof( E3DObjectExtractor ) + " " + "LifeCycleCallback() while handling event of type " + event_ + ":\n" + ex);
-			return (int) ReturnCode.ApplicationErrorFailure;
-		} return (int) ReturnCode.Success; }
+			return 1;
+		} return 0; }
 		/// <summary>
 		/// Creates a new native extractor and binds it as Managed, so this wrapper's finalizer
 		/// destroys it.

@@ -242,7 +242,7 @@ public class E3DOrthonormalAxisSystem : E3DAxisSystem, WrappedClass {
 
 			WrapperLogger.Debug("Performing call to eVision_Easy3D_E3DOrthonormalAxisSystem_CTor_E3DOrthonormalAxisSystem_");
 			IntPtr temp_objectId;
-			var ret0 = eVision.Easy3D.CsWrapper.ExternC.eVision_Easy3D_E3DOrthonormalAxisSystem_CTor_E3DOrthonormalAxisSystem_(out temp_objectId);
+			var ret0 = CsWrapper.ExternC.eVision_Easy3D_E3DOrthonormalAxisSystem_CTor_E3DOrthonormalAxisSystem_(out temp_objectId);
 			WrapperLogger.Debug("End of call to eVision_Easy3D_E3DOrthonormalAxisSystem_CTor_E3DOrthonormalAxisSystem_");
 
 			try {
@@ -293,7 +293,7 @@ public class E3DOrthonormalAxisSystem : E3DAxisSystem, WrappedClass {
 
 			WrapperLogger.Debug("Performing call to eVision_Easy3D_E3DOrthonormalAxisSystem_CTor_E3DOrthonormalAxisSystem__eVision_Easy3D_E3DAxisSystemConstRef");
 			IntPtr temp_objectId;
-			var ret0 = eVision.Easy3D.CsWrapper.ExternC.eVision_Easy3D_E3DOrthonormalAxisSystem_CTor_E3DOrthonormalAxisSystem__eVision_Easy3D_E3DAxisSystemConstRef(out temp_objectId,  temp_other);
+			var ret0 = CsWrapper.ExternC.eVision_Easy3D_E3DOrthonormalAxisSystem_CTor_E3DOrthonormalAxisSystem__eVision_Easy3D_E3DAxisSystemConstRef(out temp_objectId,  temp_other);
 			WrapperLogger.Debug("End of call to eVision_Easy3D_E3DOrthonormalAxisSystem_CTor_E3DOrthonormalAxisSystem__eVision_Easy3D_E3DAxisSystemConstRef");
 
 			try {
@@ -333,7 +333,7 @@ public class E3DOrthonormalAxisSystem : E3DAxisSystem, WrappedClass {
 
 			WrapperLogger.Debug("Performing call to eVision_Easy3D_E3DOrthonormalAxisSystem_CTor_E3DOrthonormalAxisSystem__eVision_Easy3D_E3DOrthonormalAxisSystemConstRef");
 			IntPtr temp_objectId;
-			var ret0 = eVision.Easy3D.CsWrapper.ExternC.eVision_Easy3D_E3DOrthonormalAxisSystem_CTor_E3DOrthonormalAxisSystem__eVision_Easy3D_E3DOrthonormalAxisSystemConstRef(out temp_objectId,  temp_other);
+			var ret0 = CsWrapper.ExternC.eVision_Easy3D_E3DOrthonormalAxisSystem_CTor_E3DOrthonormalAxisSystem__eVision_Easy3D_E3DOrthonormalAxisSystemConstRef(out temp_objectId,  temp_other);
 			WrapperLogger.Debug("End of call to eVision_Easy3D_E3DOrthonormalAxisSystem_CTor_E3DOrthonormalAxisSystem__eVision_Easy3D_E3DOrthonormalAxisSystemConstRef");
 
 			try {
@@ -366,7 +366,7 @@ public class E3DOrthonormalAxisSystem : E3DAxisSystem, WrappedClass {
 
 			WrapperLogger.Debug("Performing call to eVision_Easy3D_E3DOrthonormalAxisSystem_CTor_E3DOrthonormalAxisSystem__eVision_Easy3D_E3DPointConstRef_eVision_Easy3D_E3DPointConstRef_eVision_Easy3D_E3DPointConstRef_eVision_Easy3D_E3DPointConstRef");
 			IntPtr temp_objectId;
-			var ret0 = eVision.Easy3D.CsWrapper.ExternC.eVision_Easy3D_E3DOrthonormalAxisSystem_CTor_E3DOrthonormalAxisSystem__eVision_Easy3D_E3DPointConstRef_eVision_Easy3D_E3DPointConstRef_eVision_Easy3D_E3DPointConstRef_eVision_Easy3D_E3DPointConstRef(out temp_objectId,  ref Origin,  ref axisX,  ref axisY,  ref axisZ);
+			var ret0 = CsWrapper.ExternC.eVision_Easy3D_E3DOrthonormalAxisSystem_CTor_E3DOrthonormalAxisSystem__eVision_Easy3D_E3DPointConstRef_eVision_Easy3D_E3DPointConstRef_eVision_Easy3D_E3DPointConstRef_eVision_Easy3D_E3DPointConstRef(out temp_objectId,  ref Origin,  ref axisX,  ref axisY,  ref axisZ);
 			WrapperLogger.Debug("End of call to eVision_Easy3D_E3DOrthonormalAxisSystem_CTor_E3DOrthonormalAxisSystem__eVision_Easy3D_E3DPointConstRef_eVision_Easy3D_E3DPointConstRef_eVision_Easy3D_E3DPointConstRef_eVision_Easy3D_E3DPointConstRef");
 
 			try {
@@ -411,7 +411,7 @@ public class E3DOrthonormalAxisSystem : E3DAxisSystem, WrappedClass {
 				_internalValue = IntPtr.Zero;
 				// The back-pointer is cleared before the destructor runs, so destruction cannot
 				// raise a lifecycle callback into this wrapper.
-				EException.CheckThrowFromIntPtr(eVision.Easy3D.CsWrapper.ExternC.eVision_Easy3D_E3DOrthonormalAxisSystem_SetExternalObject(tempInternalValue, IntPtr.Zero, null));
+				EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Easy3D_E3DOrthonormalAxisSystem_SetExternalObject(tempInternalValue, IntPtr.Zero, null));
 				EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Easy3D_E3DOrthonormalAxisSystem_DTor_eVision_Easy3D_E3DOrthonormalAxisSystem(tempInternalValue));
 				break;
 			// For Owned, only the back-pointer is cleared; the native object is left for its
@@ -425,7 +425,7 @@ public class E3DOrthonormalAxisSystem : E3DAxisSystem, WrappedClass {
 				_memoryPolicy = MemoryPolicy.Unbound;
 				WrappedObjectParent = null;
 				_internalValue = IntPtr.Zero;
-				EException.CheckThrowFromIntPtr(eVision.Easy3D.CsWrapper.ExternC.eVision_Easy3D_E3DOrthonormalAxisSystem_SetExternalObject(tempInternalValue7, IntPtr.Zero, null));
+				EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Easy3D_E3DOrthonormalAxisSystem_SetExternalObject(tempInternalValue7, IntPtr.Zero, null));
 				break;
 			// For Unmanaged, only the back-pointer is cleared; the native object is not destroyed
 			// from here.
@@ -437,7 +437,7 @@ public class E3DOrthonormalAxisSystem : E3DAxisSystem, WrappedClass {
 				_memoryPolicy = MemoryPolicy.Unbound;
 				WrappedObjectParent = null;
 				_internalValue = IntPtr.Zero;
-				EException.CheckThrowFromIntPtr(eVision.Easy3D.CsWrapper.ExternC.eVision_Easy3D_E3DOrthonormalAxisSystem_SetExternalObject(tempInternalValue10, IntPtr.Zero, null));
+				EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Easy3D_E3DOrthonormalAxisSystem_SetExternalObject(tempInternalValue10, IntPtr.Zero, null));
 				break;
 			default:
 				CheckHelpers.Check(false, "Invalid state, unknown memory policy");

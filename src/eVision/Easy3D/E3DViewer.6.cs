@@ -1,6 +1,5 @@
 using CsWrapper;
 using eVision;
-using eVision.Profiles;
 using System;
 
 namespace eVision.Easy3D

@@ -1083,7 +1083,7 @@ namespace eVision.Easy3D
 
                 // For an empty array the loop does not run and an empty vector is passed. A null
                 // element throws NullReferenceException when its InternalValue is read.
-                for(int i = 0; i < extcObjects.Size; i++)
+                for(int i = 0; i < (int)extcObjects.Size; i++)
                 {
                     // Each slot holds one native handle, pointer-sized. For example, on a 64-bit
                     // process element 3 is written at byte offset 3 * 8 = 24.
@@ -1149,7 +1149,7 @@ namespace eVision.Easy3D
 
                 // For an empty array the loop does not run and an empty vector is passed. A null
                 // element throws NullReferenceException when its InternalValue is read.
-                for(int i = 0; i < extcObjects.Size; i++)
+                for(int i = 0; i < (int)extcObjects.Size; i++)
                 {
                     // Each slot holds one native handle, pointer-sized. For example, on a 64-bit
                     // process element 3 is written at byte offset 3 * 8 = 24.

@@ -426,7 +426,7 @@ namespace eVision.Easy3D
                 EException.CheckThrowFromIntPtr(apiError);
             }
         }
-        public void Load(eVision.Easy3D.ESerializer serializer)
+        public void Load(eVision.ESerializer serializer)
         {
             using (var dranelorDeleter = new DranelorDeleter())
             {
@@ -465,7 +465,7 @@ namespace eVision.Easy3D
                 EException.CheckThrowFromIntPtr(apiError);
             }
         }
-        public void Save(eVision.Easy3D.ESerializer serializer)
+        public void Save(eVision.ESerializer serializer)
         {
             using (var dranelorDeleter = new DranelorDeleter())
             {
@@ -515,7 +515,7 @@ namespace eVision.Easy3D
         /// A null serializer is passed as a zero pointer. The result is a Managed wrapper of the
         /// concrete subclass, or null if native code returns zero.
         /// </summary>
-        public static eVision.Easy3D.ECalibrationModel Create(eVision.Easy3D.ESerializer file)
+        public static eVision.Easy3D.ECalibrationModel Create(eVision.ESerializer file)
         {
             using (var dranelorDeleter = new DranelorDeleter())
             {

@@ -15,10 +15,10 @@ public class EDecimator: CsWrapper.WrappedClass {
 
     internal CsWrapper.MemoryPolicy _memoryPolicy;
     private CsWrapper.WrappedClass _parent;
-    private System.Runtime.InteropServices.GCHandle _gcHandle;
-    private ulong _objectId;
-    private bool _finalized;
-    CsWrapper.WrappedClass WrappedObjectParent {
+    private protected System.Runtime.InteropServices.GCHandle _gcHandle;
+    private protected ulong _objectId;
+    private protected bool _finalized;
+    private protected CsWrapper.WrappedClass WrappedObjectParent {
         get {
             return _parent;
         } set {

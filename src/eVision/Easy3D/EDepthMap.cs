@@ -36,20 +36,20 @@ namespace eVision.Easy3D
         /// The raw native handle for use by the wrapper layer. Reading it fails until the object
         /// has been bound.
         /// </summary>
-        internal nint InternalValue
+        internal IntPtr InternalValue
         {
             get
             {
                 // The policy acts as the bound marker. An object whose memory policy was never set
                 // has no valid native handle, so access throws instead of passing a possibly zero
                 // pointer to native code.
-                CheckHelpers.Check(_memoryPolicy != MemoryPolicy.Unset, "Attempting to use unbound object of type eVision.Easy3D.EDepthMap.");
+                CheckHelpers.Check(_memoryPolicy != MemoryPolicy.Unbound, "Attempting to use unbound object of type eVision.Easy3D.EDepthMap.");
                 return _internalValue;
             }
         }
 
         /// <summary>
-        /// Describes how the native object's lifetime is managed. Unset means the wrapper is not
+        /// Describes how the native object's lifetime is managed. Unbound means the wrapper is not
         /// bound to a native object yet.
         /// </summary>
         private protected CsWrapper.MemoryPolicy _memoryPolicy;
@@ -290,41 +290,41 @@ namespace eVision.Easy3D
         public abstract void Draw(EDrawAdapter graphicContext, EBW8Vector bw8Vector);
         public abstract void Draw(EDrawAdapter graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY, float panX, float panY, EC24 colorUndefinedPixel);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void Draw(nint graphicContext, float zoomX, float zoomY, float panX, float panY);
+        public abstract void Draw(IntPtr graphicContext, float zoomX, float zoomY, float panX, float panY);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void Draw(nint graphicContext, float zoomX, float zoomY, float panX);
+        public abstract void Draw(IntPtr graphicContext, float zoomX, float zoomY, float panX);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void Draw(nint graphicContext, float zoomX, float zoomY);
+        public abstract void Draw(IntPtr graphicContext, float zoomX, float zoomY);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void Draw(nint graphicContext, float zoomX);
+        public abstract void Draw(IntPtr graphicContext, float zoomX);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void Draw(nint graphicContext);
+        public abstract void Draw(IntPtr graphicContext);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void Draw(nint graphicContext, float zoomX, float zoomY, float panX, float panY, EC24 colorUndefinedPixel);
+        public abstract void Draw(IntPtr graphicContext, float zoomX, float zoomY, float panX, float panY, EC24 colorUndefinedPixel);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void Draw(nint graphicContext, EC24Vector c24Vector, float zoomX, float zoomY, float panX, float panY);
+        public abstract void Draw(IntPtr graphicContext, EC24Vector c24Vector, float zoomX, float zoomY, float panX, float panY);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void Draw(nint graphicContext, EC24Vector c24Vector, float zoomX, float zoomY, float panX);
+        public abstract void Draw(IntPtr graphicContext, EC24Vector c24Vector, float zoomX, float zoomY, float panX);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void Draw(nint graphicContext, EC24Vector c24Vector, float zoomX, float zoomY);
+        public abstract void Draw(IntPtr graphicContext, EC24Vector c24Vector, float zoomX, float zoomY);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void Draw(nint graphicContext, EC24Vector c24Vector, float zoomX);
+        public abstract void Draw(IntPtr graphicContext, EC24Vector c24Vector, float zoomX);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void Draw(nint graphicContext, EC24Vector c24Vector);
+        public abstract void Draw(IntPtr graphicContext, EC24Vector c24Vector);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void Draw(nint graphicContext, EC24Vector c24Vector, float zoomX, float zoomY, float panX, float panY, EC24 colorUndefinedPixel);
+        public abstract void Draw(IntPtr graphicContext, EC24Vector c24Vector, float zoomX, float zoomY, float panX, float panY, EC24 colorUndefinedPixel);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void Draw(nint graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY, float panX, float panY);
+        public abstract void Draw(IntPtr graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY, float panX, float panY);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void Draw(nint graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY, float panX);
+        public abstract void Draw(IntPtr graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY, float panX);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void Draw(nint graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY);
+        public abstract void Draw(IntPtr graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void Draw(nint graphicContext, EBW8Vector bw8Vector, float zoomX);
+        public abstract void Draw(IntPtr graphicContext, EBW8Vector bw8Vector, float zoomX);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void Draw(nint graphicContext, EBW8Vector bw8Vector);
+        public abstract void Draw(IntPtr graphicContext, EBW8Vector bw8Vector);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void Draw(nint graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY, float panX, float panY, EC24 colorUndefinedPixel);
+        public abstract void Draw(IntPtr graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY, float panX, float panY, EC24 colorUndefinedPixel);
         /// <summary>
         /// DrawImage keeps the same overload scheme as Draw: adapter, optional lookup vector, zoom,
         /// pan, undefined-pixel colour.
@@ -348,41 +348,41 @@ namespace eVision.Easy3D
         public abstract void DrawImage(EDrawAdapter graphicContext, EBW8Vector bw8Vector, float zoomX);
         public abstract void DrawImage(EDrawAdapter graphicContext, EBW8Vector bw8Vector);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void DrawImage(nint graphicContext, float zoomX, float zoomY, float panX, float panY, EC24 colorUndefinedPixel);
+        public abstract void DrawImage(IntPtr graphicContext, float zoomX, float zoomY, float panX, float panY, EC24 colorUndefinedPixel);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void DrawImage(nint graphicContext, float zoomX, float zoomY, float panX, float panY);
+        public abstract void DrawImage(IntPtr graphicContext, float zoomX, float zoomY, float panX, float panY);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void DrawImage(nint graphicContext, float zoomX, float zoomY, float panX);
+        public abstract void DrawImage(IntPtr graphicContext, float zoomX, float zoomY, float panX);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void DrawImage(nint graphicContext, float zoomX, float zoomY);
+        public abstract void DrawImage(IntPtr graphicContext, float zoomX, float zoomY);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void DrawImage(nint graphicContext, float zoomX);
+        public abstract void DrawImage(IntPtr graphicContext, float zoomX);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void DrawImage(nint graphicContext);
+        public abstract void DrawImage(IntPtr graphicContext);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void DrawImage(nint graphicContext, EC24Vector c24Vector, float zoomX, float zoomY, float panX, float panY, EC24 colorUndefinedPixel);
+        public abstract void DrawImage(IntPtr graphicContext, EC24Vector c24Vector, float zoomX, float zoomY, float panX, float panY, EC24 colorUndefinedPixel);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void DrawImage(nint graphicContext, EC24Vector c24Vector, float zoomX, float zoomY, float panX, float panY);
+        public abstract void DrawImage(IntPtr graphicContext, EC24Vector c24Vector, float zoomX, float zoomY, float panX, float panY);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void DrawImage(nint graphicContext, EC24Vector c24Vector, float zoomX, float zoomY, float panX);
+        public abstract void DrawImage(IntPtr graphicContext, EC24Vector c24Vector, float zoomX, float zoomY, float panX);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void DrawImage(nint graphicContext, EC24Vector c24Vector, float zoomX, float zoomY);
+        public abstract void DrawImage(IntPtr graphicContext, EC24Vector c24Vector, float zoomX, float zoomY);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void DrawImage(nint graphicContext, EC24Vector c24Vector, float zoomX);
+        public abstract void DrawImage(IntPtr graphicContext, EC24Vector c24Vector, float zoomX);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void DrawImage(nint graphicContext, EC24Vector c24Vector);
+        public abstract void DrawImage(IntPtr graphicContext, EC24Vector c24Vector);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void DrawImage(nint graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY, float panX, float panY, EC24 colorUndefinedPixel);
+        public abstract void DrawImage(IntPtr graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY, float panX, float panY, EC24 colorUndefinedPixel);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void DrawImage(nint graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY, float panX, float panY);
+        public abstract void DrawImage(IntPtr graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY, float panX, float panY);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void DrawImage(nint graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY, float panX);
+        public abstract void DrawImage(IntPtr graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY, float panX);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void DrawImage(nint graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY);
+        public abstract void DrawImage(IntPtr graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void DrawImage(nint graphicContext, EBW8Vector bw8Vector, float zoomX);
+        public abstract void DrawImage(IntPtr graphicContext, EBW8Vector bw8Vector, float zoomX);
         [Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public abstract void DrawImage(nint graphicContext, EBW8Vector bw8Vector);
+        public abstract void DrawImage(IntPtr graphicContext, EBW8Vector bw8Vector);
 
         /// <summary>
         /// Width and height can be set as well as read, so resizing through these properties is

@@ -690,7 +690,7 @@ public override void Draw(EDrawAdapter graphicContext, EBW8Vector bw8Vector, flo
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void Draw(nint graphicContext, float zoomX, float zoomY, float panX, float panY)
+public override void Draw(IntPtr graphicContext, float zoomX, float zoomY, float panX, float panY)
 {
     // graphicContext is a raw device-context handle. The Graphics overloads below pass the HDC
     // they obtain from GetHdc.
@@ -698,103 +698,103 @@ public override void Draw(nint graphicContext, float zoomX, float zoomY, float p
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void Draw(nint graphicContext, float zoomX, float zoomY, float panX)
+public override void Draw(IntPtr graphicContext, float zoomX, float zoomY, float panX)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_Float32_Float32_Float32_Const), () => ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_Float32_Float32_Float32_Const(InternalValue, graphicContext, zoomX, zoomY, panX));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void Draw(nint graphicContext, float zoomX, float zoomY)
+public override void Draw(IntPtr graphicContext, float zoomX, float zoomY)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_Float32_Float32_Const), () => ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_Float32_Float32_Const(InternalValue, graphicContext, zoomX, zoomY));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void Draw(nint graphicContext, float zoomX)
+public override void Draw(IntPtr graphicContext, float zoomX)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_Float32_Const), () => ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_Float32_Const(InternalValue, graphicContext, zoomX));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void Draw(nint graphicContext)
+public override void Draw(IntPtr graphicContext)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_Const), () => ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_Const(InternalValue, graphicContext));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void Draw(nint graphicContext, float zoomX, float zoomY, float panX, float panY, EC24 colorUndefinedPixel)
+public override void Draw(IntPtr graphicContext, float zoomX, float zoomY, float panX, float panY, EC24 colorUndefinedPixel)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_Float32_Float32_Float32_Float32_eVision_EC24_Const), () => ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_Float32_Float32_Float32_Float32_eVision_EC24_Const(InternalValue, graphicContext, zoomX, zoomY, panX, panY, colorUndefinedPixel));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void Draw(nint graphicContext, EC24Vector c24Vector, float zoomX, float zoomY, float panX, float panY)
+public override void Draw(IntPtr graphicContext, EC24Vector c24Vector, float zoomX, float zoomY, float panX, float panY)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32_Const), () => ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32_Const(InternalValue, graphicContext, PointerOf(c24Vector), zoomX, zoomY, panX, panY));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void Draw(nint graphicContext, EC24Vector c24Vector, float zoomX, float zoomY, float panX)
+public override void Draw(IntPtr graphicContext, EC24Vector c24Vector, float zoomX, float zoomY, float panX)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_eVision_EC24VectorPtr_Float32_Float32_Float32_Const), () => ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_eVision_EC24VectorPtr_Float32_Float32_Float32_Const(InternalValue, graphicContext, PointerOf(c24Vector), zoomX, zoomY, panX));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void Draw(nint graphicContext, EC24Vector c24Vector, float zoomX, float zoomY)
+public override void Draw(IntPtr graphicContext, EC24Vector c24Vector, float zoomX, float zoomY)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_eVision_EC24VectorPtr_Float32_Float32_Const), () => ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_eVision_EC24VectorPtr_Float32_Float32_Const(InternalValue, graphicContext, PointerOf(c24Vector), zoomX, zoomY));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void Draw(nint graphicContext, EC24Vector c24Vector, float zoomX)
+public override void Draw(IntPtr graphicContext, EC24Vector c24Vector, float zoomX)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_eVision_EC24VectorPtr_Float32_Const), () => ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_eVision_EC24VectorPtr_Float32_Const(InternalValue, graphicContext, PointerOf(c24Vector), zoomX));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void Draw(nint graphicContext, EC24Vector c24Vector)
+public override void Draw(IntPtr graphicContext, EC24Vector c24Vector)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_eVision_EC24VectorPtr_Const), () => ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_eVision_EC24VectorPtr_Const(InternalValue, graphicContext, PointerOf(c24Vector)));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void Draw(nint graphicContext, EC24Vector c24Vector, float zoomX, float zoomY, float panX, float panY, EC24 colorUndefinedPixel)
+public override void Draw(IntPtr graphicContext, EC24Vector c24Vector, float zoomX, float zoomY, float panX, float panY, EC24 colorUndefinedPixel)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32_eVision_EC24_Const), () => ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32_eVision_EC24_Const(InternalValue, graphicContext, PointerOf(c24Vector), zoomX, zoomY, panX, panY, colorUndefinedPixel));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void Draw(nint graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY, float panX, float panY)
+public override void Draw(IntPtr graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY, float panX, float panY)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_eVision_EBW8VectorPtr_Float32_Float32_Float32_Float32_Const), () => ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_eVision_EBW8VectorPtr_Float32_Float32_Float32_Float32_Const(InternalValue, graphicContext, PointerOf(bw8Vector), zoomX, zoomY, panX, panY));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void Draw(nint graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY, float panX)
+public override void Draw(IntPtr graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY, float panX)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_eVision_EBW8VectorPtr_Float32_Float32_Float32_Const), () => ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_eVision_EBW8VectorPtr_Float32_Float32_Float32_Const(InternalValue, graphicContext, PointerOf(bw8Vector), zoomX, zoomY, panX));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void Draw(nint graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY)
+public override void Draw(IntPtr graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_eVision_EBW8VectorPtr_Float32_Float32_Const), () => ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_eVision_EBW8VectorPtr_Float32_Float32_Const(InternalValue, graphicContext, PointerOf(bw8Vector), zoomX, zoomY));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void Draw(nint graphicContext, EBW8Vector bw8Vector, float zoomX)
+public override void Draw(IntPtr graphicContext, EBW8Vector bw8Vector, float zoomX)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_eVision_EBW8VectorPtr_Float32_Const), () => ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_eVision_EBW8VectorPtr_Float32_Const(InternalValue, graphicContext, PointerOf(bw8Vector), zoomX));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void Draw(nint graphicContext, EBW8Vector bw8Vector)
+public override void Draw(IntPtr graphicContext, EBW8Vector bw8Vector)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_eVision_EBW8VectorPtr_Const), () => ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_eVision_EBW8VectorPtr_Const(InternalValue, graphicContext, PointerOf(bw8Vector)));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void Draw(nint graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY, float panX, float panY, EC24 colorUndefinedPixel)
+public override void Draw(IntPtr graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY, float panX, float panY, EC24 colorUndefinedPixel)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_eVision_EBW8VectorPtr_Float32_Float32_Float32_Float32_eVision_EC24_Const), () => ExternC.eVision_Easy3D_EDepthMap16_Draw__DrawingContext_eVision_EBW8VectorPtr_Float32_Float32_Float32_Float32_eVision_EC24_Const(InternalValue, graphicContext, PointerOf(bw8Vector), zoomX, zoomY, panX, panY, colorUndefinedPixel));
 }
@@ -894,109 +894,109 @@ public override void DrawImage(EDrawAdapter graphicContext, EBW8Vector bw8Vector
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void DrawImage(nint graphicContext, float zoomX, float zoomY, float panX, float panY, EC24 colorUndefinedPixel)
+public override void DrawImage(IntPtr graphicContext, float zoomX, float zoomY, float panX, float panY, EC24 colorUndefinedPixel)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_Float32_Float32_Float32_Float32_eVision_EC24_Const), () => ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_Float32_Float32_Float32_Float32_eVision_EC24_Const(InternalValue, graphicContext, zoomX, zoomY, panX, panY, colorUndefinedPixel));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void DrawImage(nint graphicContext, float zoomX, float zoomY, float panX, float panY)
+public override void DrawImage(IntPtr graphicContext, float zoomX, float zoomY, float panX, float panY)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_Float32_Float32_Float32_Float32_Const), () => ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_Float32_Float32_Float32_Float32_Const(InternalValue, graphicContext, zoomX, zoomY, panX, panY));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void DrawImage(nint graphicContext, float zoomX, float zoomY, float panX)
+public override void DrawImage(IntPtr graphicContext, float zoomX, float zoomY, float panX)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_Float32_Float32_Float32_Const), () => ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_Float32_Float32_Float32_Const(InternalValue, graphicContext, zoomX, zoomY, panX));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void DrawImage(nint graphicContext, float zoomX, float zoomY)
+public override void DrawImage(IntPtr graphicContext, float zoomX, float zoomY)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_Float32_Float32_Const), () => ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_Float32_Float32_Const(InternalValue, graphicContext, zoomX, zoomY));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void DrawImage(nint graphicContext, float zoomX)
+public override void DrawImage(IntPtr graphicContext, float zoomX)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_Float32_Const), () => ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_Float32_Const(InternalValue, graphicContext, zoomX));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void DrawImage(nint graphicContext)
+public override void DrawImage(IntPtr graphicContext)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_Const), () => ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_Const(InternalValue, graphicContext));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void DrawImage(nint graphicContext, EC24Vector c24Vector, float zoomX, float zoomY, float panX, float panY, EC24 colorUndefinedPixel)
+public override void DrawImage(IntPtr graphicContext, EC24Vector c24Vector, float zoomX, float zoomY, float panX, float panY, EC24 colorUndefinedPixel)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32_eVision_EC24_Const), () => ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32_eVision_EC24_Const(InternalValue, graphicContext, PointerOf(c24Vector), zoomX, zoomY, panX, panY, colorUndefinedPixel));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void DrawImage(nint graphicContext, EC24Vector c24Vector, float zoomX, float zoomY, float panX, float panY)
+public override void DrawImage(IntPtr graphicContext, EC24Vector c24Vector, float zoomX, float zoomY, float panX, float panY)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32_Const), () => ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32_Const(InternalValue, graphicContext, PointerOf(c24Vector), zoomX, zoomY, panX, panY));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void DrawImage(nint graphicContext, EC24Vector c24Vector, float zoomX, float zoomY, float panX)
+public override void DrawImage(IntPtr graphicContext, EC24Vector c24Vector, float zoomX, float zoomY, float panX)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_eVision_EC24VectorPtr_Float32_Float32_Float32_Const), () => ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_eVision_EC24VectorPtr_Float32_Float32_Float32_Const(InternalValue, graphicContext, PointerOf(c24Vector), zoomX, zoomY, panX));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void DrawImage(nint graphicContext, EC24Vector c24Vector, float zoomX, float zoomY)
+public override void DrawImage(IntPtr graphicContext, EC24Vector c24Vector, float zoomX, float zoomY)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_eVision_EC24VectorPtr_Float32_Float32_Const), () => ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_eVision_EC24VectorPtr_Float32_Float32_Const(InternalValue, graphicContext, PointerOf(c24Vector), zoomX, zoomY));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void DrawImage(nint graphicContext, EC24Vector c24Vector, float zoomX)
+public override void DrawImage(IntPtr graphicContext, EC24Vector c24Vector, float zoomX)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_eVision_EC24VectorPtr_Float32_Const), () => ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_eVision_EC24VectorPtr_Float32_Const(InternalValue, graphicContext, PointerOf(c24Vector), zoomX));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void DrawImage(nint graphicContext, EC24Vector c24Vector)
+public override void DrawImage(IntPtr graphicContext, EC24Vector c24Vector)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_eVision_EC24VectorPtr_Const), () => ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_eVision_EC24VectorPtr_Const(InternalValue, graphicContext, PointerOf(c24Vector)));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void DrawImage(nint graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY, float panX, float panY, EC24 colorUndefinedPixel)
+public override void DrawImage(IntPtr graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY, float panX, float panY, EC24 colorUndefinedPixel)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_eVision_EBW8VectorPtr_Float32_Float32_Float32_Float32_eVision_EC24_Const), () => ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_eVision_EBW8VectorPtr_Float32_Float32_Float32_Float32_eVision_EC24_Const(InternalValue, graphicContext, PointerOf(bw8Vector), zoomX, zoomY, panX, panY, colorUndefinedPixel));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void DrawImage(nint graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY, float panX, float panY)
+public override void DrawImage(IntPtr graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY, float panX, float panY)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_eVision_EBW8VectorPtr_Float32_Float32_Float32_Float32_Const), () => ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_eVision_EBW8VectorPtr_Float32_Float32_Float32_Float32_Const(InternalValue, graphicContext, PointerOf(bw8Vector), zoomX, zoomY, panX, panY));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void DrawImage(nint graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY, float panX)
+public override void DrawImage(IntPtr graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY, float panX)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_eVision_EBW8VectorPtr_Float32_Float32_Float32_Const), () => ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_eVision_EBW8VectorPtr_Float32_Float32_Float32_Const(InternalValue, graphicContext, PointerOf(bw8Vector), zoomX, zoomY, panX));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void DrawImage(nint graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY)
+public override void DrawImage(IntPtr graphicContext, EBW8Vector bw8Vector, float zoomX, float zoomY)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_eVision_EBW8VectorPtr_Float32_Float32_Const), () => ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_eVision_EBW8VectorPtr_Float32_Float32_Const(InternalValue, graphicContext, PointerOf(bw8Vector), zoomX, zoomY));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void DrawImage(nint graphicContext, EBW8Vector bw8Vector, float zoomX)
+public override void DrawImage(IntPtr graphicContext, EBW8Vector bw8Vector, float zoomX)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_eVision_EBW8VectorPtr_Float32_Const), () => ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_eVision_EBW8VectorPtr_Float32_Const(InternalValue, graphicContext, PointerOf(bw8Vector), zoomX));
 }
 
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-public override void DrawImage(nint graphicContext, EBW8Vector bw8Vector)
+public override void DrawImage(IntPtr graphicContext, EBW8Vector bw8Vector)
 {
     CallExternC(nameof(ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_eVision_EBW8VectorPtr_Const), () => ExternC.eVision_Easy3D_EDepthMap16_DrawImage__DrawingContext_eVision_EBW8VectorPtr_Const(InternalValue, graphicContext, PointerOf(bw8Vector)));
 }

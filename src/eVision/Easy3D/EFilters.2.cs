@@ -7,7 +7,7 @@ namespace eVision.Easy3D
     /// <para>
     /// <img src="./images/Filters.gif" alt="Filters diagram" title="Filters diagram" />
     /// </para></summary>
-    public static class EFilters
+    public static partial class EFilters
     { 
         /// <summary>Remove noise from input depth map 8 bits.</summary>
         /// <param name="sourceDepthMap">Depth map to process.</param>

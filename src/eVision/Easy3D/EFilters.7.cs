@@ -237,7 +237,7 @@ namespace eVision.Easy3D
 				// Checks run in parameter order. With several null arguments, the message names
 				// the first one, in the order sourceZMap, region, frame, destinationZMap.
 				if (object.Equals(frame, null)) throw new System.ArgumentException("Invalid argument 'frame', null is not allowed.");
-				var arg_frame_2 = frame == null ? IntPtr.Zero : frame.InternalValue;
+				var arg_frame_2 = frame == null ? IntPtr.Zero : (IntPtr)frame.InternalValue;
 				if (object.Equals(destinationZMap, null)) throw new System.ArgumentException("Invalid argument 'destinationZMap', null is not allowed.");
 				var arg_destinationZMap_3 = destinationZMap == null ? IntPtr.Zero : destinationZMap.InternalValue;
 				WrapperLogger.Debug("Performing call to eVision_Easy3D_EFilters_Median__eVision_Easy3D_EZMap8ConstRef_eVision_ERegionConstRef_eVision_EFrameConstRef_eVision_Easy3D_EZMap8Ref_NewUnsignedInteger32_NewUnsignedInteger32_Boolean");
@@ -263,7 +263,7 @@ namespace eVision.Easy3D
 				if (object.Equals(region, null)) throw new System.ArgumentException("Invalid argument 'region', null is not allowed.");
 				var arg_region_1 = region == null ? IntPtr.Zero : region.InternalValue;
 				if (object.Equals(frame, null)) throw new System.ArgumentException("Invalid argument 'frame', null is not allowed.");
-				var arg_frame_2 = frame == null ? IntPtr.Zero : frame.InternalValue;
+				var arg_frame_2 = frame == null ? IntPtr.Zero : (IntPtr)frame.InternalValue;
 				if (object.Equals(destinationZMap, null)) throw new System.ArgumentException("Invalid argument 'destinationZMap', null is not allowed.");
 				var arg_destinationZMap_3 = destinationZMap == null ? IntPtr.Zero : destinationZMap.InternalValue;
 				WrapperLogger.Debug("Performing call to eVision_Easy3D_EFilters_Median__eVision_Easy3D_EZMap8ConstRef_eVision_ERegionConstRef_eVision_EFrameConstRef_eVision_Easy3D_EZMap8Ref_NewUnsignedInteger32_NewUnsignedInteger32");
@@ -285,7 +285,7 @@ namespace eVision.Easy3D
 				if (object.Equals(region, null)) throw new System.ArgumentException("Invalid argument 'region', null is not allowed.");
 				var arg_region_1 = region == null ? IntPtr.Zero : region.InternalValue;
 				if (object.Equals(frame, null)) throw new System.ArgumentException("Invalid argument 'frame', null is not allowed.");
-				var arg_frame_2 = frame == null ? IntPtr.Zero : frame.InternalValue;
+				var arg_frame_2 = frame == null ? IntPtr.Zero : (IntPtr)frame.InternalValue;
 				if (object.Equals(destinationZMap, null)) throw new System.ArgumentException("Invalid argument 'destinationZMap', null is not allowed.");
 				var arg_destinationZMap_3 = destinationZMap == null ? IntPtr.Zero : destinationZMap.InternalValue;
 				WrapperLogger.Debug("Performing call to eVision_Easy3D_EFilters_Median__eVision_Easy3D_EZMap8ConstRef_eVision_ERegionConstRef_eVision_EFrameConstRef_eVision_Easy3D_EZMap8Ref_NewUnsignedInteger32");
@@ -307,7 +307,7 @@ namespace eVision.Easy3D
 				if (object.Equals(region, null)) throw new System.ArgumentException("Invalid argument 'region', null is not allowed.");
 				var arg_region_1 = region == null ? IntPtr.Zero : region.InternalValue;
 				if (object.Equals(frame, null)) throw new System.ArgumentException("Invalid argument 'frame', null is not allowed.");
-				var arg_frame_2 = frame == null ? IntPtr.Zero : frame.InternalValue;
+				var arg_frame_2 = frame == null ? IntPtr.Zero : (IntPtr)frame.InternalValue;
 				if (object.Equals(destinationZMap, null)) throw new System.ArgumentException("Invalid argument 'destinationZMap', null is not allowed.");
 				var arg_destinationZMap_3 = destinationZMap == null ? IntPtr.Zero : destinationZMap.InternalValue;
 				WrapperLogger.Debug("Performing call to eVision_Easy3D_EFilters_Median__eVision_Easy3D_EZMap8ConstRef_eVision_ERegionConstRef_eVision_EFrameConstRef_eVision_Easy3D_EZMap8Ref");
@@ -331,7 +331,7 @@ namespace eVision.Easy3D
 				if (object.Equals(region, null)) throw new System.ArgumentException("Invalid argument 'region', null is not allowed.");
 				var arg_region_1 = region == null ? IntPtr.Zero : region.InternalValue;
 				if (object.Equals(frame, null)) throw new System.ArgumentException("Invalid argument 'frame', null is not allowed.");
-				var arg_frame_2 = frame == null ? IntPtr.Zero : frame.InternalValue;
+				var arg_frame_2 = frame == null ? IntPtr.Zero : (IntPtr)frame.InternalValue;
 				if (object.Equals(destinationZMap, null)) throw new System.ArgumentException("Invalid argument 'destinationZMap', null is not allowed.");
 				var arg_destinationZMap_3 = destinationZMap == null ? IntPtr.Zero : destinationZMap.InternalValue;
 				WrapperLogger.Debug("Performing call to eVision_Easy3D_EFilters_Median__eVision_Easy3D_EZMap16ConstRef_eVision_ERegionConstRef_eVision_EFrameConstRef_eVision_Easy3D_EZMap16Ref_NewUnsignedInteger32_NewUnsignedInteger32_Boolean");

@@ -16,7 +16,7 @@ namespace eVision.Easy3D {
   /// 
   /// Unlike the median filter in the EFilter class, which applies a median filtering to all the pixels of the EImage, this one applies a median filter on the depth values of the pixels.
   /// </summary>
-  public static class EFilters {
+  public static partial class EFilters {
     /// <summary>
     /// Apply the median filter on the depth values of a 16-bit depth map.
     /// </summary>

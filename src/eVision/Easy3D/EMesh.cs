@@ -330,10 +330,10 @@ namespace eVision.Easy3D
                 // No exception may cross back into native code, so every failure becomes an error
                 // return code and a log entry.
                 CsWrapper.WrapperLogger.Error("Unexpected exception in eVision.Easy3D.EMesh LifeCycleCallback() while handling event of type " + event_ + ":\n" + e.ToString());
-                return (int)CsWrapper.ReturnValue.ReturnValue_Error;
+                return 1;
             }
 
-            return (int)CsWrapper.ReturnValue.ReturnValue_Success;
+            return 0;
         }
 
         public EMesh() : this(CsWrapper.InternalConstructor.Dummy, /*direct*/true)

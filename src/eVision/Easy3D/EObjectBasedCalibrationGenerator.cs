@@ -575,7 +575,7 @@ namespace eVision.Easy3D
         /// <summary>Computes camera parameters with the help of an object-based calibration method using a depth map of 8-bit ubytes.</summary>
         /// <param name="dm">Depth map for which camera parameters will be computed.</param>
         /// <returns>A camera model calibrated using an object-based calibration method.</returns>
-        public global::eVision.Easy3D.EObjectBasedCalibrationModel Compute(global::eVision.EDepthMap8 dm)
+        public global::eVision.Easy3D.EObjectBasedCalibrationModel Compute(global::eVision.Easy3D.EDepthMap8 dm)
         {
             using (var dranelorDeleter = new DranelorDeleter())
             {
@@ -597,7 +597,7 @@ namespace eVision.Easy3D
         /// <summary>Computes camera parameters with the help of an object-based calibration method using a depth map of 16-bit ushorts.</summary>
         /// <param name="dm">Depth map for which camera parameters will be computed.</param>
         /// <returns>A camera model calibrated using an object-based calibration method.</returns>
-        public global::eVision.Easy3D.EObjectBasedCalibrationModel Compute(global::eVision.EDepthMap16 dm)
+        public global::eVision.Easy3D.EObjectBasedCalibrationModel Compute(global::eVision.Easy3D.EDepthMap16 dm)
         {
             using (var dranelorDeleter = new DranelorDeleter())
             {
@@ -618,7 +618,7 @@ namespace eVision.Easy3D
         /// <summary>Computes camera parameters with the help of an object-based calibration method using a depth map of 32-bit floats.</summary>
         /// <param name="dm">Depth map for which camera parameters will be computed.</param>
         /// <returns>A camera model calibrated using an object-based calibration method.</returns>
-        public global::eVision.Easy3D.EObjectBasedCalibrationModel Compute(global::eVision.EDepthMap32f dm)
+        public global::eVision.Easy3D.EObjectBasedCalibrationModel Compute(global::eVision.Easy3D.EDepthMap32f dm)
         {
             using (var dranelorDeleter = new DranelorDeleter())
             {

@@ -32,7 +32,7 @@ namespace eVision.Easy3D
 			// A zero pointer yields null rather than an exception.
 			if (cApiObject == IntPtr.Zero) { return null; }
 			
-			eVision.CsWrapper.AllClasses realType;
+			CsWrapper.AllClasses realType;
 			EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Easy3D_EObjectBasedCalibrationModel_GetConcreteTypeName(cApiObject, out realType));
 			
 			// Only this exact concrete type is accepted. Any other reported type throws
@@ -443,7 +443,7 @@ namespace eVision.Easy3D
 				}
 				// The native string is registered for deletion, so it is released when the using
 				// block ends, even if the call throws.
-				var cPath = new eVision.CsWrapper.InternalString(path);
+				var cPath = new CsWrapper.InternalString(path);
 				cDranelorDeleter.AddForDeletion(cPath);
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Easy3D_EObjectBasedCalibrationModel_Load__StringConstRef");
 				IntPtr cExceptionPtr = CsWrapper.ExternC.eVision_Easy3D_EObjectBasedCalibrationModel_Load__StringConstRef(InternalValue, ref cPath);
@@ -460,7 +460,7 @@ namespace eVision.Easy3D
 		/// 
 		/// @param[in] serializer Serializer with calibration model.
 		/// </summary>
-		public void Load(eVision.Easy3D.ESerializer serializer)
+		public void Load(eVision.ESerializer serializer)
 		{
 			using (new CsWrapper.DranelorDeleter())
 			{
@@ -490,7 +490,7 @@ namespace eVision.Easy3D
 				{
 					throw new System.ArgumentException("Invalid argument 'path', null is not allowed.");
 				}
-				var cPath = new eVision.CsWrapper.InternalString(path);
+				var cPath = new CsWrapper.InternalString(path);
 				cDranelorDeleter.AddForDeletion(cPath);
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Easy3D_EObjectBasedCalibrationModel_Save__StringConstRef");
 				IntPtr cExceptionPtr = CsWrapper.ExternC.eVision_Easy3D_EObjectBasedCalibrationModel_Save__StringConstRef(InternalValue, ref cPath);
@@ -504,7 +504,7 @@ namespace eVision.Easy3D
 		/// 
 		/// @param[in] serializer Serializer where calibration will be serialized.
 		/// </summary>
-		public void Save(eVision.Easy3D.ESerializer serializer)
+		public void Save(eVision.ESerializer serializer)
 		{
 			using (new CsWrapper.DranelorDeleter())
 			{

@@ -40,7 +40,7 @@ namespace eVision.Easy3D
                   }));
 
             // PortableType
-            for (int i = 0; i < data_wrapped.Size; ++i)
+            for (int i = 0; i < (int)data_wrapped.Size; ++i)
             {
                // Each element lands at the buffer start plus its index times the marshalled size
                // of the struct. If that size were 12 bytes, element 3 would start 36 bytes past
@@ -451,7 +451,7 @@ namespace eVision.Easy3D
                   }));
 
             // PortableType
-            for (int i = 0; i < data_wrapped.Size; ++i)
+            for (int i = 0; i < (int)data_wrapped.Size; ++i)
             {
                // The offsets follow the same layout as in the E3DPoint case, but with the size of
                // EC24A. The string "eVision.EC24A" carries no Easy3D segment, unlike the point
@@ -488,7 +488,7 @@ namespace eVision.Easy3D
                   }));
 
             // PortableType
-            for (int i = 0; i < data_wrapped.Size; ++i)
+            for (int i = 0; i < (int)data_wrapped.Size; ++i)
             {
                long newOffset = data_wrapped.Buffer.ToInt64() + i * Marshal.SizeOf(Type.GetType("eVision.EC24A"));
                Marshal.StructureToPtr(data[i], new IntPtr(newOffset), false);
@@ -524,7 +524,7 @@ namespace eVision.Easy3D
                     }));
 
             // PortableType
-            for (int i = 0; i < data_wrapped.Size; ++i)
+            for (int i = 0; i < (int)data_wrapped.Size; ++i)
             {
                // Same per-element layout as the other E3DPoint overload, with one struct per
                // index.

@@ -425,7 +425,7 @@ namespace eVision.Easy3D
       }
     }
     
-    protected  CsWrapper.MemoryPolicy _memoryPolicy;
+    private protected CsWrapper.MemoryPolicy _memoryPolicy;
     protected  System.IntPtr _internalValue = System.IntPtr.Zero;
     protected  System.Runtime.InteropServices.GCHandle _gcHandle;
     protected  ulong _objectId;
@@ -435,7 +435,7 @@ namespace eVision.Easy3D
     /// The Dummy overload only allocates an id and a handle, and leaves the wrapper unbound until a
     /// caller sets its policy and pointer.
     /// </summary>
-    protected EPointCloudFilter(CsWrapper.InternalConstructor notUsed, bool direct = true)
+    private protected EPointCloudFilter(CsWrapper.InternalConstructor notUsed, bool direct = true)
     {
       if ((direct))
       {
@@ -667,7 +667,7 @@ namespace eVision.Easy3D
     /// holds the callback pointer. A collected delegate would leave native code calling into freed
     /// memory.
     /// </summary>
-    protected static CsWrapper.LifeCycleCallbackFunction savedLifeCycleCallback = EPointCloudFilter.LifeCycleCallback;
+    private protected static CsWrapper.LifeCycleCallbackFunction savedLifeCycleCallback = EPointCloudFilter.LifeCycleCallback;
     /// <summary>
     /// Native code calls this with the GCHandle pointer registered through SetExternalObject. It
     /// returns 0 on success and 1 when an exception was caught, so no managed exception crosses

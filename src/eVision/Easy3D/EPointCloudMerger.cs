@@ -389,7 +389,7 @@ namespace eVision.Easy3D
 				// The vector holds raw native pointers taken from each element; the elements must
 				// stay reachable until the call returns, and a null element throws when
 				// InternalValue is read.
-				dranelor.AddForDeletion(new CsWrapper.DelayedDisposer(() => {extc_transforms.Dispose();}));for(int i = 0 ; i < extc_transforms.Size ; ++i){Marshal.WriteIntPtr(extc_transforms.Buffer, i*IntPtr.Size, transforms[i].InternalValue);}
+				dranelor.AddForDeletion(new CsWrapper.DelayedDisposer(() => {extc_transforms.Dispose();}));for(int i = 0 ; i < (int)extc_transforms.Size ; ++i){Marshal.WriteIntPtr(extc_transforms.Buffer, i*IntPtr.Size, transforms[i].InternalValue);}
 
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Easy3D_EPointCloudMerger_CTor_EPointCloudMerger__Boolean_Float32_StdVectoreVision_Easy3D_E3DTransformMatrixConstRef"); 
 				System.IntPtr externalFunctionReturnValue = ExternC.eVision_Easy3D_EPointCloudMerger_CTor_EPointCloudMerger__Boolean_Float32_StdVectoreVision_Easy3D_E3DTransformMatrixConstRef(out System.IntPtr eVision_Easy3D_EPointCloudMerger_CTor_EPointCloudMerger__out, enableDecimation, mergedCloudResolution, ref extc_transforms);
@@ -564,7 +564,7 @@ namespace eVision.Easy3D
 					throw new System.ArgumentException("Invalid argument 'calibrationClouds', null is not allowed.");  
 
 				CsWrapper.InternalStdVector extc_calibrationClouds = new CsWrapper.InternalStdVector(calibrationClouds);
-				dranelor.AddForDeletion(new CsWrapper.DelayedDisposer(() => {extc_calibrationClouds.Dispose();}));for(int i = 0 ; i < extc_calibrationClouds.Size ; ++i){Marshal.WriteIntPtr(extc_calibrationClouds.Buffer, i*IntPtr.Size, calibrationClouds[i].InternalValue);}
+				dranelor.AddForDeletion(new CsWrapper.DelayedDisposer(() => {extc_calibrationClouds.Dispose();}));for(int i = 0 ; i < (int)extc_calibrationClouds.Size ; ++i){Marshal.WriteIntPtr(extc_calibrationClouds.Buffer, i*IntPtr.Size, calibrationClouds[i].InternalValue);}
 
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Easy3D_EPointCloudMerger_Calibrate_Float32_StdVectoreVision_Easy3D_EPointCloudPtrConstRef_Float32_Boolean"); 
 				System.IntPtr externalFunctionReturnValue = ExternC.eVision_Easy3D_EPointCloudMerger_Calibrate_Float32_StdVectoreVision_Easy3D_EPointCloudPtrConstRef_Float32_Boolean(InternalValue, out System.Single eVision_Easy3D_EPointCloudMerger_Calibrate_Float32_StdVectoreVision_Easy3D_EPointCloudPtrConstRef_Float32_Boolean__out, ref extc_calibrationClouds, calibrationObjectSize, computeMergedCloudResolution);
@@ -588,7 +588,7 @@ namespace eVision.Easy3D
 					throw new System.ArgumentException("Invalid argument 'calibrationClouds', null is not allowed.");  
 
 				CsWrapper.InternalStdVector extc_calibrationClouds = new CsWrapper.InternalStdVector(calibrationClouds);
-				dranelor.AddForDeletion(new CsWrapper.DelayedDisposer(() => {extc_calibrationClouds.Dispose();}));for(int i = 0 ; i < extc_calibrationClouds.Size ; ++i){Marshal.WriteIntPtr(extc_calibrationClouds.Buffer, i*IntPtr.Size, calibrationClouds[i].InternalValue);}
+				dranelor.AddForDeletion(new CsWrapper.DelayedDisposer(() => {extc_calibrationClouds.Dispose();}));for(int i = 0 ; i < (int)extc_calibrationClouds.Size ; ++i){Marshal.WriteIntPtr(extc_calibrationClouds.Buffer, i*IntPtr.Size, calibrationClouds[i].InternalValue);}
 
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Easy3D_EPointCloudMerger_Calibrate_Float32_StdVectoreVision_Easy3D_EPointCloudPtrConstRef_Float32"); 
 				System.IntPtr externalFunctionReturnValue = ExternC.eVision_Easy3D_EPointCloudMerger_Calibrate_Float32_StdVectoreVision_Easy3D_EPointCloudPtrConstRef_Float32(InternalValue, out System.Single eVision_Easy3D_EPointCloudMerger_Calibrate_Float32_StdVectoreVision_Easy3D_EPointCloudPtrConstRef_Float32__out, ref extc_calibrationClouds, calibrationObjectSize);
@@ -610,7 +610,7 @@ namespace eVision.Easy3D
 				CsWrapper.InternalStdVector extc_clouds = new CsWrapper.InternalStdVector(clouds);
 				// The input clouds are marshalled before mergedCloud is checked, so a null
 				// mergedCloud throws only after the vector is built; dranelor still frees it.
-				dranelor.AddForDeletion(new CsWrapper.DelayedDisposer(() => {extc_clouds.Dispose();}));for(int i = 0 ; i < extc_clouds.Size ; ++i){Marshal.WriteIntPtr(extc_clouds.Buffer, i*IntPtr.Size, clouds[i].InternalValue);}
+				dranelor.AddForDeletion(new CsWrapper.DelayedDisposer(() => {extc_clouds.Dispose();}));for(int i = 0 ; i < (int)extc_clouds.Size ; ++i){Marshal.WriteIntPtr(extc_clouds.Buffer, i*IntPtr.Size, clouds[i].InternalValue);}
 
 				// Check that the input object is not null
 				if (object.Equals(mergedCloud, null))
@@ -691,7 +691,7 @@ namespace eVision.Easy3D
 					CsWrapper.InternalStdVector extc_value = new CsWrapper.InternalStdVector(value);
 					// Every element must be non-null and bound; the native side receives only
 					// their pointers for the duration of the call.
-					dranelor.AddForDeletion(new CsWrapper.DelayedDisposer(() => {extc_value.Dispose();}));for(int i = 0 ; i < extc_value.Size ; ++i){Marshal.WriteIntPtr(extc_value.Buffer, i*IntPtr.Size, value[i].InternalValue);}
+					dranelor.AddForDeletion(new CsWrapper.DelayedDisposer(() => {extc_value.Dispose();}));for(int i = 0 ; i < (int)extc_value.Size ; ++i){Marshal.WriteIntPtr(extc_value.Buffer, i*IntPtr.Size, value[i].InternalValue);}
 
 					CsWrapper.WrapperLogger.Debug("Performing call to eVision_Easy3D_EPointCloudMerger_SetTransformations__StdVectoreVision_Easy3D_E3DTransformMatrixConstRef"); 
 					System.IntPtr externalFunctionReturnValue = ExternC.eVision_Easy3D_EPointCloudMerger_SetTransformations__StdVectoreVision_Easy3D_E3DTransformMatrixConstRef(InternalValue, ref extc_value);

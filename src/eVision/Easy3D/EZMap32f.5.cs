@@ -146,7 +146,7 @@ namespace eVision.Easy3D
 		#region access to properties
 		
 		// start of managed definition the property UndefinedValue
-		public eVision.Easy3D.EDepth32f UndefinedValue
+		public eVision.EDepth32f UndefinedValue
 		{
 			[CompilerGeneratedAttribute()]
 			get
@@ -154,7 +154,7 @@ namespace eVision.Easy3D
 				using (new CsWrapper.DranelorDeleter()) 
 				{
 					// Begin setup the around call parameters
-					eVision.Easy3D.EDepth32f _propertyValueResult;
+					eVision.EDepth32f _propertyValueResult;
 					CsWrapper.WrapperLogger.Debug("Performing call to eVision_Easy3D_EZMap32f_GetUndefinedValue_eVision_EDepth32f_Const");
 					// UndefinedValue is read-only here; no setter is defined in this class.
 					System.IntPtr returnValue = CsWrapper.ExternC.eVision_Easy3D_EZMap32f_GetUndefinedValue_eVision_EDepth32f_Const(this.InternalValue, out _propertyValueResult);

@@ -1,8 +1,6 @@
 using System;
 using CsWrapper;
-#if (WIN32 || _WIN32 || WIN64 || _WIN64)
 using System.Drawing;
-#endif
 namespace eVision.Easy3D{
 public partial class EZMap32f: EZMap, WrappedClass
 {
@@ -10,7 +8,6 @@ public partial class EZMap32f: EZMap, WrappedClass
 #pragma warning disable 0618  //Disable Warning: Deprecated
 #pragma warning disable 0672  //Disable Warning: Overriding a deprecated object/method
 #pragma warning restore 0618,0672  //re-enable the warning
-#if (WIN32 || _WIN32 || WIN64 || _WIN64)
 #pragma warning disable 0618  //Disable Warning: Deprecated
 [Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
 public override void DrawImage(Graphics graphicContext) {
@@ -169,7 +166,6 @@ graphicContext.ReleaseHdc(hdc);
 }
 }
 #pragma warning restore 0618  //Re-enable the warning
-#endif
 #endregion
 
 #region validation

@@ -1,6 +1,5 @@
 using System;
 using System.Security;
-using eVision.edl;
 
 namespace eVision.Easy3D
 {

@@ -640,7 +640,7 @@ public override void Draw(EDrawAdapter graphicContext, EC24Vector c24Vector, flo
 {
 using var DRANELOR_DELETER = new DranelorDeleter();
 var __graphicContext = graphicContext is null ? IntPtr.Zero : graphicContext.InternalValue;
-var __c24Vector = c24Vector is null ? IntPtr.Zero : c24Vector.InternalValue;
+var __c24Vector = c24Vector is null ? IntPtr.Zero : (IntPtr)c24Vector.InternalValue;
 WrapperLogger.Debug("Performing call to eVision_Easy3D_EZMap8_Draw__eVision_EDrawAdapterPtr_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32_Const");
 
 	var __result = ExternC.eVision_Easy3D_EZMap8_Draw__eVision_EDrawAdapterPtr_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32_Const( InternalValue, __graphicContext, __c24Vector, zoomX, zoomY, panX, panY);
@@ -659,7 +659,7 @@ public override void Draw(EDrawAdapter graphicContext, EC24Vector c24Vector, flo
 {
 using var DRANELOR_DELETER = new DranelorDeleter();
 var __graphicContext = graphicContext is null ? IntPtr.Zero : graphicContext.InternalValue;
-var __c24Vector = c24Vector is null ? IntPtr.Zero : c24Vector.InternalValue;
+var __c24Vector = c24Vector is null ? IntPtr.Zero : (IntPtr)c24Vector.InternalValue;
 WrapperLogger.Debug("Performing call to eVision_Easy3D_EZMap8_Draw__eVision_EDrawAdapterPtr_eVision_EC24VectorPtr_Float32_Float32_Float32_Const");
 
 	var __result = ExternC.eVision_Easy3D_EZMap8_Draw__eVision_EDrawAdapterPtr_eVision_EC24VectorPtr_Float32_Float32_Float32_Const( InternalValue, __graphicContext, __c24Vector, zoomX, zoomY, panX);
@@ -678,7 +678,7 @@ public override void Draw(EDrawAdapter graphicContext, EC24Vector c24Vector, flo
 {
 using var DRANELOR_DELETER = new DranelorDeleter();
 var __graphicContext = graphicContext is null ? IntPtr.Zero : graphicContext.InternalValue;
-var __c24Vector = c24Vector is null ? IntPtr.Zero : c24Vector.InternalValue;
+var __c24Vector = c24Vector is null ? IntPtr.Zero : (IntPtr)c24Vector.InternalValue;
 WrapperLogger.Debug("Performing call to eVision_Easy3D_EZMap8_Draw__eVision_EDrawAdapterPtr_eVision_EC24VectorPtr_Float32_Float32_Const");
 
 	var __result = ExternC.eVision_Easy3D_EZMap8_Draw__eVision_EDrawAdapterPtr_eVision_EC24VectorPtr_Float32_Float32_Const( InternalValue, __graphicContext, __c24Vector, zoomX, zoomY);
@@ -697,7 +697,7 @@ public override void Draw(EDrawAdapter graphicContext, EC24Vector c24Vector, flo
 {
 using var DRANELOR_DELETER = new DranelorDeleter();
 var __graphicContext = graphicContext is null ? IntPtr.Zero : graphicContext.InternalValue;
-var __c24Vector = c24Vector is null ? IntPtr.Zero : c24Vector.InternalValue;
+var __c24Vector = c24Vector is null ? IntPtr.Zero : (IntPtr)c24Vector.InternalValue;
 WrapperLogger.Debug("Performing call to eVision_Easy3D_EZMap8_Draw__eVision_EDrawAdapterPtr_eVision_EC24VectorPtr_Float32_Const");
 
 	var __result = ExternC.eVision_Easy3D_EZMap8_Draw__eVision_EDrawAdapterPtr_eVision_EC24VectorPtr_Float32_Const( InternalValue, __graphicContext, __c24Vector, zoomX);
@@ -719,7 +719,7 @@ public override void Draw(EDrawAdapter graphicContext, EC24Vector c24Vector)
 {
 using var DRANELOR_DELETER = new DranelorDeleter();
 var __graphicContext = graphicContext is null ? IntPtr.Zero : graphicContext.InternalValue;
-var __c24Vector = c24Vector is null ? IntPtr.Zero : c24Vector.InternalValue;
+var __c24Vector = c24Vector is null ? IntPtr.Zero : (IntPtr)c24Vector.InternalValue;
 WrapperLogger.Debug("Performing call to eVision_Easy3D_EZMap8_Draw__eVision_EDrawAdapterPtr_eVision_EC24VectorPtr_Const");
 
 	var __result = ExternC.eVision_Easy3D_EZMap8_Draw__eVision_EDrawAdapterPtr_eVision_EC24VectorPtr_Const( InternalValue, __graphicContext, __c24Vector);
@@ -741,7 +741,7 @@ public override void Draw(EDrawAdapter graphicContext, EC24Vector c24Vector, flo
 {
 using var DRANELOR_DELETER = new DranelorDeleter();
 var __graphicContext = graphicContext is null ? IntPtr.Zero : graphicContext.InternalValue;
-var __c24Vector = c24Vector is null ? IntPtr.Zero : c24Vector.InternalValue;
+var __c24Vector = c24Vector is null ? IntPtr.Zero : (IntPtr)c24Vector.InternalValue;
 WrapperLogger.Debug("Performing call to eVision_Easy3D_EZMap8_Draw__eVision_EDrawAdapterPtr_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32_eVision_EC24_Const");
 
 	var __result = ExternC.eVision_Easy3D_EZMap8_Draw__eVision_EDrawAdapterPtr_eVision_EC24VectorPtr_Float32_Float32_Float32_Float32_eVision_EC24_Const( InternalValue, __graphicContext, __c24Vector, zoomX, zoomY, panX, panY, colorUndefinedPixel);
@@ -764,7 +764,7 @@ public override void Draw(EDrawAdapter graphicContext, EBW8Vector bw8Vector, flo
 {
 using var DRANELOR_DELETER = new DranelorDeleter();
 var __graphicContext = graphicContext is null ? IntPtr.Zero : graphicContext.InternalValue;
-var __bw8Vector = bw8Vector is null ? IntPtr.Zero : bw8Vector.InternalValue;
+var __bw8Vector = bw8Vector is null ? IntPtr.Zero : (IntPtr)bw8Vector.InternalValue;
 WrapperLogger.Debug("Performing call to eVision_Easy3D_EZMap8_Draw__eVision_EDrawAdapterPtr_eVision_EBW8VectorPtr_Float32_Float32_Float32_Float32_Const");
 
 	var __result = ExternC.eVision_Easy3D_EZMap8_Draw__eVision_EDrawAdapterPtr_eVision_EBW8VectorPtr_Float32_Float32_Float32_Float32_Const( InternalValue, __graphicContext, __bw8Vector, zoomX, zoomY, panX, panY);
@@ -786,7 +786,7 @@ public override void Draw(EDrawAdapter graphicContext, EBW8Vector bw8Vector, flo
 {
 using var DRANELOR_DELETER = new DranelorDeleter();
 var __graphicContext = graphicContext is null ? IntPtr.Zero : graphicContext.InternalValue;
-var __bw8Vector = bw8Vector is null ? IntPtr.Zero : bw8Vector.InternalValue;
+var __bw8Vector = bw8Vector is null ? IntPtr.Zero : (IntPtr)bw8Vector.InternalValue;
 WrapperLogger.Debug("Performing call to eVision_Easy3D_EZMap8_Draw__eVision_EDrawAdapterPtr_eVision_EBW8VectorPtr_Float32_Float32_Float32_Const");
 
 	var __result = ExternC.eVision_Easy3D_EZMap8_Draw__eVision_EDrawAdapterPtr_eVision_EBW8VectorPtr_Float32_Float32_Float32_Const( InternalValue, __graphicContext, __bw8Vector, zoomX, zoomY, panX);

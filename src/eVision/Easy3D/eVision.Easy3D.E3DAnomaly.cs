@@ -567,7 +567,7 @@ namespace eVision.Easy3D
 		///
 		/// This represents the area of defect detected in the point cloud. 
 		/// </summary>
-		public eVision.EPointCloud Cloud
+		public eVision.Easy3D.EPointCloud Cloud
 		{
 			get
 			{
@@ -580,7 +580,7 @@ namespace eVision.Easy3D
 					EException.CheckThrowFromIntPtr(returnValue__);
 					// The same parent and manageObject pattern is used for Cloud and BoundingBox,
 					// so each property read wraps whatever pointer the native side returns.
-					return global::eVision.EPointCloud.GetAsWrappedObject(output, true, this);
+					return global::eVision.Easy3D.EPointCloud.GetAsWrappedObject(output, true, this);
 				}
 			}
 		}

@@ -1066,7 +1066,7 @@ CsWrapper.InternalStdVector extc_imgList = new CsWrapper.InternalStdVector(imgLi
 // The vector is registered for disposal right away, so it is released even when a later argument
 // check throws.
 extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extc_imgList.Dispose(); }));
-for(int i = 0; i < extc_imgList.Size; ++i) {
+for(int i = 0; i < (int)extc_imgList.Size; ++i) {
 // A null array element throws here, on the managed side, before any native call is made.
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_imgList.Buffer, i * System.IntPtr.Size, imgList[i].InternalValue);
 }
@@ -1090,7 +1090,7 @@ extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extcTo
 // well.
 EException.CheckThrowFromIntPtr(apiCallReturn);
 System.Collections.Generic.List<EBaseROI> imgListTmp = new System.Collections.Generic.List<EBaseROI>((int)extc_imgList.Size);
-for(int i = 0; i < extc_imgList.Size; ++i) {
+for(int i = 0; i < (int)extc_imgList.Size; ++i) {
 // The input images are wrapped with manageObject false, and Classify is passed as the parent.
 // These wrappers reuse the caller's existing wrappers and never take ownership of the images.
 EBaseROI imgListElement = EBaseROI.GetAsWrappedObject(System.Runtime.InteropServices.Marshal.ReadIntPtr(extc_imgList.Buffer, i * System.IntPtr.Size), false, this);
@@ -1100,7 +1100,7 @@ imgListTmp.Add(imgListElement);
 // order the native side returned them.
 imgList = imgListTmp.ToArray();
 System.Collections.Generic.List<EClassificationResult> extcToReturnTmp = new System.Collections.Generic.List<EClassificationResult>((int)extcToReturn.Size);
-for(int i = 0; i < extcToReturn.Size; ++i) {
+for(int i = 0; i < (int)extcToReturn.Size; ++i) {
 // Each result is wrapped as Managed, so each returned EClassificationResult destroys its own
 // native result when it is finalized.
 EClassificationResult extcToReturnElement = EClassificationResult.GetAsWrappedObject(System.Runtime.InteropServices.Marshal.ReadIntPtr(extcToReturn.Buffer, i * System.IntPtr.Size), true, this);
@@ -1145,7 +1145,7 @@ throw new System.ArgumentException("Invalid argument 'imgList', null is not allo
 
 CsWrapper.InternalStdVector extc_imgList = new CsWrapper.InternalStdVector(imgList);
 extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extc_imgList.Dispose(); }));
-for(int i = 0; i < extc_imgList.Size; ++i) {
+for(int i = 0; i < (int)extc_imgList.Size; ++i) {
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_imgList.Buffer, i * System.IntPtr.Size, imgList[i].InternalValue);
 }
 
@@ -1157,13 +1157,13 @@ extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extc_i
 extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extcToReturn.Dispose(); }));
 EException.CheckThrowFromIntPtr(apiCallReturn);
 System.Collections.Generic.List<EBaseROI> imgListTmp = new System.Collections.Generic.List<EBaseROI>((int)extc_imgList.Size);
-for(int i = 0; i < extc_imgList.Size; ++i) {
+for(int i = 0; i < (int)extc_imgList.Size; ++i) {
 EBaseROI imgListElement = EBaseROI.GetAsWrappedObject(System.Runtime.InteropServices.Marshal.ReadIntPtr(extc_imgList.Buffer, i * System.IntPtr.Size), false, this);
 imgListTmp.Add(imgListElement);
 }
 imgList = imgListTmp.ToArray();
 System.Collections.Generic.List<EClassificationResult> extcToReturnTmp = new System.Collections.Generic.List<EClassificationResult>((int)extcToReturn.Size);
-for(int i = 0; i < extcToReturn.Size; ++i) {
+for(int i = 0; i < (int)extcToReturn.Size; ++i) {
 EClassificationResult extcToReturnElement = EClassificationResult.GetAsWrappedObject(System.Runtime.InteropServices.Marshal.ReadIntPtr(extcToReturn.Buffer, i * System.IntPtr.Size), true, this);
 extcToReturnTmp.Add(extcToReturnElement);
 }
@@ -1261,7 +1261,7 @@ throw new System.ArgumentException("Invalid argument 'imgList', null is not allo
 
 CsWrapper.InternalStdVector extc_imgList = new CsWrapper.InternalStdVector(imgList);
 extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extc_imgList.Dispose(); }));
-for(int i = 0; i < extc_imgList.Size; ++i) {
+for(int i = 0; i < (int)extc_imgList.Size; ++i) {
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_imgList.Buffer, i * System.IntPtr.Size, imgList[i].InternalValue);
 }
 
@@ -1283,13 +1283,13 @@ extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extc_i
 extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extcToReturn.Dispose(); }));
 EException.CheckThrowFromIntPtr(apiCallReturn);
 System.Collections.Generic.List<EBaseROI> imgListTmp = new System.Collections.Generic.List<EBaseROI>((int)extc_imgList.Size);
-for(int i = 0; i < extc_imgList.Size; ++i) {
+for(int i = 0; i < (int)extc_imgList.Size; ++i) {
 EBaseROI imgListElement = EBaseROI.GetAsWrappedObject(System.Runtime.InteropServices.Marshal.ReadIntPtr(extc_imgList.Buffer, i * System.IntPtr.Size), false, this);
 imgListTmp.Add(imgListElement);
 }
 imgList = imgListTmp.ToArray();
 System.Collections.Generic.List<EClassificationResult> extcToReturnTmp = new System.Collections.Generic.List<EClassificationResult>((int)extcToReturn.Size);
-for(int i = 0; i < extcToReturn.Size; ++i) {
+for(int i = 0; i < (int)extcToReturn.Size; ++i) {
 EClassificationResult extcToReturnElement = EClassificationResult.GetAsWrappedObject(System.Runtime.InteropServices.Marshal.ReadIntPtr(extcToReturn.Buffer, i * System.IntPtr.Size), true, this);
 extcToReturnTmp.Add(extcToReturnElement);
 }
@@ -1335,7 +1335,7 @@ throw new System.ArgumentException("Invalid argument 'imgList', null is not allo
 
 CsWrapper.InternalStdVector extc_imgList = new CsWrapper.InternalStdVector(imgList);
 extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extc_imgList.Dispose(); }));
-for(int i = 0; i < extc_imgList.Size; ++i) {
+for(int i = 0; i < (int)extc_imgList.Size; ++i) {
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_imgList.Buffer, i * System.IntPtr.Size, imgList[i].InternalValue);
 }
 
@@ -1352,7 +1352,7 @@ extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extc_i
 extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extcToReturn.Dispose(); }));
 EException.CheckThrowFromIntPtr(apiCallReturn);
 System.Collections.Generic.List<EImageBW8> imgListTmp = new System.Collections.Generic.List<EImageBW8>((int)extc_imgList.Size);
-for(int i = 0; i < extc_imgList.Size; ++i) {
+for(int i = 0; i < (int)extc_imgList.Size; ++i) {
 // This overload wraps the returned images with manageObject true, unlike the EBaseROI overloads.
 // An element already bound to a wrapper must therefore be fresh, or the ownership check fails.
 EImageBW8 imgListElement = EImageBW8.GetAsWrappedObject(System.Runtime.InteropServices.Marshal.ReadIntPtr(extc_imgList.Buffer, i * System.IntPtr.Size), true, this);
@@ -1360,7 +1360,7 @@ imgListTmp.Add(imgListElement);
 }
 imgList = imgListTmp.ToArray();
 System.Collections.Generic.List<EClassificationResult> extcToReturnTmp = new System.Collections.Generic.List<EClassificationResult>((int)extcToReturn.Size);
-for(int i = 0; i < extcToReturn.Size; ++i) {
+for(int i = 0; i < (int)extcToReturn.Size; ++i) {
 EClassificationResult extcToReturnElement = EClassificationResult.GetAsWrappedObject(System.Runtime.InteropServices.Marshal.ReadIntPtr(extcToReturn.Buffer, i * System.IntPtr.Size), true, this);
 extcToReturnTmp.Add(extcToReturnElement);
 }
@@ -1403,7 +1403,7 @@ throw new System.ArgumentException("Invalid argument 'imgList', null is not allo
 
 CsWrapper.InternalStdVector extc_imgList = new CsWrapper.InternalStdVector(imgList);
 extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extc_imgList.Dispose(); }));
-for(int i = 0; i < extc_imgList.Size; ++i) {
+for(int i = 0; i < (int)extc_imgList.Size; ++i) {
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_imgList.Buffer, i * System.IntPtr.Size, imgList[i].InternalValue);
 }
 
@@ -1415,13 +1415,13 @@ extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extc_i
 extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extcToReturn.Dispose(); }));
 EException.CheckThrowFromIntPtr(apiCallReturn);
 System.Collections.Generic.List<EImageBW8> imgListTmp = new System.Collections.Generic.List<EImageBW8>((int)extc_imgList.Size);
-for(int i = 0; i < extc_imgList.Size; ++i) {
+for(int i = 0; i < (int)extc_imgList.Size; ++i) {
 EImageBW8 imgListElement = EImageBW8.GetAsWrappedObject(System.Runtime.InteropServices.Marshal.ReadIntPtr(extc_imgList.Buffer, i * System.IntPtr.Size), true, this);
 imgListTmp.Add(imgListElement);
 }
 imgList = imgListTmp.ToArray();
 System.Collections.Generic.List<EClassificationResult> extcToReturnTmp = new System.Collections.Generic.List<EClassificationResult>((int)extcToReturn.Size);
-for(int i = 0; i < extcToReturn.Size; ++i) {
+for(int i = 0; i < (int)extcToReturn.Size; ++i) {
 EClassificationResult extcToReturnElement = EClassificationResult.GetAsWrappedObject(System.Runtime.InteropServices.Marshal.ReadIntPtr(extcToReturn.Buffer, i * System.IntPtr.Size), true, this);
 extcToReturnTmp.Add(extcToReturnElement);
 }
@@ -1467,7 +1467,7 @@ throw new System.ArgumentException("Invalid argument 'imgList', null is not allo
 
 CsWrapper.InternalStdVector extc_imgList = new CsWrapper.InternalStdVector(imgList);
 extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extc_imgList.Dispose(); }));
-for(int i = 0; i < extc_imgList.Size; ++i) {
+for(int i = 0; i < (int)extc_imgList.Size; ++i) {
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_imgList.Buffer, i * System.IntPtr.Size, imgList[i].InternalValue);
 }
 
@@ -1484,13 +1484,13 @@ extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extc_i
 extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extcToReturn.Dispose(); }));
 EException.CheckThrowFromIntPtr(apiCallReturn);
 System.Collections.Generic.List<EImageBW16> imgListTmp = new System.Collections.Generic.List<EImageBW16>((int)extc_imgList.Size);
-for(int i = 0; i < extc_imgList.Size; ++i) {
+for(int i = 0; i < (int)extc_imgList.Size; ++i) {
 EImageBW16 imgListElement = EImageBW16.GetAsWrappedObject(System.Runtime.InteropServices.Marshal.ReadIntPtr(extc_imgList.Buffer, i * System.IntPtr.Size), true, this);
 imgListTmp.Add(imgListElement);
 }
 imgList = imgListTmp.ToArray();
 System.Collections.Generic.List<EClassificationResult> extcToReturnTmp = new System.Collections.Generic.List<EClassificationResult>((int)extcToReturn.Size);
-for(int i = 0; i < extcToReturn.Size; ++i) {
+for(int i = 0; i < (int)extcToReturn.Size; ++i) {
 EClassificationResult extcToReturnElement = EClassificationResult.GetAsWrappedObject(System.Runtime.InteropServices.Marshal.ReadIntPtr(extcToReturn.Buffer, i * System.IntPtr.Size), true, this);
 extcToReturnTmp.Add(extcToReturnElement);
 }
@@ -1533,7 +1533,7 @@ throw new System.ArgumentException("Invalid argument 'imgList', null is not allo
 
 CsWrapper.InternalStdVector extc_imgList = new CsWrapper.InternalStdVector(imgList);
 extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extc_imgList.Dispose(); }));
-for(int i = 0; i < extc_imgList.Size; ++i) {
+for(int i = 0; i < (int)extc_imgList.Size; ++i) {
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_imgList.Buffer, i * System.IntPtr.Size, imgList[i].InternalValue);
 }
 
@@ -1545,13 +1545,13 @@ extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extc_i
 extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extcToReturn.Dispose(); }));
 EException.CheckThrowFromIntPtr(apiCallReturn);
 System.Collections.Generic.List<EImageBW16> imgListTmp = new System.Collections.Generic.List<EImageBW16>((int)extc_imgList.Size);
-for(int i = 0; i < extc_imgList.Size; ++i) {
+for(int i = 0; i < (int)extc_imgList.Size; ++i) {
 EImageBW16 imgListElement = EImageBW16.GetAsWrappedObject(System.Runtime.InteropServices.Marshal.ReadIntPtr(extc_imgList.Buffer, i * System.IntPtr.Size), true, this);
 imgListTmp.Add(imgListElement);
 }
 imgList = imgListTmp.ToArray();
 System.Collections.Generic.List<EClassificationResult> extcToReturnTmp = new System.Collections.Generic.List<EClassificationResult>((int)extcToReturn.Size);
-for(int i = 0; i < extcToReturn.Size; ++i) {
+for(int i = 0; i < (int)extcToReturn.Size; ++i) {
 EClassificationResult extcToReturnElement = EClassificationResult.GetAsWrappedObject(System.Runtime.InteropServices.Marshal.ReadIntPtr(extcToReturn.Buffer, i * System.IntPtr.Size), true, this);
 extcToReturnTmp.Add(extcToReturnElement);
 }
@@ -1597,7 +1597,7 @@ throw new System.ArgumentException("Invalid argument 'imgList', null is not allo
 
 CsWrapper.InternalStdVector extc_imgList = new CsWrapper.InternalStdVector(imgList);
 extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extc_imgList.Dispose(); }));
-for(int i = 0; i < extc_imgList.Size; ++i) {
+for(int i = 0; i < (int)extc_imgList.Size; ++i) {
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_imgList.Buffer, i * System.IntPtr.Size, imgList[i].InternalValue);
 }
 
@@ -1614,13 +1614,13 @@ extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extc_i
 extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extcToReturn.Dispose(); }));
 EException.CheckThrowFromIntPtr(apiCallReturn);
 System.Collections.Generic.List<EImageC24> imgListTmp = new System.Collections.Generic.List<EImageC24>((int)extc_imgList.Size);
-for(int i = 0; i < extc_imgList.Size; ++i) {
+for(int i = 0; i < (int)extc_imgList.Size; ++i) {
 EImageC24 imgListElement = EImageC24.GetAsWrappedObject(System.Runtime.InteropServices.Marshal.ReadIntPtr(extc_imgList.Buffer, i * System.IntPtr.Size), true, this);
 imgListTmp.Add(imgListElement);
 }
 imgList = imgListTmp.ToArray();
 System.Collections.Generic.List<EClassificationResult> extcToReturnTmp = new System.Collections.Generic.List<EClassificationResult>((int)extcToReturn.Size);
-for(int i = 0; i < extcToReturn.Size; ++i) {
+for(int i = 0; i < (int)extcToReturn.Size; ++i) {
 EClassificationResult extcToReturnElement = EClassificationResult.GetAsWrappedObject(System.Runtime.InteropServices.Marshal.ReadIntPtr(extcToReturn.Buffer, i * System.IntPtr.Size), true, this);
 extcToReturnTmp.Add(extcToReturnElement);
 }
@@ -1663,7 +1663,7 @@ throw new System.ArgumentException("Invalid argument 'imgList', null is not allo
 
 CsWrapper.InternalStdVector extc_imgList = new CsWrapper.InternalStdVector(imgList);
 extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extc_imgList.Dispose(); }));
-for(int i = 0; i < extc_imgList.Size; ++i) {
+for(int i = 0; i < (int)extc_imgList.Size; ++i) {
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_imgList.Buffer, i * System.IntPtr.Size, imgList[i].InternalValue);
 }
 
@@ -1675,13 +1675,13 @@ extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extc_i
 extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extcToReturn.Dispose(); }));
 EException.CheckThrowFromIntPtr(apiCallReturn);
 System.Collections.Generic.List<EImageC24> imgListTmp = new System.Collections.Generic.List<EImageC24>((int)extc_imgList.Size);
-for(int i = 0; i < extc_imgList.Size; ++i) {
+for(int i = 0; i < (int)extc_imgList.Size; ++i) {
 EImageC24 imgListElement = EImageC24.GetAsWrappedObject(System.Runtime.InteropServices.Marshal.ReadIntPtr(extc_imgList.Buffer, i * System.IntPtr.Size), true, this);
 imgListTmp.Add(imgListElement);
 }
 imgList = imgListTmp.ToArray();
 System.Collections.Generic.List<EClassificationResult> extcToReturnTmp = new System.Collections.Generic.List<EClassificationResult>((int)extcToReturn.Size);
-for(int i = 0; i < extcToReturn.Size; ++i) {
+for(int i = 0; i < (int)extcToReturn.Size; ++i) {
 EClassificationResult extcToReturnElement = EClassificationResult.GetAsWrappedObject(System.Runtime.InteropServices.Marshal.ReadIntPtr(extcToReturn.Buffer, i * System.IntPtr.Size), true, this);
 extcToReturnTmp.Add(extcToReturnElement);
 }
@@ -1974,7 +1974,7 @@ throw new System.ArgumentException("Invalid argument 'trainList', null is not al
 // throws before valList is checked.
 CsWrapper.InternalStdVector extc_trainList = new CsWrapper.InternalStdVector(trainList);
 extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extc_trainList.Dispose(); }));
-for(int i = 0; i < extc_trainList.Size; ++i) {
+for(int i = 0; i < (int)extc_trainList.Size; ++i) {
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_trainList.Buffer, i * System.IntPtr.Size, trainList[i].InternalValue);
 }
 
@@ -1984,7 +1984,7 @@ throw new System.ArgumentException("Invalid argument 'valList', null is not allo
 
 CsWrapper.InternalStdVector extc_valList = new CsWrapper.InternalStdVector(valList);
 extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extc_valList.Dispose(); }));
-for(int i = 0; i < extc_valList.Size; ++i) {
+for(int i = 0; i < (int)extc_valList.Size; ++i) {
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_valList.Buffer, i * System.IntPtr.Size, valList[i].InternalValue);
 }
 
@@ -2027,7 +2027,7 @@ throw new System.ArgumentException("Invalid argument 'trainList', null is not al
 
 CsWrapper.InternalStdVector extc_trainList = new CsWrapper.InternalStdVector(trainList);
 extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extc_trainList.Dispose(); }));
-for(int i = 0; i < extc_trainList.Size; ++i) {
+for(int i = 0; i < (int)extc_trainList.Size; ++i) {
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_trainList.Buffer, i * System.IntPtr.Size, trainList[i].InternalValue);
 }
 
@@ -2037,7 +2037,7 @@ throw new System.ArgumentException("Invalid argument 'valList', null is not allo
 
 CsWrapper.InternalStdVector extc_valList = new CsWrapper.InternalStdVector(valList);
 extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extc_valList.Dispose(); }));
-for(int i = 0; i < extc_valList.Size; ++i) {
+for(int i = 0; i < (int)extc_valList.Size; ++i) {
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_valList.Buffer, i * System.IntPtr.Size, valList[i].InternalValue);
 }
 
@@ -2080,7 +2080,7 @@ throw new System.ArgumentException("Invalid argument 'trainList', null is not al
 
 CsWrapper.InternalStdVector extc_trainList = new CsWrapper.InternalStdVector(trainList);
 extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extc_trainList.Dispose(); }));
-for(int i = 0; i < extc_trainList.Size; ++i) {
+for(int i = 0; i < (int)extc_trainList.Size; ++i) {
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_trainList.Buffer, i * System.IntPtr.Size, trainList[i].InternalValue);
 }
 
@@ -2090,7 +2090,7 @@ throw new System.ArgumentException("Invalid argument 'valList', null is not allo
 
 CsWrapper.InternalStdVector extc_valList = new CsWrapper.InternalStdVector(valList);
 extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extc_valList.Dispose(); }));
-for(int i = 0; i < extc_valList.Size; ++i) {
+for(int i = 0; i < (int)extc_valList.Size; ++i) {
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_valList.Buffer, i * System.IntPtr.Size, valList[i].InternalValue);
 }
 
@@ -2133,7 +2133,7 @@ throw new System.ArgumentException("Invalid argument 'trainList', null is not al
 
 CsWrapper.InternalStdVector extc_trainList = new CsWrapper.InternalStdVector(trainList);
 extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extc_trainList.Dispose(); }));
-for(int i = 0; i < extc_trainList.Size; ++i) {
+for(int i = 0; i < (int)extc_trainList.Size; ++i) {
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_trainList.Buffer, i * System.IntPtr.Size, trainList[i].InternalValue);
 }
 
@@ -2143,7 +2143,7 @@ throw new System.ArgumentException("Invalid argument 'valList', null is not allo
 
 CsWrapper.InternalStdVector extc_valList = new CsWrapper.InternalStdVector(valList);
 extc_dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extc_valList.Dispose(); }));
-for(int i = 0; i < extc_valList.Size; ++i) {
+for(int i = 0; i < (int)extc_valList.Size; ++i) {
 System.Runtime.InteropServices.Marshal.WriteIntPtr(extc_valList.Buffer, i * System.IntPtr.Size, valList[i].InternalValue);
 }
 

@@ -570,7 +570,7 @@ namespace eVision.EasyDeepLearning
         /// <summary>
         /// Loads the configuration.
         /// </summary>
-        public void Load(eVision.EasyDeepLearning.ESerializer serializer)
+        public void Load(eVision.ESerializer serializer)
         {
             using (var dranelorDeleter = new CsWrapper.DranelorDeleter())
             {
@@ -605,7 +605,7 @@ namespace eVision.EasyDeepLearning
         /// <summary>
         /// Saves the configuration.
         /// </summary>
-        public void Save(eVision.EasyDeepLearning.ESerializer serializer)
+        public void Save(eVision.ESerializer serializer)
         {
             using (var dranelorDeleter = new CsWrapper.DranelorDeleter())
             {
@@ -641,7 +641,7 @@ namespace eVision.EasyDeepLearning
         /// the caller's wrapper owns it and destroys it on finalization. A null img is passed as a
         /// zero pointer.
         /// </summary>
-        public eVision.EasyDeepLearning.EBaseROI Generate(eVision.EasyDeepLearning.EBaseROI img, eVision.EasyDeepLearning.EDLDataAugmentationType type)
+        public eVision.EBaseROI Generate(eVision.EBaseROI img, eVision.EasyDeepLearning.EDLDataAugmentationType type)
         {
             using (var dranelorDeleter = new CsWrapper.DranelorDeleter())
             {
@@ -656,7 +656,7 @@ namespace eVision.EasyDeepLearning
                 CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataAugmentation_Generate_eVision_EBaseROIUniquePtr_eVision_EBaseROIConstPtr_eVision_EasyDeepLearning_EDLDataAugmentationType_Const");
                 EException.CheckThrowFromIntPtr(functionResult);
                 // A zero result from native code gives null here rather than an exception.
-                var ret = eVision.EasyDeepLearning.EBaseROI.GetAsWrappedObject(return_value___return, true, this);
+                var ret = eVision.EBaseROI.GetAsWrappedObject(return_value___return, true, this);
                 return ret;
             }
         }
@@ -664,7 +664,7 @@ namespace eVision.EasyDeepLearning
         /// Same as the typed overload, but the native side picks the augmentation type. The
         /// returned ROI is Managed in the same way.
         /// </summary>
-        public eVision.EasyDeepLearning.EBaseROI Generate(eVision.EasyDeepLearning.EBaseROI img)
+        public eVision.EBaseROI Generate(eVision.EBaseROI img)
         {
             using (var dranelorDeleter = new CsWrapper.DranelorDeleter())
             {
@@ -678,7 +678,7 @@ namespace eVision.EasyDeepLearning
                 System.IntPtr functionResult = CsWrapper.ExternC.eVision_EasyDeepLearning_EDataAugmentation_Generate_eVision_EBaseROIUniquePtr_eVision_EBaseROIConstPtr_Const(InternalValue, out return_value___return, cSharpInternal__img);
                 CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataAugmentation_Generate_eVision_EBaseROIUniquePtr_eVision_EBaseROIConstPtr_Const");
                 EException.CheckThrowFromIntPtr(functionResult);
-                var ret = eVision.EasyDeepLearning.EBaseROI.GetAsWrappedObject(return_value___return, true, this);
+                var ret = eVision.EBaseROI.GetAsWrappedObject(return_value___return, true, this);
                 return ret;
             }
         }
@@ -686,7 +686,7 @@ namespace eVision.EasyDeepLearning
         /// Writes into an existing dest of the same pixel type. Both source and dest must be
         /// non-null, otherwise ArgumentException is thrown before any native call.
         /// </summary>
-        public void Generate(eVision.EasyDeepLearning.EROIBW8 source, eVision.EasyDeepLearning.EROIBW8 dest, eVision.EasyDeepLearning.EDLDataAugmentationType type)
+        public void Generate(eVision.EROIBW8 source, eVision.EROIBW8 dest, eVision.EasyDeepLearning.EDLDataAugmentationType type)
         {
             using (var dranelorDeleter = new CsWrapper.DranelorDeleter())
             {
@@ -714,7 +714,7 @@ namespace eVision.EasyDeepLearning
         /// The 8-bit grayscale overload without an explicit type. Null source or dest throws
         /// ArgumentException.
         /// </summary>
-        public void Generate(eVision.EasyDeepLearning.EROIBW8 source, eVision.EasyDeepLearning.EROIBW8 dest)
+        public void Generate(eVision.EROIBW8 source, eVision.EROIBW8 dest)
         {
             using (var dranelorDeleter = new CsWrapper.DranelorDeleter())
             {
@@ -742,7 +742,7 @@ namespace eVision.EasyDeepLearning
         /// The 16-bit grayscale overload with an explicit augmentation type. Null source or dest
         /// throws ArgumentException.
         /// </summary>
-        public void Generate(eVision.EasyDeepLearning.EROIBW16 source, eVision.EasyDeepLearning.EROIBW16 dest, eVision.EasyDeepLearning.EDLDataAugmentationType type)
+        public void Generate(eVision.EROIBW16 source, eVision.EROIBW16 dest, eVision.EasyDeepLearning.EDLDataAugmentationType type)
         {
             using (var dranelorDeleter = new CsWrapper.DranelorDeleter())
             {
@@ -770,7 +770,7 @@ namespace eVision.EasyDeepLearning
         /// The 16-bit grayscale overload without an explicit type. Null source or dest throws
         /// ArgumentException.
         /// </summary>
-        public void Generate(eVision.EasyDeepLearning.EROIBW16 source, eVision.EasyDeepLearning.EROIBW16 dest)
+        public void Generate(eVision.EROIBW16 source, eVision.EROIBW16 dest)
         {
             using (var dranelorDeleter = new CsWrapper.DranelorDeleter())
             {
@@ -798,7 +798,7 @@ namespace eVision.EasyDeepLearning
         /// The 24-bit colour overload with an explicit type. Null source or dest throws
         /// ArgumentException.
         /// </summary>
-        public void Generate(eVision.EasyDeepLearning.EROIC24 source, eVision.EasyDeepLearning.EROIC24 dest, eVision.EasyDeepLearning.EDLDataAugmentationType type)
+        public void Generate(eVision.EROIC24 source, eVision.EROIC24 dest, eVision.EasyDeepLearning.EDLDataAugmentationType type)
         {
             using (var dranelorDeleter = new CsWrapper.DranelorDeleter())
             {
@@ -826,7 +826,7 @@ namespace eVision.EasyDeepLearning
         /// The 24-bit colour overload without an explicit type. Null source or dest throws
         /// ArgumentException.
         /// </summary>
-        public void Generate(eVision.EasyDeepLearning.EROIC24 source, eVision.EasyDeepLearning.EROIC24 dest)
+        public void Generate(eVision.EROIC24 source, eVision.EROIC24 dest)
         {
             using (var dranelorDeleter = new CsWrapper.DranelorDeleter())
             {

@@ -2,7 +2,7 @@ namespace eVision.EasyDeepLearning
 {
 	public partial class EDataset : CsWrapper.WrappedClass
 	{
-		public void Export(string directory, int width, int height, int channels, eVision.EasyDeepLearning.EImageFileType fileType)
+		public void Export(string directory, int width, int height, int channels, eVision.EImageFileType fileType)
 		{
 			// The deleter is created before any argument check so that every temporary native
 			// string registered below is released when the method leaves, whether by return, by
@@ -31,7 +31,7 @@ namespace eVision.EasyDeepLearning
 			// Native failures are not thrown across the interop boundary. They come back as an
 			// info pointer that this call converts into a managed exception, so it must stay
 			// directly after the native call.
-			eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(__retExceptionInfo);
+			eVision.EException.CheckThrowFromIntPtr(__retExceptionInfo);
 		}
 		
 		/// <summary>
@@ -51,14 +51,14 @@ namespace eVision.EasyDeepLearning
 			CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyDeepLearning_EDataset_Export__StringConstRef_Integer32_Integer32_Integer32_Const");
 			var __retExceptionInfo = CsWrapper.ExternC.eVision_EasyDeepLearning_EDataset_Export__StringConstRef_Integer32_Integer32_Integer32_Const(this.InternalValue, ref directory_internal, width, height, channels);
 			CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_Export__StringConstRef_Integer32_Integer32_Integer32_Const");
-			eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(__retExceptionInfo);
+			eVision.EException.CheckThrowFromIntPtr(__retExceptionInfo);
 		}
 		
 		/// <summary>
 		/// Quality is forwarded as given with no managed range check. Whether it applies to a given
 		/// file type is decided natively.
 		/// </summary>
-		public void Export(string directory, int width, int height, int channels, bool keepFilename, eVision.EasyDeepLearning.EImageFileType fileType, int quality)
+		public void Export(string directory, int width, int height, int channels, bool keepFilename, eVision.EImageFileType fileType, int quality)
 		{
 			using var tempObjectDeleter = new CsWrapper.DranelorDeleter();
 			if (directory == null)
@@ -70,10 +70,10 @@ namespace eVision.EasyDeepLearning
 			CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyDeepLearning_EDataset_Export__StringConstRef_Integer32_Integer32_Integer32_Boolean_eVision_EImageFileType_Integer32_Const");
 			var __retExceptionInfo = CsWrapper.ExternC.eVision_EasyDeepLearning_EDataset_Export__StringConstRef_Integer32_Integer32_Integer32_Boolean_eVision_EImageFileType_Integer32_Const(this.InternalValue, ref directory_internal, width, height, channels, keepFilename, fileType, quality);
 			CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_Export__StringConstRef_Integer32_Integer32_Integer32_Boolean_eVision_EImageFileType_Integer32_Const");
-			eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(__retExceptionInfo);
+			eVision.EException.CheckThrowFromIntPtr(__retExceptionInfo);
 		}
 		
-		public void Export(string directory, int width, int height, int channels, bool keepFilename, eVision.EasyDeepLearning.EImageFileType fileType)
+		public void Export(string directory, int width, int height, int channels, bool keepFilename, eVision.EImageFileType fileType)
 		{
 			using var tempObjectDeleter = new CsWrapper.DranelorDeleter();
 			if (directory == null)
@@ -85,7 +85,7 @@ namespace eVision.EasyDeepLearning
 			CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyDeepLearning_EDataset_Export__StringConstRef_Integer32_Integer32_Integer32_Boolean_eVision_EImageFileType_Const");
 			var __retExceptionInfo = CsWrapper.ExternC.eVision_EasyDeepLearning_EDataset_Export__StringConstRef_Integer32_Integer32_Integer32_Boolean_eVision_EImageFileType_Const(this.InternalValue, ref directory_internal, width, height, channels, keepFilename, fileType);
 			CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_Export__StringConstRef_Integer32_Integer32_Integer32_Boolean_eVision_EImageFileType_Const");
-			eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(__retExceptionInfo);
+			eVision.EException.CheckThrowFromIntPtr(__retExceptionInfo);
 		}
 		
 		/// <summary>
@@ -104,7 +104,7 @@ namespace eVision.EasyDeepLearning
 			CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyDeepLearning_EDataset_Export__StringConstRef_Integer32_Integer32_Integer32_Boolean_Const");
 			var __retExceptionInfo = CsWrapper.ExternC.eVision_EasyDeepLearning_EDataset_Export__StringConstRef_Integer32_Integer32_Integer32_Boolean_Const(this.InternalValue, ref directory_internal, width, height, channels, keepFilename);
 			CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_Export__StringConstRef_Integer32_Integer32_Integer32_Boolean_Const");
-			eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(__retExceptionInfo);
+			eVision.EException.CheckThrowFromIntPtr(__retExceptionInfo);
 		}
 		
 		/// <summary>
@@ -120,7 +120,7 @@ namespace eVision.EasyDeepLearning
 			// that this method follows the same shape as the others.
 			var __retExceptionInfo = CsWrapper.ExternC.eVision_EasyDeepLearning_EDataset_Clear_(this.InternalValue);
 			CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_Clear_");
-			eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(__retExceptionInfo);
+			eVision.EException.CheckThrowFromIntPtr(__retExceptionInfo);
 		}
 		
 		/// <summary>
@@ -141,7 +141,7 @@ namespace eVision.EasyDeepLearning
 			eVision.EasyDeepLearning.EImageAnnotationFormat __retVal;
 			var __retExceptionInfo = CsWrapper.ExternC.eVision_EasyDeepLearning_EDataset_GetAvailableImageAnnotationFormat_eVision_EasyDeepLearning_EImageAnnotationFormat_StringConstRef_Const(this.InternalValue, out __retVal, ref imageFile_internal);
 			CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_GetAvailableImageAnnotationFormat_eVision_EasyDeepLearning_EImageAnnotationFormat_StringConstRef_Const");
-			eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(__retExceptionInfo);
+			eVision.EException.CheckThrowFromIntPtr(__retExceptionInfo);
 			// __retVal comes only from the native out parameter. Reaching this line means the
 			// check above found no error.
 			return __retVal;
@@ -158,7 +158,7 @@ namespace eVision.EasyDeepLearning
 			eVision.EasyDeepLearning.EImageAnnotationFormat __retVal;
 			var __retExceptionInfo = CsWrapper.ExternC.eVision_EasyDeepLearning_EDataset_GetAvailableImageAnnotationFormat_eVision_EasyDeepLearning_EImageAnnotationFormat_Integer32_Const(this.InternalValue, out __retVal, imgId);
 			CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_GetAvailableImageAnnotationFormat_eVision_EasyDeepLearning_EImageAnnotationFormat_Integer32_Const");
-			eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(__retExceptionInfo);
+			eVision.EException.CheckThrowFromIntPtr(__retExceptionInfo);
 			return __retVal;
 		}
 		
@@ -178,7 +178,7 @@ namespace eVision.EasyDeepLearning
 			CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyDeepLearning_EDataset_ImportYOLOTXTAnnotations__Integer32_StringConstRef");
 			var __retExceptionInfo = CsWrapper.ExternC.eVision_EasyDeepLearning_EDataset_ImportYOLOTXTAnnotations__Integer32_StringConstRef(this.InternalValue, imgId, ref labelFile_internal);
 			CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_ImportYOLOTXTAnnotations__Integer32_StringConstRef");
-			eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(__retExceptionInfo);
+			eVision.EException.CheckThrowFromIntPtr(__retExceptionInfo);
 		}
 		
 		/// <summary>
@@ -197,7 +197,7 @@ namespace eVision.EasyDeepLearning
 			CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyDeepLearning_EDataset_ImportYOLOTXTAnnotations__StringConstRef");
 			var __retExceptionInfo = CsWrapper.ExternC.eVision_EasyDeepLearning_EDataset_ImportYOLOTXTAnnotations__StringConstRef(this.InternalValue, ref labelFile_internal);
 			CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_ImportYOLOTXTAnnotations__StringConstRef");
-			eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(__retExceptionInfo);
+			eVision.EException.CheckThrowFromIntPtr(__retExceptionInfo);
 		}
 		
 		/// <summary>
@@ -210,7 +210,7 @@ namespace eVision.EasyDeepLearning
 			CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyDeepLearning_EDataset_ImportPascalVOCXMLAnnotations__Integer32");
 			var __retExceptionInfo = CsWrapper.ExternC.eVision_EasyDeepLearning_EDataset_ImportPascalVOCXMLAnnotations__Integer32(this.InternalValue, imgId);
 			CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_ImportPascalVOCXMLAnnotations__Integer32");
-			eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(__retExceptionInfo);
+			eVision.EException.CheckThrowFromIntPtr(__retExceptionInfo);
 		}
 		
 		/// <summary>
@@ -223,7 +223,7 @@ namespace eVision.EasyDeepLearning
 			CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyDeepLearning_EDataset_ImportPascalVOCXMLAnnotations_");
 			var __retExceptionInfo = CsWrapper.ExternC.eVision_EasyDeepLearning_EDataset_ImportPascalVOCXMLAnnotations_(this.InternalValue);
 			CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_ImportPascalVOCXMLAnnotations_");
-			eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(__retExceptionInfo);
+			eVision.EException.CheckThrowFromIntPtr(__retExceptionInfo);
 		}
 		
 		/// <summary>
@@ -243,7 +243,7 @@ namespace eVision.EasyDeepLearning
 			int __retVal;
 			var __retExceptionInfo = CsWrapper.ExternC.eVision_EasyDeepLearning_EDataset_AddImage_Integer32_StringConstRef(this.InternalValue, out __retVal, ref imagePath_internal);
 			CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_AddImage_Integer32_StringConstRef");
-			eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(__retExceptionInfo);
+			eVision.EException.CheckThrowFromIntPtr(__retExceptionInfo);
 			return __retVal;
 		}
 		
@@ -272,7 +272,7 @@ namespace eVision.EasyDeepLearning
 			int __retVal;
 			var __retExceptionInfo = CsWrapper.ExternC.eVision_EasyDeepLearning_EDataset_AddImage_Integer32_StringConstRef_StringConstRef(this.InternalValue, out __retVal, ref imagePath_internal, ref label_internal);
 			CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_AddImage_Integer32_StringConstRef_StringConstRef");
-			eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(__retExceptionInfo);
+			eVision.EException.CheckThrowFromIntPtr(__retExceptionInfo);
 			return __retVal;
 		}
 		
@@ -315,7 +315,7 @@ namespace eVision.EasyDeepLearning
 			// concerned.
 			var __retExceptionInfo = CsWrapper.ExternC.eVision_EasyDeepLearning_EDataset_AddImage_Integer32_StringConstRef_Integer32_Integer32_Integer32_Integer32_eVision_ERegionConstRef(this.InternalValue, out __retVal, ref imagePath_internal, originX, originY, width, height, mask_internal);
 			CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_AddImage_Integer32_StringConstRef_Integer32_Integer32_Integer32_Integer32_eVision_ERegionConstRef");
-			eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(__retExceptionInfo);
+			eVision.EException.CheckThrowFromIntPtr(__retExceptionInfo);
 			return __retVal;
 		}
 		
@@ -355,7 +355,7 @@ namespace eVision.EasyDeepLearning
 			int __retVal;
 			var __retExceptionInfo = CsWrapper.ExternC.eVision_EasyDeepLearning_EDataset_AddImage_Integer32_StringConstRef_Integer32_Integer32_Integer32_Integer32_eVision_ERegionConstRef_StringConstRef(this.InternalValue, out __retVal, ref imagePath_internal, originX, originY, width, height, mask_internal, ref label_internal);
 			CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_AddImage_Integer32_StringConstRef_Integer32_Integer32_Integer32_Integer32_eVision_ERegionConstRef_StringConstRef");
-			eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(__retExceptionInfo);
+			eVision.EException.CheckThrowFromIntPtr(__retExceptionInfo);
 			return __retVal;
 		}
 		
@@ -387,7 +387,7 @@ namespace eVision.EasyDeepLearning
 			int __retVal;
 			var __retExceptionInfo = CsWrapper.ExternC.eVision_EasyDeepLearning_EDataset_AddImage_Integer32_eVision_EBaseROIConstRef(this.InternalValue, out __retVal, img_internal);
 			CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_AddImage_Integer32_eVision_EBaseROIConstRef");
-			eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(__retExceptionInfo);
+			eVision.EException.CheckThrowFromIntPtr(__retExceptionInfo);
 			return __retVal;
 		}
 		
@@ -421,7 +421,7 @@ namespace eVision.EasyDeepLearning
 			int __retVal;
 			var __retExceptionInfo = CsWrapper.ExternC.eVision_EasyDeepLearning_EDataset_AddImage_Integer32_eVision_EBaseROIConstRef_StringConstRef(this.InternalValue, out __retVal, img_internal, ref label_internal);
 			CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_AddImage_Integer32_eVision_EBaseROIConstRef_StringConstRef");
-			eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(__retExceptionInfo);
+			eVision.EException.CheckThrowFromIntPtr(__retExceptionInfo);
 			return __retVal;
 		}
 		
@@ -462,7 +462,7 @@ namespace eVision.EasyDeepLearning
 			int __retVal;
 			var __retExceptionInfo = CsWrapper.ExternC.eVision_EasyDeepLearning_EDataset_AddImage_Integer32_eVision_EBaseROIConstRef_Integer32_Integer32_Integer32_Integer32_eVision_ERegionConstRef(this.InternalValue, out __retVal, img_internal, originX, originY, width, height, mask_internal);
 			CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_AddImage_Integer32_eVision_EBaseROIConstRef_Integer32_Integer32_Integer32_Integer32_eVision_ERegionConstRef");
-			eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(__retExceptionInfo);
+			eVision.EException.CheckThrowFromIntPtr(__retExceptionInfo);
 			return __retVal;
 		}
 		
@@ -509,7 +509,7 @@ namespace eVision.EasyDeepLearning
 			int __retVal;
 			var __retExceptionInfo = CsWrapper.ExternC.eVision_EasyDeepLearning_EDataset_AddImage_Integer32_eVision_EBaseROIConstRef_Integer32_Integer32_Integer32_Integer32_eVision_ERegionConstRef_StringConstRef(this.InternalValue, out __retVal, img_internal, originX, originY, width, height, mask_internal, ref label_internal);
 			CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_AddImage_Integer32_eVision_EBaseROIConstRef_Integer32_Integer32_Integer32_Integer32_eVision_ERegionConstRef_StringConstRef");
-			eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(__retExceptionInfo);
+			eVision.EException.CheckThrowFromIntPtr(__retExceptionInfo);
 			return __retVal;
 		}
 		
@@ -530,7 +530,7 @@ namespace eVision.EasyDeepLearning
 			int __retVal;
 			var __retExceptionInfo = CsWrapper.ExternC.eVision_EasyDeepLearning_EDataset_AddImages_Integer32_StringConstRef(this.InternalValue, out __retVal, ref filter_internal);
 			CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_AddImages_Integer32_StringConstRef");
-			eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(__retExceptionInfo);
+			eVision.EException.CheckThrowFromIntPtr(__retExceptionInfo);
 			// The returned int is the native out value. The wrapper does not check it against the
 			// number of files.
 			return __retVal;
@@ -558,7 +558,7 @@ namespace eVision.EasyDeepLearning
 			int __retVal;
 			var __retExceptionInfo = CsWrapper.ExternC.eVision_EasyDeepLearning_EDataset_AddImages_Integer32_StringConstRef_StringConstRef(this.InternalValue, out __retVal, ref filter_internal, ref label_internal);
 			CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_AddImages_Integer32_StringConstRef_StringConstRef");
-			eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(__retExceptionInfo);
+			eVision.EException.CheckThrowFromIntPtr(__retExceptionInfo);
 			return __retVal;
 		}
 		
@@ -592,7 +592,7 @@ namespace eVision.EasyDeepLearning
 			int __retVal;
 			var __retExceptionInfo = CsWrapper.ExternC.eVision_EasyDeepLearning_EDataset_AddImages_Integer32_StringConstRef_Integer32_Integer32_Integer32_Integer32_eVision_ERegionConstRef(this.InternalValue, out __retVal, ref filter_internal, originX, originY, width, height, mask_internal);
 			CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_AddImages_Integer32_StringConstRef_Integer32_Integer32_Integer32_Integer32_eVision_ERegionConstRef");
-			eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(__retExceptionInfo);
+			eVision.EException.CheckThrowFromIntPtr(__retExceptionInfo);
 			return __retVal;
 		}
 		
@@ -632,7 +632,7 @@ namespace eVision.EasyDeepLearning
 			int __retVal;
 			var __retExceptionInfo = CsWrapper.ExternC.eVision_EasyDeepLearning_EDataset_AddImages_Integer32_StringConstRef_Integer32_Integer32_Integer32_Integer32_eVision_ERegionConstRef_StringConstRef(this.InternalValue, out __retVal, ref filter_internal, originX, originY, width, height, mask_internal, ref label_internal);
 			CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_AddImages_Integer32_StringConstRef_Integer32_Integer32_Integer32_Integer32_eVision_ERegionConstRef_StringConstRef");
-			eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(__retExceptionInfo);
+			eVision.EException.CheckThrowFromIntPtr(__retExceptionInfo);
 			return __retVal;
 		}
 		
@@ -663,7 +663,7 @@ namespace eVision.EasyDeepLearning
 			// ints are passed by value in the same order as the parameter list.
 			var __retExceptionInfo = CsWrapper.ExternC.eVision_EasyDeepLearning_EDataset_AddImagesFromCSV_Integer32_StringConstRef_Integer32_Integer32_Integer32_StringConstRef(this.InternalValue, out __retVal, ref csvFile_internal, imageColumn, labelColumn, skipLines, ref separator_internal);
 			CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_AddImagesFromCSV_Integer32_StringConstRef_Integer32_Integer32_Integer32_StringConstRef");
-			eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(__retExceptionInfo);
+			eVision.EException.CheckThrowFromIntPtr(__retExceptionInfo);
 			return __retVal;
 		}
 	}

@@ -40,7 +40,7 @@ namespace eVision.EasyDeepLearning
                 Int32 extcToReturn;
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_AddImagesFromCSV_Integer32_StringConstRef_Integer32_Integer32_Integer32(
-                    Value,
+                    InternalValue,
                     out extcToReturn, ref intcSvFile,imageColumn,labelColumn,skipLines);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_AddImagesFromCSV_Integer32_StringConstRef_Integer32_Integer32_Integer32");
                 
@@ -79,7 +79,7 @@ namespace eVision.EasyDeepLearning
                 Int32 extcToReturn;
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_AddImagesFromCSV_Integer32_StringConstRef_Integer32_Integer32(
-                    Value,
+                    InternalValue,
                     out extcToReturn, ref intcSvFile,imageColumn,labelColumn);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_AddImagesFromCSV_Integer32_StringConstRef_Integer32_Integer32");
                 
@@ -116,7 +116,7 @@ namespace eVision.EasyDeepLearning
                 Int32 extcToReturn;
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_AddImagesFromCSV_Integer32_StringConstRef_Integer32(
-                    Value,
+                    InternalValue,
                     out extcToReturn, ref intcSvFile,imageColumn);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_AddImagesFromCSV_Integer32_StringConstRef_Integer32");
                 
@@ -151,7 +151,7 @@ namespace eVision.EasyDeepLearning
                 Int32 extcToReturn;
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_AddImagesFromCSV_Integer32_StringConstRef(
-                    Value,
+                    InternalValue,
                     out extcToReturn, ref intcSvFile);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_AddImagesFromCSV_Integer32_StringConstRef");
                 
@@ -173,7 +173,7 @@ namespace eVision.EasyDeepLearning
                 
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_RemoveImage__Integer32(
-                    Value,imgId);
+                    InternalValue,imgId);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_RemoveImage__Integer32");
                 
                 EException.CheckThrowFromIntPtr(extcEx);
@@ -199,7 +199,7 @@ namespace eVision.EasyDeepLearning
                 Int32 extcToReturn;
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_GetNumImagesForFile_Integer32_StringConstRef_Const(
-                    Value,
+                    InternalValue,
                     out extcToReturn, ref intfilePath);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_GetNumImagesForFile_Integer32_StringConstRef_Const");
                 
@@ -218,7 +218,7 @@ namespace eVision.EasyDeepLearning
                 IntPtr extcToReturn;
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_GetImageCopy_eVision_EBaseROIUniquePtr_Integer32_Const(
-                    Value,
+                    InternalValue,
                     out extcToReturn,index);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_GetImageCopy_eVision_EBaseROIUniquePtr_Integer32_Const");
                 
@@ -255,7 +255,7 @@ namespace eVision.EasyDeepLearning
                 
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_GetImageCopy__Integer32_eVision_EBaseROIRef_Const(
-                    Value,index,intcimg);
+                    InternalValue,index,intcimg);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_GetImageCopy__Integer32_eVision_EBaseROIRef_Const");
                 
                 EException.CheckThrowFromIntPtr(extcEx);
@@ -271,7 +271,7 @@ namespace eVision.EasyDeepLearning
                 InternalString extcToReturn;
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_GetImagePath_String_Integer32_Const(
-                    Value,
+                    InternalValue,
                     out extcToReturn,index);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_GetImagePath_String_Integer32_Const");
                 // The returned native string is queued for deletion before the error check, so it
@@ -297,7 +297,7 @@ namespace eVision.EasyDeepLearning
                 bool extcToReturn;
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_IsImageFile_Boolean_Integer32_Const(
-                    Value,
+                    InternalValue,
                     out extcToReturn,index);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_IsImageFile_Boolean_Integer32_Const");
                 
@@ -319,7 +319,7 @@ namespace eVision.EasyDeepLearning
                 bool extcToReturn;
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_IsEmbeddedImage_Boolean_Integer32_Const(
-                    Value,
+                    InternalValue,
                     out extcToReturn,index);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_IsEmbeddedImage_Boolean_Integer32_Const");
                 
@@ -338,7 +338,7 @@ namespace eVision.EasyDeepLearning
                 InternalString extcToReturn;
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_GetImageLabel_String_Integer32_Const(
-                    Value,
+                    InternalValue,
                     out extcToReturn,index);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_GetImageLabel_String_Integer32_Const");
                 // Queued for deletion before the error check so the native string is freed on both
@@ -367,7 +367,7 @@ namespace eVision.EasyDeepLearning
                 
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_SetImageLabel__Integer32_StringConstRef(
-                    Value,index,ref intlabel);
+                    InternalValue,index,ref intlabel);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_SetImageLabel__Integer32_StringConstRef");
                 
                 EException.CheckThrowFromIntPtr(extcEx);
@@ -402,7 +402,7 @@ namespace eVision.EasyDeepLearning
                 
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_SetImageLabel__StringConstRef_StringConstRef(
-                    Value,ref intfilter,ref intlabel);
+                    InternalValue,ref intfilter,ref intlabel);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_SetImageLabel__StringConstRef_StringConstRef");
                 
                 EException.CheckThrowFromIntPtr(extcEx);
@@ -421,7 +421,7 @@ namespace eVision.EasyDeepLearning
                 
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_UnsetImageLabel__Integer32(
-                    Value,index);
+                    InternalValue,index);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_UnsetImageLabel__Integer32");
                 
                 EException.CheckThrowFromIntPtr(extcEx);
@@ -437,7 +437,7 @@ namespace eVision.EasyDeepLearning
                 bool extcToReturn;
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_HasLabel_Boolean_Integer32_Const(
-                    Value,
+                    InternalValue,
                     out extcToReturn,index);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_HasLabel_Boolean_Integer32_Const");
                 
@@ -466,7 +466,7 @@ namespace eVision.EasyDeepLearning
                 InternalStdVector extcToReturn;
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_GetImagesIndexesWithLabel_StdVectorNewUnsignedInteger32_StringConstRef_Const(
-                    Value,
+                    InternalValue,
                     out extcToReturn, ref intlabel);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_GetImagesIndexesWithLabel_StdVectorNewUnsignedInteger32_StringConstRef_Const");
                 // Disposal of the returned vector is registered before the error check, so the
@@ -510,7 +510,7 @@ namespace eVision.EasyDeepLearning
                 InternalStdVector extcToReturn;
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_GetImagesIndexesWithLabel_StdVectorNewUnsignedInteger32_Integer32_Const(
-                    Value,
+                    InternalValue,
                     out extcToReturn,labelIndex);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_GetImagesIndexesWithLabel_StdVectorNewUnsignedInteger32_Integer32_Const");
                 // Registered before the error check so the vector is released on the throwing path
@@ -555,7 +555,7 @@ namespace eVision.EasyDeepLearning
                 
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_AddLabel__StringConstRef(
-                    Value,ref intlabel);
+                    InternalValue,ref intlabel);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_AddLabel__StringConstRef");
                 
                 EException.CheckThrowFromIntPtr(extcEx);
@@ -574,7 +574,7 @@ namespace eVision.EasyDeepLearning
                 InternalString extcToReturn;
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_GetLabel_String_Integer32_Const(
-                    Value,
+                    InternalValue,
                     out extcToReturn,i);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_GetLabel_String_Integer32_Const");
                 // Freed by the scope on success and on error alike; the buffer must be decoded
@@ -603,7 +603,7 @@ namespace eVision.EasyDeepLearning
                 
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_SetLabel__Integer32_StringConstRef(
-                    Value,index,ref intlabel);
+                    InternalValue,index,ref intlabel);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_SetLabel__Integer32_StringConstRef");
                 
                 EException.CheckThrowFromIntPtr(extcEx);
@@ -623,7 +623,7 @@ namespace eVision.EasyDeepLearning
                 float extcToReturn;
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_GetLabelWeight_Float32_Integer32_Const(
-                    Value,
+                    InternalValue,
                     out extcToReturn,index);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_GetLabelWeight_Float32_Integer32_Const");
                 
@@ -645,7 +645,7 @@ namespace eVision.EasyDeepLearning
                 // The weight is passed by reference to match the native const-reference parameter;
                 // the caller's variable is a local copy, so the caller's value is not affected.
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_SetLabelWeight__Integer32_Float32ConstRef(
-                    Value,index,ref weight);
+                    InternalValue,index,ref weight);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_SetLabelWeight__Integer32_Float32ConstRef");
                 
                 EException.CheckThrowFromIntPtr(extcEx);
@@ -664,7 +664,7 @@ namespace eVision.EasyDeepLearning
                 // Passed by reference to match the native const-reference parameter; color is a
                 // by-value parameter here, so the caller's value is not touched.
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_SetLabelColor__Integer32_eVision_ERGBColorConstRef(
-                    Value,index,ref color);
+                    InternalValue,index,ref color);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_SetLabelColor__Integer32_eVision_ERGBColorConstRef");
                 
                 EException.CheckThrowFromIntPtr(extcEx);
@@ -680,7 +680,7 @@ namespace eVision.EasyDeepLearning
                 ERGBColor extcToReturn;
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_GetLabelColor_eVision_ERGBColor_Integer32_Const(
-                    Value,
+                    InternalValue,
                     out extcToReturn,index);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_GetLabelColor_eVision_ERGBColor_Integer32_Const");
                 
@@ -703,7 +703,7 @@ namespace eVision.EasyDeepLearning
                 
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_SetLabelOpacity__Integer32_NewUnsignedInteger8Const(
-                    Value,index,opacity);
+                    InternalValue,index,opacity);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_SetLabelOpacity__Integer32_NewUnsignedInteger8Const");
                 
                 EException.CheckThrowFromIntPtr(extcEx);
@@ -719,7 +719,7 @@ namespace eVision.EasyDeepLearning
                 byte extcToReturn;
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_GetLabelOpacity_NewUnsignedInteger8_Integer32_Const(
-                    Value,
+                    InternalValue,
                     out extcToReturn,index);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_GetLabelOpacity_NewUnsignedInteger8_Integer32_Const");
                 
@@ -747,7 +747,7 @@ namespace eVision.EasyDeepLearning
                 
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_RemoveLabel__StringConstRef(
-                    Value,ref intlabel);
+                    InternalValue,ref intlabel);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_RemoveLabel__StringConstRef");
                 
                 EException.CheckThrowFromIntPtr(extcEx);
@@ -766,7 +766,7 @@ namespace eVision.EasyDeepLearning
                 
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_RemoveLabel__Integer32(
-                    Value,labelId);
+                    InternalValue,labelId);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_RemoveLabel__Integer32");
                 
                 EException.CheckThrowFromIntPtr(extcEx);
@@ -797,7 +797,7 @@ namespace eVision.EasyDeepLearning
                 
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_SetSegmentationMap__Integer32_eVision_EROIBW16ConstRef(
-                    Value,imageIndex,intcsegmentationMap);
+                    InternalValue,imageIndex,intcsegmentationMap);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_SetSegmentationMap__Integer32_eVision_EROIBW16ConstRef");
                 
                 EException.CheckThrowFromIntPtr(extcEx);
@@ -813,7 +813,7 @@ namespace eVision.EasyDeepLearning
                 IntPtr extcToReturn;
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_GetSegmentationMap_eVision_EImageBW16_Integer32_Const(
-                    Value,
+                    InternalValue,
                     out extcToReturn,imageIndex);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_GetSegmentationMap_eVision_EImageBW16_Integer32_Const");
                 
@@ -839,7 +839,7 @@ namespace eVision.EasyDeepLearning
                 
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_UnsetSegmentation__Integer32(
-                    Value,imageIndex);
+                    InternalValue,imageIndex);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_UnsetSegmentation__Integer32");
                 
                 EException.CheckThrowFromIntPtr(extcEx);
@@ -855,7 +855,7 @@ namespace eVision.EasyDeepLearning
                 
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_ResetSegmentation__Integer32(
-                    Value,imageIndex);
+                    InternalValue,imageIndex);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_ResetSegmentation__Integer32");
                 
                 EException.CheckThrowFromIntPtr(extcEx);
@@ -887,7 +887,7 @@ namespace eVision.EasyDeepLearning
                 
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_AddRegionToSegment__Integer32_Integer32_eVision_ERegionConstRef(
-                    Value,imageIndex,segmentationLabelIndex,intcregion);
+                    InternalValue,imageIndex,segmentationLabelIndex,intcregion);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_AddRegionToSegment__Integer32_Integer32_eVision_ERegionConstRef");
                 
                 EException.CheckThrowFromIntPtr(extcEx);
@@ -925,7 +925,7 @@ namespace eVision.EasyDeepLearning
                 
                 
                 IntPtr extcEx = ExternC.eVision_EasyDeepLearning_EDataset_AddRegionToSegment__Integer32_StringConstRef_eVision_ERegionConstRef(
-                    Value,imageIndex,ref intlabel,intcregion);
+                    InternalValue,imageIndex,ref intlabel,intcregion);
                 WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDataset_AddRegionToSegment__Integer32_StringConstRef_eVision_ERegionConstRef");
                 
                 EException.CheckThrowFromIntPtr(extcEx);

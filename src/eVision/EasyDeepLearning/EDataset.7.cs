@@ -413,7 +413,7 @@ namespace eVision.EasyDeepLearning
 					// and the owner "this" tie the returned dataset to this one, so each read
 					// builds a new wrapper over whatever handle the native side reports at that
 					// moment.
-					return GetAsWrappedObject<eVision.EasyDeepLearning.EDataset>(textDataset, true, this);
+					return GetAsWrappedObject(textDataset, true, this);
 				}
 			}
 		}
@@ -435,7 +435,7 @@ namespace eVision.EasyDeepLearning
 					EException.CheckThrowFromIntPtr(extcResult__);
 					// Wrapped the same way as TextDataset, with this dataset passed as owner.
 					// Callers should not assume two reads return the same wrapper instance.
-					return GetAsWrappedObject<eVision.EasyDeepLearning.EDataset>(textOrientationDataset, true, this);
+					return GetAsWrappedObject(textOrientationDataset, true, this);
 				}
 			}
 		}

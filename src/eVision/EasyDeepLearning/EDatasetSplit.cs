@@ -618,7 +618,7 @@ namespace eVision.EasyDeepLearning {
         /// Load dataset split from file.
         /// </summary>
         /// <param name="serializer">Serializer.</param>
-        public void Load(eVision.EasyDeepLearning.ESerializer serializer)
+        public void Load(eVision.ESerializer serializer)
         {
             using(new DranelorDeleter())
             {
@@ -665,7 +665,7 @@ namespace eVision.EasyDeepLearning {
         /// Save dataset split to an already opened file.
         /// </summary>
         /// <param name="serializer">Serializer.</param>
-        public void Save(eVision.EasyDeepLearning.ESerializer serializer)
+        public void Save(eVision.ESerializer serializer)
         {
             using(new DranelorDeleter())
             {

@@ -432,7 +432,7 @@ namespace eVision.EasyDeepLearning {
         CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_CopyTo__eVision_EasyDeepLearning_EDeepLearningExecutionSettingsRef_Const");
         IntPtr extcToReturn = CsWrapper.ExternC.eVision_EasyDeepLearning_EDeepLearningExecutionSettings_CopyTo__eVision_EasyDeepLearning_EDeepLearningExecutionSettingsRef_Const(InternalValue, extc_other);
         CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_CopyTo__eVision_EasyDeepLearning_EDeepLearningExecutionSettingsRef_Const");
-        eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(extcToReturn);
+        eVision.EException.CheckThrowFromIntPtr(extcToReturn);
 
       }
     }
@@ -453,7 +453,7 @@ namespace eVision.EasyDeepLearning {
         CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_Load__StringConstRef");
         IntPtr extcToReturn = CsWrapper.ExternC.eVision_EasyDeepLearning_EDeepLearningExecutionSettings_Load__StringConstRef(InternalValue, ref extc_filePath);
         CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_Load__StringConstRef");
-        eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(extcToReturn);
+        eVision.EException.CheckThrowFromIntPtr(extcToReturn);
 
       }
     }
@@ -461,7 +461,7 @@ namespace eVision.EasyDeepLearning {
 
     \param [in]   serializer:     Serializer
     */
-    virtual public void Load(eVision.EasyDeepLearning.ESerializer serializer) {
+    virtual public void Load(eVision.ESerializer serializer) {
       // A null serializer is passed on as a zero pointer without a managed check. Whether that is
       // accepted is decided by the native call.
       using (CsWrapper.DranelorDeleter dranelorDeleter = new CsWrapper.DranelorDeleter()) {
@@ -475,7 +475,7 @@ namespace eVision.EasyDeepLearning {
         CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_Load__eVision_ESerializerPtr");
         IntPtr extcToReturn = CsWrapper.ExternC.eVision_EasyDeepLearning_EDeepLearningExecutionSettings_Load__eVision_ESerializerPtr(InternalValue, extc_serializer);
         CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_Load__eVision_ESerializerPtr");
-        eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(extcToReturn);
+        eVision.EException.CheckThrowFromIntPtr(extcToReturn);
 
       }
     }
@@ -494,7 +494,7 @@ namespace eVision.EasyDeepLearning {
         CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_Save__StringConstRef");
         IntPtr extcToReturn = CsWrapper.ExternC.eVision_EasyDeepLearning_EDeepLearningExecutionSettings_Save__StringConstRef(InternalValue, ref extc_filePath);
         CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_Save__StringConstRef");
-        eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(extcToReturn);
+        eVision.EException.CheckThrowFromIntPtr(extcToReturn);
 
       }
     }
@@ -502,7 +502,7 @@ namespace eVision.EasyDeepLearning {
 
     \param [in]   serializer:     Serializer
     */
-    virtual public void Save(eVision.EasyDeepLearning.ESerializer serializer) {
+    virtual public void Save(eVision.ESerializer serializer) {
       // As with Load, a null serializer reaches the native call as a zero pointer.
       using (CsWrapper.DranelorDeleter dranelorDeleter = new CsWrapper.DranelorDeleter()) {
 
@@ -515,7 +515,7 @@ namespace eVision.EasyDeepLearning {
         CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_Save__eVision_ESerializerPtr");
         IntPtr extcToReturn = CsWrapper.ExternC.eVision_EasyDeepLearning_EDeepLearningExecutionSettings_Save__eVision_ESerializerPtr(InternalValue, extc_serializer);
         CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_Save__eVision_ESerializerPtr");
-        eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(extcToReturn);
+        eVision.EException.CheckThrowFromIntPtr(extcToReturn);
 
       }
     }
@@ -531,7 +531,7 @@ namespace eVision.EasyDeepLearning {
         // The returned string is registered for release before the status check, so its buffer is
         // freed even when the check throws.
         dranelorDeleter.AddForDeletion(extc_stringToReturn);
-        eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(extcToReturn);
+        eVision.EException.CheckThrowFromIntPtr(extcToReturn);
         // The native buffer holds UTF-8 text. It is copied into a managed string before the using
         // block frees that buffer.
         System.String stringToReturn = CsWrapper.StringHandler.PtrToStringUtf8(extc_stringToReturn.Buffer);
@@ -545,7 +545,7 @@ namespace eVision.EasyDeepLearning {
         IntPtr extc_deviceToReturn;
         IntPtr extcToReturn = CsWrapper.ExternC.eVision_EasyDeepLearning_EDeepLearningExecutionSettings_GetAvailableDevice_eVision_EasyDeepLearning_EDeepLearningDevice_Integer32_Const(InternalValue, out extc_deviceToReturn, i);
         CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_GetAvailableDevice_eVision_EasyDeepLearning_EDeepLearningDevice_Integer32_Const");
-        eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(extcToReturn);
+        eVision.EException.CheckThrowFromIntPtr(extcToReturn);
         // Passing true selects the managed path, so the returned device owns its native object and
         // the parent argument is not used.
         eVision.EasyDeepLearning.EDeepLearningDevice deviceToReturn = eVision.EasyDeepLearning.EDeepLearningDevice.GetAsWrappedObject(extc_deviceToReturn, true, this);
@@ -571,7 +571,7 @@ namespace eVision.EasyDeepLearning {
         CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_SetDevice__eVision_EasyDeepLearning_EDeepLearningDeviceConstRef");
         IntPtr extcToReturn = CsWrapper.ExternC.eVision_EasyDeepLearning_EDeepLearningExecutionSettings_SetDevice__eVision_EasyDeepLearning_EDeepLearningDeviceConstRef(InternalValue, extc_device);
         CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_SetDevice__eVision_EasyDeepLearning_EDeepLearningDeviceConstRef");
-        eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(extcToReturn);
+        eVision.EException.CheckThrowFromIntPtr(extcToReturn);
 
       }
     }
@@ -585,7 +585,7 @@ namespace eVision.EasyDeepLearning {
         IntPtr extc_outputDevice;
         IntPtr extcToReturn = CsWrapper.ExternC.eVision_EasyDeepLearning_EDeepLearningExecutionSettings_GetDevice_eVision_EasyDeepLearning_EDeepLearningDevice_Integer32_Const(InternalValue, out extc_outputDevice, i);
         CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_GetDevice_eVision_EasyDeepLearning_EDeepLearningDevice_Integer32_Const");
-        eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(extcToReturn);
+        eVision.EException.CheckThrowFromIntPtr(extcToReturn);
         eVision.EasyDeepLearning.EDeepLearningDevice outputDevice = eVision.EasyDeepLearning.EDeepLearningDevice.GetAsWrappedObject(extc_outputDevice, true, this);
         return outputDevice;
 
@@ -598,7 +598,7 @@ namespace eVision.EasyDeepLearning {
         IntPtr extc_outputDevice;
         IntPtr extcToReturn = CsWrapper.ExternC.eVision_EasyDeepLearning_EDeepLearningExecutionSettings_GetDevice_eVision_EasyDeepLearning_EDeepLearningDevice_Const(InternalValue, out extc_outputDevice);
         CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_GetDevice_eVision_EasyDeepLearning_EDeepLearningDevice_Const");
-        eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(extcToReturn);
+        eVision.EException.CheckThrowFromIntPtr(extcToReturn);
         eVision.EasyDeepLearning.EDeepLearningDevice outputDevice = eVision.EasyDeepLearning.EDeepLearningDevice.GetAsWrappedObject(extc_outputDevice, true, this);
         return outputDevice;
 
@@ -614,7 +614,7 @@ namespace eVision.EasyDeepLearning {
         IntPtr extcToReturn = CsWrapper.ExternC.eVision_EasyDeepLearning_EDeepLearningExecutionSettings_GetAvailableEngineName_String_Integer32(out extc_name, id);
         CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_GetAvailableEngineName_String_Integer32");
         dranelorDeleter.AddForDeletion(extc_name);
-        eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(extcToReturn);
+        eVision.EException.CheckThrowFromIntPtr(extcToReturn);
         System.String name = CsWrapper.StringHandler.PtrToStringUtf8(extc_name.Buffer);
         return name;
       }
@@ -637,10 +637,10 @@ namespace eVision.EasyDeepLearning {
         // The vector release is deferred into the same using block, so it also runs when the
         // status check below throws.
         dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer( () => {extc_devicesToReturn.Dispose();} ));
-        eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(extcToReturn);
+        eVision.EException.CheckThrowFromIntPtr(extcToReturn);
         // The list capacity uses the native size, cast to int. Reading stops at that same size.
         List<eVision.EasyDeepLearning.EDeepLearningDevice > devicesToReturn = new List<eVision.EasyDeepLearning.EDeepLearningDevice >((int)extc_devicesToReturn.Size);
-        for (int extc_devicesToReturn_i  = 0; extc_devicesToReturn_i < extc_devicesToReturn.Size; ++extc_devicesToReturn_i ) {
+        for (int extc_devicesToReturn_i  = 0; extc_devicesToReturn_i < (int)extc_devicesToReturn.Size; ++extc_devicesToReturn_i ) {
           eVision.EasyDeepLearning.EDeepLearningDevice item;
           // Each element is a native pointer, so element i sits at offset i times the pointer
           // size. For example, with 8-byte pointers element 3 is read at offset 24.
@@ -665,7 +665,7 @@ namespace eVision.EasyDeepLearning {
           IntPtr extcToReturn = CsWrapper.ExternC.eVision_EasyDeepLearning_EDeepLearningExecutionSettings_GetEngine_String_Const(InternalValue, out extc_engineToReturn);
           CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_GetEngine_String_Const");
           dranelorDeleter.AddForDeletion(extc_engineToReturn);
-          eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(extcToReturn);
+          eVision.EException.CheckThrowFromIntPtr(extcToReturn);
           System.String engineToReturn = CsWrapper.StringHandler.PtrToStringUtf8(extc_engineToReturn.Buffer);
           return engineToReturn;
         }
@@ -683,7 +683,7 @@ namespace eVision.EasyDeepLearning {
           IntPtr extcToReturn = CsWrapper.ExternC.eVision_EasyDeepLearning_EDeepLearningExecutionSettings_SetEngine__StringConstRef(InternalValue, ref extc__value);
           CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_SetEngine__StringConstRef");
 
-          eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(extcToReturn);
+          eVision.EException.CheckThrowFromIntPtr(extcToReturn);
         }
       }
     }
@@ -696,7 +696,7 @@ namespace eVision.EasyDeepLearning {
           eVision.EasyDeepLearning.EDeepLearningInferencePrecision extc_valueToBeSet;
           IntPtr extcToReturn = CsWrapper.ExternC.eVision_EasyDeepLearning_EDeepLearningExecutionSettings_GetInferencePrecision_eVision_EasyDeepLearning_EDeepLearningInferencePrecision_Const(InternalValue, out extc_valueToBeSet);
           CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_GetInferencePrecision_eVision_EasyDeepLearning_EDeepLearningInferencePrecision_Const");
-          eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(extcToReturn);
+          eVision.EException.CheckThrowFromIntPtr(extcToReturn);
           return extc_valueToBeSet;
 
         }
@@ -707,7 +707,7 @@ namespace eVision.EasyDeepLearning {
           CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_SetInferencePrecision__eVision_EasyDeepLearning_EDeepLearningInferencePrecision");
           IntPtr extcToReturn = CsWrapper.ExternC.eVision_EasyDeepLearning_EDeepLearningExecutionSettings_SetInferencePrecision__eVision_EasyDeepLearning_EDeepLearningInferencePrecision(InternalValue, value);
           CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_SetInferencePrecision__eVision_EasyDeepLearning_EDeepLearningInferencePrecision");
-          eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(extcToReturn);
+          eVision.EException.CheckThrowFromIntPtr(extcToReturn);
         }
       }
     }
@@ -719,7 +719,7 @@ namespace eVision.EasyDeepLearning {
           int extc_numberOfAvailableDevices;
           IntPtr extcToReturn = CsWrapper.ExternC.eVision_EasyDeepLearning_EDeepLearningExecutionSettings_GetNumAvailableDevices_Integer32_Const(InternalValue, out extc_numberOfAvailableDevices);
           CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_GetNumAvailableDevices_Integer32_Const");
-          eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(extcToReturn);
+          eVision.EException.CheckThrowFromIntPtr(extcToReturn);
           int numberOfAvailableDevices = extc_numberOfAvailableDevices;
           return numberOfAvailableDevices;
         }
@@ -738,9 +738,9 @@ namespace eVision.EasyDeepLearning {
           IntPtr extcToReturn = CsWrapper.ExternC.eVision_EasyDeepLearning_EDeepLearningExecutionSettings_GetAvailableDevices_StdVectoreVision_EasyDeepLearning_EDeepLearningDevice_Const(InternalValue, out extc_availableDevices);
           CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_GetAvailableDevices_StdVectoreVision_EasyDeepLearning_EDeepLearningDevice_Const");
           dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer( () => {extc_availableDevices.Dispose();} ));
-          eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(extcToReturn);
+          eVision.EException.CheckThrowFromIntPtr(extcToReturn);
           List<eVision.EasyDeepLearning.EDeepLearningDevice > availableDevices = new List<eVision.EasyDeepLearning.EDeepLearningDevice >((int)extc_availableDevices.Size);
-          for (int extc_availableDevices_i  = 0; extc_availableDevices_i < extc_availableDevices.Size; ++extc_availableDevices_i ) {
+          for (int extc_availableDevices_i  = 0; extc_availableDevices_i < (int)extc_availableDevices.Size; ++extc_availableDevices_i ) {
             eVision.EasyDeepLearning.EDeepLearningDevice item;
             IntPtr extc_item = Marshal.ReadIntPtr(extc_availableDevices.Buffer + extc_availableDevices_i *IntPtr.Size);
             // Devices are wrapped as Managed, so this instance is passed as parent but not kept by
@@ -761,7 +761,7 @@ namespace eVision.EasyDeepLearning {
           int extc_numberOfDevices;
           IntPtr extcToReturn = CsWrapper.ExternC.eVision_EasyDeepLearning_EDeepLearningExecutionSettings_GetNumDevices_Integer32_Const(InternalValue, out extc_numberOfDevices);
           CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_GetNumDevices_Integer32_Const");
-          eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(extcToReturn);
+          eVision.EException.CheckThrowFromIntPtr(extcToReturn);
           int numberOfDevices = extc_numberOfDevices;
           return numberOfDevices;
         }
@@ -786,7 +786,7 @@ namespace eVision.EasyDeepLearning {
           IntPtr extcToReturn = CsWrapper.ExternC.eVision_EasyDeepLearning_EDeepLearningExecutionSettings_SetDeviceByName__StringConstRef(InternalValue, ref extc__value);
           CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_SetDeviceByName__StringConstRef");
 
-          eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(extcToReturn);
+          eVision.EException.CheckThrowFromIntPtr(extcToReturn);
         }
       }
     }
@@ -801,7 +801,7 @@ namespace eVision.EasyDeepLearning {
           CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_SetDeviceById__Integer32");
           IntPtr extcToReturn = CsWrapper.ExternC.eVision_EasyDeepLearning_EDeepLearningExecutionSettings_SetDeviceById__Integer32(InternalValue, value);
           CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_SetDeviceById__Integer32");
-          eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(extcToReturn);
+          eVision.EException.CheckThrowFromIntPtr(extcToReturn);
         }
       }
     }
@@ -818,9 +818,9 @@ namespace eVision.EasyDeepLearning {
           IntPtr extcToReturn = CsWrapper.ExternC.eVision_EasyDeepLearning_EDeepLearningExecutionSettings_GetDevices_StdVectoreVision_EasyDeepLearning_EDeepLearningDevice_Const(InternalValue, out extc_devices);
           CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_GetDevices_StdVectoreVision_EasyDeepLearning_EDeepLearningDevice_Const");
           dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer( () => {extc_devices.Dispose();} ));
-          eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(extcToReturn);
+          eVision.EException.CheckThrowFromIntPtr(extcToReturn);
           List<eVision.EasyDeepLearning.EDeepLearningDevice > devices = new List<eVision.EasyDeepLearning.EDeepLearningDevice >((int)extc_devices.Size);
-          for (int extc_devices_i  = 0; extc_devices_i < extc_devices.Size; ++extc_devices_i ) {
+          for (int extc_devices_i  = 0; extc_devices_i < (int)extc_devices.Size; ++extc_devices_i ) {
             eVision.EasyDeepLearning.EDeepLearningDevice item;
             IntPtr extc_item = Marshal.ReadIntPtr(extc_devices.Buffer + extc_devices_i *IntPtr.Size);
             item = eVision.EasyDeepLearning.EDeepLearningDevice.GetAsWrappedObject(extc_item, true, this);
@@ -840,7 +840,7 @@ namespace eVision.EasyDeepLearning {
           // native pointer is read when the vector is filled.
           CsWrapper.InternalStdVector extc_value = new CsWrapper.InternalStdVector(value);
           dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer( () => {extc_value.Dispose();} ));
-          for (int value_corrected2extc = 0; value_corrected2extc < extc_value.Size; ++value_corrected2extc) {
+          for (int value_corrected2extc = 0; value_corrected2extc < (int)extc_value.Size; ++value_corrected2extc) {
             // Only the pointers are copied. The native call receives references to the devices'
             // native objects, not managed wrappers.
             Marshal.WriteIntPtr(extc_value.Buffer + value_corrected2extc * IntPtr.Size, value[value_corrected2extc].InternalValue);
@@ -848,7 +848,7 @@ namespace eVision.EasyDeepLearning {
           CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_SetDevices__StdVectoreVision_EasyDeepLearning_EDeepLearningDeviceConstRef");
           IntPtr extcToReturn = CsWrapper.ExternC.eVision_EasyDeepLearning_EDeepLearningExecutionSettings_SetDevices__StdVectoreVision_EasyDeepLearning_EDeepLearningDeviceConstRef(InternalValue, ref extc_value);
           CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_SetDevices__StdVectoreVision_EasyDeepLearning_EDeepLearningDeviceConstRef");
-          eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(extcToReturn);
+          eVision.EException.CheckThrowFromIntPtr(extcToReturn);
 
         }
       }
@@ -863,7 +863,7 @@ namespace eVision.EasyDeepLearning {
           int extc_batchsize;
           IntPtr extcToReturn = CsWrapper.ExternC.eVision_EasyDeepLearning_EDeepLearningExecutionSettings_GetBatchSize_NewInteger32_Const(InternalValue, out extc_batchsize);
           CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_GetBatchSize_NewInteger32_Const");
-          eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(extcToReturn);
+          eVision.EException.CheckThrowFromIntPtr(extcToReturn);
           int batchsize = extc_batchsize;
           return batchsize;
 
@@ -875,7 +875,7 @@ namespace eVision.EasyDeepLearning {
           CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_SetBatchSize__NewInteger32");
           IntPtr extcToReturn = CsWrapper.ExternC.eVision_EasyDeepLearning_EDeepLearningExecutionSettings_SetBatchSize__NewInteger32(InternalValue, value);
           CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_SetBatchSize__NewInteger32");
-          eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(extcToReturn);
+          eVision.EException.CheckThrowFromIntPtr(extcToReturn);
         }
       }
     }
@@ -889,7 +889,7 @@ namespace eVision.EasyDeepLearning {
           bool extc_optimize;
           IntPtr extcToReturn = CsWrapper.ExternC.eVision_EasyDeepLearning_EDeepLearningExecutionSettings_GetOptimizeBatchSize_Boolean_Const(InternalValue, out extc_optimize);
           CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_GetOptimizeBatchSize_Boolean_Const");
-          eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(extcToReturn);
+          eVision.EException.CheckThrowFromIntPtr(extcToReturn);
           bool optimize = extc_optimize;
           return optimize;
 
@@ -901,7 +901,7 @@ namespace eVision.EasyDeepLearning {
           CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_SetOptimizeBatchSize__Boolean");
           IntPtr extcToReturn = CsWrapper.ExternC.eVision_EasyDeepLearning_EDeepLearningExecutionSettings_SetOptimizeBatchSize__Boolean(InternalValue, value);
           CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_SetOptimizeBatchSize__Boolean");
-          eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(extcToReturn);
+          eVision.EException.CheckThrowFromIntPtr(extcToReturn);
         }
       }
     }
@@ -915,7 +915,7 @@ namespace eVision.EasyDeepLearning {
           int extc_numberOfAvailableEngines;
           IntPtr extcToReturn = CsWrapper.ExternC.eVision_EasyDeepLearning_EDeepLearningExecutionSettings_GetNumAvailableEngines_Integer32(out extc_numberOfAvailableEngines);
           CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_GetNumAvailableEngines_Integer32");
-          eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(extcToReturn);
+          eVision.EException.CheckThrowFromIntPtr(extcToReturn);
           int numberOfAvailableEngines = extc_numberOfAvailableEngines;
           return numberOfAvailableEngines;
         }
@@ -931,9 +931,9 @@ namespace eVision.EasyDeepLearning {
           IntPtr extcToReturn = CsWrapper.ExternC.eVision_EasyDeepLearning_EDeepLearningExecutionSettings_GetAvailableEngines_StdVectorString(out extc_availableEngines);
           CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyDeepLearning_EDeepLearningExecutionSettings_GetAvailableEngines_StdVectorString");
           dranelorDeleter.AddForDeletion(new CsWrapper.DelayedDisposer( () => {extc_availableEngines.Dispose();} ));
-          eVision.EasyDeepLearning.EException.CheckThrowFromIntPtr(extcToReturn);
+          eVision.EException.CheckThrowFromIntPtr(extcToReturn);
           List<System.String > availableEngines = new List<System.String >((int)extc_availableEngines.Size);
-          for (int extc_availableEngines_i  = 0; extc_availableEngines_i < extc_availableEngines.Size; ++extc_availableEngines_i ) {
+          for (int extc_availableEngines_i  = 0; extc_availableEngines_i < (int)extc_availableEngines.Size; ++extc_availableEngines_i ) {
             System.String item;
             // Strings in this vector are stored inline as InternalString structs, not as pointers.
             // The stride is therefore the marshaled struct size, and the address is computed in

@@ -18,7 +18,7 @@ namespace eVision.EasyDeepLearning
     /// <p>Typically, you need to call in the following order: create the tool, set the image cache size (for training), train, and save the tool. After this step, you can use the tool in an inference context, by loading it, and creating an execution context based on its settings.</p>
     /// \ingroup deepLearning
     /// </summary>
-    #if !NET_FRAMEWORK
+    #if !NETFRAMEWORK
     [System.Runtime.Versioning.SupportedOSPlatform("windows")]
     #endif
     public abstract class EDeepLearningTool : CsWrapper.WrappedClass

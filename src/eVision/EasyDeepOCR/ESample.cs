@@ -515,7 +515,7 @@ namespace eVision.EasyDeepOCR
                 InternalStdVector extc_texts = new InternalStdVector(texts);
                 deleter.AddForDeletion(new DelayedDisposer(() => { extc_texts.Dispose(); }));
 
-                for (int i = 0; i < extc_texts.Size; i++)
+                for (int i = 0; i < (int)extc_texts.Size; i++)
                     Marshal.WriteIntPtr(extc_texts.Buffer, i * IntPtr.Size, texts[i].InternalValue);
 
                 WrapperLogger.Debug("Performing call to eVision_EasyDeepOCR_ESample_CTor_ESample__StringConstRef_StdVectoreVision_EasyDeepOCR_ETextConstRef");
@@ -624,7 +624,7 @@ namespace eVision.EasyDeepOCR
                 InternalStdVector extc_texts = new InternalStdVector(texts);
                 deleter.AddForDeletion(new DelayedDisposer(() => { extc_texts.Dispose(); }));
 
-                for (int i = 0; i < extc_texts.Size; i++)
+                for (int i = 0; i < (int)extc_texts.Size; i++)
                     Marshal.WriteIntPtr(extc_texts.Buffer, i * IntPtr.Size, texts[i].InternalValue);
 
                 WrapperLogger.Debug("Performing call to eVision_EasyDeepOCR_ESample_CTor_ESample__StringConstRef_eVision_ERegionConstRef_StdVectoreVision_EasyDeepOCR_ETextConstRef");
@@ -1014,8 +1014,8 @@ namespace eVision.EasyDeepOCR
                     deleter.AddForDeletion(new DelayedDisposer(() => { extcToReturn.Dispose(); }));
                     EException.CheckThrowFromIntPtr(handler);
 
-                    var cshToReturn = new List<EText>(extcToReturn.Size);
-                    for (int i = 0; i < extcToReturn.Size; i++)
+                    var cshToReturn = new List<EText>((int)extcToReturn.Size);
+                    for (int i = 0; i < (int)extcToReturn.Size; i++)
                     {
                         // Each element is taken over as a new Managed wrapper; manageObject true
                         // means the element must not already have a wrapper, or the check in
@@ -1038,7 +1038,7 @@ namespace eVision.EasyDeepOCR
                     InternalStdVector extc_value = new InternalStdVector(value);
                     deleter.AddForDeletion(new DelayedDisposer(() => { extc_value.Dispose(); }));
 
-                    for (int i = 0; i < extc_value.Size; i++)
+                    for (int i = 0; i < (int)extc_value.Size; i++)
                         Marshal.WriteIntPtr(extc_value.Buffer, i * IntPtr.Size, value[i].InternalValue);
 
                     WrapperLogger.Debug("Performing call to eVision_EasyDeepOCR_ESample_SetTexts__StdVectoreVision_EasyDeepOCR_ETextConstRef");

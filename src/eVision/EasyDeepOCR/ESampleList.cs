@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Runtime.InteropServices;
 using eVision;
-using eVision.Internal;
 using System.Diagnostics.CodeAnalysis;
 
 namespace eVision.EasyDeepOCR

@@ -2857,7 +2857,7 @@ namespace eVision.EasyDeepOCR
     /// Gets/Sets the topology.
     /// </summary>
     /// <remarks>If the location and recognition tools are optimized, setting the topology will result in the ETextReader being in an uninitialized state. <see cref="ETextReader.WrappedClass.IsEqual">IsEqual</see> will also fail.</remarks>
-    public eVision.EasyDeepOCR.ETopology Topology
+    public eVision.ETopology Topology
     {
       get
       {

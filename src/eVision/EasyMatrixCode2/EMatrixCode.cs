@@ -16,7 +16,7 @@ namespace eVision.EasyMatrixCode2 {
 		/// holds its function pointer. A delegate created per call could be collected and leave
 		/// native code calling into freed memory.
 		/// </summary>
-		private static LifeCycleCallbackFunction savedLifeCycleCallback = new LifeCycleCallbackFunction(LifeCycleCallback);
+		private static LifeCycleCallbackFunction savedLifeCycleCallback = new LifeCycleCallbackFunction((self, event_) => (int)LifeCycleCallback(self, event_));
 		/// <summary>
 		/// Serialises the read-then-assign of the native external object in the non-managing wrap
 		/// path. Without it, two threads wrapping the same native pointer could each create a
@@ -585,7 +585,7 @@ namespace eVision.EasyMatrixCode2 {
 		public ECellColor GetCellColor(int x, int y) {
 			using (new CsWrapper.DranelorDeleter()) {
 				WrapperLogger.Debug("Performing call to eVision_EasyMatrixCode2_EMatrixCode_GetCellColor_eVision_ECellColor_NewInteger32_NewInteger32_Const");
-				IntPtr cApiResult = ExternC.eVision_EasyMatrixCode2_EMatrixCode_GetCellColor_eVision_ECellColor_NewInteger32_NewInteger32_Const(InternalValue, out eVision.EasyMatrixCode2.ECellColor _out__result, x, y);
+				IntPtr cApiResult = ExternC.eVision_EasyMatrixCode2_EMatrixCode_GetCellColor_eVision_ECellColor_NewInteger32_NewInteger32_Const(InternalValue, out eVision.ECellColor _out__result, x, y);
 				WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCode_GetCellColor_eVision_ECellColor_NewInteger32_NewInteger32_Const");
 
 				EException.CheckThrowFromIntPtr(cApiResult);
@@ -597,7 +597,7 @@ namespace eVision.EasyMatrixCode2 {
 		public ECellColor GetCellColor(EMatrixPosition position) {
 			using (new CsWrapper.DranelorDeleter()) {
 				WrapperLogger.Debug("Performing call to eVision_EasyMatrixCode2_EMatrixCode_GetCellColor_eVision_ECellColor_eVision_EMatrixPosition_Const");
-				IntPtr cApiResult = ExternC.eVision_EasyMatrixCode2_EMatrixCode_GetCellColor_eVision_ECellColor_eVision_EMatrixPosition_Const(InternalValue, out eVision.EasyMatrixCode2.ECellColor _out__result, position);
+				IntPtr cApiResult = ExternC.eVision_EasyMatrixCode2_EMatrixCode_GetCellColor_eVision_ECellColor_eVision_EMatrixPosition_Const(InternalValue, out eVision.ECellColor _out__result, position);
 				WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCode_GetCellColor_eVision_ECellColor_eVision_EMatrixPosition_Const");
 
 				EException.CheckThrowFromIntPtr(cApiResult);
@@ -613,7 +613,7 @@ namespace eVision.EasyMatrixCode2 {
 		public ECellColor GetCellCorrectedColor(int x, int y) {
 			using (new CsWrapper.DranelorDeleter()) {
 				WrapperLogger.Debug("Performing call to eVision_EasyMatrixCode2_EMatrixCode_GetCellCorrectedColor_eVision_ECellColor_NewInteger32_NewInteger32_Const");
-				IntPtr cApiResult = ExternC.eVision_EasyMatrixCode2_EMatrixCode_GetCellCorrectedColor_eVision_ECellColor_NewInteger32_NewInteger32_Const(InternalValue, out eVision.EasyMatrixCode2.ECellColor _out__result, x, y);
+				IntPtr cApiResult = ExternC.eVision_EasyMatrixCode2_EMatrixCode_GetCellCorrectedColor_eVision_ECellColor_NewInteger32_NewInteger32_Const(InternalValue, out eVision.ECellColor _out__result, x, y);
 				WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCode_GetCellCorrectedColor_eVision_ECellColor_NewInteger32_NewInteger32_Const");
 
 				EException.CheckThrowFromIntPtr(cApiResult);
@@ -625,7 +625,7 @@ namespace eVision.EasyMatrixCode2 {
 		public ECellColor GetCellCorrectedColor(EMatrixPosition position) {
 			using (new CsWrapper.DranelorDeleter()) {
 				WrapperLogger.Debug("Performing call to eVision_EasyMatrixCode2_EMatrixCode_GetCellCorrectedColor_eVision_ECellColor_eVision_EMatrixPosition_Const");
-				IntPtr cApiResult = ExternC.eVision_EasyMatrixCode2_EMatrixCode_GetCellCorrectedColor_eVision_ECellColor_eVision_EMatrixPosition_Const(InternalValue, out eVision.EasyMatrixCode2.ECellColor _out__result, position);
+				IntPtr cApiResult = ExternC.eVision_EasyMatrixCode2_EMatrixCode_GetCellCorrectedColor_eVision_ECellColor_eVision_EMatrixPosition_Const(InternalValue, out eVision.ECellColor _out__result, position);
 				WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCode_GetCellCorrectedColor_eVision_ECellColor_eVision_EMatrixPosition_Const");
 
 				EException.CheckThrowFromIntPtr(cApiResult);
@@ -2212,7 +2212,7 @@ namespace eVision.EasyMatrixCode2 {
 			get {
 				using (new CsWrapper.DranelorDeleter()) {
 					WrapperLogger.Debug("Performing call to eVision_EasyMatrixCode2_EMatrixCode_GetSymbolPolarity_eVision_ESymbolPolarity_Const");
-					IntPtr cApiResult = ExternC.eVision_EasyMatrixCode2_EMatrixCode_GetSymbolPolarity_eVision_ESymbolPolarity_Const(InternalValue, out eVision.EasyMatrixCode2.ESymbolPolarity _out_polarity);
+					IntPtr cApiResult = ExternC.eVision_EasyMatrixCode2_EMatrixCode_GetSymbolPolarity_eVision_ESymbolPolarity_Const(InternalValue, out eVision.ESymbolPolarity _out_polarity);
 					WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCode_GetSymbolPolarity_eVision_ESymbolPolarity_Const");
 
 					EException.CheckThrowFromIntPtr(cApiResult);

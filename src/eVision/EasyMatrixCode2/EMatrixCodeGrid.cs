@@ -37,7 +37,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             return (EMatrixCodeGrid) null;
         }
 
-        ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_GetConcreteTypeName(cApiObject, out var extcSavedValToReturn).CheckThrowFromIntPtr();
+        EException.CheckThrowFromIntPtr(ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_GetConcreteTypeName(cApiObject, out var extcSavedValToReturn));
 
         if (extcSavedValToReturn == AllClasses.AllClasses_eVision_EasyMatrixCode2_EMatrixCodeGrid)
         {
@@ -55,12 +55,12 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
         if (manageObject)
         {
             // We must only manage external objects that have no references yet, like just manufactured objects:
-            ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_GetExternalObject(cApiObject, out var extcExistingExternalObject).CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_GetExternalObject(cApiObject, out var extcExistingExternalObject));
             CheckHelpers.Check(extcExistingExternalObject == IntPtr.Zero,
                 "Unexpected object to manage whose external object was already set to a defined value");
 
             var toReturn = new EMatrixCodeGrid(InternalConstructor.Dummy);
-            ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(cApiObject, GCHandle.ToIntPtr(toReturn._gcHandle), savedLifeCycleCallback).CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(cApiObject, GCHandle.ToIntPtr(toReturn._gcHandle), savedLifeCycleCallback));
             toReturn._memoryPolicy = MemoryPolicy.Managed;
             // Managed wrappers never keep a parent, even though the caller passed one; the
             // finalizer and the life cycle checks rely on Managed meaning a null parent.
@@ -75,8 +75,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
         lock (objectAssignerLock)
         {
             // If the received value is equal to the value of another object that is already alive, the returned reference will be to the already loaded object instead of to a new one:
-            ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_GetExternalObject(cApiObject, out var extcExistingExternalObject)
-                .CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_GetExternalObject(cApiObject, out var extcExistingExternalObject));
             object existingManagingHandleTarget = null;
             // A zero external object means no wrapper was ever attached or the previous one was
             // finalized and cleared it.
@@ -127,7 +126,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             // No C# instance already assigned to this external object, we create a new C#-wrapper object with the external one assigned:
             {
                 var toReturn = new EMatrixCodeGrid(InternalConstructor.Dummy);
-                ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(cApiObject, GCHandle.ToIntPtr(toReturn._gcHandle), savedLifeCycleCallback).CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(cApiObject, GCHandle.ToIntPtr(toReturn._gcHandle), savedLifeCycleCallback));
                 // With a parent the native object belongs to that parent and the finalizer only
                 // detaches; without one the caller supplied the pointer and it is never destroyed
                 // here either.
@@ -279,7 +278,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_CTor_EMatrixCodeGrid_");
             try
             {
-                extcResult.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(extcResult);
             }
             catch (Exception ex)
             {
@@ -294,7 +293,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             CheckHelpers.Check(extcextcSelf!=IntPtr.Zero, "Invalid class initialization");
             // The native object must point back to this wrapper before the policy is set, so life
             // cycle events that arrive later can find it.
-            ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(extcextcSelf, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback).CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(extcextcSelf, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
             _memoryPolicy = MemoryPolicy.Managed;
             WrappedObjectParent = null;
             _internalValue        = extcextcSelf;
@@ -318,7 +317,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_CTor_EMatrixCodeGrid__eVision_EasyMatrixCode2_EMatrixCodeGridConstRef");
             try
             {
-                extcResult.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(extcResult);
             }
             catch (Exception ex)
             {
@@ -327,7 +326,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             }
 
             CheckHelpers.Check(extcextcSelf!=IntPtr.Zero, "Invalid class initialization");
-            ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(extcextcSelf, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback).CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(extcextcSelf, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
             _memoryPolicy = MemoryPolicy.Managed;
             WrappedObjectParent = null;
             _internalValue        = extcextcSelf;
@@ -348,7 +347,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_CTor_EMatrixCodeGrid__NewUnsignedInteger32_NewUnsignedInteger32");
             try
             {
-                extcResult.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(extcResult);
             }
             catch (Exception ex)
             {
@@ -357,7 +356,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             }
 
             CheckHelpers.Check(extcextcSelf!=IntPtr.Zero, "Invalid class initialization");
-            ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(extcextcSelf, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback).CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(extcextcSelf, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
             _memoryPolicy = MemoryPolicy.Managed;
             WrappedObjectParent = null;
             _internalValue        = extcextcSelf;
@@ -382,7 +381,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_CTor_EMatrixCodeGrid__NewUnsignedInteger32_NewUnsignedInteger32_eVision_ERectangleConstRef_Float32");
             try
             {
-                extcResult.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(extcResult);
             }
             catch (Exception ex)
             {
@@ -391,7 +390,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             }
 
             CheckHelpers.Check(extcextcSelf!=IntPtr.Zero, "Invalid class initialization");
-            ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(extcextcSelf, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback).CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(extcextcSelf, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
             _memoryPolicy = MemoryPolicy.Managed;
             WrappedObjectParent = null;
             _internalValue        = extcextcSelf;
@@ -434,8 +433,8 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
                     _internalValue        = IntPtr.Zero;
                     // Detaching first means the destructor below cannot call back into a wrapper
                     // that is being finalized.
-                    ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(tempObj, IntPtr.Zero, null as LifeCycleCallbackFunction).CheckThrowFromIntPtr();
-                    ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_DTor_eVision_EasyMatrixCode2_EMatrixCodeGrid(tempObj).CheckThrowFromIntPtr();
+                    EException.CheckThrowFromIntPtr(ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(tempObj, IntPtr.Zero, null as LifeCycleCallbackFunction));
+                    EException.CheckThrowFromIntPtr(ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_DTor_eVision_EasyMatrixCode2_EMatrixCodeGrid(tempObj));
                     break;
                 }
                 // An owned object is freed by its parent, so here it is only detached and never
@@ -449,7 +448,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
                     _memoryPolicy = MemoryPolicy.Unbound;
                     WrappedObjectParent = null;
                     _internalValue        = IntPtr.Zero;
-                    ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(tempObj, IntPtr.Zero, null as LifeCycleCallbackFunction).CheckThrowFromIntPtr();
+                    EException.CheckThrowFromIntPtr(ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(tempObj, IntPtr.Zero, null as LifeCycleCallbackFunction));
                     break;
                 }
                 case MemoryPolicy.Unmanaged: {
@@ -460,7 +459,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
                     _memoryPolicy = MemoryPolicy.Unbound;
                     WrappedObjectParent = null;
                     _internalValue        = IntPtr.Zero;
-                    ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(tempObj, IntPtr.Zero, null as LifeCycleCallbackFunction).CheckThrowFromIntPtr();
+                    EException.CheckThrowFromIntPtr(ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(tempObj, IntPtr.Zero, null as LifeCycleCallbackFunction));
                     // No DTor because an unmanaged external object has been created by the user.
                     break;
                 }
@@ -495,7 +494,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             WrapperLogger.Debug("Performing call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_eVision_EFrameConstRef_Float32_Float32_Float32_Float32_Const");
             var extcResult = ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_eVision_EFrameConstRef_Float32_Float32_Float32_Float32_Const(InternalValue, extcFixedUpDrawAdapterInternalValue, ref options, extcFixedUpFrameInternalValue, zoomX, zoomY, panX, panY);
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_eVision_EFrameConstRef_Float32_Float32_Float32_Float32_Const");
-            extcResult.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(extcResult);
         }
     }
     public void DrawGridCodes(EDrawAdapter drawAdapter, EMatrixCodeGridDrawOptions options, EFrame frame, float zoomX, float zoomY, float panX)
@@ -511,7 +510,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             WrapperLogger.Debug("Performing call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_eVision_EFrameConstRef_Float32_Float32_Float32_Const");
             var extcResult = ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_eVision_EFrameConstRef_Float32_Float32_Float32_Const(InternalValue, extcFixedUpDrawAdapterInternalValue, ref options, extcFixedUpFrameInternalValue, zoomX, zoomY, panX);
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_eVision_EFrameConstRef_Float32_Float32_Float32_Const");
-            extcResult.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(extcResult);
         }
     }
     public void DrawGridCodes(EDrawAdapter drawAdapter, EMatrixCodeGridDrawOptions options, EFrame frame, float zoomX, float zoomY)
@@ -527,7 +526,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             WrapperLogger.Debug("Performing call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_eVision_EFrameConstRef_Float32_Float32_Const");
             var extcResult = ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_eVision_EFrameConstRef_Float32_Float32_Const(InternalValue, extcFixedUpDrawAdapterInternalValue, ref options, extcFixedUpFrameInternalValue, zoomX, zoomY);
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_eVision_EFrameConstRef_Float32_Float32_Const");
-            extcResult.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(extcResult);
         }
     }
     public void DrawGridCodes(EDrawAdapter drawAdapter, EMatrixCodeGridDrawOptions options, EFrame frame, float zoomX)
@@ -543,7 +542,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             WrapperLogger.Debug("Performing call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_eVision_EFrameConstRef_Float32_Const");
             var extcResult = ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_eVision_EFrameConstRef_Float32_Const(InternalValue, extcFixedUpDrawAdapterInternalValue, ref options, extcFixedUpFrameInternalValue, zoomX);
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_eVision_EFrameConstRef_Float32_Const");
-            extcResult.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(extcResult);
         }
     }
     public void DrawGridCodes(EDrawAdapter drawAdapter, EMatrixCodeGridDrawOptions options, EFrame frame)
@@ -559,7 +558,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             WrapperLogger.Debug("Performing call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_eVision_EFrameConstRef_Const");
             var extcResult = ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_eVision_EFrameConstRef_Const(InternalValue, extcFixedUpDrawAdapterInternalValue, ref options, extcFixedUpFrameInternalValue);
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_eVision_EFrameConstRef_Const");
-            extcResult.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(extcResult);
         }
     }
     /// <summary>
@@ -573,7 +572,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             WrapperLogger.Debug("Performing call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_Float32_Float32_Float32_Float32_Const");
             var extcResult = ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_Float32_Float32_Float32_Float32_Const(InternalValue, extcFixedUpDrawAdapterInternalValue, ref options, zoomX, zoomY, panX, panY);
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_Float32_Float32_Float32_Float32_Const");
-            extcResult.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(extcResult);
         }
     }
     public void DrawGridCodes(EDrawAdapter drawAdapter, EMatrixCodeGridDrawOptions options, float zoomX, float zoomY, float panX)
@@ -584,7 +583,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             WrapperLogger.Debug("Performing call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_Float32_Float32_Float32_Const");
             var extcResult = ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_Float32_Float32_Float32_Const(InternalValue, extcFixedUpDrawAdapterInternalValue, ref options, zoomX, zoomY, panX);
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_Float32_Float32_Float32_Const");
-            extcResult.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(extcResult);
         }
     }
     public void DrawGridCodes(EDrawAdapter drawAdapter, EMatrixCodeGridDrawOptions options, float zoomX, float zoomY)
@@ -595,7 +594,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             WrapperLogger.Debug("Performing call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_Float32_Float32_Const");
             var extcResult = ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_Float32_Float32_Const(InternalValue, extcFixedUpDrawAdapterInternalValue, ref options, zoomX, zoomY);
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_Float32_Float32_Const");
-            extcResult.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(extcResult);
         }
     }
     public void DrawGridCodes(EDrawAdapter drawAdapter, EMatrixCodeGridDrawOptions options, float zoomX)
@@ -606,7 +605,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             WrapperLogger.Debug("Performing call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_Float32_Const");
             var extcResult = ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_Float32_Const(InternalValue, extcFixedUpDrawAdapterInternalValue, ref options, zoomX);
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_Float32_Const");
-            extcResult.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(extcResult);
         }
     }
     public void DrawGridCodes(EDrawAdapter drawAdapter, EMatrixCodeGridDrawOptions options)
@@ -617,7 +616,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             WrapperLogger.Debug("Performing call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_Const");
             var extcResult = ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_Const(InternalValue, extcFixedUpDrawAdapterInternalValue, ref options);
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_Const");
-            extcResult.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(extcResult);
         }
     }
     /// <summary>
@@ -635,7 +634,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             // The native vector is queued for disposal before the result check, so it is released
             // even when the call failed and the check throws.
             deleter.AddForDeletion(new DelayedDisposer(() => { extcducerReturn.Dispose(); } ));
-            extcResult.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(extcResult);
             // The vector buffer holds Size native pointers, one every IntPtr.Size bytes; for
             // example on 64-bit the third element is at offset 2 * 8 = 16.
             List<EMatrixCode> toReturn = new List<EMatrixCode>((int)extcducerReturn.Size);
@@ -662,7 +661,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             var extcResult = ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_GetResults_StdVectoreVision_EasyMatrixCode2_EMatrixCode_Const(InternalValue, out extcducerReturn);
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_GetResults_StdVectoreVision_EasyMatrixCode2_EMatrixCode_Const");
             deleter.AddForDeletion(new DelayedDisposer(() => { extcducerReturn.Dispose(); } ));
-            extcResult.CheckThrowFromIntPtr();
+            EException.CheckThrowFromIntPtr(extcResult);
             List<EMatrixCode> toReturn = new List<EMatrixCode>((int)extcducerReturn.Size);
             for (int i = 0 ; i < (int)extcducerReturn.Size ; ++i) 
             {

@@ -245,7 +245,7 @@ public class EChecker : WrappedClass
 
     // The native side calls this with the stored GCHandle pointer. It must never let an exception
     // cross back into native code. Every failure is caught, logged and reported as
-    // ResultCode_InternalError, and success returns ResultCode_Success.
+    // LifeCycleResult.Error, and success returns LifeCycleResult.Ok.
     static int LifeCycleCallback(IntPtr self, LifeCycleEvent event_)
     {
         try
@@ -286,7 +286,7 @@ public class EChecker : WrappedClass
                             if (System.Environment.Version.Major <= 4)
                             {
                                 WrapperLogger.Error("Unexpected life cycle event of type Destruction in owned object of type eVision.Legacy.EChecker, references to object may still exist");
-                                return (int)ResultCode.ResultCode_Success;
+                                return (int)LifeCycleResult.Ok;
                             }
                             CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Legacy.EChecker, references to object may still exist");
                             break;
@@ -364,9 +364,9 @@ public class EChecker : WrappedClass
         {
 
             WrapperLogger.Error("Unexpected exception in eVision.Legacy.EChecker LifeCycleCallback() while handling event of type " + event_.ToString() + ":\n" + ex.ToString());
-            return (int)ResultCode.ResultCode_InternalError;
+            return (int)LifeCycleResult.Error;
         }
-        return (int)ResultCode.ResultCode_Success;
+        return (int)LifeCycleResult.Ok;
     }
 
     // This chains to the direct constructor first, so the id and the weak handle already exist

@@ -43,7 +43,7 @@ namespace eVision.Legacy {
           // IntPtr.Size bytes; for example, with 8-byte pointers slot 3 starts at byte 24. A null
           // element in the array throws NullReferenceException here, before any native call.
           nint _tempFiducialRegions = _fiducialRegions.Buffer;
-          for (int _index = 0; _index < _fiducialRegions.Size; _index++) {
+          for (int _index = 0; _index < (int)_fiducialRegions.Size; _index++) {
             Marshal.WriteIntPtr(_tempFiducialRegions, _index * IntPtr.Size, fiducialRegions[_index].InternalValue);
           }
         }
@@ -79,7 +79,7 @@ namespace eVision.Legacy {
         _raiisContext.AddForDeletion(new DelayedDisposer(() => { _rois.Dispose(); } ));
         {
           nint _tempRois = _rois.Buffer;
-          for (int _index = 0; _index < _rois.Size; _index++) {
+          for (int _index = 0; _index < (int)_rois.Size; _index++) {
             Marshal.WriteIntPtr(_tempRois, _index * IntPtr.Size, rois[_index].InternalValue);
           }
         }

@@ -1203,7 +1203,7 @@ namespace eVision.Legacy
         // it once the call returns, on success or on an exception.
         CsWrapper.InternalStdVector extc_points = new CsWrapper.InternalStdVector(points);
         delay_delete.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extc_points.Dispose(); }));
-        for (int ___count_i = 0; ___count_i < extc_points.Size; ___count_i += 1)
+        for (int ___count_i = 0; ___count_i < (int)extc_points.Size; ___count_i += 1)
         {
           // Each element is placed at Buffer + i × SizeOf(EPoint). For example, if EPoint marshals
           // to 8 bytes, element 3 is written at Buffer + 24. This assumes the buffer is a
@@ -1244,7 +1244,7 @@ namespace eVision.Legacy
 
         CsWrapper.InternalStdVector extc_points = new CsWrapper.InternalStdVector(points);
         delay_delete.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extc_points.Dispose(); }));
-        for (int ___count_i = 0; ___count_i < extc_points.Size; ___count_i += 1)
+        for (int ___count_i = 0; ___count_i < (int)extc_points.Size; ___count_i += 1)
         {
           var ___element_offset_i = ((global::System.IntPtr)extc_points.Buffer).ToInt64() + (___count_i * (global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(eVision.EPoint))));
           global::System.Runtime.InteropServices.Marshal.StructureToPtr(points[___count_i], new global::System.IntPtr(___element_offset_i), false);
@@ -1278,7 +1278,7 @@ namespace eVision.Legacy
 
         CsWrapper.InternalStdVector extc_points = new CsWrapper.InternalStdVector(points);
         delay_delete.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extc_points.Dispose(); }));
-        for (int ___count_i = 0; ___count_i < extc_points.Size; ___count_i += 1)
+        for (int ___count_i = 0; ___count_i < (int)extc_points.Size; ___count_i += 1)
         {
           var ___element_offset_i = ((global::System.IntPtr)extc_points.Buffer).ToInt64() + (___count_i * (global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(eVision.EPoint))));
           global::System.Runtime.InteropServices.Marshal.StructureToPtr(points[___count_i], new global::System.IntPtr(___element_offset_i), false);
@@ -1312,7 +1312,7 @@ namespace eVision.Legacy
 
         CsWrapper.InternalStdVector extc_points = new CsWrapper.InternalStdVector(points);
         delay_delete.AddForDeletion(new CsWrapper.DelayedDisposer(() => { extc_points.Dispose(); }));
-        for (int ___count_i = 0; ___count_i < extc_points.Size; ___count_i += 1)
+        for (int ___count_i = 0; ___count_i < (int)extc_points.Size; ___count_i += 1)
         {
           var ___element_offset_i = ((global::System.IntPtr)extc_points.Buffer).ToInt64() + (___count_i * (global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(eVision.EPoint))));
           global::System.Runtime.InteropServices.Marshal.StructureToPtr(points[___count_i], new global::System.IntPtr(___element_offset_i), false);

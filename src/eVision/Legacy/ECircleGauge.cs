@@ -20,7 +20,7 @@ namespace eVision.Legacy
 		/// <param name="notUsed">Not used, simply distinguishes this constructor.</param>
 		/// <param name="direct">If true, this object directly allocates a C API object (default behaviour), otherwise another constructor will do it.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		private protected ECircleGauge(CsWrapper.InternalConstructor notUsed, bool direct=true) : base(notUsed, false)
 		{
 			if (direct)
@@ -41,7 +41,7 @@ namespace eVision.Legacy
 		///
 		/// <returns>A wrapped object for the passed in non null, correct intptr.</returns>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		internal static new ECircleGauge GetAsWrappedObject(IntPtr cApiObject,
 		                                                    bool manageObject,
 		                                                    CsWrapper.WrappedClass parent)
@@ -68,7 +68,7 @@ namespace eVision.Legacy
 		/// Gets like GetAsWrappedObject, provided for optimizing virtual library loading.
 		/// </summary>
 		/// <remarks>Call like ClassName.GetAsWrappedObjectDirect(...)</remarks>
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		new internal static ECircleGauge GetAsWrappedObjectDirect(IntPtr cApiObject, bool manageObject, CsWrapper.WrappedClass parent)
 		{
 			// A managed result takes ownership of the native object, so it must not already carry
@@ -284,7 +284,7 @@ namespace eVision.Legacy
 		/// Creates a new circle gauge with default parameters.
 		/// </summary>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		public ECircleGauge()
 			: this(CsWrapper.InternalConstructor.Dummy, true)
 		{
@@ -323,7 +323,7 @@ namespace eVision.Legacy
 		///
 		/// <param name="other">Other circle gauge to construct copy from.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		/// <exception cref="ArgumentException">other is null.</exception>
 		public ECircleGauge(ECircleGauge other)
 			: this(CsWrapper.InternalConstructor.Dummy, true)
@@ -457,8 +457,8 @@ namespace eVision.Legacy
 		///
 		/// <returns>Peak information.</returns>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
-		public eVision.Legacy.EPeak GetMeasuredPeak(UInt32 index)
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
+		public eVision.EPeak GetMeasuredPeak(UInt32 index)
 		{
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
@@ -476,8 +476,8 @@ namespace eVision.Legacy
 		///
 		/// <returns>Peak information.</returns>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
-		public eVision.Legacy.EPeak GetMeasuredPeak()
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
+		public eVision.EPeak GetMeasuredPeak()
 		{
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
@@ -502,8 +502,8 @@ namespace eVision.Legacy
 		/// <param name="originX">Abscissa of the origin.</param>
 		/// <param name="originY">Ordinate of the origin.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
-		public void Plot(eVision.Legacy.EDrawAdapter graphicContext, eVision.Legacy.EPlotItem drawItems, System.Single width, System.Single height, System.Single originX, System.Single originY) {
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
+		public void Plot(eVision.EDrawAdapter graphicContext, eVision.EPlotItem drawItems, System.Single width, System.Single height, System.Single originX, System.Single originY) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				IntPtr param0 = (graphicContext == null ? IntPtr.Zero : graphicContext.InternalValue);
@@ -526,8 +526,8 @@ namespace eVision.Legacy
 		/// <param name="height">Height of the zone to plot in.</param>
 		/// <param name="originX">Abscissa of the origin.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
-		public void Plot(eVision.Legacy.EDrawAdapter graphicContext, eVision.Legacy.EPlotItem drawItems, System.Single width, System.Single height, System.Single originX) {
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
+		public void Plot(eVision.EDrawAdapter graphicContext, eVision.EPlotItem drawItems, System.Single width, System.Single height, System.Single originX) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				IntPtr param0 = (graphicContext == null ? IntPtr.Zero : graphicContext.InternalValue);
@@ -549,8 +549,8 @@ namespace eVision.Legacy
 		/// <param name="width">Width of the zone to plot in.</param>
 		/// <param name="height">Height of the zone to plot in.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
-		public void Plot(eVision.Legacy.EDrawAdapter graphicContext, eVision.Legacy.EPlotItem drawItems, System.Single width, System.Single height) {
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
+		public void Plot(eVision.EDrawAdapter graphicContext, eVision.EPlotItem drawItems, System.Single width, System.Single height) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				IntPtr param0 = (graphicContext == null ? IntPtr.Zero : graphicContext.InternalValue);
@@ -574,9 +574,9 @@ namespace eVision.Legacy
 		/// <param name="originX">Abscissa of the origin.</param>
 		/// <param name="originY">Ordinate of the origin.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-		public void Plot(IntPtr graphicContext, eVision.Legacy.EPlotItem drawItems, System.Single width, System.Single height, System.Single originX, System.Single originY) {
+		public void Plot(IntPtr graphicContext, eVision.EPlotItem drawItems, System.Single width, System.Single height, System.Single originX, System.Single originY) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ECircleGauge_Plot__DrawingContext_eVision_EPlotItem_Float32_Float32_Float32_Float32");
@@ -598,9 +598,9 @@ namespace eVision.Legacy
 		/// <param name="height">Height of the zone to plot in.</param>
 		/// <param name="originX">Abscissa of the origin.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-		public void Plot(IntPtr graphicContext, eVision.Legacy.EPlotItem drawItems, System.Single width, System.Single height, System.Single originX) {
+		public void Plot(IntPtr graphicContext, eVision.EPlotItem drawItems, System.Single width, System.Single height, System.Single originX) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ECircleGauge_Plot__DrawingContext_eVision_EPlotItem_Float32_Float32_Float32");
@@ -621,9 +621,9 @@ namespace eVision.Legacy
 		/// <param name="width">Width of the zone to plot in.</param>
 		/// <param name="height">Height of the zone to plot in.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-		public void Plot(IntPtr graphicContext, eVision.Legacy.EPlotItem drawItems, System.Single width, System.Single height) {
+		public void Plot(IntPtr graphicContext, eVision.EPlotItem drawItems, System.Single width, System.Single height) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ECircleGauge_Plot__DrawingContext_eVision_EPlotItem_Float32_Float32");
@@ -647,9 +647,9 @@ namespace eVision.Legacy
 		/// <param name="originX">Abscissa of the origin.</param>
 		/// <param name="originY">Ordinate of the origin.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-		public void Plot(IntPtr graphicContext, eVision.Legacy.ERGBColor color, eVision.Legacy.EPlotItem drawItems, System.Single width, System.Single height, System.Single originX, System.Single originY) {
+		public void Plot(IntPtr graphicContext, eVision.ERGBColor color, eVision.EPlotItem drawItems, System.Single width, System.Single height, System.Single originX, System.Single originY) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ECircleGauge_Plot__DrawingContext_eVision_ERGBColorConstRef_eVision_EPlotItem_Float32_Float32_Float32_Float32");
@@ -672,9 +672,9 @@ namespace eVision.Legacy
 		/// <param name="height">Height of the zone to plot in.</param>
 		/// <param name="originX">Abscissa of the origin.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-		public void Plot(IntPtr graphicContext, eVision.Legacy.ERGBColor color, eVision.Legacy.EPlotItem drawItems, System.Single width, System.Single height, System.Single originX) {
+		public void Plot(IntPtr graphicContext, eVision.ERGBColor color, eVision.EPlotItem drawItems, System.Single width, System.Single height, System.Single originX) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ECircleGauge_Plot__DrawingContext_eVision_ERGBColorConstRef_eVision_EPlotItem_Float32_Float32_Float32");
@@ -696,9 +696,9 @@ namespace eVision.Legacy
 		/// <param name="width">Width of the zone to plot in.</param>
 		/// <param name="height">Height of the zone to plot in.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-		public void Plot(IntPtr graphicContext, eVision.Legacy.ERGBColor color, eVision.Legacy.EPlotItem drawItems, System.Single width, System.Single height) {
+		public void Plot(IntPtr graphicContext, eVision.ERGBColor color, eVision.EPlotItem drawItems, System.Single width, System.Single height) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ECircleGauge_Plot__DrawingContext_eVision_ERGBColorConstRef_eVision_EPlotItem_Float32_Float32");
@@ -721,9 +721,9 @@ namespace eVision.Legacy
 		/// <param name="originX">Abscissa of the origin.</param>
 		/// <param name="originY">Ordinate of the origin.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-		public void PlotWithCurrentPen(IntPtr graphicContext, eVision.Legacy.EPlotItem drawItems, System.Single width, System.Single height, System.Single originX, System.Single originY) {
+		public void PlotWithCurrentPen(IntPtr graphicContext, eVision.EPlotItem drawItems, System.Single width, System.Single height, System.Single originX, System.Single originY) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ECircleGauge_PlotWithCurrentPen__DrawingContext_eVision_EPlotItem_Float32_Float32_Float32_Float32");
@@ -745,9 +745,9 @@ namespace eVision.Legacy
 		/// <param name="height">Height of the zone to plot in.</param>
 		/// <param name="originX">Abscissa of the origin.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-		public void PlotWithCurrentPen(IntPtr graphicContext, eVision.Legacy.EPlotItem drawItems, System.Single width, System.Single height, System.Single originX) {
+		public void PlotWithCurrentPen(IntPtr graphicContext, eVision.EPlotItem drawItems, System.Single width, System.Single height, System.Single originX) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ECircleGauge_PlotWithCurrentPen__DrawingContext_eVision_EPlotItem_Float32_Float32_Float32");
@@ -768,9 +768,9 @@ namespace eVision.Legacy
 		/// <param name="width">Width of the zone to plot in.</param>
 		/// <param name="height">Height of the zone to plot in.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-		public void PlotWithCurrentPen(IntPtr graphicContext, eVision.Legacy.EPlotItem drawItems, System.Single width, System.Single height) {
+		public void PlotWithCurrentPen(IntPtr graphicContext, eVision.EPlotItem drawItems, System.Single width, System.Single height) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ECircleGauge_PlotWithCurrentPen__DrawingContext_eVision_EPlotItem_Float32_Float32");
@@ -791,7 +791,7 @@ namespace eVision.Legacy
 		/// <param name="side2">Minimum number of samples on side 2 of the zone to perform fitting.</param>
 		/// <param name="side3">Minimum number of samples on side 3 of the zone to perform fitting.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 24.6. Scheduled to be removed in version 27.6.")]
 		public void GetMinNumFitSamples(ref System.Int32 side0, ref System.Int32 side1, ref System.Int32 side2, ref System.Int32 side3) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
@@ -814,7 +814,7 @@ namespace eVision.Legacy
 		///
 		/// <returns>Assigned index of the new skipping range. Can be used later on to remove this range.</returns>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 24.6. Scheduled to be removed in version 27.6.")]
 		public System.UInt32 AddSkipRange(System.UInt32 start, System.UInt32 end) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
@@ -836,8 +836,8 @@ namespace eVision.Legacy
 		/// <returns>Assigned index of the new skipping range. Can be used later on to remove this range.</returns>
 		///
 		/// <exception cref="ArgumentException">range is null.</exception>
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
-		public System.UInt32 AddSkipRange(eVision.Legacy.EIntegerRange range) {
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
+		public System.UInt32 AddSkipRange(eVision.EIntegerRange range) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				var __staticMethodInstanceLocal926 = range;
@@ -864,7 +864,7 @@ namespace eVision.Legacy
 		/// <param name="start">Will receive the index of the first sample to skip.</param>
 		/// <param name="end">Will receive the index of the last sample to skip (inclusive).</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 24.6. Scheduled to be removed in version 27.6.")]
 		public void GetSkipRange(System.UInt32 index, out System.UInt32 start, out System.UInt32 end) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
@@ -884,8 +884,8 @@ namespace eVision.Legacy
 		/// 
 		/// <returns>Object containing the first and last index of measurement samples to skip (inclusive).</returns>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
-		public eVision.Legacy.EIntegerRange GetSkipRange(System.UInt32 index) {
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
+		public eVision.EIntegerRange GetSkipRange(System.UInt32 index) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ECircleGauge_GetSkipRange_eVision_EIntegerRange_NewUnsignedInteger32_Const");
@@ -894,7 +894,7 @@ namespace eVision.Legacy
 				EException.CheckThrowFromIntPtr(__apiReturnValue);
 				// The range is wrapped as managed with this gauge as parent; a managed wrapper
 				// ignores the parent and owns the returned native object.
-				return eVision.Legacy.EIntegerRange.GetAsWrappedObject(__apiRetVal, true, this);
+				return eVision.EIntegerRange.GetAsWrappedObject(__apiRetVal, true, this);
 			}
 		}
 
@@ -904,7 +904,7 @@ namespace eVision.Legacy
 		///
 		/// <param name="index">Index of range to remove. A matching range should have been acquired/returned when AddSkipRange was called, or obtained via GetSkipRange().</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		public void RemoveSkipRange(System.UInt32 index) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
@@ -919,7 +919,7 @@ namespace eVision.Legacy
 		/// Removes all skip ranges for the circular gauge.
 		/// </summary>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		public void RemoveAllSkipRanges() {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
@@ -937,7 +937,7 @@ namespace eVision.Legacy
 		/// <param name="other">Other ECircleGauge to copy data to.</param>
 		/// <param name="recursive">Should daughters also be copied.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		/// <exception cref="ArgumentException">other is null.</exception>
 		public void CopyTo(eVision.Legacy.ECircleGauge other, System.Boolean recursive) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
@@ -961,7 +961,7 @@ namespace eVision.Legacy
 		///
 		/// <param name="other">Other ECircleGauge to copy data to.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		/// <exception cref="ArgumentException">other is null.</exception>
 		public void CopyTo(eVision.Legacy.ECircleGauge other) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
@@ -983,7 +983,7 @@ namespace eVision.Legacy
 		/// Disables a filtering pass that sometimes is too strict. This improves the measure of smooth curves.
 		/// </summary>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		public void DisableInnerFiltering() {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
@@ -1001,8 +1001,8 @@ namespace eVision.Legacy
 		/// <param name="sourceImage">Image to process (decoded/mirrored if needed).</param>
 		/// <param name="daughters">If true, process daughters as well; error occurs if daughters are not valid compared to current settings, such as mirroring.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
-		public override void Process(eVision.Legacy.EROIBW8 sourceImage, System.Boolean daughters) {
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
+		public override void Process(eVision.EROIBW8 sourceImage, System.Boolean daughters) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				IntPtr param0 = (sourceImage == null ? IntPtr.Zero : sourceImage.InternalValue);
@@ -1019,8 +1019,8 @@ namespace eVision.Legacy
 		///
 		/// <param name="sourceImage">Image to process (decoded/mirrored if needed).</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
-		public override void Process(eVision.Legacy.EROIBW8 sourceImage) {
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
+		public override void Process(eVision.EROIBW8 sourceImage) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				IntPtr param0 = (sourceImage == null ? IntPtr.Zero : sourceImage.InternalValue);
@@ -1039,9 +1039,9 @@ namespace eVision.Legacy
 		/// <param name="region">Region of pixel on which to perform peak analysis; should be same size as sourceImage - constraint that can be removed.</param>
 		/// <param name="daughters">If true, process daughters as well; error occurs if destination and daughters are not valid compared to current settings, such as mirroring.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		/// <exception cref="ArgumentException">region is null.</exception>
-		public override void Process(eVision.Legacy.EROIBW8 sourceImage, eVision.Legacy.ERegion region, System.Boolean daughters) {
+		public override void Process(eVision.EROIBW8 sourceImage, eVision.ERegion region, System.Boolean daughters) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				IntPtr param0 = (sourceImage == null ? IntPtr.Zero : sourceImage.InternalValue);
@@ -1065,9 +1065,9 @@ namespace eVision.Legacy
 		/// <param name="sourceImage">Image to process (decoded/mirrored if needed).</param>
 		/// <param name="region">Region of pixel on which to perform peak analysis; should be same size as sourceImage - constraint that can be removed.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		/// <exception cref="ArgumentException">region is null.</exception>
-		public override void Process(eVision.Legacy.EROIBW8 sourceImage, eVision.Legacy.ERegion region) {
+		public override void Process(eVision.EROIBW8 sourceImage, eVision.ERegion region) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				IntPtr param0 = (sourceImage == null ? IntPtr.Zero : sourceImage.InternalValue);
@@ -1090,8 +1090,8 @@ namespace eVision.Legacy
 		///
 		/// <param name="sourceImage">Image to process (decoded/mirrored if needed).</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
-		public void Measure(eVision.Legacy.EROIBW8 sourceImage) {
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
+		public void Measure(eVision.EROIBW8 sourceImage) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				IntPtr param0 = (sourceImage == null ? IntPtr.Zero : sourceImage.InternalValue);
@@ -1109,9 +1109,9 @@ namespace eVision.Legacy
 		/// <param name="sourceImage">Image to process (decoded/mirrored if needed).</param>
 		/// <param name="region">Region of pixel on which to perform peak analysis; should be same size as sourceImage - constraint that can be removed.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		/// <exception cref="ArgumentException">region is null.</exception>
-		public void Measure(eVision.Legacy.EROIBW8 sourceImage, eVision.Legacy.ERegion region) {
+		public void Measure(eVision.EROIBW8 sourceImage, eVision.ERegion region) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				IntPtr param0 = (sourceImage == null ? IntPtr.Zero : sourceImage.InternalValue);
@@ -1134,8 +1134,8 @@ namespace eVision.Legacy
 		///
 		/// <param name="sourceImage">Image to measure in.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
-		public void MeasureWithoutFitting(eVision.Legacy.EROIBW8 sourceImage) {
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
+		public void MeasureWithoutFitting(eVision.EROIBW8 sourceImage) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				IntPtr param0 = (sourceImage == null ? IntPtr.Zero : sourceImage.InternalValue);
@@ -1153,9 +1153,9 @@ namespace eVision.Legacy
 		/// <param name="sourceImage">Image to measure in.</param>
 		/// <param name="region">Zone in the image where the tool acts.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		/// <exception cref="ArgumentException">region is null.</exception>
-		public void MeasureWithoutFitting(eVision.Legacy.EROIBW8 sourceImage, eVision.Legacy.ERegion region) {
+		public void MeasureWithoutFitting(eVision.EROIBW8 sourceImage, eVision.ERegion region) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				IntPtr param0 = (sourceImage == null ? IntPtr.Zero : sourceImage.InternalValue);
@@ -1181,8 +1181,8 @@ namespace eVision.Legacy
 		/// <param name="sourceImage">Image to process.</param>
 		/// <param name="pathIndex">Index of path on which measures should be computed.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
-		public void MeasureSample(eVision.Legacy.EROIBW8 sourceImage, System.UInt32 pathIndex) {
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
+		public void MeasureSample(eVision.EROIBW8 sourceImage, System.UInt32 pathIndex) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				IntPtr param0 = (sourceImage == null ? IntPtr.Zero : sourceImage.InternalValue);
@@ -1203,9 +1203,9 @@ namespace eVision.Legacy
 		/// <param name="region">Region of pixel on which to perform peak analysis; should be same size as sourceImage - constraint that can be removed.</param>
 		/// <param name="pathIndex">Index of path on which measures should be computed.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		/// <exception cref="ArgumentException">region is null.</exception>
-		public void MeasureSample(eVision.Legacy.EROIBW8 sourceImage, eVision.Legacy.ERegion region, System.UInt32 pathIndex) {
+		public void MeasureSample(eVision.EROIBW8 sourceImage, eVision.ERegion region, System.UInt32 pathIndex) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				IntPtr param0 = (sourceImage == null ? IntPtr.Zero : sourceImage.InternalValue);
@@ -1230,8 +1230,8 @@ namespace eVision.Legacy
 		///
 		/// <returns>Fitted point.</returns>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
-		public eVision.Legacy.EPoint GetMeasuredPoint(System.UInt32 index) {
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
+		public eVision.EPoint GetMeasuredPoint(System.UInt32 index) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ECircleGauge_GetMeasuredPoint_eVision_EPoint_NewUnsignedInteger32");
@@ -1250,8 +1250,8 @@ namespace eVision.Legacy
 		///
 		/// <returns>A fitted point best representing the whole measured set.</returns>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
-		public eVision.Legacy.EPoint GetMeasuredPoint() {
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
+		public eVision.EPoint GetMeasuredPoint() {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ECircleGauge_GetMeasuredPoint_eVision_EPoint");
@@ -1273,8 +1273,8 @@ namespace eVision.Legacy
 		///
 		/// <returns>True if this measurement matches the filtering criterion for valid samples.</returns>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
-		public System.Boolean GetSample(ref eVision.Legacy.EPoint pt, System.UInt32 index) {
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
+		public System.Boolean GetSample(ref eVision.EPoint pt, System.UInt32 index) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ECircleGauge_GetSample_Boolean_eVision_EPointRef_NewUnsignedInteger32_Const");
@@ -1294,7 +1294,7 @@ namespace eVision.Legacy
 		/// <param name="pt">Will receive sample information (position, error, status etc).</param>
 		/// <param name="index">Index (starting from 0) of measured sample to be examined. NumSamples() can be used to get the number of measured samples.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		/// <exception cref="ArgumentException">pt is null.</exception>
 		public void GetSample(eVision.Legacy.ESamplePoint pt, System.UInt32 index) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
@@ -1322,8 +1322,8 @@ namespace eVision.Legacy
 		/// <param name="drawingMode">EDrawingMode flag that specifies how other elements on screen should be drawn ("starting point" of drawing).</param>
 		/// <param name="daughters">If true, then daughters' drawing flags must have drawingMode set, otherwise daughters won't be drawn. E.g. from ERegion::RegionFill to fill daughters, or kERegionFill|ERegion::RegionBorder to combine.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
-		public override void Draw(eVision.Legacy.EDrawAdapter graphicContext, eVision.Legacy.EDrawingMode drawingMode, System.Boolean daughters) {
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
+		public override void Draw(eVision.EDrawAdapter graphicContext, eVision.EDrawingMode drawingMode, System.Boolean daughters) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				IntPtr param0 = (graphicContext == null ? IntPtr.Zero : graphicContext.InternalValue);
@@ -1343,8 +1343,8 @@ namespace eVision.Legacy
 		/// <param name="graphicContext">Graphics adapter to be used for plotting.</param>
 		/// <param name="drawingMode">EDrawingMode flag that specifies how other elements on screen should be drawn ("starting point" of drawing).</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
-		public override void Draw(eVision.Legacy.EDrawAdapter graphicContext, eVision.Legacy.EDrawingMode drawingMode) {
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
+		public override void Draw(eVision.EDrawAdapter graphicContext, eVision.EDrawingMode drawingMode) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				IntPtr param0 = (graphicContext == null ? IntPtr.Zero : graphicContext.InternalValue);
@@ -1363,8 +1363,8 @@ namespace eVision.Legacy
 		///
 		/// <param name="graphicContext">Graphics adapter to be used for plotting.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
-		public override void Draw(eVision.Legacy.EDrawAdapter graphicContext) {
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
+		public override void Draw(eVision.EDrawAdapter graphicContext) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				IntPtr param0 = (graphicContext == null ? IntPtr.Zero : graphicContext.InternalValue);
@@ -1385,9 +1385,9 @@ namespace eVision.Legacy
 		/// <param name="drawingMode">EDrawingMode flag that specifies how other elements on screen should be drawn ("starting point" of drawing).</param>
 		/// <param name="daughters">If true, then daughters' drawing flags must have drawingMode set, otherwise daughters won't be drawn. E.g. from ERegion::RegionFill to fill daughters, or kERegionFill|ERegion::RegionBorder to combine.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-		public override void Draw(IntPtr graphicContext, eVision.Legacy.EDrawingMode drawingMode, System.Boolean daughters) {
+		public override void Draw(IntPtr graphicContext, eVision.EDrawingMode drawingMode, System.Boolean daughters) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ECircleGauge_Draw__DrawingContext_eVision_EDrawingMode_Boolean");
@@ -1406,9 +1406,9 @@ namespace eVision.Legacy
 		/// <param name="graphicContext">Graphics adapter (DrawingContext) where to draw.</param>
 		/// <param name="drawingMode">EDrawingMode flag that specifies how other elements on screen should be drawn ("starting point" of drawing).</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-		public override void Draw(IntPtr graphicContext, eVision.Legacy.EDrawingMode drawingMode) {
+		public override void Draw(IntPtr graphicContext, eVision.EDrawingMode drawingMode) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ECircleGauge_Draw__DrawingContext_eVision_EDrawingMode");
@@ -1426,7 +1426,7 @@ namespace eVision.Legacy
 		///
 		/// <param name="graphicContext">Graphics adapter (DrawingContext) where to draw.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
 		public override void Draw(IntPtr graphicContext) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
@@ -1449,9 +1449,9 @@ namespace eVision.Legacy
 		/// <param name="drawingMode">EDrawingMode flag that specifies how other elements on screen should be drawn ("starting point" of drawing).</param>
 		/// <param name="daughters">If true, then daughters' drawing flags must have drawingMode set, otherwise daughters won't be drawn. E.g. from ERegion::RegionFill to fill daughters, or kERegionFill|ERegion::RegionBorder to combine.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-		public override void Draw(IntPtr graphicContext, eVision.Legacy.ERGBColor color, eVision.Legacy.EDrawingMode drawingMode, System.Boolean daughters) {
+		public override void Draw(IntPtr graphicContext, eVision.ERGBColor color, eVision.EDrawingMode drawingMode, System.Boolean daughters) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ECircleGauge_Draw__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawingMode_Boolean");
@@ -1471,9 +1471,9 @@ namespace eVision.Legacy
 		/// <param name="color">Color to be used when drawing.</param>
 		/// <param name="drawingMode">EDrawingMode flag that specifies how other elements on screen should be drawn ("starting point" of drawing).</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-		public override void Draw(IntPtr graphicContext, eVision.Legacy.ERGBColor color, eVision.Legacy.EDrawingMode drawingMode) {
+		public override void Draw(IntPtr graphicContext, eVision.ERGBColor color, eVision.EDrawingMode drawingMode) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ECircleGauge_Draw__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawingMode");
@@ -1492,9 +1492,9 @@ namespace eVision.Legacy
 		/// <param name="graphicContext">Graphics adapter (DrawingContext) where to draw.</param>
 		/// <param name="color">Color to be used when drawing.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-		public override void Draw(IntPtr graphicContext, eVision.Legacy.ERGBColor color) {
+		public override void Draw(IntPtr graphicContext, eVision.ERGBColor color) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ECircleGauge_Draw__DrawingContext_eVision_ERGBColorConstRef");
@@ -1514,9 +1514,9 @@ namespace eVision.Legacy
 		/// <param name="drawingMode">EDrawingMode flag that specifies how other elements on screen should be drawn ("starting point" of drawing).</param>
 		/// <param name="daughters">If true, then daughters' drawing flags must have drawingMode set, otherwise daughters won't be drawn. E.g. from ERegion::RegionFill to fill daughters, or kERegionFill|ERegion::RegionBorder to combine.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-		public override void DrawWithCurrentPen(IntPtr graphicContext, eVision.Legacy.EDrawingMode drawingMode, System.Boolean daughters) {
+		public override void DrawWithCurrentPen(IntPtr graphicContext, eVision.EDrawingMode drawingMode, System.Boolean daughters) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ECircleGauge_DrawWithCurrentPen__DrawingContext_eVision_EDrawingMode_Boolean");
@@ -1535,9 +1535,9 @@ namespace eVision.Legacy
 		/// <param name="graphicContext">Graphics adapter (DrawingContext) where to draw.</param>
 		/// <param name="drawingMode">EDrawingMode flag that specifies how other elements on screen should be drawn ("starting point" of drawing).</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-		public override void DrawWithCurrentPen(IntPtr graphicContext, eVision.Legacy.EDrawingMode drawingMode) {
+		public override void DrawWithCurrentPen(IntPtr graphicContext, eVision.EDrawingMode drawingMode) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ECircleGauge_DrawWithCurrentPen__DrawingContext_eVision_EDrawingMode");
@@ -1555,7 +1555,7 @@ namespace eVision.Legacy
 		///
 		/// <param name="graphicContext">Graphics adapter (DrawingContext) where to draw.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
 		public override void DrawWithCurrentPen(IntPtr graphicContext) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
@@ -1575,7 +1575,7 @@ namespace eVision.Legacy
 		///
 		/// <returns>Bool indicating whether hit test succeeded or not.</returns>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		public override System.Boolean HitTest(System.Boolean daughters) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
@@ -1595,7 +1595,7 @@ namespace eVision.Legacy
 		///
 		/// <returns>Bool indicating whether hit test succeeded or not.</returns>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		public override System.Boolean HitTest() {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
@@ -1622,7 +1622,7 @@ namespace eVision.Legacy
 		/// <param name="x">Horizontal value along the abscissa axis.</param>
 		/// <param name="y">Vertical value along the ordinate axis (direction of ordinate can be inverted, depending on inherited drawing contexts).</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		public override void Drag(System.Int32 x, System.Int32 y) {
 			using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 			{
@@ -1740,7 +1740,7 @@ namespace eVision.Legacy
 		/// <summary>
 		/// Gets or sets the transition type.
 		/// </summary>
-		public eVision.Legacy.ETransitionType TransitionType {
+		public eVision.ETransitionType TransitionType {
 			get {
 				using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 				{
@@ -1765,7 +1765,7 @@ namespace eVision.Legacy
 		/// <summary>
 		/// Gets or sets how the planned edge should be located in the found amplitude; if FirstTransition, TransitionIndex is ignored.
 		/// </summary>
-		public eVision.Legacy.ETransitionChoice TransitionChoice {
+		public eVision.ETransitionChoice TransitionChoice {
 			get {
 				using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 				{
@@ -2045,7 +2045,7 @@ namespace eVision.Legacy
 		/// <summary>
 		/// Gets the type of shape for the gauge.
 		/// </summary>
-		public override eVision.Legacy.EShapeType Type {
+		public override eVision.EShapeType Type {
 			get {
 				using (var __dranelorDeleter = new CsWrapper.DranelorDeleter())
 				{
@@ -2080,7 +2080,7 @@ namespace eVision.Legacy
 		/// Sets the circle object used by the gauge.
 		/// </summary>
 		/// 
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		/// <exception cref="ArgumentException">value is null.</exception>
 		public override eVision.Legacy.ECircle Circle {
 			set {
@@ -2268,9 +2268,9 @@ namespace eVision.Legacy
 		/// <param name="originX">Abscissa of the origin.</param>
 		/// <param name="originY">Ordinate of the origin.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-		public void Plot(System.Drawing.Graphics graphicContext, eVision.Legacy.EPlotItem drawItems, System.Single width, System.Single height, System.Single originX, System.Single originY) {
+		public void Plot(System.Drawing.Graphics graphicContext, eVision.EPlotItem drawItems, System.Single width, System.Single height, System.Single originX, System.Single originY) {
 			// The handle starts as zero so the finally block has a defined value if GetHdc throws.
 			IntPtr drawingContext = IntPtr.Zero;
 			try
@@ -2297,9 +2297,9 @@ namespace eVision.Legacy
 		/// <param name="height">Height of the zone to plot in.</param>
 		/// <param name="originX">Abscissa of the origin.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-		public void Plot(System.Drawing.Graphics graphicContext, eVision.Legacy.EPlotItem drawItems, System.Single width, System.Single height, System.Single originX) {
+		public void Plot(System.Drawing.Graphics graphicContext, eVision.EPlotItem drawItems, System.Single width, System.Single height, System.Single originX) {
 			IntPtr drawingContext = IntPtr.Zero;
 			try
 			{
@@ -2322,9 +2322,9 @@ namespace eVision.Legacy
 		/// <param name="width">Width of the zone to plot in.</param>
 		/// <param name="height">Height of the zone to plot in.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-		public void Plot(System.Drawing.Graphics graphicContext, eVision.Legacy.EPlotItem drawItems, System.Single width, System.Single height) {
+		public void Plot(System.Drawing.Graphics graphicContext, eVision.EPlotItem drawItems, System.Single width, System.Single height) {
 			IntPtr drawingContext = IntPtr.Zero;
 			try
 			{
@@ -2350,9 +2350,9 @@ namespace eVision.Legacy
 		/// <param name="originX">Abscissa of the origin.</param>
 		/// <param name="originY">Ordinate of the origin.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-		public void Plot(System.Drawing.Graphics graphicContext, eVision.Legacy.ERGBColor color, eVision.Legacy.EPlotItem drawItems, System.Single width, System.Single height, System.Single originX, System.Single originY) {
+		public void Plot(System.Drawing.Graphics graphicContext, eVision.ERGBColor color, eVision.EPlotItem drawItems, System.Single width, System.Single height, System.Single originX, System.Single originY) {
 			IntPtr drawingContext = IntPtr.Zero;
 			try
 			{
@@ -2377,9 +2377,9 @@ namespace eVision.Legacy
 		/// <param name="height">Height of the zone to plot in.</param>
 		/// <param name="originX">Abscissa of the origin.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-		public void Plot(System.Drawing.Graphics graphicContext, eVision.Legacy.ERGBColor color, eVision.Legacy.EPlotItem drawItems, System.Single width, System.Single height, System.Single originX) {
+		public void Plot(System.Drawing.Graphics graphicContext, eVision.ERGBColor color, eVision.EPlotItem drawItems, System.Single width, System.Single height, System.Single originX) {
 			IntPtr drawingContext = IntPtr.Zero;
 			try
 			{
@@ -2403,9 +2403,9 @@ namespace eVision.Legacy
 		/// <param name="width">Width of the zone to plot in.</param>
 		/// <param name="height">Height of the zone to plot in.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-		public void Plot(System.Drawing.Graphics graphicContext, eVision.Legacy.ERGBColor color, eVision.Legacy.EPlotItem drawItems, System.Single width, System.Single height) {
+		public void Plot(System.Drawing.Graphics graphicContext, eVision.ERGBColor color, eVision.EPlotItem drawItems, System.Single width, System.Single height) {
 			IntPtr drawingContext = IntPtr.Zero;
 			try
 			{
@@ -2427,9 +2427,9 @@ namespace eVision.Legacy
 		/// <param name="drawingMode">EDrawingMode flag that specifies how other elements on screen should be drawn ("starting point" of drawing).</param>
 		/// <param name="daughters">If true, then daughters' drawing flags must have drawingMode set, otherwise daughters won't be drawn. E.g. from ERegion::RegionFill to fill daughters, or kERegionFill|ERegion::RegionBorder to combine.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-		public override void Draw(System.Drawing.Graphics graphicContext, eVision.Legacy.EDrawingMode drawingMode, System.Boolean daughters) {
+		public override void Draw(System.Drawing.Graphics graphicContext, eVision.EDrawingMode drawingMode, System.Boolean daughters) {
 			IntPtr drawingContext = IntPtr.Zero;
 			try
 			{
@@ -2452,9 +2452,9 @@ namespace eVision.Legacy
 		/// <param name="graphicContext">Graphics adapter (DrawingContext) where to draw.</param>
 		/// <param name="drawingMode">EDrawingMode flag that specifies how other elements on screen should be drawn ("starting point" of drawing).</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-		public override void Draw(System.Drawing.Graphics graphicContext, eVision.Legacy.EDrawingMode drawingMode) {
+		public override void Draw(System.Drawing.Graphics graphicContext, eVision.EDrawingMode drawingMode) {
 			IntPtr drawingContext = IntPtr.Zero;
 			try
 			{
@@ -2474,7 +2474,7 @@ namespace eVision.Legacy
 		///
 		/// <param name="graphicContext">Graphics adapter (DrawingContext) where to draw.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
 		public override void Draw(System.Drawing.Graphics graphicContext) {
 			IntPtr drawingContext = IntPtr.Zero;
@@ -2499,9 +2499,9 @@ namespace eVision.Legacy
 		/// <param name="drawingMode">EDrawingMode flag that specifies how other elements on screen should be drawn ("starting point" of drawing).</param>
 		/// <param name="daughters">If true, then daughters' drawing flags must have drawingMode set, otherwise daughters won't be drawn. E.g. from ERegion::RegionFill to fill daughters, or kERegionFill|ERegion::RegionBorder to combine.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-		public override void Draw(System.Drawing.Graphics graphicContext, eVision.Legacy.ERGBColor color, eVision.Legacy.EDrawingMode drawingMode, System.Boolean daughters) {
+		public override void Draw(System.Drawing.Graphics graphicContext, eVision.ERGBColor color, eVision.EDrawingMode drawingMode, System.Boolean daughters) {
 			IntPtr drawingContext = IntPtr.Zero;
 			try
 			{
@@ -2523,9 +2523,9 @@ namespace eVision.Legacy
 		/// <param name="color">Color to be used when drawing.</param>
 		/// <param name="drawingMode">EDrawingMode flag that specifies how other elements on screen should be drawn ("starting point" of drawing).</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-		public override void Draw(System.Drawing.Graphics graphicContext, eVision.Legacy.ERGBColor color, eVision.Legacy.EDrawingMode drawingMode) {
+		public override void Draw(System.Drawing.Graphics graphicContext, eVision.ERGBColor color, eVision.EDrawingMode drawingMode) {
 			IntPtr drawingContext = IntPtr.Zero;
 			try
 			{
@@ -2546,9 +2546,9 @@ namespace eVision.Legacy
 		/// <param name="graphicContext">Graphics adapter (DrawingContext) where to draw.</param>
 		/// <param name="color">Color to be used when drawing.</param>
 		///
-		/// <exception cref="eVision.Legacy.EException">Error occurred in a native call.</exception>
+		/// <exception cref="eVision.EException">Error occurred in a native call.</exception>
 		[Obsolete("Deprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-		public override void Draw(System.Drawing.Graphics graphicContext, eVision.Legacy.ERGBColor color) {
+		public override void Draw(System.Drawing.Graphics graphicContext, eVision.ERGBColor color) {
 			IntPtr drawingContext = IntPtr.Zero;
 			try
 			{

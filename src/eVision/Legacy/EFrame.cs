@@ -129,9 +129,9 @@ namespace eVision.Legacy
 				// Any exception from the checks above ends up here. It is turned into a status
 				// code rather than rethrown across the native boundary.
 				WrapperLogger.Error("Unexpected exception in eVision.Legacy.EFrame LifeCycleCallback() while handling event of type " + event_ + ":\n" + ex.ToString());
-				return (int)LifeCycleCallbackResult.StatusError;
+				return (int)LifeCycleResult.Error;
 			}
-			return (int)LifeCycleCallbackResult.StatusOk;
+			return (int)LifeCycleResult.Ok;
 		}
 		
 		private protected CsWrapper.MemoryPolicy _memoryPolicy;

@@ -1143,14 +1143,14 @@ namespace eVision.Legacy
     /// <summary>
     /// Obtains the type of this shape
     /// </summary>
-    public override eVision.Legacy.EShapeType Type
+    public override eVision.EShapeType Type
     {
       get
       {
         using ( new CsWrapper.DranelorDeleter() )
         {
           CsWrapper.WrapperLogger.Debug( "Performing call to eVision_Legacy_ELineShape_GetType_eVision_EShapeType_Const" );
-          eVision.Legacy.EShapeType return_;
+          eVision.EShapeType return_;
           System.IntPtr apiResult = CsWrapper.ExternC.eVision_Legacy_ELineShape_GetType_eVision_EShapeType_Const( InternalValue, out return_ );
           CsWrapper.WrapperLogger.Debug( "End of call to eVision_Legacy_ELineShape_GetType_eVision_EShapeType_Const" );
           EException.CheckThrowFromIntPtr(apiResult);

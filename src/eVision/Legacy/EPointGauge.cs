@@ -1649,7 +1649,7 @@ namespace eVision.Legacy
         /// </summary>
         /// <param name="graphicContext">Drawing device to use <param name="drawingMode">Drawing context.</param> <param name="daughters">Draw recursively</param></param>
         [System.Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void Draw(nint graphicContext, EDrawingMode drawingMode, bool daughters)
+        public override void Draw(IntPtr graphicContext, EDrawingMode drawingMode, bool daughters)
         {
             using (new DranelorDeleter())
             {
@@ -1668,7 +1668,7 @@ namespace eVision.Legacy
         /// </summary>
         /// <param name="graphicContext">Drawing device to use <param name="drawingMode">Drawing context.</param></param>
         [System.Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void Draw(nint graphicContext, EDrawingMode drawingMode)
+        public override void Draw(IntPtr graphicContext, EDrawingMode drawingMode)
         {
             using (new DranelorDeleter())
             {
@@ -1686,7 +1686,7 @@ namespace eVision.Legacy
         /// </summary>
         /// <param name="graphicContext">Drawing device to use</param>
         [System.Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void Draw(nint graphicContext)
+        public override void Draw(IntPtr graphicContext)
         {
             using (new DranelorDeleter())
             {
@@ -1705,7 +1705,7 @@ namespace eVision.Legacy
         /// </summary>
         /// <param name="graphicContext">Drawing device to use <param name="color">Color to use when drawing.</param> <param name="drawingMode">Context in which to draw</param> <param name="daughters">Draw recursively</param></param>
         [System.Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void Draw(nint graphicContext, ERGBColor color, EDrawingMode drawingMode, bool daughters)
+        public override void Draw(IntPtr graphicContext, ERGBColor color, EDrawingMode drawingMode, bool daughters)
         {
             using (new DranelorDeleter())
             {
@@ -1724,7 +1724,7 @@ namespace eVision.Legacy
         /// </summary>
         /// <param name="graphicContext">Drawing device to use <param name="color">Color to use when drawing.</param> <param name="drawingMode">Context in which to draw</param></param>
         [System.Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void Draw(nint graphicContext, ERGBColor color, EDrawingMode drawingMode)
+        public override void Draw(IntPtr graphicContext, ERGBColor color, EDrawingMode drawingMode)
         {
             using (new DranelorDeleter())
             {
@@ -1744,7 +1744,7 @@ namespace eVision.Legacy
         /// <param name="graphicContext">Drawing device to use</param>
         /// <param name="color">Color to use when drawing.</param>
         [System.Obsolete("Use the overload taking an <see cref=\"eVision.EDrawAdapter\">EDrawAdapter</see> by using an instance of <see cref=\"eVision.EWindowsDrawAdapter\">EWindowsDrawAdapter</see>.\n\nDeprecated in version 23.12. Scheduled to be removed in version 27.6.")]
-        public override void Draw(nint graphicContext, ERGBColor color)
+        public override void Draw(IntPtr graphicContext, ERGBColor color)
         {
             using (new DranelorDeleter())
             {

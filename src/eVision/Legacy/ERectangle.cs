@@ -34,7 +34,7 @@ namespace eVision.Legacy {
 				return null;
 			}
 			CsWrapper.AllClasses concreteType;
-			eVision.Legacy.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ERectangle_GetConcreteTypeName(cApiObject, out concreteType));
+			eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ERectangle_GetConcreteTypeName(cApiObject, out concreteType));
 			if (concreteType == CsWrapper.AllClasses.AllClasses_eVision_Legacy_ERectangle) {
 				return eVision.Legacy.ERectangle.GetAsWrappedObjectDirect(cApiObject, manageObject, parent);
 			}
@@ -48,7 +48,7 @@ namespace eVision.Legacy {
 		internal static ERectangle GetAsWrappedObjectDirect(IntPtr cApiObject, bool manageObject, CsWrapper.WrappedClass parent) {
 			if (manageObject) {
 				IntPtr externalObjectAsIntPtr;
-				eVision.Legacy.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ERectangle_GetExternalObject(cApiObject, out externalObjectAsIntPtr));
+				eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ERectangle_GetExternalObject(cApiObject, out externalObjectAsIntPtr));
 				// A managed wrapper destroys the native object in its finalizer. If another
 				// wrapper were already bound to the object, both would try to destroy it.
 				CsWrapper.CheckHelpers.Check(externalObjectAsIntPtr == IntPtr.Zero, "Unexpected object to manage whose external object was already set to a defined value");
@@ -56,7 +56,7 @@ namespace eVision.Legacy {
 				// The handle is bound on the native side before the policy and pointer are set. If
 				// binding throws, the new wrapper keeps the Unbound state, with a zero internal
 				// value and no parent, which its finalizer expects.
-				eVision.Legacy.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ERectangle_SetExternalObject(cApiObject, GCHandle.ToIntPtr(newObject._gcHandle), eVision.Legacy.ERectangle.savedLifeCycleCallback));
+				eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ERectangle_SetExternalObject(cApiObject, GCHandle.ToIntPtr(newObject._gcHandle), eVision.Legacy.ERectangle.savedLifeCycleCallback));
 				newObject._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
 				newObject.WrappedObjectParent = null;
 				newObject._internalValue = cApiObject;
@@ -68,7 +68,7 @@ namespace eVision.Legacy {
 			// overwrite each other's handle.
 			lock (eVision.Legacy.ERectangle.objectAssignerLock) {
 				IntPtr gcHandleAsIntPtr;
-				eVision.Legacy.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ERectangle_GetExternalObject(cApiObject, out gcHandleAsIntPtr));
+				eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ERectangle_GetExternalObject(cApiObject, out gcHandleAsIntPtr));
 				object originalObject = null;
 				if (gcHandleAsIntPtr != IntPtr.Zero) {
 					GCHandle oldGcHandle = GCHandle.FromIntPtr(gcHandleAsIntPtr);
@@ -106,7 +106,7 @@ namespace eVision.Legacy {
 					return foundObject;
 				}
 				eVision.Legacy.ERectangle newObject = new eVision.Legacy.ERectangle(CsWrapper.InternalConstructor.Dummy);
-				eVision.Legacy.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ERectangle_SetExternalObject(cApiObject, GCHandle.ToIntPtr(newObject._gcHandle), eVision.Legacy.ERectangle.savedLifeCycleCallback));
+				eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ERectangle_SetExternalObject(cApiObject, GCHandle.ToIntPtr(newObject._gcHandle), eVision.Legacy.ERectangle.savedLifeCycleCallback));
 				// A wrapper with a parent becomes Owned and keeps a reference to the parent, so
 				// the parent stays alive while the child wrapper is reachable. Without a parent it
 				// becomes Unmanaged, and its finalizer only unbinds the handle and never destroys
@@ -242,14 +242,14 @@ namespace eVision.Legacy {
 				IntPtr returnValue = CsWrapper.ExternC.eVision_Legacy_ERectangle_CTor_ERectangle_(out newInternalObject);
 				CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ERectangle_CTor_ERectangle_");
 				try {
-					eVision.Legacy.EException.CheckThrowFromIntPtr(returnValue);
+					eVision.EException.CheckThrowFromIntPtr(returnValue);
 				}
 				catch (Exception exceptionToRethrow) {
 					GC.SuppressFinalize(this);
 					throw exceptionToRethrow;
 				}
 				CsWrapper.CheckHelpers.Check(newInternalObject != IntPtr.Zero, "Invalid class initialization");
-				eVision.Legacy.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ERectangle_SetExternalObject(newInternalObject, GCHandle.ToIntPtr(this._gcHandle), eVision.Legacy.ERectangle.savedLifeCycleCallback));
+				eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ERectangle_SetExternalObject(newInternalObject, GCHandle.ToIntPtr(this._gcHandle), eVision.Legacy.ERectangle.savedLifeCycleCallback));
 				this._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
 				this.WrappedObjectParent = null;
 				this._internalValue = newInternalObject;
@@ -263,21 +263,21 @@ namespace eVision.Legacy {
 		/// <param name="sizeX">Rectangle size in the X-axis.</param>
 		/// <param name="sizeY">Rectangle size in the Y-axis.</param>
 		/// <param name="angle">Rectangle rotation angle.</param>
-		public ERectangle(eVision.Legacy.EPoint center, float sizeX, float sizeY, float angle) : this(CsWrapper.InternalConstructor.Dummy, true) {
+		public ERectangle(eVision.EPoint center, float sizeX, float sizeY, float angle) : this(CsWrapper.InternalConstructor.Dummy, true) {
 			using (new CsWrapper.DranelorDeleter()) {
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ERectangle_CTor_ERectangle__eVision_EPointConstRef_Float32_Float32_Float32");
 				IntPtr newInternalObject;
 				IntPtr returnValue = CsWrapper.ExternC.eVision_Legacy_ERectangle_CTor_ERectangle__eVision_EPointConstRef_Float32_Float32_Float32(out newInternalObject, ref center, sizeX, sizeY, angle);
 				CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ERectangle_CTor_ERectangle__eVision_EPointConstRef_Float32_Float32_Float32");
 				try {
-					eVision.Legacy.EException.CheckThrowFromIntPtr(returnValue);
+					eVision.EException.CheckThrowFromIntPtr(returnValue);
 				}
 				catch (Exception exceptionToRethrow) {
 					GC.SuppressFinalize(this);
 					throw exceptionToRethrow;
 				}
 				CsWrapper.CheckHelpers.Check(newInternalObject != IntPtr.Zero, "Invalid class initialization");
-				eVision.Legacy.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ERectangle_SetExternalObject(newInternalObject, GCHandle.ToIntPtr(this._gcHandle), eVision.Legacy.ERectangle.savedLifeCycleCallback));
+				eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ERectangle_SetExternalObject(newInternalObject, GCHandle.ToIntPtr(this._gcHandle), eVision.Legacy.ERectangle.savedLifeCycleCallback));
 				this._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
 				this.WrappedObjectParent = null;
 				this._internalValue = newInternalObject;
@@ -290,21 +290,21 @@ namespace eVision.Legacy {
 		/// <param name="center">Rectangle center coordinates.</param>
 		/// <param name="sizeX">Rectangle size in the X-axis.</param>
 		/// <param name="sizeY">Rectangle size in the Y-axis.</param>
-		public ERectangle(eVision.Legacy.EPoint center, float sizeX, float sizeY) : this(CsWrapper.InternalConstructor.Dummy, true) {
+		public ERectangle(eVision.EPoint center, float sizeX, float sizeY) : this(CsWrapper.InternalConstructor.Dummy, true) {
 			using (new CsWrapper.DranelorDeleter()) {
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ERectangle_CTor_ERectangle__eVision_EPointConstRef_Float32_Float32");
 				IntPtr newInternalObject;
 				IntPtr returnValue = CsWrapper.ExternC.eVision_Legacy_ERectangle_CTor_ERectangle__eVision_EPointConstRef_Float32_Float32(out newInternalObject, ref center, sizeX, sizeY);
 				CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ERectangle_CTor_ERectangle__eVision_EPointConstRef_Float32_Float32");
 				try {
-					eVision.Legacy.EException.CheckThrowFromIntPtr(returnValue);
+					eVision.EException.CheckThrowFromIntPtr(returnValue);
 				}
 				catch (Exception exceptionToRethrow) {
 					GC.SuppressFinalize(this);
 					throw exceptionToRethrow;
 				}
 				CsWrapper.CheckHelpers.Check(newInternalObject != IntPtr.Zero, "Invalid class initialization");
-				eVision.Legacy.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ERectangle_SetExternalObject(newInternalObject, GCHandle.ToIntPtr(this._gcHandle), eVision.Legacy.ERectangle.savedLifeCycleCallback));
+				eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ERectangle_SetExternalObject(newInternalObject, GCHandle.ToIntPtr(this._gcHandle), eVision.Legacy.ERectangle.savedLifeCycleCallback));
 				this._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
 				this.WrappedObjectParent = null;
 				this._internalValue = newInternalObject;
@@ -316,21 +316,21 @@ namespace eVision.Legacy {
 		/// </summary>
 		/// <param name="origin">Origin corner coordinates.</param>
 		/// <param name="end">End corner coordinates.</param>
-		public ERectangle(eVision.Legacy.EPoint origin, eVision.Legacy.EPoint end) : this(CsWrapper.InternalConstructor.Dummy, true) {
+		public ERectangle(eVision.EPoint origin, eVision.EPoint end) : this(CsWrapper.InternalConstructor.Dummy, true) {
 			using (new CsWrapper.DranelorDeleter()) {
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ERectangle_CTor_ERectangle__eVision_EPointConstRef_eVision_EPointConstRef");
 				IntPtr newInternalObject;
 				IntPtr returnValue = CsWrapper.ExternC.eVision_Legacy_ERectangle_CTor_ERectangle__eVision_EPointConstRef_eVision_EPointConstRef(out newInternalObject, ref origin, ref end);
 				CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ERectangle_CTor_ERectangle__eVision_EPointConstRef_eVision_EPointConstRef");
 				try {
-					eVision.Legacy.EException.CheckThrowFromIntPtr(returnValue);
+					eVision.EException.CheckThrowFromIntPtr(returnValue);
 				}
 				catch (Exception exceptionToRethrow) {
 					GC.SuppressFinalize(this);
 					throw exceptionToRethrow;
 				}
 				CsWrapper.CheckHelpers.Check(newInternalObject != IntPtr.Zero, "Invalid class initialization");
-				eVision.Legacy.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ERectangle_SetExternalObject(newInternalObject, GCHandle.ToIntPtr(this._gcHandle), eVision.Legacy.ERectangle.savedLifeCycleCallback));
+				eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ERectangle_SetExternalObject(newInternalObject, GCHandle.ToIntPtr(this._gcHandle), eVision.Legacy.ERectangle.savedLifeCycleCallback));
 				this._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
 				this.WrappedObjectParent = null;
 				this._internalValue = newInternalObject;
@@ -343,21 +343,21 @@ namespace eVision.Legacy {
 		/// <param name="origin">Origin corner coordinates.</param>
 		/// <param name="middle">Middle corner coordinates.</param>
 		/// <param name="end">End corner coordinates.</param>
-		public ERectangle(eVision.Legacy.EPoint origin, eVision.Legacy.EPoint middle, eVision.Legacy.EPoint end) : this(CsWrapper.InternalConstructor.Dummy, true) {
+		public ERectangle(eVision.EPoint origin, eVision.EPoint middle, eVision.EPoint end) : this(CsWrapper.InternalConstructor.Dummy, true) {
 			using (new CsWrapper.DranelorDeleter()) {
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ERectangle_CTor_ERectangle__eVision_EPointConstRef_eVision_EPointConstRef_eVision_EPointConstRef");
 				IntPtr newInternalObject;
 				IntPtr returnValue = CsWrapper.ExternC.eVision_Legacy_ERectangle_CTor_ERectangle__eVision_EPointConstRef_eVision_EPointConstRef_eVision_EPointConstRef(out newInternalObject, ref origin, ref middle, ref end);
 				CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ERectangle_CTor_ERectangle__eVision_EPointConstRef_eVision_EPointConstRef_eVision_EPointConstRef");
 				try {
-					eVision.Legacy.EException.CheckThrowFromIntPtr(returnValue);
+					eVision.EException.CheckThrowFromIntPtr(returnValue);
 				}
 				catch (Exception exceptionToRethrow) {
 					GC.SuppressFinalize(this);
 					throw exceptionToRethrow;
 				}
 				CsWrapper.CheckHelpers.Check(newInternalObject != IntPtr.Zero, "Invalid class initialization");
-				eVision.Legacy.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ERectangle_SetExternalObject(newInternalObject, GCHandle.ToIntPtr(this._gcHandle), eVision.Legacy.ERectangle.savedLifeCycleCallback));
+				eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ERectangle_SetExternalObject(newInternalObject, GCHandle.ToIntPtr(this._gcHandle), eVision.Legacy.ERectangle.savedLifeCycleCallback));
 				this._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
 				this.WrappedObjectParent = null;
 				this._internalValue = newInternalObject;
@@ -383,14 +383,14 @@ namespace eVision.Legacy {
 				IntPtr returnValue = CsWrapper.ExternC.eVision_Legacy_ERectangle_CTor_ERectangle__eVision_Legacy_ERectangleConstRef(out newInternalObject, other_internalValue);
 				CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ERectangle_CTor_ERectangle__eVision_Legacy_ERectangleConstRef");
 				try {
-					eVision.Legacy.EException.CheckThrowFromIntPtr(returnValue);
+					eVision.EException.CheckThrowFromIntPtr(returnValue);
 				}
 				catch (Exception exceptionToRethrow) {
 					GC.SuppressFinalize(this);
 					throw exceptionToRethrow;
 				}
 				CsWrapper.CheckHelpers.Check(newInternalObject != IntPtr.Zero, "Invalid class initialization");
-				eVision.Legacy.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ERectangle_SetExternalObject(newInternalObject, GCHandle.ToIntPtr(this._gcHandle), eVision.Legacy.ERectangle.savedLifeCycleCallback));
+				eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ERectangle_SetExternalObject(newInternalObject, GCHandle.ToIntPtr(this._gcHandle), eVision.Legacy.ERectangle.savedLifeCycleCallback));
 				this._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
 				this.WrappedObjectParent = null;
 				this._internalValue = newInternalObject;
@@ -428,8 +428,8 @@ namespace eVision.Legacy {
 					// The wrapper handle is cleared on the native side before destruction, so the
 					// lifecycle callback cannot reach a wrapper that is being finalized. Only the
 					// Managed policy calls the native destructor.
-					eVision.Legacy.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ERectangle_SetExternalObject(previousValue0, IntPtr.Zero, null));
-					eVision.Legacy.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ERectangle_DTor_eVision_Legacy_ERectangle(previousValue0));
+					eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ERectangle_SetExternalObject(previousValue0, IntPtr.Zero, null));
+					eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ERectangle_DTor_eVision_Legacy_ERectangle(previousValue0));
 					break;
 				case CsWrapper.MemoryPolicy.Owned:
 					CsWrapper.WrapperLogger.Debug("Call to finalizer for owned object of class eVision.Legacy.ERectangle");
@@ -443,7 +443,7 @@ namespace eVision.Legacy {
 					_memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
 					WrappedObjectParent = null;
 					this._internalValue = IntPtr.Zero;
-					eVision.Legacy.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ERectangle_SetExternalObject(previousValue1, IntPtr.Zero, null));
+					eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ERectangle_SetExternalObject(previousValue1, IntPtr.Zero, null));
 					break;
 				case CsWrapper.MemoryPolicy.Unmanaged:
 					CsWrapper.WrapperLogger.Debug("Call to finalizer for unmanaged object of class eVision.Legacy.ERectangle");
@@ -455,7 +455,7 @@ namespace eVision.Legacy {
 					this._internalValue = IntPtr.Zero;
 					// Unmanaged native objects belong to code outside this wrapper. They are
 					// unbound here but not freed.
-					eVision.Legacy.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ERectangle_SetExternalObject(previousValue2, IntPtr.Zero, null));
+					eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ERectangle_SetExternalObject(previousValue2, IntPtr.Zero, null));
 					break;
 				default:
 					CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -485,7 +485,7 @@ namespace eVision.Legacy {
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ERectangle_CopyTo__eVision_Legacy_ERectangleRef_Const");
 				IntPtr returnValue = CsWrapper.ExternC.eVision_Legacy_ERectangle_CopyTo__eVision_Legacy_ERectangleRef_Const(InternalValue, other_internalValue);
 				CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ERectangle_CopyTo__eVision_Legacy_ERectangleRef_Const");
-				eVision.Legacy.EException.CheckThrowFromIntPtr(returnValue);
+				eVision.EException.CheckThrowFromIntPtr(returnValue);
 			}
 		}
 		/// <summary>
@@ -493,12 +493,12 @@ namespace eVision.Legacy {
 		/// </summary>
 		/// <param name="origin">First corner.</param>
 		/// <param name="end">Second corner.</param>
-		public void SetFromOppositeCorners(eVision.Legacy.EPoint origin, eVision.Legacy.EPoint end) {
+		public void SetFromOppositeCorners(eVision.EPoint origin, eVision.EPoint end) {
 			using (new CsWrapper.DranelorDeleter()) {
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ERectangle_SetFromOppositeCorners__eVision_EPointConstRef_eVision_EPointConstRef");
 				IntPtr returnValue = CsWrapper.ExternC.eVision_Legacy_ERectangle_SetFromOppositeCorners__eVision_EPointConstRef_eVision_EPointConstRef(InternalValue, ref origin, ref end);
 				CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ERectangle_SetFromOppositeCorners__eVision_EPointConstRef_eVision_EPointConstRef");
-				eVision.Legacy.EException.CheckThrowFromIntPtr(returnValue);
+				eVision.EException.CheckThrowFromIntPtr(returnValue);
 			}
 		}
 		/// <summary>
@@ -507,12 +507,12 @@ namespace eVision.Legacy {
 		/// <param name="origin">First corner.</param>
 		/// <param name="middle">Second corner.</param>
 		/// <param name="end">Third corner.</param>
-		public void SetFromThreeCorners(eVision.Legacy.EPoint origin, eVision.Legacy.EPoint middle, eVision.Legacy.EPoint end) {
+		public void SetFromThreeCorners(eVision.EPoint origin, eVision.EPoint middle, eVision.EPoint end) {
 			using (new CsWrapper.DranelorDeleter()) {
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ERectangle_SetFromThreeCorners__eVision_EPointConstRef_eVision_EPointConstRef_eVision_EPointConstRef");
 				IntPtr returnValue = CsWrapper.ExternC.eVision_Legacy_ERectangle_SetFromThreeCorners__eVision_EPointConstRef_eVision_EPointConstRef_eVision_EPointConstRef(InternalValue, ref origin, ref middle, ref end);
 				CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ERectangle_SetFromThreeCorners__eVision_EPointConstRef_eVision_EPointConstRef_eVision_EPointConstRef");
-				eVision.Legacy.EException.CheckThrowFromIntPtr(returnValue);
+				eVision.EException.CheckThrowFromIntPtr(returnValue);
 			}
 		}
 		/// <summary>
@@ -521,12 +521,12 @@ namespace eVision.Legacy {
 		/// <param name="origin">Rectangle origin.</param>
 		/// <param name="end">Rectangle end.</param>
 		[Obsolete("Use <see cref=\"eVision.Legacy.ERectangle.SetFromOppositeCorners\">ERectangle.SetFromOppositeCorners</see> instead.\n\nDeprecated in version 25.10. Scheduled to be removed in version 27.6.")]
-		public void SetFromTwoPoints(eVision.Legacy.EPoint origin, eVision.Legacy.EPoint end) {
+		public void SetFromTwoPoints(eVision.EPoint origin, eVision.EPoint end) {
 			using (new CsWrapper.DranelorDeleter()) {
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ERectangle_SetFromTwoPoints__eVision_EPointConstRef_eVision_EPointConstRef");
 				IntPtr returnValue = CsWrapper.ExternC.eVision_Legacy_ERectangle_SetFromTwoPoints__eVision_EPointConstRef_eVision_EPointConstRef(InternalValue, ref origin, ref end);
 				CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ERectangle_SetFromTwoPoints__eVision_EPointConstRef_eVision_EPointConstRef");
-				eVision.Legacy.EException.CheckThrowFromIntPtr(returnValue);
+				eVision.EException.CheckThrowFromIntPtr(returnValue);
 			}
 		}
 		/// <summary>
@@ -536,12 +536,12 @@ namespace eVision.Legacy {
 		/// <param name="middle">Rectangle middle.</param>
 		/// <param name="end">Rectangle end.</param>
 		[Obsolete("Use <see cref=\"eVision.Legacy.ERectangle.SetFromThreeCorners\">ERectangle.SetFromThreeCorners</see> instead.\n\nDeprecated in version 25.10. Scheduled to be removed in version 27.6.")]
-		public void SetFromOriginMiddleEnd(eVision.Legacy.EPoint origin, eVision.Legacy.EPoint middle, eVision.Legacy.EPoint end) {
+		public void SetFromOriginMiddleEnd(eVision.EPoint origin, eVision.EPoint middle, eVision.EPoint end) {
 			using (new CsWrapper.DranelorDeleter()) {
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ERectangle_SetFromOriginMiddleEnd__eVision_EPointConstRef_eVision_EPointConstRef_eVision_EPointConstRef");
 				IntPtr returnValue = CsWrapper.ExternC.eVision_Legacy_ERectangle_SetFromOriginMiddleEnd__eVision_EPointConstRef_eVision_EPointConstRef_eVision_EPointConstRef(InternalValue, ref origin, ref middle, ref end);
 				CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ERectangle_SetFromOriginMiddleEnd__eVision_EPointConstRef_eVision_EPointConstRef_eVision_EPointConstRef");
-				eVision.Legacy.EException.CheckThrowFromIntPtr(returnValue);
+				eVision.EException.CheckThrowFromIntPtr(returnValue);
 			}
 		}
 		/// <summary>
@@ -554,7 +554,7 @@ namespace eVision.Legacy {
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ERectangle_SetSize__Float32_Float32");
 				IntPtr returnValue = CsWrapper.ExternC.eVision_Legacy_ERectangle_SetSize__Float32_Float32(InternalValue, sizeX, sizeY);
 				CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ERectangle_SetSize__Float32_Float32");
-				eVision.Legacy.EException.CheckThrowFromIntPtr(returnValue);
+				eVision.EException.CheckThrowFromIntPtr(returnValue);
 			}
 		}
 		/// <summary>
@@ -563,13 +563,13 @@ namespace eVision.Legacy {
 		/// <param name="fractionX">Horizontal fraction value in [0,1].</param>
 		/// <param name="fractionY">Vertical fraction value in [0,1].</param>
 		/// <returns>Point [x,y] coordinates.</returns>
-		public eVision.Legacy.EPoint GetPoint(float fractionX, float fractionY) {
+		public eVision.EPoint GetPoint(float fractionX, float fractionY) {
 			using (new CsWrapper.DranelorDeleter()) {
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ERectangle_GetPoint_eVision_EPoint_Float32_Float32");
-				eVision.Legacy.EPoint returnValue0;
+				eVision.EPoint returnValue0;
 				IntPtr returnValue1 = CsWrapper.ExternC.eVision_Legacy_ERectangle_GetPoint_eVision_EPoint_Float32_Float32(InternalValue, out returnValue0, fractionX, fractionY);
 				CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ERectangle_GetPoint_eVision_EPoint_Float32_Float32");
-				eVision.Legacy.EException.CheckThrowFromIntPtr(returnValue1);
+				eVision.EException.CheckThrowFromIntPtr(returnValue1);
 				return returnValue0;
 			}
 		}
@@ -580,14 +580,14 @@ namespace eVision.Legacy {
 		/// <param name="XX">Right edge middle point.</param>
 		/// <param name="y">Top edge middle point.</param>
 		/// <param name="YY">Bottom edge middle point.</param>
-		public void GetMidEdges(ref eVision.Legacy.EPoint x, ref eVision.Legacy.EPoint XX, ref eVision.Legacy.EPoint y, ref eVision.Legacy.EPoint YY) {
+		public void GetMidEdges(ref eVision.EPoint x, ref eVision.EPoint XX, ref eVision.EPoint y, ref eVision.EPoint YY) {
 			// The four points are passed by ref and overwritten by the native call, so their
 			// values on input are ignored.
 			using (new CsWrapper.DranelorDeleter()) {
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ERectangle_GetMidEdges__eVision_EPointRef_eVision_EPointRef_eVision_EPointRef_eVision_EPointRef_Const");
 				IntPtr returnValue = CsWrapper.ExternC.eVision_Legacy_ERectangle_GetMidEdges__eVision_EPointRef_eVision_EPointRef_eVision_EPointRef_eVision_EPointRef_Const(InternalValue, ref x, ref XX, ref y, ref YY);
 				CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ERectangle_GetMidEdges__eVision_EPointRef_eVision_EPointRef_eVision_EPointRef_eVision_EPointRef_Const");
-				eVision.Legacy.EException.CheckThrowFromIntPtr(returnValue);
+				eVision.EException.CheckThrowFromIntPtr(returnValue);
 			}
 		}
 		/// <summary>
@@ -597,12 +597,12 @@ namespace eVision.Legacy {
 		/// <param name="XXy">Top-right corner point.</param>
 		/// <param name="xYY">Bottom-left corner point.</param>
 		/// <param name="XXYY">Bottom-right corner point.</param>
-		public void GetCorners(ref eVision.Legacy.EPoint xy, ref eVision.Legacy.EPoint XXy, ref eVision.Legacy.EPoint xYY, ref eVision.Legacy.EPoint XXYY) {
+		public void GetCorners(ref eVision.EPoint xy, ref eVision.EPoint XXy, ref eVision.EPoint xYY, ref eVision.EPoint XXYY) {
 			using (new CsWrapper.DranelorDeleter()) {
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ERectangle_GetCorners__eVision_EPointRef_eVision_EPointRef_eVision_EPointRef_eVision_EPointRef_Const");
 				IntPtr returnValue = CsWrapper.ExternC.eVision_Legacy_ERectangle_GetCorners__eVision_EPointRef_eVision_EPointRef_eVision_EPointRef_eVision_EPointRef_Const(InternalValue, ref xy, ref XXy, ref xYY, ref XXYY);
 				CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ERectangle_GetCorners__eVision_EPointRef_eVision_EPointRef_eVision_EPointRef_eVision_EPointRef_Const");
-				eVision.Legacy.EException.CheckThrowFromIntPtr(returnValue);
+				eVision.EException.CheckThrowFromIntPtr(returnValue);
 			}
 		}
 		/// <summary>
@@ -644,7 +644,7 @@ namespace eVision.Legacy {
 				CsWrapper.WrapperLogger.Debug("Performing call to eVision_Legacy_ERectangle_GetEdges__eVision_Legacy_ELineRef_eVision_Legacy_ELineRef_eVision_Legacy_ELineRef_eVision_Legacy_ELineRef");
 				IntPtr returnValue = CsWrapper.ExternC.eVision_Legacy_ERectangle_GetEdges__eVision_Legacy_ELineRef_eVision_Legacy_ELineRef_eVision_Legacy_ELineRef_eVision_Legacy_ELineRef(InternalValue, x_internalValue, XX_internalValue, y_internalValue, YY_internalValue);
 				CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ERectangle_GetEdges__eVision_Legacy_ELineRef_eVision_Legacy_ELineRef_eVision_Legacy_ELineRef_eVision_Legacy_ELineRef");
-				eVision.Legacy.EException.CheckThrowFromIntPtr(returnValue);
+				eVision.EException.CheckThrowFromIntPtr(returnValue);
 			}
 		}
 		/// <summary>
@@ -657,7 +657,7 @@ namespace eVision.Legacy {
 					float returnValue0;
 					IntPtr returnValue1 = CsWrapper.ExternC.eVision_Legacy_ERectangle_GetSizeX_Float32_Const(InternalValue, out returnValue0);
 					CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ERectangle_GetSizeX_Float32_Const");
-					eVision.Legacy.EException.CheckThrowFromIntPtr(returnValue1);
+					eVision.EException.CheckThrowFromIntPtr(returnValue1);
 					return returnValue0;
 				}
 			}
@@ -672,7 +672,7 @@ namespace eVision.Legacy {
 					float returnValue0;
 					IntPtr returnValue1 = CsWrapper.ExternC.eVision_Legacy_ERectangle_GetSizeY_Float32_Const(InternalValue, out returnValue0);
 					CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ERectangle_GetSizeY_Float32_Const");
-					eVision.Legacy.EException.CheckThrowFromIntPtr(returnValue1);
+					eVision.EException.CheckThrowFromIntPtr(returnValue1);
 					return returnValue0;
 				}
 			}

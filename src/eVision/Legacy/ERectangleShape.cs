@@ -53,10 +53,9 @@ namespace eVision.Legacy
                 return null;
             }
 
-            ExternC.eVision_Legacy_ERectangleShape_GetConcreteTypeName(
+            EException.CheckThrowFromIntPtr(ExternC.eVision_Legacy_ERectangleShape_GetConcreteTypeName(
                 cApiObject,
-                out AllClasses concreteTypeName)
-                .CheckThrowFromIntPtr();
+                out AllClasses concreteTypeName));
 
             // The derived type is tested first so a gauge is never wrapped as a plain rectangle
             // shape, which would lose its overrides.
@@ -91,10 +90,9 @@ namespace eVision.Legacy
             // destroyed twice, so the check below fails in that case.
             if (manageObject)
             {
-                ExternC.eVision_Legacy_ERectangleShape_GetExternalObject(
+                EException.CheckThrowFromIntPtr(ExternC.eVision_Legacy_ERectangleShape_GetExternalObject(
                     cApiObject,
-                    out IntPtr wrappedPtr)
-                    .CheckThrowFromIntPtr();
+                    out IntPtr wrappedPtr));
 
                 CheckHelpers.Check(wrappedPtr == IntPtr.Zero, "Unexpected object to manage whose external object was already set to a defined value");
 
@@ -102,11 +100,10 @@ namespace eVision.Legacy
 
                 resultVal = new ERectangleShape(InternalConstructor.Dummy);
 
-                ExternC.eVision_Legacy_ERectangleShape_SetExternalObject(
+                EException.CheckThrowFromIntPtr(ExternC.eVision_Legacy_ERectangleShape_SetExternalObject(
                     cApiObject,
                     GCHandle.ToIntPtr(resultVal._gcHandle),
-                    savedLifeCycleCallback)
-                    .CheckThrowFromIntPtr();
+                    savedLifeCycleCallback));
 
                 // The policy is set only after SetExternalObject succeeds. If that call throws,
                 // the new wrapper stays Unbound, and its finalizer then has nothing to release.
@@ -129,10 +126,9 @@ namespace eVision.Legacy
             // user code, and the underlying library itself.
             lock (objectAssignerLock)
             {
-                ExternC.eVision_Legacy_ERectangleShape_GetExternalObject(
+                EException.CheckThrowFromIntPtr(ExternC.eVision_Legacy_ERectangleShape_GetExternalObject(
                     cApiObject,
-                    out IntPtr wrappedPtr)
-                    .CheckThrowFromIntPtr();
+                    out IntPtr wrappedPtr));
 
                 object weakReference = null;
                 if (wrappedPtr != IntPtr.Zero)
@@ -185,11 +181,10 @@ namespace eVision.Legacy
 
                 resultVal = new ERectangleShape(InternalConstructor.Dummy);
 
-                ExternC.eVision_Legacy_ERectangleShape_SetExternalObject(
+                EException.CheckThrowFromIntPtr(ExternC.eVision_Legacy_ERectangleShape_SetExternalObject(
                     cApiObject,
                     GCHandle.ToIntPtr(resultVal._gcHandle),
-                    savedLifeCycleCallback)
-                    .CheckThrowFromIntPtr();
+                    savedLifeCycleCallback));
 
                 // The parent field holds the owner, so the owner cannot be collected before this
                 // wrapper while the native object depends on it.
@@ -388,14 +383,12 @@ namespace eVision.Legacy
                         // The object is detached before destruction. Otherwise the native
                         // destructor would raise a Destruction event for a wrapper that is being
                         // finalized, and the callback treats that event as an error.
-                        ExternC.eVision_Legacy_ERectangleShape_SetExternalObject(
+                        EException.CheckThrowFromIntPtr(ExternC.eVision_Legacy_ERectangleShape_SetExternalObject(
                             internalValue,
                             IntPtr.Zero,
-                            null)
-                            .CheckThrowFromIntPtr();
-                        ExternC.eVision_Legacy_ERectangleShape_DTor_eVision_Legacy_ERectangleShape(
-                            internalValue)
-                            .CheckThrowFromIntPtr();
+                            null));
+                        EException.CheckThrowFromIntPtr(ExternC.eVision_Legacy_ERectangleShape_DTor_eVision_Legacy_ERectangleShape(
+                            internalValue));
                     }
                         break;
                     case MemoryPolicy.Owned:
@@ -408,11 +401,10 @@ namespace eVision.Legacy
                         _memoryPolicy = MemoryPolicy.Unbound;
                         WrappedObjectParent = null;
                         _internalValue = IntPtr.Zero;
-                        ExternC.eVision_Legacy_ERectangleShape_SetExternalObject(
+                        EException.CheckThrowFromIntPtr(ExternC.eVision_Legacy_ERectangleShape_SetExternalObject(
                             internalValue,
                             IntPtr.Zero,
-                            null)
-                            .CheckThrowFromIntPtr();
+                            null));
                     }
                         break;
                     case MemoryPolicy.Unmanaged:
@@ -424,11 +416,10 @@ namespace eVision.Legacy
                         _memoryPolicy = MemoryPolicy.Unbound;
                         WrappedObjectParent = null;
                         _internalValue = IntPtr.Zero;
-                        ExternC.eVision_Legacy_ERectangleShape_SetExternalObject(
+                        EException.CheckThrowFromIntPtr(ExternC.eVision_Legacy_ERectangleShape_SetExternalObject(
                             internalValue,
                             IntPtr.Zero,
-                            null)
-                            .CheckThrowFromIntPtr();
+                            null));
                     }
                         break;
                     default:
@@ -471,7 +462,7 @@ namespace eVision.Legacy
             
                 // The status is checked only after the end-of-call log entry, so the log shows
                 // that the native call returned even when it is about to throw.
-                ret.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(ret);
             }
         }
 
@@ -498,7 +489,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_SetFromTwoPoints__eVision_EPointConstRef_eVision_EPointConstRef");
             
-                ret.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(ret);
             }
         }
 
@@ -523,7 +514,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_SetFromOppositeCorners__eVision_EPointConstRef_eVision_EPointConstRef");
             
-                ret.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(ret);
             }
         }
 
@@ -552,7 +543,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_SetFromOriginMiddleEnd__eVision_EPointConstRef_eVision_EPointConstRef_eVision_EPointConstRef");
             
-                ret.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(ret);
             }
         }
 
@@ -579,7 +570,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_SetFromThreeCorners__eVision_EPointConstRef_eVision_EPointConstRef_eVision_EPointConstRef");
             
-                ret.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(ret);
             }
         }
 
@@ -604,7 +595,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_SetSize__Float32_Float32");
             
-                ret.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(ret);
             }
         }
 
@@ -631,7 +622,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_GetPoint_eVision_EPoint_Float32_Float32");
             
-                ret.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(ret);
                 
                 return result;
             }
@@ -666,7 +657,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_GetMidEdges__eVision_EPointRef_eVision_EPointRef_eVision_EPointRef_eVision_EPointRef");
             
-                ret.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(ret);
             }
         }
 
@@ -699,7 +690,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_GetCorners__eVision_EPointRef_eVision_EPointRef_eVision_EPointRef_eVision_EPointRef");
             
-                ret.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(ret);
             }
         }
 
@@ -760,7 +751,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_GetEdges__eVision_Legacy_ELineRef_eVision_Legacy_ELineRef_eVision_Legacy_ELineRef_eVision_Legacy_ELineRef");
             
-                ret.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(ret);
             }
         }
 
@@ -794,7 +785,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_CopyTo__eVision_Legacy_ERectangleShapeRef_Boolean_Const");
             
-                ret.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(ret);
             }
         }
         /// <param name="dest">On exit: Contains the copy.</param>
@@ -819,7 +810,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_CopyTo__eVision_Legacy_ERectangleShapeRef_Const");
             
-                ret.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(ret);
             }
         }
         /// <summary>
@@ -848,7 +839,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_Draw__eVision_EDrawAdapterPtr_eVision_EDrawingMode_Boolean");
             
-                ret.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(ret);
             }
         }
         /// <param name="graphicContext">Abstract drawing context.</param>
@@ -870,7 +861,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_Draw__eVision_EDrawAdapterPtr_eVision_EDrawingMode");
             
-                ret.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(ret);
             }
         }
         /// <param name="graphicContext">Abstract drawing context.</param>
@@ -890,7 +881,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_Draw__eVision_EDrawAdapterPtr");
             
-                ret.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(ret);
             }
         }
         /// <summary>
@@ -918,7 +909,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_Draw__DrawingContext_eVision_EDrawingMode_Boolean");
             
-                ret.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(ret);
             }
         }
         /// <summary>
@@ -944,7 +935,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_Draw__DrawingContext_eVision_EDrawingMode");
             
-                ret.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(ret);
             }
         }
         /// <summary>
@@ -968,7 +959,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_Draw__DrawingContext");
             
-                ret.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(ret);
             }
         }
         /// <summary>
@@ -998,7 +989,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_Draw__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawingMode_Boolean");
             
-                ret.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(ret);
             }
         }
         /// <summary>
@@ -1026,7 +1017,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_Draw__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawingMode");
             
-                ret.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(ret);
             }
         }
         /// <summary>
@@ -1052,7 +1043,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_Draw__DrawingContext_eVision_ERGBColorConstRef");
             
-                ret.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(ret);
             }
         }
         /// <summary>
@@ -1080,7 +1071,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_DrawWithCurrentPen__DrawingContext_eVision_EDrawingMode_Boolean");
             
-                ret.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(ret);
             }
         }
         /// <summary>
@@ -1106,7 +1097,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_DrawWithCurrentPen__DrawingContext_eVision_EDrawingMode");
             
-                ret.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(ret);
             }
         }
         /// <summary>
@@ -1130,7 +1121,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_DrawWithCurrentPen__DrawingContext");
             
-                ret.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(ret);
             }
         }
         /// <exception cref="eVision.Legacy.EException">
@@ -1147,7 +1138,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_Closest_");
             
-                ret.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(ret);
             }
         }
         /// <summary>
@@ -1174,7 +1165,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_HitTest_Boolean_Boolean");
             
-                ret.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(ret);
                 
                 return cApiResult;
             }
@@ -1195,7 +1186,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_HitTest_Boolean");
             
-                ret.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(ret);
                 
                 return cApiResult;
             }
@@ -1234,7 +1225,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_Drag__NewInteger32_NewInteger32");
             
-                ret.CheckThrowFromIntPtr();
+                EException.CheckThrowFromIntPtr(ret);
             }
         }
 
@@ -1260,7 +1251,7 @@ namespace eVision.Legacy
                     
                     WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_GetCenter_eVision_EPoint_Const");
                 
-                    ret.CheckThrowFromIntPtr();
+                    EException.CheckThrowFromIntPtr(ret);
                     
                     return cApiResult;
                 }
@@ -1277,7 +1268,7 @@ namespace eVision.Legacy
                     
                     WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_SetCenter__eVision_EPointConstRef");
             
-                    ret.CheckThrowFromIntPtr();
+                    EException.CheckThrowFromIntPtr(ret);
                 }
             }
         }
@@ -1304,7 +1295,7 @@ namespace eVision.Legacy
                     
                     WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_GetCenterX_Float32_Const");
                 
-                    ret.CheckThrowFromIntPtr();
+                    EException.CheckThrowFromIntPtr(ret);
                     
                     return cApiResult;
                 }
@@ -1333,7 +1324,7 @@ namespace eVision.Legacy
                     
                     WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_GetCenterY_Float32_Const");
                 
-                    ret.CheckThrowFromIntPtr();
+                    EException.CheckThrowFromIntPtr(ret);
                     
                     return cApiResult;
                 }
@@ -1363,7 +1354,7 @@ namespace eVision.Legacy
                     
                     WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_GetAngle_Float32_Const");
                 
-                    ret.CheckThrowFromIntPtr();
+                    EException.CheckThrowFromIntPtr(ret);
                     
                     return cApiResult;
                 }
@@ -1380,7 +1371,7 @@ namespace eVision.Legacy
                     
                     WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_SetAngle__Float32");
             
-                    ret.CheckThrowFromIntPtr();
+                    EException.CheckThrowFromIntPtr(ret);
                 }
             }
         }
@@ -1408,7 +1399,7 @@ namespace eVision.Legacy
                     
                     WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_GetScale_Float32_Const");
                 
-                    ret.CheckThrowFromIntPtr();
+                    EException.CheckThrowFromIntPtr(ret);
                     
                     return cApiResult;
                 }
@@ -1425,7 +1416,7 @@ namespace eVision.Legacy
                     
                     WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_SetScale__Float32");
             
-                    ret.CheckThrowFromIntPtr();
+                    EException.CheckThrowFromIntPtr(ret);
                 }
             }
         }
@@ -1460,7 +1451,7 @@ namespace eVision.Legacy
                     
                     WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_SetRectangle__eVision_Legacy_ERectangleConstRef");
             
-                    ret.CheckThrowFromIntPtr();
+                    EException.CheckThrowFromIntPtr(ret);
                 }
             }
         }
@@ -1487,7 +1478,7 @@ namespace eVision.Legacy
                     
                     WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_GetSizeX_Float32_Const");
                 
-                    ret.CheckThrowFromIntPtr();
+                    EException.CheckThrowFromIntPtr(ret);
                     
                     return cApiResult;
                 }
@@ -1516,7 +1507,7 @@ namespace eVision.Legacy
                     
                     WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_GetSizeY_Float32_Const");
                 
-                    ret.CheckThrowFromIntPtr();
+                    EException.CheckThrowFromIntPtr(ret);
                     
                     return cApiResult;
                 }
@@ -1544,7 +1535,7 @@ namespace eVision.Legacy
                     
                     WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_GetType_eVision_EShapeType_Const");
                 
-                    ret.CheckThrowFromIntPtr();
+                    EException.CheckThrowFromIntPtr(ret);
                     
                     return cApiResult;
                 }

@@ -86,7 +86,7 @@ namespace eVision.Legacy {
       global::CsWrapper.AllClasses cApiType;
       // Asks the native side for the concrete type before wrapping, so the pointer is never
       // treated as the wrong class.
-      global::EException.CheckThrowFromIntPtr(global::CsWrapper.ExternC.eVision_Legacy_ESamplePoint_GetConcreteTypeName(cApiObject, out cApiType));
+      global::eVision.EException.CheckThrowFromIntPtr(global::CsWrapper.ExternC.eVision_Legacy_ESamplePoint_GetConcreteTypeName(cApiObject, out cApiType));
       if (cApiType == global::CsWrapper.AllClasses.AllClasses_eVision_Legacy_ESamplePoint)
       {
         return GetAsWrappedObjectDirect(cApiObject, manageObject, parent);
@@ -107,10 +107,10 @@ namespace eVision.Legacy {
       if (manageObject)
       {
         nint gcHandlePtr;
-        global::EException.CheckThrowFromIntPtr(global::CsWrapper.ExternC.eVision_Legacy_ESamplePoint_GetExternalObject(cApiObject, out gcHandlePtr));
+        global::eVision.EException.CheckThrowFromIntPtr(global::CsWrapper.ExternC.eVision_Legacy_ESamplePoint_GetExternalObject(cApiObject, out gcHandlePtr));
         global::CsWrapper.CheckHelpers.Check(gcHandlePtr == global::System.IntPtr.Zero, "Unexpected object to manage whose external object was already set to a defined value");
         ESamplePoint ret = new ESamplePoint(global::CsWrapper.InternalConstructor.Dummy, true);
-        global::EException.CheckThrowFromIntPtr(global::CsWrapper.ExternC.eVision_Legacy_ESamplePoint_SetExternalObject(cApiObject, global::System.Runtime.InteropServices.GCHandle.ToIntPtr(ret._gcHandle), savedLifeCycleCallback));
+        global::eVision.EException.CheckThrowFromIntPtr(global::CsWrapper.ExternC.eVision_Legacy_ESamplePoint_SetExternalObject(cApiObject, global::System.Runtime.InteropServices.GCHandle.ToIntPtr(ret._gcHandle), savedLifeCycleCallback));
         ret._memoryPolicy = global::CsWrapper.MemoryPolicy.Managed;
         // Managed and Unmanaged wrappers never have a parent, and the finalizer checks this.
         ret.WrappedObjectParent = null;
@@ -125,7 +125,7 @@ namespace eVision.Legacy {
         lock (objectAssignerLock)
         {
           nint gcHandlePtr;
-          global::EException.CheckThrowFromIntPtr(global::CsWrapper.ExternC.eVision_Legacy_ESamplePoint_GetExternalObject(cApiObject, out gcHandlePtr));
+          global::eVision.EException.CheckThrowFromIntPtr(global::CsWrapper.ExternC.eVision_Legacy_ESamplePoint_GetExternalObject(cApiObject, out gcHandlePtr));
           object actualTarget = null;
           // A zero pointer means no wrapper was ever attached. A non-zero pointer whose Target is
           // null means the earlier wrapper was collected, and a new one is created below.
@@ -166,7 +166,7 @@ namespace eVision.Legacy {
           else
           {
             ESamplePoint ret = new ESamplePoint(global::CsWrapper.InternalConstructor.Dummy, true);
-            global::EException.CheckThrowFromIntPtr(global::CsWrapper.ExternC.eVision_Legacy_ESamplePoint_SetExternalObject(cApiObject, global::System.Runtime.InteropServices.GCHandle.ToIntPtr(ret._gcHandle), savedLifeCycleCallback));
+            global::eVision.EException.CheckThrowFromIntPtr(global::CsWrapper.ExternC.eVision_Legacy_ESamplePoint_SetExternalObject(cApiObject, global::System.Runtime.InteropServices.GCHandle.ToIntPtr(ret._gcHandle), savedLifeCycleCallback));
             // A non-null parent makes the wrapper Owned: the parent keeps the native object, and
             // this wrapper only holds the parent alive. With no parent it is Unmanaged, and native
             // code keeps ownership.
@@ -320,7 +320,7 @@ namespace eVision.Legacy {
         global::CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ESamplePoint_CTor_ESamplePoint_");
         try
         {
-          global::EException.CheckThrowFromIntPtr(error);
+          global::eVision.EException.CheckThrowFromIntPtr(error);
         }
         catch (System.Exception exception)
         {
@@ -333,7 +333,7 @@ namespace eVision.Legacy {
         global::CsWrapper.CheckHelpers.Check(ret != global::System.IntPtr.Zero, "Invalid class initialization");
         // The handle is registered before the policy becomes Managed. If registration throws, the
         // object stays Unbound with a zero internal value.
-        global::EException.CheckThrowFromIntPtr(global::CsWrapper.ExternC.eVision_Legacy_ESamplePoint_SetExternalObject(ret, global::System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
+        global::eVision.EException.CheckThrowFromIntPtr(global::CsWrapper.ExternC.eVision_Legacy_ESamplePoint_SetExternalObject(ret, global::System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
         _memoryPolicy = global::CsWrapper.MemoryPolicy.Managed;
         WrappedObjectParent = null;
         _internalValue = ret;
@@ -370,7 +370,7 @@ namespace eVision.Legacy {
         global::CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ESamplePoint_CTor_ESamplePoint__eVision_Legacy_ESamplePointConstRef");
         try
         {
-          global::EException.CheckThrowFromIntPtr(error);
+          global::eVision.EException.CheckThrowFromIntPtr(error);
         }
         catch (System.Exception exception)
         {
@@ -378,7 +378,7 @@ namespace eVision.Legacy {
           throw exception;
         }
         global::CsWrapper.CheckHelpers.Check(ret != global::System.IntPtr.Zero, "Invalid class initialization");
-        global::EException.CheckThrowFromIntPtr(global::CsWrapper.ExternC.eVision_Legacy_ESamplePoint_SetExternalObject(ret, global::System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
+        global::eVision.EException.CheckThrowFromIntPtr(global::CsWrapper.ExternC.eVision_Legacy_ESamplePoint_SetExternalObject(ret, global::System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
         _memoryPolicy = global::CsWrapper.MemoryPolicy.Managed;
         WrappedObjectParent = null;
         _internalValue = ret;
@@ -421,10 +421,10 @@ namespace eVision.Legacy {
             _internalValue = global::System.IntPtr.Zero;
             // Detaches the handle and callback first, so the native destructor below cannot call
             // back into this wrapper while it is being finalised.
-            global::EException.CheckThrowFromIntPtr(global::CsWrapper.ExternC.eVision_Legacy_ESamplePoint_SetExternalObject(cApiObjectManaged, global::System.IntPtr.Zero, null));
+            global::eVision.EException.CheckThrowFromIntPtr(global::CsWrapper.ExternC.eVision_Legacy_ESamplePoint_SetExternalObject(cApiObjectManaged, global::System.IntPtr.Zero, null));
             // Only the Managed policy destroys the native object. Owned and Unmanaged wrappers
             // merely detach, because the parent or native code still owns the object.
-            global::EException.CheckThrowFromIntPtr(global::CsWrapper.ExternC.eVision_Legacy_ESamplePoint_DTor_eVision_Legacy_ESamplePoint(cApiObjectManaged));
+            global::eVision.EException.CheckThrowFromIntPtr(global::CsWrapper.ExternC.eVision_Legacy_ESamplePoint_DTor_eVision_Legacy_ESamplePoint(cApiObjectManaged));
             break;
           case global::CsWrapper.MemoryPolicy.Owned:
             global::CsWrapper.WrapperLogger.Debug("Call to finalizer for owned object of class eVision.Legacy.ESamplePoint");
@@ -434,7 +434,7 @@ namespace eVision.Legacy {
             _memoryPolicy = global::CsWrapper.MemoryPolicy.Unbound;
             WrappedObjectParent = null;
             _internalValue = global::System.IntPtr.Zero;
-            global::EException.CheckThrowFromIntPtr(global::CsWrapper.ExternC.eVision_Legacy_ESamplePoint_SetExternalObject(cApiObjectOwned, global::System.IntPtr.Zero, null));
+            global::eVision.EException.CheckThrowFromIntPtr(global::CsWrapper.ExternC.eVision_Legacy_ESamplePoint_SetExternalObject(cApiObjectOwned, global::System.IntPtr.Zero, null));
             break;
           case global::CsWrapper.MemoryPolicy.Unmanaged:
             global::CsWrapper.WrapperLogger.Debug("Call to finalizer for unmanaged object of class eVision.Legacy.ESamplePoint");
@@ -444,7 +444,7 @@ namespace eVision.Legacy {
             _memoryPolicy = global::CsWrapper.MemoryPolicy.Unbound;
             WrappedObjectParent = null;
             _internalValue = global::System.IntPtr.Zero;
-            global::EException.CheckThrowFromIntPtr(global::CsWrapper.ExternC.eVision_Legacy_ESamplePoint_SetExternalObject(cApiObjectUnmanaged, global::System.IntPtr.Zero, null));
+            global::eVision.EException.CheckThrowFromIntPtr(global::CsWrapper.ExternC.eVision_Legacy_ESamplePoint_SetExternalObject(cApiObjectUnmanaged, global::System.IntPtr.Zero, null));
             break;
           default:
             global::CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -478,7 +478,7 @@ namespace eVision.Legacy {
           EPoint ret;
           nint error = global::CsWrapper.ExternC.eVision_Legacy_ESamplePoint_GetPosition_eVision_EPoint(InternalValue, out ret);
           global::CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ESamplePoint_GetPosition_eVision_EPoint");
-          global::EException.CheckThrowFromIntPtr(error);
+          global::eVision.EException.CheckThrowFromIntPtr(error);
           return ret;
         }
       }
@@ -493,7 +493,7 @@ namespace eVision.Legacy {
           bool ret;
           nint error = global::CsWrapper.ExternC.eVision_Legacy_ESamplePoint_GetIsValid_Boolean(InternalValue, out ret);
           global::CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ESamplePoint_GetIsValid_Boolean");
-          global::EException.CheckThrowFromIntPtr(error);
+          global::eVision.EException.CheckThrowFromIntPtr(error);
           return ret;
         }
       }
@@ -511,7 +511,7 @@ namespace eVision.Legacy {
           bool ret;
           nint error = global::CsWrapper.ExternC.eVision_Legacy_ESamplePoint_GetIsOutlier_Boolean(InternalValue, out ret);
           global::CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ESamplePoint_GetIsOutlier_Boolean");
-          global::EException.CheckThrowFromIntPtr(error);
+          global::eVision.EException.CheckThrowFromIntPtr(error);
           return ret;
         }
       }

@@ -301,7 +301,7 @@ namespace eVision.Legacy
 			EException.CheckThrowFromIntPtr(__result);
 			// The returned shape is a separate object from this instance, and calling this method
 			// does not modify this instance.
-			return GetAsWrappedObject<EWorldShape>(destinationWorldShape_intPtr, true, this);
+			return GetAsWrappedObject(destinationWorldShape_intPtr, true, this);
 		}
 		/// <summary>
 		/// resizeDestination is left to the native entry point, and the result is wrapped the same
@@ -316,7 +316,7 @@ namespace eVision.Legacy
 			var __result=ExternC.eVision_Legacy_EWorldShape_GetUnwarpedWorldShape_eVision_Legacy_EWorldShape_eVision_EBaseROIConstPtr(this.InternalValue, out destinationWorldShape_intPtr, sourceImage_intPtr);
 			WrapperLogger.Debug("End of call to eVision_Legacy_EWorldShape_GetUnwarpedWorldShape_eVision_Legacy_EWorldShape_eVision_EBaseROIConstPtr");
 			EException.CheckThrowFromIntPtr(__result);
-			return GetAsWrappedObject<EWorldShape>(destinationWorldShape_intPtr, true, this);
+			return GetAsWrappedObject(destinationWorldShape_intPtr, true, this);
 		}
 	}
 }

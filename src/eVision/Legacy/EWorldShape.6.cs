@@ -4,10 +4,8 @@ using System.Runtime.InteropServices;
 using System.Security;
 using System.Security.Permissions;
 using CsWrapper;
-using CsWrapper.ExternC;
-using static CsWrapper.Glossary;
+using static CsWrapper.ExternC;
 using static CsWrapper.WrapperHelper;
-using static eVision.Settings;
 
 namespace eVision.Legacy
 {

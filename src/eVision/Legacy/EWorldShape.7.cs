@@ -3,8 +3,6 @@
 using System;
 using System.Drawing;
 using CsWrapper;
-using eVision.Internal;
-using eVision.Internal.ItCore;
 using eVision.Legacy;
 using NLog;
 

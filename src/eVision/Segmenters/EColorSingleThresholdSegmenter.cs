@@ -2,8 +2,6 @@ namespace eVision.Segmenters
 {
     using CsWrapper;
     using eVision;
-    using eVision.Core;
-    using eVision.Management;
     using System;
     using System.ComponentModel;
     using System.Runtime;

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-namespace teltaVik.EasyMatrixCode2 {
+namespace eVision.EasyMatrixCode2 {
    /// <summary>
    /// Field order and the one-byte Boolean marshalling define the memory layout the native
    /// constructor fills through "out this", so fields must not be reordered, added or retyped
@@ -24,11 +24,11 @@ namespace teltaVik.EasyMatrixCode2 {
       #region Constructors
       public EMatrixCodeGridDrawOptions(EPen codesPen,Boolean drawPosition,ERGBColor positionColor,Boolean drawDecodedString,Boolean drawGrid,ERGBColor gridColor,Boolean drawErrors,ERGBColor errorsColor) {
          using (new CsWrapper.DranelorDeleter()) {
-            CsWrapper.WrapperLogger.Debug("Performing call to teltaVik_EasyMatrixCode2_EMatrixCodeGridDrawOptions_CTor_EMatrixCodeGridDrawOptions__teltaVik_EPenConstRef_Boolean_teltaVik_ERGBColorConstRef_Boolean_Boolean_teltaVik_ERGBColorConstRef_Boolean_teltaVik_ERGBColorConstRef");
+            CsWrapper.WrapperLogger.Debug("Performing call to eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptions_CTor_EMatrixCodeGridDrawOptions__eVision_EPenConstRef_Boolean_eVision_ERGBColorConstRef_Boolean_Boolean_eVision_ERGBColorConstRef_Boolean_eVision_ERGBColorConstRef");
             // The native call writes every field of this struct and returns a handle describing
             // any failure instead of throwing across the boundary.
-            IntPtr exception=CsWrapper.ExternC.teltaVik_EasyMatrixCode2_EMatrixCodeGridDrawOptions_CTor_EMatrixCodeGridDrawOptions__teltaVik_EPenConstRef_Boolean_teltaVik_ERGBColorConstRef_Boolean_Boolean_teltaVik_ERGBColorConstRef_Boolean_teltaVik_ERGBColorConstRef.Invoke(out this,ref codesPen,drawPosition,ref positionColor,drawDecodedString,drawGrid,ref gridColor,drawErrors,ref errorsColor);
-            CsWrapper.WrapperLogger.Debug("End of call to teltaVik_EasyMatrixCode2_EMatrixCodeGridDrawOptions_CTor_EMatrixCodeGridDrawOptions__teltaVik_EPenConstRef_Boolean_teltaVik_ERGBColorConstRef_Boolean_Boolean_teltaVik_ERGBColorConstRef_Boolean_teltaVik_ERGBColorConstRef");
+            IntPtr exception=CsWrapper.ExternC.eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptions_CTor_EMatrixCodeGridDrawOptions__eVision_EPenConstRef_Boolean_eVision_ERGBColorConstRef_Boolean_Boolean_eVision_ERGBColorConstRef_Boolean_eVision_ERGBColorConstRef.Invoke(out this,ref codesPen,drawPosition,ref positionColor,drawDecodedString,drawGrid,ref gridColor,drawErrors,ref errorsColor);
+            CsWrapper.WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptions_CTor_EMatrixCodeGridDrawOptions__eVision_EPenConstRef_Boolean_eVision_ERGBColorConstRef_Boolean_Boolean_eVision_ERGBColorConstRef_Boolean_eVision_ERGBColorConstRef");
             try {
                // Converts a non-empty failure handle into a managed exception, so a failed native
                // construction surfaces here after the debug logging.
@@ -43,4 +43,4 @@ namespace teltaVik.EasyMatrixCode2 {
       }
       #endregion
    }// struct EMatrixCodeGridDrawOptions
-}// namespace teltaVik.EasyMatrixCode2
+}// namespace eVision.EasyMatrixCode2

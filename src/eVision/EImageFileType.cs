@@ -1,0 +1,6 @@
+namespace eVision
+{
+  public enum EImageFileType : int
+  {
+  }
+}

@@ -1,0 +1,9 @@
+namespace eVision
+{
+  public struct ELAB
+  {
+    public float L;
+    public float A;
+    public float B;
+  }
+}

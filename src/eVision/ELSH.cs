@@ -1,0 +1,9 @@
+namespace eVision
+{
+  public struct ELSH
+  {
+    public float L;
+    public float S;
+    public float H;
+  }
+}

@@ -1,0 +1,9 @@
+namespace eVision
+{
+  public struct ELUV
+  {
+    public float L;
+    public float U;
+    public float V;
+  }
+}

@@ -1,0 +1,6 @@
+namespace eVision
+{
+  public enum EOCR2DetectionMethod : int
+  {
+  }
+}

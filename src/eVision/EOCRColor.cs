@@ -1,0 +1,6 @@
+namespace eVision
+{
+  public enum EOCRColor : int
+  {
+  }
+}

@@ -1,0 +1,8 @@
+namespace eVision
+{
+  public struct EPath
+  {
+    public int X;
+    public int Y;
+  }
+}

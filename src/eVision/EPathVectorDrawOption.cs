@@ -1,0 +1,6 @@
+namespace eVision
+{
+  public enum EPathVectorDrawOption : int
+  {
+  }
+}

@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace eVision
+{
+  [StructLayout(LayoutKind.Sequential)]
+  public struct EQRCodeIso15415GradingParameters
+  {
+  }
+}

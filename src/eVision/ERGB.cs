@@ -1,0 +1,9 @@
+namespace eVision
+{
+  public struct ERGB
+  {
+    public float R;
+    public float G;
+    public float B;
+  }
+}

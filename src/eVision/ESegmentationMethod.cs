@@ -1,0 +1,7 @@
+namespace eVision
+{
+  public enum ESegmentationMethod : int
+  {
+    Relative = 0,
+  }
+}

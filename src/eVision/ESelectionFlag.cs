@@ -1,0 +1,9 @@
+namespace eVision
+{
+  public enum ESelectionFlag : int
+  {
+    ESelectionSucceeded,
+    ESelectionFailed,
+    ESelectionAll,
+  }
+}

@@ -1,0 +1,9 @@
+namespace eVision
+{
+  public struct EVSH
+  {
+    public float V;
+    public float S;
+    public float H;
+  }
+}

@@ -1,0 +1,9 @@
+namespace eVision
+{
+  public struct EYCbCr
+  {
+    public float Y;
+    public float Cb;
+    public float Cr;
+  }
+}

@@ -1,0 +1,9 @@
+namespace eVision
+{
+  public struct EYIQ
+  {
+    public float Y;
+    public float I;
+    public float Q;
+  }
+}

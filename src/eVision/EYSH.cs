@@ -1,0 +1,9 @@
+namespace eVision
+{
+  public struct EYSH
+  {
+    public float Y;
+    public float S;
+    public float H;
+  }
+}

@@ -1,0 +1,7 @@
+namespace eVision.Easy3D
+{
+    /// <summary>The native eVision::Easy3D::EFillUndefinedPixelsMethod, passed across the interop boundary as its int value.</summary>
+    public enum EFillUndefinedPixelsMethod
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace eVision.Easy3D
+{
+    /// <summary>The native eVision::Easy3D::ENoiseRemovalMethod, passed across the interop boundary as its int value.</summary>
+    public enum ENoiseRemovalMethod
+    {
+    }
+}

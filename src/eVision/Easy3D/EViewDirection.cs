@@ -1,0 +1,7 @@
+namespace eVision.Easy3D
+{
+    /// <summary>The native eVision::Easy3D::EViewDirection, passed across the interop boundary as its int value.</summary>
+    public enum EViewDirection
+    {
+    }
+}

@@ -1,0 +1,164 @@
+using System;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using Xunit;
+
+namespace eVision.Tests
+{
+    /// <summary>Blob analysis, segmenters, gauges and shapes, calibration, the legacy checker.</summary>
+    public class BlobGaugesTests
+    {
+        private static void Reached(string[] trace, string entry)
+        {
+            Assert.Contains(trace, e => e.StartsWith(entry, StringComparison.Ordinal));
+        }
+
+        [Fact]
+        public void EncodesSelectsAndReadsFeatures()
+        {
+            var image = new EImageBW8(8, 8);
+            var encoder = new EImageEncoder();
+            var coded = new ECodedImage2();
+            var selection = new EObjectSelection();
+            var trace = StandIn.Trace(() =>
+            {
+                encoder.Encode(image, coded);
+                selection.AddObjects(coded);
+                selection.FeatureAverage(EFeature.Area);
+            });
+            Reached(trace, "eVision_EImageEncoder_Encode__eVision_EROIBW8ConstRef_eVision_ECodedImage2Ref");
+            Reached(trace, "eVision_EObjectSelection_AddObjects__eVision_ECodedImage2Ref");
+            Reached(trace, "eVision_EObjectSelection_FeatureAverage_");
+        }
+
+        [Fact]
+        public void EncoderHandsOutItsSegmenterAndNoneForANullHandle()
+        {
+            var encoder = new EImageEncoder();
+            Segmenters.EGrayscaleSingleThresholdSegmenter segmenter = null;
+            var trace = StandIn.Trace(() => segmenter = encoder.GrayscaleSingleThresholdSegmenter);
+            Reached(trace, "eVision_EImageEncoder_GetGrayscaleSingleThresholdSegmenter_");
+            Assert.Null(segmenter);
+        }
+
+        [Fact]
+        public void NullImageIsRejectedBeforeEncoding()
+        {
+            var encoder = new EImageEncoder();
+            var coded = new ECodedImage2();
+            var trace = StandIn.Trace(() => Assert.Throws<ArgumentException>(() => encoder.Encode((EROIBW8)null, coded)));
+            Assert.Empty(trace);
+        }
+
+        [Fact]
+        public void GaugesMeasure()
+        {
+            var image = new EImageBW8(8, 8);
+            var trace = StandIn.Trace(() =>
+            {
+                new EPointGauge().Measure(image);
+                new ELineGauge().Measure(image);
+                new ECircleGauge().Measure(image);
+                new ERectangleGauge().Measure(image);
+                new EWedgeGauge().Measure(image);
+                new EPolygonGauge().Measure(image);
+            });
+            foreach (var gauge in new[] { "EPointGauge", "ELineGauge", "ECircleGauge", "ERectangleGauge", "EWedgeGauge", "EPolygonGauge" })
+                Reached(trace, "eVision_" + gauge + "_Measure__eVision_EROIBW8");
+        }
+
+        [Fact]
+        public void GaugeMeasuresInAFrame()
+        {
+            var image = new EImageBW8(8, 8);
+            var gauge = new ELineGauge();
+            var frame = new EFrame();
+            var trace = StandIn.Trace(() => gauge.Measure(image, frame));
+            Reached(trace, "eVision_ELineGauge_Measure__eVision_EROIBW8ConstRef_eVision_EFrameConstRef");
+        }
+
+        [Fact]
+        public void LegacyGaugeJoinsAWorldShape()
+        {
+            var world = new Legacy.EWorldShape();
+            var gauge = new Legacy.ELineGauge();
+            float centerX = -1f;
+            var trace = StandIn.Trace(() =>
+            {
+                gauge.Attach(world);
+                world.Angle = 2f;
+                centerX = world.CenterX;
+            });
+            Reached(trace, "eVision_Legacy_EShape_Attach__eVision_Legacy_EShapePtr");
+            Reached(trace, "eVision_Legacy_EWorldShape_SetAngle__Float32");
+            Reached(trace, "eVision_Legacy_EWorldShape_GetCenterX_Float32_Const");
+            Assert.Equal(0f, centerX);
+        }
+
+        [Fact]
+        public void FitsACircle()
+        {
+            var points = new[] { new EPoint(0, 1), new EPoint(1, 0), new EPoint(0, -1) };
+            var trace = StandIn.Trace(() => ECircle.Fit(points));
+            Reached(trace, "eVision_ECircle_Fit_eVision_ECircle_StdVectoreVision_EPointConstRef");
+        }
+
+        [Fact]
+        public void NullPointsAreRejectedBeforeFitting()
+        {
+            var trace = StandIn.Trace(() => Assert.Throws<ArgumentException>(() => ECircle.Fit(null)));
+            Assert.Empty(trace);
+        }
+
+        [Fact]
+        public void CalibratesAndUnwarps()
+        {
+            var calibration = new ECameraCalibration();
+            var lut = new EUnwarpingLut();
+            var image = new EImageBW8(8, 8);
+            var trace = StandIn.Trace(() =>
+            {
+                calibration.Calibrate();
+                calibration.SetupUnwarp(lut, image);
+                calibration.Unwarp(image, new EImageBW8(8, 8));
+            });
+            Reached(trace, "eVision_ECameraCalibration_Calibrate_");
+            Reached(trace, "eVision_ECameraCalibration_SetupUnwarp__eVision_EUnwarpingLutRef_eVision_EROIBW8ConstRef");
+            Reached(trace, "eVision_ECameraCalibration_Unwarp__eVision_EROIBW8ConstRef_eVision_EROIBW8Ref");
+        }
+
+        [Fact]
+        public void LegacyCheckerLearnsAndRegisters()
+        {
+            var checker = new Legacy.EChecker();
+            var image = new EImageBW8(8, 8);
+            var trace = StandIn.Trace(() =>
+            {
+                checker.Attach(image);
+                checker.Learn((ELearningMode)0);
+                checker.Register();
+            });
+            Reached(trace, "eVision_Legacy_EChecker_Attach__eVision_EROIBW8Ptr");
+            Reached(trace, "eVision_Legacy_EChecker_Learn__eVision_ELearningMode");
+            Reached(trace, "eVision_Legacy_EChecker_Register_");
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static void DropCodedImage()
+        {
+            new ECodedImage2();
+        }
+
+        [Fact]
+        public void CollectedCodedImageFreesItsNativeObjectOnce()
+        {
+            var trace = StandIn.Trace(() =>
+            {
+                DropCodedImage();
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+            });
+            Assert.Equal(1, trace.Count(entry => entry.StartsWith("eVision_ECodedImage2_DTor", StringComparison.Ordinal)));
+        }
+    }
+}

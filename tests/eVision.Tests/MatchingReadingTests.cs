@@ -1,0 +1,171 @@
+using System;
+using Xunit;
+using BarCode2 = eVision.EasyBarCode2;
+using MatrixCode2 = eVision.EasyMatrixCode2;
+
+namespace eVision.Tests
+{
+    /// <summary>Pattern matching, OCR, OCV, bar codes, mail bar codes, matrix codes and QR codes.</summary>
+    public class MatchingReadingTests
+    {
+        private static void Reached(string[] trace, string entryPrefix)
+        {
+            Assert.Contains(trace, entry => entry.StartsWith(entryPrefix, StringComparison.Ordinal));
+        }
+
+        [Fact]
+        public void MatcherLearnsAPatternAndMatchesIt()
+        {
+            var image = new EImageBW8(8, 8);
+            var matcher = new EMatcher();
+            var trace = StandIn.Trace(() => { matcher.LearnPattern(image); matcher.Match(image); });
+            Reached(trace, "eVision_EMatcher_LearnPattern__eVision_EROIBW8");
+            Reached(trace, "eVision_EMatcher_Match_");
+        }
+
+        [Fact]
+        public void PatternFinderLearnsAndFinds()
+        {
+            var image = new EImageBW8(8, 8);
+            var finder = new EPatternFinder();
+            EFoundPattern[] found = null;
+            var trace = StandIn.Trace(() => { finder.Learn(image); found = finder.Find(image); });
+            Reached(trace, "eVision_EPatternFinder_Learn__eVision_EROIBW8");
+            Reached(trace, "eVision_EPatternFinder_Find_");
+            Assert.Empty(found);
+        }
+
+        [Fact]
+        public void ObjectTemplateMatcherBuildsATemplateAndMatches()
+        {
+            var points = new[] { new EPoint(1f, 2f), new EPoint(3f, 4f) };
+            var matcher = new EObjectTemplateMatcher();
+            var trace = StandIn.Trace(() => { matcher.BuildTemplate(points); matcher.Match(points); });
+            Reached(trace, "eVision_EObjectTemplateMatcher_BuildTemplate_");
+            Reached(trace, "eVision_EObjectTemplateMatcher_Match_");
+        }
+
+        [Fact]
+        public void Ocr2ReadsText()
+        {
+            var image = new EImageBW8(8, 8);
+            var ocr = new EOCR2();
+            var trace = StandIn.Trace(() => ocr.Read(image));
+            Reached(trace, "eVision_EOCR2_Read_");
+        }
+
+        [Fact]
+        public void Ocr2DetectWrapsNoTextAsNull()
+        {
+            var ocr = new EOCR2();
+            Assert.Null(ocr.Detect(new EImageBW8(8, 8)));
+        }
+
+        [Fact]
+        public void CharacterDatabaseAddsCharactersFromAFile()
+        {
+            var database = new EOCR2CharacterDatabase();
+            var trace = StandIn.Trace(() => database.AddCharacters("chars.o2d"));
+            Reached(trace, "eVision_EOCR2CharacterDatabase_AddCharacters__StringConstRef");
+        }
+
+        [Fact]
+        public void CharacterDatabaseRejectsANullPathBeforeAnyNativeCall()
+        {
+            var database = new EOCR2CharacterDatabase();
+            var trace = StandIn.Trace(() => Assert.Throws<ArgumentException>(() => database.AddCharacters((string)null)));
+            Assert.Empty(trace);
+        }
+
+        [Fact]
+        public void OcvLearnsATemplateAndInspects()
+        {
+            var image = new EImageBW8(8, 8);
+            var ocv = new EOCV();
+            var trace = StandIn.Trace(() => { ocv.Learn(image); ocv.Inspect(image, 128); });
+            Reached(trace, "eVision_EOCV_Learn__eVision_EROIBW8");
+            Reached(trace, "eVision_EOCV_Inspect__eVision_EROIBW8");
+        }
+
+        [Fact]
+        public void BarCodeReads()
+        {
+            var image = new EImageBW8(8, 8);
+            var barCode = new EBarCode();
+            var trace = StandIn.Trace(() => barCode.Read(image));
+            Reached(trace, "eVision_EBarCode_Read_");
+        }
+
+        [Fact]
+        public void BarCodeReader2Reads()
+        {
+            var image = new EImageBW8(8, 8);
+            var reader = new BarCode2.EBarCodeReader();
+            BarCode2.EBarCode[] codes = null;
+            var trace = StandIn.Trace(() => codes = reader.Read(image));
+            Reached(trace, "eVision_EasyBarCode2_EBarCodeReader_Read_");
+            Assert.Empty(codes);
+        }
+
+        [Fact]
+        public void MailBarcodeReaderReads()
+        {
+            var image = new EImageBW8(8, 8);
+            var reader = new EMailBarcodeReader();
+            var trace = StandIn.Trace(() => reader.Read(image));
+            Reached(trace, "eVision_EMailBarcodeReader_Read_");
+        }
+
+        [Fact]
+        public void MatrixCodeReaderReads()
+        {
+            var image = new EImageBW8(8, 8);
+            var reader = new EMatrixCodeReader();
+            var trace = StandIn.Trace(() => reader.Read(image));
+            Reached(trace, "eVision_EMatrixCodeReader_Read_");
+        }
+
+        [Fact]
+        public void MatrixCodeReader2ReadsWithGrading()
+        {
+            var image = new EImageBW8(8, 8);
+            var reader = new MatrixCode2.EMatrixCodeReader();
+            var trace = StandIn.Trace(() => { reader.ComputeGrading = true; reader.Read(image); });
+            Reached(trace, "eVision_EasyMatrixCode2_EMatrixCodeReader_SetComputeGrading__Boolean");
+            Reached(trace, "eVision_EasyMatrixCode2_EMatrixCodeReader_Read_");
+        }
+
+        [Fact]
+        public void MatrixCodeGridIsDrawnWithItsOptions()
+        {
+            var image = new EImageBW8(8, 8);
+            var grid = new MatrixCode2.EMatrixCodeGrid();
+            var red = new ERGBColor(255, 0, 0);
+            var trace = StandIn.Trace(() =>
+            {
+                var options = new MatrixCode2.EMatrixCodeGridDrawOptions(new EPen(red), true, red, true, true, red, true, red);
+                grid.DrawGridCodes(new EWindowsDrawAdapter(image), options);
+            });
+            Reached(trace, "eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptions_CTor_");
+            Reached(trace, "eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes_");
+        }
+
+        [Fact]
+        public void QRCodeReaderReads()
+        {
+            var image = new EImageBW8(8, 8);
+            var reader = new EQRCodeReader();
+            EQRCode[] codes = null;
+            var trace = StandIn.Trace(() => codes = reader.Read(image));
+            Reached(trace, "eVision_EQRCodeReader_Read_");
+            Assert.Empty(codes);
+        }
+
+        [Fact]
+        public void FourierImageIsAnEVisionImage()
+        {
+            var trace = StandIn.Trace(() => new EFourierImage());
+            Reached(trace, "eVision_EFourierImage_CTor_");
+        }
+    }
+}
