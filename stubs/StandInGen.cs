@@ -8,6 +8,7 @@
 //   InternalAlloc/Delete      allocate / free
 //   *CheckLicenses*           refused: an error record with EError.LicenseMissing
 //   everything else           (CheckLicense and GetLicenseSources among them: false, none) no error, zero outputs
+//                             (an empty string for a string output)
 // Every entry point appends its name to the file named by EV_STANDIN_TRACE. Usage: StandInGen eVision.Net.dll out.c
 using System;
 using System.Collections.Generic;
@@ -54,8 +55,10 @@ static class StandInGen
                 for (int i = ctor ? 1 : 0; i < ps.Length; i++)
                 {
                     if (!(ps[i].ParameterType.IsByRef && ps[i].IsOut && !ps[i].IsIn)) continue;
-                    int size = OutSize(ps[i].ParameterType.GetElementType(), ps[i]);
-                    if (size > 0) body.Append(" sv_zero(a" + i + ", " + size + ");");
+                    Type outType = ps[i].ParameterType.GetElementType();
+                    int size = OutSize(outType, ps[i]);
+                    if (outType.FullName == "CsWrapper.InternalString" || outType.FullName == "CsWrapper.InternalWString") body.Append(" sv_string(a" + i + ");");
+                    else if (size > 0) body.Append(" sv_zero(a" + i + ", " + size + ");");
                 }
             }
             if (result != null) body.Append(" return " + result + ";");

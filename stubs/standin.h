@@ -66,6 +66,13 @@ static void sv_zero(void *out, size_t size)
     if (out) memset(out, 0, size);
 }
 
+/* An empty string (CsWrapper.InternalString / InternalWString: size, then a buffer the caller frees with InternalDelete). */
+static void sv_string(void *out)
+{
+    struct { unsigned long long size; void *buffer; } *s = out;
+    if (s) { s->size = 0; s->buffer = calloc(1, 4); }
+}
+
 static void *sv_refuse(int code)
 {
     sv_error *e = calloc(1, sizeof *e);

@@ -422,7 +422,8 @@ namespace eVision {
         }
 
         /// <summary>
-        /// Passing a null serializer sends a zero pointer to the engine.
+        /// Passing a null serializer sends a zero pointer to the engine. A non-null serializer must
+        /// have no parent.
         /// </summary>
         public void Save(ESerializer serializer)
         {
@@ -432,6 +433,7 @@ namespace eVision {
                     unwrapped_v0 = System.IntPtr.Zero;
                 }
                 else {
+                    CsWrapper.CheckHelpers.Check(serializer.WrappedObjectParent == null, "Argument 'serializer' in call to callee 'Save' is invalid because it's owned, ownership can only be taken by ownerless objects");
                     unwrapped_v0 = serializer.InternalValue;
                 }
 
@@ -463,7 +465,8 @@ namespace eVision {
         }
 
         /// <summary>
-        /// Passing a null serializer sends a zero pointer to the engine.
+        /// Passing a null serializer sends a zero pointer to the engine. A non-null serializer must
+        /// have no parent.
         /// </summary>
         public void Load(ESerializer serializer)
         {
@@ -473,6 +476,7 @@ namespace eVision {
                     unwrapped_v0 = System.IntPtr.Zero;
                 }
                 else {
+                    CsWrapper.CheckHelpers.Check(serializer.WrappedObjectParent == null, "Argument 'serializer' in call to callee 'Load' is invalid because it's owned, ownership can only be taken by ownerless objects");
                     unwrapped_v0 = serializer.InternalValue;
                 }
 

@@ -54,7 +54,7 @@ namespace eVision
             get;
         }
 
-        private protected WrappedClass WrappedObjectParent
+        internal WrappedClass WrappedObjectParent
         {
             get => _parent;
             // Reference counts are kept balanced: the old parent loses one reference before the

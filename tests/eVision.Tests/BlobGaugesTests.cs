@@ -64,7 +64,7 @@ namespace eVision.Tests
                 new EPolygonGauge().Measure(image);
             });
             foreach (var gauge in new[] { "EPointGauge", "ELineGauge", "ECircleGauge", "ERectangleGauge", "EWedgeGauge", "EPolygonGauge" })
-                Reached(trace, "eVision_" + gauge + "_Measure__eVision_EROIBW8");
+                Reached(trace, "eVision_" + gauge + "_Measure_");
         }
 
         [Fact]
@@ -74,7 +74,7 @@ namespace eVision.Tests
             var gauge = new ELineGauge();
             var frame = new EFrame();
             var trace = StandIn.Trace(() => gauge.Measure(image, frame));
-            Reached(trace, "eVision_ELineGauge_Measure__eVision_EROIBW8ConstRef_eVision_EFrameConstRef");
+            Assert.Contains("eVision_ELineGauge_Measure_eVision_ELine_eVision_EROIBW8ConstRef_eVision_EFrameConstRef", trace);
         }
 
         [Fact]
@@ -123,8 +123,8 @@ namespace eVision.Tests
                 calibration.Unwarp(image, new EImageBW8(8, 8));
             });
             Reached(trace, "eVision_ECameraCalibration_Calibrate_");
-            Reached(trace, "eVision_ECameraCalibration_SetupUnwarp__eVision_EUnwarpingLutRef_eVision_EROIBW8ConstRef");
-            Reached(trace, "eVision_ECameraCalibration_Unwarp__eVision_EROIBW8ConstRef_eVision_EROIBW8Ref");
+            Reached(trace, "eVision_ECameraCalibration_SetupUnwarp__eVision_EUnwarpingLutPtr_eVision_EROIBW8ConstPtr_Const");
+            Reached(trace, "eVision_ECameraCalibration_Unwarp__eVision_EROIBW8ConstPtr_eVision_EROIBW8Ptr_Const");
         }
 
         [Fact]

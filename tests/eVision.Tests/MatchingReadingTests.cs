@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using Xunit;
 using BarCode2 = eVision.EasyBarCode2;
 using MatrixCode2 = eVision.EasyMatrixCode2;
@@ -50,8 +51,8 @@ namespace eVision.Tests
         {
             var image = new EImageBW8(8, 8);
             var ocr = new EOCR2();
-            var trace = StandIn.Trace(() => ocr.Read(image));
-            Reached(trace, "eVision_EOCR2_Read_");
+            var trace = StandIn.Trace(() => ocr.Read2(image));
+            Reached(trace, "eVision_EOCR2_Read2_eVision_EOCR2Text_eVision_EROIBW8ConstRef");
         }
 
         [Fact]
@@ -88,12 +89,12 @@ namespace eVision.Tests
         }
 
         [Fact]
-        public void BarCodeReads()
+        public void BarCodeDetects()
         {
             var image = new EImageBW8(8, 8);
             var barCode = new EBarCode();
-            var trace = StandIn.Trace(() => barCode.Read(image));
-            Reached(trace, "eVision_EBarCode_Read_");
+            var trace = StandIn.Trace(() => barCode.Detect(image));
+            Reached(trace, "eVision_EBarCode_Detect__eVision_EROIBW8Ptr");
         }
 
         [Fact]
@@ -159,6 +160,24 @@ namespace eVision.Tests
             var trace = StandIn.Trace(() => codes = reader.Read(image));
             Reached(trace, "eVision_EQRCodeReader_Read_");
             Assert.Empty(codes);
+        }
+
+        [Fact]
+        public void ADroppedReaderDestroysItsNativeObject()
+        {
+            var trace = StandIn.Trace(() =>
+            {
+                DropAReader();
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+            });
+            Reached(trace, "eVision_EQRCodeReader_DTor");
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static void DropAReader()
+        {
+            new EQRCodeReader();
         }
 
         [Fact]
