@@ -8,11 +8,6 @@ namespace eVision.Tests
     /// <summary>Blob analysis, segmenters, gauges and shapes, calibration, the legacy checker.</summary>
     public class BlobGaugesTests
     {
-        private static void Reached(string[] trace, string entry)
-        {
-            Assert.Contains(trace, e => e.StartsWith(entry, StringComparison.Ordinal));
-        }
-
         [Fact]
         public void EncodesSelectsAndReadsFeatures()
         {
@@ -26,9 +21,9 @@ namespace eVision.Tests
                 selection.AddObjects(coded);
                 selection.FeatureAverage(EFeature.Area);
             });
-            Reached(trace, "eVision_EImageEncoder_Encode__eVision_EROIBW8ConstRef_eVision_ECodedImage2Ref");
-            Reached(trace, "eVision_EObjectSelection_AddObjects__eVision_ECodedImage2Ref");
-            Reached(trace, "eVision_EObjectSelection_FeatureAverage_");
+            StandIn.Reached(trace, "eVision_EImageEncoder_Encode__eVision_EROIBW8ConstRef_eVision_ECodedImage2Ref");
+            StandIn.Reached(trace, "eVision_EObjectSelection_AddObjects__eVision_ECodedImage2Ref");
+            StandIn.Reached(trace, "eVision_EObjectSelection_FeatureAverage_");
         }
 
         [Fact]
@@ -37,7 +32,7 @@ namespace eVision.Tests
             var encoder = new EImageEncoder();
             Segmenters.EGrayscaleSingleThresholdSegmenter segmenter = null;
             var trace = StandIn.Trace(() => segmenter = encoder.GrayscaleSingleThresholdSegmenter);
-            Reached(trace, "eVision_EImageEncoder_GetGrayscaleSingleThresholdSegmenter_");
+            StandIn.Reached(trace, "eVision_EImageEncoder_GetGrayscaleSingleThresholdSegmenter_");
             Assert.Null(segmenter);
         }
 
@@ -64,7 +59,7 @@ namespace eVision.Tests
                 new EPolygonGauge().Measure(image);
             });
             foreach (var gauge in new[] { "EPointGauge", "ELineGauge", "ECircleGauge", "ERectangleGauge", "EWedgeGauge", "EPolygonGauge" })
-                Reached(trace, "eVision_" + gauge + "_Measure_");
+                StandIn.Reached(trace, "eVision_" + gauge + "_Measure_");
         }
 
         [Fact]
@@ -89,9 +84,9 @@ namespace eVision.Tests
                 world.Angle = 2f;
                 centerX = world.CenterX;
             });
-            Reached(trace, "eVision_Legacy_EShape_Attach__eVision_Legacy_EShapePtr");
-            Reached(trace, "eVision_Legacy_EWorldShape_SetAngle__Float32");
-            Reached(trace, "eVision_Legacy_EWorldShape_GetCenterX_Float32_Const");
+            StandIn.Reached(trace, "eVision_Legacy_EShape_Attach__eVision_Legacy_EShapePtr");
+            StandIn.Reached(trace, "eVision_Legacy_EWorldShape_SetAngle__Float32");
+            StandIn.Reached(trace, "eVision_Legacy_EWorldShape_GetCenterX_Float32_Const");
             Assert.Equal(0f, centerX);
         }
 
@@ -100,7 +95,7 @@ namespace eVision.Tests
         {
             var points = new[] { new EPoint(0, 1), new EPoint(1, 0), new EPoint(0, -1) };
             var trace = StandIn.Trace(() => ECircle.Fit(points));
-            Reached(trace, "eVision_ECircle_Fit_eVision_ECircle_StdVectoreVision_EPointConstRef");
+            StandIn.Reached(trace, "eVision_ECircle_Fit_eVision_ECircle_StdVectoreVision_EPointConstRef");
         }
 
         [Fact]
@@ -122,9 +117,9 @@ namespace eVision.Tests
                 calibration.SetupUnwarp(lut, image);
                 calibration.Unwarp(image, new EImageBW8(8, 8));
             });
-            Reached(trace, "eVision_ECameraCalibration_Calibrate_");
-            Reached(trace, "eVision_ECameraCalibration_SetupUnwarp__eVision_EUnwarpingLutPtr_eVision_EROIBW8ConstPtr_Const");
-            Reached(trace, "eVision_ECameraCalibration_Unwarp__eVision_EROIBW8ConstPtr_eVision_EROIBW8Ptr_Const");
+            StandIn.Reached(trace, "eVision_ECameraCalibration_Calibrate_");
+            StandIn.Reached(trace, "eVision_ECameraCalibration_SetupUnwarp__eVision_EUnwarpingLutPtr_eVision_EROIBW8ConstPtr_Const");
+            StandIn.Reached(trace, "eVision_ECameraCalibration_Unwarp__eVision_EROIBW8ConstPtr_eVision_EROIBW8Ptr_Const");
         }
 
         [Fact]
@@ -138,9 +133,9 @@ namespace eVision.Tests
                 checker.Learn((ELearningMode)0);
                 checker.Register();
             });
-            Reached(trace, "eVision_Legacy_EChecker_Attach__eVision_EROIBW8Ptr");
-            Reached(trace, "eVision_Legacy_EChecker_Learn__eVision_ELearningMode");
-            Reached(trace, "eVision_Legacy_EChecker_Register_");
+            StandIn.Reached(trace, "eVision_Legacy_EChecker_Attach__eVision_EROIBW8Ptr");
+            StandIn.Reached(trace, "eVision_Legacy_EChecker_Learn__eVision_ELearningMode");
+            StandIn.Reached(trace, "eVision_Legacy_EChecker_Register_");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

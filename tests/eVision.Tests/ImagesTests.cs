@@ -10,18 +10,13 @@ namespace eVision.Tests
     /// <summary>Images, ROIs, colour, regions, feature detectors, HDR and stitching, drawing adapters, serializers.</summary>
     public class ImagesTests
     {
-        private static void Reached(string[] trace, string entryPrefix)
-        {
-            Assert.Contains(trace, entry => entry.StartsWith(entryPrefix, StringComparison.Ordinal));
-        }
-
         [Fact]
         public void PixelsGoThroughTheRoi()
         {
             var image = new EImageBW8(4, 3);
             var trace = StandIn.Trace(() => { image.SetPixel(new EBW8(7), 1, 2); image.GetPixel(1, 2); });
-            Reached(trace, "eVision_EROIBW8_SetPixel__eVision_EBW8_NewInteger32_NewInteger32");
-            Reached(trace, "eVision_EROIBW8_GetPixel_eVision_EBW8_NewInteger32_NewInteger32_Const");
+            StandIn.Reached(trace, "eVision_EROIBW8_SetPixel__eVision_EBW8_NewInteger32_NewInteger32");
+            StandIn.Reached(trace, "eVision_EROIBW8_GetPixel_eVision_EBW8_NewInteger32_NewInteger32_Const");
         }
 
         [Fact]
@@ -29,9 +24,9 @@ namespace eVision.Tests
         {
             var image = new EImageBW8(4, 3);
             var trace = StandIn.Trace(() => { image.SetSize(8, 6); image.Save("a.bmp"); image.Load("a.bmp"); });
-            Reached(trace, "eVision_EBaseROI_SetSize__NewInteger32_NewInteger32");
-            Reached(trace, "eVision_EBaseROI_Save__StringConstRef_Const");
-            Reached(trace, "eVision_EBaseROI_Load__StringConstRef");
+            StandIn.Reached(trace, "eVision_EBaseROI_SetSize__NewInteger32_NewInteger32");
+            StandIn.Reached(trace, "eVision_EBaseROI_Save__StringConstRef_Const");
+            StandIn.Reached(trace, "eVision_EBaseROI_Load__StringConstRef");
         }
 
         [Fact]
@@ -50,7 +45,7 @@ namespace eVision.Tests
             using (var graphics = Graphics.FromImage(bitmap))
             {
                 var trace = StandIn.Trace(() => image.Draw(graphics));
-                Reached(trace, "eVision_EBaseROI_Draw__DrawingContext_Const");
+                StandIn.Reached(trace, "eVision_EBaseROI_Draw__DrawingContext_Const");
             }
         }
 
@@ -60,8 +55,8 @@ namespace eVision.Tests
             var image = new EImageBW8(4, 3);
             var roi = new EROIBW8();
             var trace = StandIn.Trace(() => { roi.Attach(image); roi.SetPlacement(1, 1, 2, 2); });
-            Reached(trace, "eVision_EBaseROI_Attach__eVision_EBaseROIPtr");
-            Reached(trace, "eVision_EBaseROI_SetPlacement__NewInteger32_NewInteger32_NewInteger32_NewInteger32");
+            StandIn.Reached(trace, "eVision_EBaseROI_Attach__eVision_EBaseROIPtr");
+            StandIn.Reached(trace, "eVision_EBaseROI_SetPlacement__NewInteger32_NewInteger32_NewInteger32_NewInteger32");
         }
 
         [Fact]
@@ -69,8 +64,8 @@ namespace eVision.Tests
         {
             var lookup = new EColorLookup();
             var trace = StandIn.Trace(() => { EasyColor.RgbToXyz(new ERGB { R = 1f }, out EXYZ xyz); lookup.WhiteBalance(); });
-            Reached(trace, "eVision_EasyColor_RgbToXyz__eVision_ERGB_eVision_EXYZRef");
-            Reached(trace, "eVision_EColorLookup_WhiteBalance_");
+            StandIn.Reached(trace, "eVision_EasyColor_RgbToXyz__eVision_ERGB_eVision_EXYZRef");
+            StandIn.Reached(trace, "eVision_EColorLookup_WhiteBalance_");
         }
 
         [Fact]
@@ -78,7 +73,7 @@ namespace eVision.Tests
         {
             ERegion region = null;
             var trace = StandIn.Trace(() => region = new ERectangleRegion(0f, 0f, 4f, 4f));
-            Reached(trace, "eVision_ERectangleRegion_CTor_ERectangleRegion__Float32_Float32_Float32_Float32");
+            StandIn.Reached(trace, "eVision_ERectangleRegion_CTor_ERectangleRegion__Float32_Float32_Float32_Float32");
             Assert.Same(region, ERegion.GetAsWrappedObject(region.InternalValue, false, null));
         }
 
@@ -94,10 +89,10 @@ namespace eVision.Tests
                 new EFourierTransformer().DirectTransform(source, new EFourierImage());
                 Assert.Empty(new ELineDetector().Detect(source));
             });
-            Reached(trace, "eVision_ECannyEdgeDetector_Apply__eVision_EROIBW8ConstRef_eVision_EROIBW8Ref");
-            Reached(trace, "eVision_EHarrisCornerDetector_Apply__");
-            Reached(trace, "eVision_EFourierTransformer_DirectTransform__eVision_EROIBW8");
-            Reached(trace, "eVision_ELineDetector_Detect");
+            StandIn.Reached(trace, "eVision_ECannyEdgeDetector_Apply__eVision_EROIBW8ConstRef_eVision_EROIBW8Ref");
+            StandIn.Reached(trace, "eVision_EHarrisCornerDetector_Apply__");
+            StandIn.Reached(trace, "eVision_EFourierTransformer_DirectTransform__eVision_EROIBW8");
+            StandIn.Reached(trace, "eVision_ELineDetector_Detect");
         }
 
         [Fact]
@@ -110,8 +105,8 @@ namespace eVision.Tests
                 new EHDRFusion().Fuse(inputs, output);
                 new EImageStitcher().Stitch(inputs, output);
             });
-            Reached(trace, "eVision_EHDRFusion_Fuse__StdVectoreVision_EImageBW8");
-            Reached(trace, "eVision_EImageStitcher_Stitch__StdVectoreVision_EImageBW8");
+            StandIn.Reached(trace, "eVision_EHDRFusion_Fuse__StdVectoreVision_EImageBW8");
+            StandIn.Reached(trace, "eVision_EImageStitcher_Stitch__StdVectoreVision_EImageBW8");
         }
 
         [Fact]
@@ -124,9 +119,9 @@ namespace eVision.Tests
                 adapter.Line(0, 0, 3, 2);
                 image.Draw(adapter);
             });
-            Reached(trace, "eVision_EWindowsDrawAdapter_CTor_EWindowsDrawAdapter__eVision_EImageBW8");
-            Reached(trace, "eVision_EWindowsDrawAdapter_Line__NewInteger32_NewInteger32_NewInteger32_NewInteger32");
-            Reached(trace, "eVision_EBaseROI_Draw__eVision_EDrawAdapterPtr");
+            StandIn.Reached(trace, "eVision_EWindowsDrawAdapter_CTor_EWindowsDrawAdapter__eVision_EImageBW8");
+            StandIn.Reached(trace, "eVision_EWindowsDrawAdapter_Line__NewInteger32_NewInteger32_NewInteger32_NewInteger32");
+            StandIn.Reached(trace, "eVision_EBaseROI_Draw__eVision_EDrawAdapterPtr");
         }
 
         [Fact]
@@ -140,9 +135,9 @@ namespace eVision.Tests
                 image.Serialize(new EMemorySerializer((ESerializerMode)1));
                 ESerializer.CreateCallbackWriter(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, IntPtr.Zero);
             });
-            Reached(trace, "eVision_EFileSerializer_CTor_EFileSerializer__eVision_ESerializerMode_StringConstRef");
-            Reached(trace, "eVision_EMemorySerializer_CTor_EMemorySerializer__eVision_ESerializerMode");
-            Reached(trace, "eVision_ESerializer_CreateCallbackWriter_");
+            StandIn.Reached(trace, "eVision_EFileSerializer_CTor_EFileSerializer__eVision_ESerializerMode_StringConstRef");
+            StandIn.Reached(trace, "eVision_EMemorySerializer_CTor_EMemorySerializer__eVision_ESerializerMode");
+            StandIn.Reached(trace, "eVision_ESerializer_CreateCallbackWriter_");
             Assert.Equal(2, trace.Count(entry => entry == "eVision_EImageBW8_Serialize__eVision_ESerializerPtr"));
         }
 

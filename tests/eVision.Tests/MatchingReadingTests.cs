@@ -9,19 +9,14 @@ namespace eVision.Tests
     /// <summary>Pattern matching, OCR, OCV, bar codes, mail bar codes, matrix codes and QR codes.</summary>
     public class MatchingReadingTests
     {
-        private static void Reached(string[] trace, string entryPrefix)
-        {
-            Assert.Contains(trace, entry => entry.StartsWith(entryPrefix, StringComparison.Ordinal));
-        }
-
         [Fact]
         public void MatcherLearnsAPatternAndMatchesIt()
         {
             var image = new EImageBW8(8, 8);
             var matcher = new EMatcher();
             var trace = StandIn.Trace(() => { matcher.LearnPattern(image); matcher.Match(image); });
-            Reached(trace, "eVision_EMatcher_LearnPattern__eVision_EROIBW8");
-            Reached(trace, "eVision_EMatcher_Match_");
+            StandIn.Reached(trace, "eVision_EMatcher_LearnPattern__eVision_EROIBW8");
+            StandIn.Reached(trace, "eVision_EMatcher_Match_");
         }
 
         [Fact]
@@ -31,8 +26,8 @@ namespace eVision.Tests
             var finder = new EPatternFinder();
             EFoundPattern[] found = null;
             var trace = StandIn.Trace(() => { finder.Learn(image); found = finder.Find(image); });
-            Reached(trace, "eVision_EPatternFinder_Learn__eVision_EROIBW8");
-            Reached(trace, "eVision_EPatternFinder_Find_");
+            StandIn.Reached(trace, "eVision_EPatternFinder_Learn__eVision_EROIBW8");
+            StandIn.Reached(trace, "eVision_EPatternFinder_Find_");
             Assert.Empty(found);
         }
 
@@ -42,8 +37,8 @@ namespace eVision.Tests
             var points = new[] { new EPoint(1f, 2f), new EPoint(3f, 4f) };
             var matcher = new EObjectTemplateMatcher();
             var trace = StandIn.Trace(() => { matcher.BuildTemplate(points); matcher.Match(points); });
-            Reached(trace, "eVision_EObjectTemplateMatcher_BuildTemplate_");
-            Reached(trace, "eVision_EObjectTemplateMatcher_Match_");
+            StandIn.Reached(trace, "eVision_EObjectTemplateMatcher_BuildTemplate_");
+            StandIn.Reached(trace, "eVision_EObjectTemplateMatcher_Match_");
         }
 
         [Fact]
@@ -52,7 +47,7 @@ namespace eVision.Tests
             var image = new EImageBW8(8, 8);
             var ocr = new EOCR2();
             var trace = StandIn.Trace(() => ocr.Read2(image));
-            Reached(trace, "eVision_EOCR2_Read2_eVision_EOCR2Text_eVision_EROIBW8ConstRef");
+            StandIn.Reached(trace, "eVision_EOCR2_Read2_eVision_EOCR2Text_eVision_EROIBW8ConstRef");
         }
 
         [Fact]
@@ -67,7 +62,7 @@ namespace eVision.Tests
         {
             var database = new EOCR2CharacterDatabase();
             var trace = StandIn.Trace(() => database.AddCharacters("chars.o2d"));
-            Reached(trace, "eVision_EOCR2CharacterDatabase_AddCharacters__StringConstRef");
+            StandIn.Reached(trace, "eVision_EOCR2CharacterDatabase_AddCharacters__StringConstRef");
         }
 
         [Fact]
@@ -84,8 +79,8 @@ namespace eVision.Tests
             var image = new EImageBW8(8, 8);
             var ocv = new EOCV();
             var trace = StandIn.Trace(() => { ocv.Learn(image); ocv.Inspect(image, 128); });
-            Reached(trace, "eVision_EOCV_Learn__eVision_EROIBW8");
-            Reached(trace, "eVision_EOCV_Inspect__eVision_EROIBW8");
+            StandIn.Reached(trace, "eVision_EOCV_Learn__eVision_EROIBW8");
+            StandIn.Reached(trace, "eVision_EOCV_Inspect__eVision_EROIBW8");
         }
 
         [Fact]
@@ -94,7 +89,7 @@ namespace eVision.Tests
             var image = new EImageBW8(8, 8);
             var barCode = new EBarCode();
             var trace = StandIn.Trace(() => barCode.Detect(image));
-            Reached(trace, "eVision_EBarCode_Detect__eVision_EROIBW8Ptr");
+            StandIn.Reached(trace, "eVision_EBarCode_Detect__eVision_EROIBW8Ptr");
         }
 
         [Fact]
@@ -104,7 +99,7 @@ namespace eVision.Tests
             var reader = new BarCode2.EBarCodeReader();
             BarCode2.EBarCode[] codes = null;
             var trace = StandIn.Trace(() => codes = reader.Read(image));
-            Reached(trace, "eVision_EasyBarCode2_EBarCodeReader_Read_");
+            StandIn.Reached(trace, "eVision_EasyBarCode2_EBarCodeReader_Read_");
             Assert.Empty(codes);
         }
 
@@ -114,7 +109,7 @@ namespace eVision.Tests
             var image = new EImageBW8(8, 8);
             var reader = new EMailBarcodeReader();
             var trace = StandIn.Trace(() => reader.Read(image));
-            Reached(trace, "eVision_EMailBarcodeReader_Read_");
+            StandIn.Reached(trace, "eVision_EMailBarcodeReader_Read_");
         }
 
         [Fact]
@@ -123,7 +118,7 @@ namespace eVision.Tests
             var image = new EImageBW8(8, 8);
             var reader = new EMatrixCodeReader();
             var trace = StandIn.Trace(() => reader.Read(image));
-            Reached(trace, "eVision_EMatrixCodeReader_Read_");
+            StandIn.Reached(trace, "eVision_EMatrixCodeReader_Read_");
         }
 
         [Fact]
@@ -132,8 +127,8 @@ namespace eVision.Tests
             var image = new EImageBW8(8, 8);
             var reader = new MatrixCode2.EMatrixCodeReader();
             var trace = StandIn.Trace(() => { reader.ComputeGrading = true; reader.Read(image); });
-            Reached(trace, "eVision_EasyMatrixCode2_EMatrixCodeReader_SetComputeGrading__Boolean");
-            Reached(trace, "eVision_EasyMatrixCode2_EMatrixCodeReader_Read_");
+            StandIn.Reached(trace, "eVision_EasyMatrixCode2_EMatrixCodeReader_SetComputeGrading__Boolean");
+            StandIn.Reached(trace, "eVision_EasyMatrixCode2_EMatrixCodeReader_Read_");
         }
 
         [Fact]
@@ -147,8 +142,8 @@ namespace eVision.Tests
                 var options = new MatrixCode2.EMatrixCodeGridDrawOptions(new EPen(red), true, red, true, true, red, true, red);
                 grid.DrawGridCodes(new EWindowsDrawAdapter(image), options);
             });
-            Reached(trace, "eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptions_CTor_");
-            Reached(trace, "eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes_");
+            StandIn.Reached(trace, "eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptions_CTor_");
+            StandIn.Reached(trace, "eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes_");
         }
 
         [Fact]
@@ -158,7 +153,7 @@ namespace eVision.Tests
             var reader = new EQRCodeReader();
             EQRCode[] codes = null;
             var trace = StandIn.Trace(() => codes = reader.Read(image));
-            Reached(trace, "eVision_EQRCodeReader_Read_");
+            StandIn.Reached(trace, "eVision_EQRCodeReader_Read_");
             Assert.Empty(codes);
         }
 
@@ -171,7 +166,7 @@ namespace eVision.Tests
                 GC.Collect();
                 GC.WaitForPendingFinalizers();
             });
-            Reached(trace, "eVision_EQRCodeReader_DTor");
+            StandIn.Reached(trace, "eVision_EQRCodeReader_DTor");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -184,7 +179,7 @@ namespace eVision.Tests
         public void FourierImageIsAnEVisionImage()
         {
             var trace = StandIn.Trace(() => new EFourierImage());
-            Reached(trace, "eVision_EFourierImage_CTor_");
+            StandIn.Reached(trace, "eVision_EFourierImage_CTor_");
         }
     }
 }

@@ -47,6 +47,12 @@ namespace eVision.Tests
                 return entries;
             }
         }
+
+        /// <summary>Asserts that the trace holds an entry point whose name starts with <paramref name="entryPrefix"/>.</summary>
+        public static void Reached(string[] trace, string entryPrefix)
+        {
+            Assert.Contains(trace, entry => entry.StartsWith(entryPrefix, StringComparison.Ordinal));
+        }
     }
 }
 
