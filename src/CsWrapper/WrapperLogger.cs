@@ -16,6 +16,11 @@ internal class WrapperLogger
         logger.Debug(message);
     }
 
+    internal static void Debug(string format, params object[] args)
+    {
+        logger.Debug(format, args);
+    }
+
     internal static void Info(string message)
     {
         logger.Info(message);

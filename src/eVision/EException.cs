@@ -62,4 +62,13 @@ namespace eVision
             throw new eVision.EException((EError)me.ErrorCode, me.Message);
         }
     }
+
+    /// <summary>The same check written after the returned error pointer: <c>ExternC.X(...).CheckThrowFromIntPtr()</c>.</summary>
+    internal static class EExceptionExtensions
+    {
+        internal static void CheckThrowFromIntPtr(this IntPtr errorPtr)
+        {
+            EException.CheckThrowFromIntPtr(errorPtr);
+        }
+    }
 }

@@ -18,11 +18,11 @@ namespace eVision
             {
                 // The log names come from nameof, so renaming the native entry point without
                 // updating these strings breaks the build instead of leaving a stale log message.
-                WrapperLogger.Debug(string.Format("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ESelectionFlag)));
+                WrapperLogger.Debug("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ESelectionFlag));
                 // The graphic context is passed to the native side as a raw handle with no check
                 // here. A zero or stale handle is reported only through the returned error value.
                 IntPtr result = eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ESelectionFlag(InternalValue, graphicContext, charsSelectionFlag);
-                WrapperLogger.Debug(string.Format("End of call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ESelectionFlag)));
+                WrapperLogger.Debug("End of call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ESelectionFlag));
                 // The native call returns an error handle instead of throwing. Skipping this check
                 // would let a failed draw pass silently. It runs after the end-of-call log, so
                 // that log line is written even when the call fails.
@@ -35,9 +35,9 @@ namespace eVision
         {
             using (new DranelorDeleter())
             {
-                WrapperLogger.Debug(string.Format("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext)));
+                WrapperLogger.Debug("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext));
                 IntPtr result = eVision_EOCV_DrawTemplateChars__DrawingContext(InternalValue, graphicContext);
-                WrapperLogger.Debug(string.Format("End of call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext)));
+                WrapperLogger.Debug("End of call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext));
                 EException.CheckThrowFromIntPtr(result);
             }
         }
@@ -47,12 +47,12 @@ namespace eVision
         {
             using (new DranelorDeleter())
             {
-                WrapperLogger.Debug(string.Format("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ERGBColorConstRef_eVision_ESelectionFlag_Float32_Float32_Float32_Float32)));
+                WrapperLogger.Debug("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ERGBColorConstRef_eVision_ESelectionFlag_Float32_Float32_Float32_Float32));
                 // The colour is passed by ref to match the native const-reference signature. The
                 // ref points at this method's own parameter, so the caller's variable is never
                 // reassigned.
                 IntPtr result = eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ERGBColorConstRef_eVision_ESelectionFlag_Float32_Float32_Float32_Float32(InternalValue, graphicContext, ref color, charsSelectionFlag, zoomX, zoomY, originX, originY);
-                WrapperLogger.Debug(string.Format("End of call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ERGBColorConstRef_eVision_ESelectionFlag_Float32_Float32_Float32_Float32)));
+                WrapperLogger.Debug("End of call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ERGBColorConstRef_eVision_ESelectionFlag_Float32_Float32_Float32_Float32));
                 EException.CheckThrowFromIntPtr(result);
             }
         }
@@ -62,12 +62,12 @@ namespace eVision
         {
             using (new DranelorDeleter())
             {
-                WrapperLogger.Debug(string.Format("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ERGBColorConstRef_eVision_ESelectionFlag_Float32_Float32_Float32)));
+                WrapperLogger.Debug("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ERGBColorConstRef_eVision_ESelectionFlag_Float32_Float32_Float32));
                 // The argument order must match the native signature exactly: context, colour,
                 // flag, then zoomX, zoomY, originX. Swapping two floats compiles but draws at the
                 // wrong place.
                 IntPtr result = eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ERGBColorConstRef_eVision_ESelectionFlag_Float32_Float32_Float32(InternalValue, graphicContext, ref color, charsSelectionFlag, zoomX, zoomY, originX);
-                WrapperLogger.Debug(string.Format("End of call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ERGBColorConstRef_eVision_ESelectionFlag_Float32_Float32_Float32)));
+                WrapperLogger.Debug("End of call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ERGBColorConstRef_eVision_ESelectionFlag_Float32_Float32_Float32));
                 EException.CheckThrowFromIntPtr(result);
             }
         }
@@ -77,9 +77,9 @@ namespace eVision
         {
             using (new DranelorDeleter())
             {
-                WrapperLogger.Debug(string.Format("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ERGBColorConstRef_eVision_ESelectionFlag_Float32_Float32)));
+                WrapperLogger.Debug("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ERGBColorConstRef_eVision_ESelectionFlag_Float32_Float32));
                 IntPtr result = eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ERGBColorConstRef_eVision_ESelectionFlag_Float32_Float32(InternalValue, graphicContext, ref color, charsSelectionFlag, zoomX, zoomY);
-                WrapperLogger.Debug(string.Format("End of call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ERGBColorConstRef_eVision_ESelectionFlag_Float32_Float32)));
+                WrapperLogger.Debug("End of call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ERGBColorConstRef_eVision_ESelectionFlag_Float32_Float32));
                 EException.CheckThrowFromIntPtr(result);
             }
         }
@@ -89,9 +89,9 @@ namespace eVision
         {
             using (new DranelorDeleter())
             {
-                WrapperLogger.Debug(string.Format("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ERGBColorConstRef_eVision_ESelectionFlag_Float32)));
+                WrapperLogger.Debug("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ERGBColorConstRef_eVision_ESelectionFlag_Float32));
                 IntPtr result = eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ERGBColorConstRef_eVision_ESelectionFlag_Float32(InternalValue, graphicContext, ref color, charsSelectionFlag, zoomX);
-                WrapperLogger.Debug(string.Format("End of call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ERGBColorConstRef_eVision_ESelectionFlag_Float32)));
+                WrapperLogger.Debug("End of call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ERGBColorConstRef_eVision_ESelectionFlag_Float32));
                 EException.CheckThrowFromIntPtr(result);
             }
         }
@@ -101,9 +101,9 @@ namespace eVision
         {
             using (new DranelorDeleter())
             {
-                WrapperLogger.Debug(string.Format("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ERGBColorConstRef_eVision_ESelectionFlag)));
+                WrapperLogger.Debug("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ERGBColorConstRef_eVision_ESelectionFlag));
                 IntPtr result = eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ERGBColorConstRef_eVision_ESelectionFlag(InternalValue, graphicContext, ref color, charsSelectionFlag);
-                WrapperLogger.Debug(string.Format("End of call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ERGBColorConstRef_eVision_ESelectionFlag)));
+                WrapperLogger.Debug("End of call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ERGBColorConstRef_eVision_ESelectionFlag));
                 EException.CheckThrowFromIntPtr(result);
             }
         }
@@ -113,9 +113,9 @@ namespace eVision
         {
             using (new DranelorDeleter())
             {
-                WrapperLogger.Debug(string.Format("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ERGBColorConstRef)));
+                WrapperLogger.Debug("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ERGBColorConstRef));
                 IntPtr result = eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ERGBColorConstRef(InternalValue, graphicContext, ref color);
-                WrapperLogger.Debug(string.Format("End of call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ERGBColorConstRef)));
+                WrapperLogger.Debug("End of call to {0}", nameof(eVision_EOCV_DrawTemplateChars__DrawingContext_eVision_ERGBColorConstRef));
                 EException.CheckThrowFromIntPtr(result);
             }
         }
@@ -129,11 +129,11 @@ namespace eVision
         {
             using (new DranelorDeleter())
             {
-                WrapperLogger.Debug(string.Format("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext_eVision_ESelectionFlag_Float32_Float32_Float32_Float32)));
+                WrapperLogger.Debug("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext_eVision_ESelectionFlag_Float32_Float32_Float32_Float32));
                 // The floats follow the same order as in DrawTemplateChars: zoomX, zoomY, originX,
                 // originY.
                 IntPtr result = eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext_eVision_ESelectionFlag_Float32_Float32_Float32_Float32(InternalValue, graphicContext, charsSelectionFlag, zoomX, zoomY, originX, originY);
-                WrapperLogger.Debug(string.Format("End of call to {0}", nameof(eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext_eVision_ESelectionFlag_Float32_Float32_Float32_Float32)));
+                WrapperLogger.Debug("End of call to {0}", nameof(eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext_eVision_ESelectionFlag_Float32_Float32_Float32_Float32));
                 EException.CheckThrowFromIntPtr(result);
             }
         }
@@ -143,9 +143,9 @@ namespace eVision
         {
             using (new DranelorDeleter())
             {
-                WrapperLogger.Debug(string.Format("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext_eVision_ESelectionFlag_Float32_Float32_Float32)));
+                WrapperLogger.Debug("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext_eVision_ESelectionFlag_Float32_Float32_Float32));
                 IntPtr result = eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext_eVision_ESelectionFlag_Float32_Float32_Float32(InternalValue, graphicContext, charsSelectionFlag, zoomX, zoomY, originX);
-                WrapperLogger.Debug(string.Format("End of call to {0}", nameof(eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext_eVision_ESelectionFlag_Float32_Float32_Float32)));
+                WrapperLogger.Debug("End of call to {0}", nameof(eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext_eVision_ESelectionFlag_Float32_Float32_Float32));
                 EException.CheckThrowFromIntPtr(result);
             }
         }
@@ -155,9 +155,9 @@ namespace eVision
         {
             using (new DranelorDeleter())
             {
-                WrapperLogger.Debug(string.Format("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext_eVision_ESelectionFlag_Float32_Float32)));
+                WrapperLogger.Debug("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext_eVision_ESelectionFlag_Float32_Float32));
                 IntPtr result = eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext_eVision_ESelectionFlag_Float32_Float32(InternalValue, graphicContext, charsSelectionFlag, zoomX, zoomY);
-                WrapperLogger.Debug(string.Format("End of call to {0}", nameof(eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext_eVision_ESelectionFlag_Float32_Float32)));
+                WrapperLogger.Debug("End of call to {0}", nameof(eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext_eVision_ESelectionFlag_Float32_Float32));
                 EException.CheckThrowFromIntPtr(result);
             }
         }
@@ -167,9 +167,9 @@ namespace eVision
         {
             using (new DranelorDeleter())
             {
-                WrapperLogger.Debug(string.Format("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext_eVision_ESelectionFlag_Float32)));
+                WrapperLogger.Debug("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext_eVision_ESelectionFlag_Float32));
                 IntPtr result = eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext_eVision_ESelectionFlag_Float32(InternalValue, graphicContext, charsSelectionFlag, zoomX);
-                WrapperLogger.Debug(string.Format("End of call to {0}", nameof(eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext_eVision_ESelectionFlag_Float32)));
+                WrapperLogger.Debug("End of call to {0}", nameof(eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext_eVision_ESelectionFlag_Float32));
                 EException.CheckThrowFromIntPtr(result);
             }
         }
@@ -179,9 +179,9 @@ namespace eVision
         {
             using (new DranelorDeleter())
             {
-                WrapperLogger.Debug(string.Format("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext_eVision_ESelectionFlag)));
+                WrapperLogger.Debug("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext_eVision_ESelectionFlag));
                 IntPtr result = eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext_eVision_ESelectionFlag(InternalValue, graphicContext, charsSelectionFlag);
-                WrapperLogger.Debug(string.Format("End of call to {0}", nameof(eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext_eVision_ESelectionFlag)));
+                WrapperLogger.Debug("End of call to {0}", nameof(eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext_eVision_ESelectionFlag));
                 EException.CheckThrowFromIntPtr(result);
             }
         }
@@ -191,9 +191,9 @@ namespace eVision
         {
             using (new DranelorDeleter())
             {
-                WrapperLogger.Debug(string.Format("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext)));
+                WrapperLogger.Debug("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext));
                 IntPtr result = eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext(InternalValue, graphicContext);
-                WrapperLogger.Debug(string.Format("End of call to {0}", nameof(eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext)));
+                WrapperLogger.Debug("End of call to {0}", nameof(eVision_EOCV_DrawTemplateCharsWithCurrentPen__DrawingContext));
                 EException.CheckThrowFromIntPtr(result);
             }
         }
@@ -206,12 +206,12 @@ namespace eVision
         {
             using (new DranelorDeleter())
             {
-                WrapperLogger.Debug(string.Format("Performing call to {0}", nameof(eVision_EOCV_GetText_eVision_EOCVTextRef_NewInteger32)));
+                WrapperLogger.Debug("Performing call to {0}", nameof(eVision_EOCV_GetText_eVision_EOCVTextRef_NewInteger32));
                 // This is filled by the native call through an out parameter. It holds a usable
                 // handle only when the returned error handle reports success.
                 IntPtr resultValue;
                 IntPtr result = eVision_EOCV_GetText_eVision_EOCVTextRef_NewInteger32(InternalValue, out resultValue, index);
-                WrapperLogger.Debug(string.Format("End of call to {0}", nameof(eVision_EOCV_GetText_eVision_EOCVTextRef_NewInteger32)));
+                WrapperLogger.Debug("End of call to {0}", nameof(eVision_EOCV_GetText_eVision_EOCVTextRef_NewInteger32));
                 // The check must come before wrapping. On failure resultValue is not used and no
                 // wrapper object is created.
                 EException.CheckThrowFromIntPtr(result);
@@ -236,10 +236,10 @@ namespace eVision
                 // Only the handle of the text is passed. The EOCVText object itself stays owned by
                 // the caller.
                 IntPtr textConverted = (!object.Equals(text, default(EOCVText)) ? text.InternalValue : default(IntPtr));
-                WrapperLogger.Debug(string.Format("Performing call to {0}", nameof(eVision_EOCV_SetText__NewInteger32_eVision_EOCVTextRef)));
+                WrapperLogger.Debug("Performing call to {0}", nameof(eVision_EOCV_SetText__NewInteger32_eVision_EOCVTextRef));
                 // If this call fails, the check below throws.
                 IntPtr result = eVision_EOCV_SetText__NewInteger32_eVision_EOCVTextRef(InternalValue, index, textConverted);
-                WrapperLogger.Debug(string.Format("End of call to {0}", nameof(eVision_EOCV_SetText__NewInteger32_eVision_EOCVTextRef)));
+                WrapperLogger.Debug("End of call to {0}", nameof(eVision_EOCV_SetText__NewInteger32_eVision_EOCVTextRef));
                 EException.CheckThrowFromIntPtr(result);
             }
         }
@@ -255,11 +255,11 @@ namespace eVision
                 // A null adapter is not rejected here. It is converted to a zero handle and passed
                 // through, and any failure comes back as the error handle checked after the call.
                 IntPtr graphicContextConverted = (!object.Equals(graphicContext, default(EDrawAdapter)) ? graphicContext.InternalValue : default(IntPtr));
-                WrapperLogger.Debug(string.Format("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__eVision_EDrawAdapterPtr_eVision_ESelectionFlag_Float32_Float32_Float32_Float32)));
+                WrapperLogger.Debug("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__eVision_EDrawAdapterPtr_eVision_ESelectionFlag_Float32_Float32_Float32_Float32));
                 // The argument order matches the native export: adapter handle, flag, zoomX,
                 // zoomY, originX, originY.
                 IntPtr result = eVision_EOCV_DrawTemplateTexts__eVision_EDrawAdapterPtr_eVision_ESelectionFlag_Float32_Float32_Float32_Float32(InternalValue, graphicContextConverted, textsSelectionFlag, zoomX, zoomY, originX, originY);
-                WrapperLogger.Debug(string.Format("End of call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__eVision_EDrawAdapterPtr_eVision_ESelectionFlag_Float32_Float32_Float32_Float32)));
+                WrapperLogger.Debug("End of call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__eVision_EDrawAdapterPtr_eVision_ESelectionFlag_Float32_Float32_Float32_Float32));
                 // A native failure, including one caused by a null adapter, is raised here as an
                 // exception, after the end-of-call log is written.
                 EException.CheckThrowFromIntPtr(result);
@@ -276,9 +276,9 @@ namespace eVision
             {
                 // A null adapter is converted to a zero handle, as in the other adapter overloads.
                 IntPtr graphicContextConverted = (!object.Equals(graphicContext, default(EDrawAdapter)) ? graphicContext.InternalValue : default(IntPtr));
-                WrapperLogger.Debug(string.Format("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__eVision_EDrawAdapterPtr_eVision_ESelectionFlag_Float32_Float32_Float32)));
+                WrapperLogger.Debug("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__eVision_EDrawAdapterPtr_eVision_ESelectionFlag_Float32_Float32_Float32));
                 IntPtr result = eVision_EOCV_DrawTemplateTexts__eVision_EDrawAdapterPtr_eVision_ESelectionFlag_Float32_Float32_Float32(InternalValue, graphicContextConverted, textsSelectionFlag, zoomX, zoomY, originX);
-                WrapperLogger.Debug(string.Format("End of call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__eVision_EDrawAdapterPtr_eVision_ESelectionFlag_Float32_Float32_Float32)));
+                WrapperLogger.Debug("End of call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__eVision_EDrawAdapterPtr_eVision_ESelectionFlag_Float32_Float32_Float32));
                 EException.CheckThrowFromIntPtr(result);
             }
         }
@@ -292,9 +292,9 @@ namespace eVision
             {
                 // A null adapter is converted to a zero handle and passed on.
                 IntPtr graphicContextConverted = (!object.Equals(graphicContext, default(EDrawAdapter)) ? graphicContext.InternalValue : default(IntPtr));
-                WrapperLogger.Debug(string.Format("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__eVision_EDrawAdapterPtr_eVision_ESelectionFlag_Float32_Float32)));
+                WrapperLogger.Debug("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__eVision_EDrawAdapterPtr_eVision_ESelectionFlag_Float32_Float32));
                 IntPtr result = eVision_EOCV_DrawTemplateTexts__eVision_EDrawAdapterPtr_eVision_ESelectionFlag_Float32_Float32(InternalValue, graphicContextConverted, textsSelectionFlag, zoomX, zoomY);
-                WrapperLogger.Debug(string.Format("End of call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__eVision_EDrawAdapterPtr_eVision_ESelectionFlag_Float32_Float32)));
+                WrapperLogger.Debug("End of call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__eVision_EDrawAdapterPtr_eVision_ESelectionFlag_Float32_Float32));
                 EException.CheckThrowFromIntPtr(result);
             }
         }
@@ -309,9 +309,9 @@ namespace eVision
             {
                 // A null adapter is converted to a zero handle and passed on.
                 IntPtr graphicContextConverted = (!object.Equals(graphicContext, default(EDrawAdapter)) ? graphicContext.InternalValue : default(IntPtr));
-                WrapperLogger.Debug(string.Format("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__eVision_EDrawAdapterPtr_eVision_ESelectionFlag_Float32)));
+                WrapperLogger.Debug("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__eVision_EDrawAdapterPtr_eVision_ESelectionFlag_Float32));
                 IntPtr result = eVision_EOCV_DrawTemplateTexts__eVision_EDrawAdapterPtr_eVision_ESelectionFlag_Float32(InternalValue, graphicContextConverted, textsSelectionFlag, zoomX);
-                WrapperLogger.Debug(string.Format("End of call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__eVision_EDrawAdapterPtr_eVision_ESelectionFlag_Float32)));
+                WrapperLogger.Debug("End of call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__eVision_EDrawAdapterPtr_eVision_ESelectionFlag_Float32));
                 EException.CheckThrowFromIntPtr(result);
             }
         }
@@ -325,9 +325,9 @@ namespace eVision
             {
                 // A null adapter is converted to a zero handle and passed on.
                 IntPtr graphicContextConverted = (!object.Equals(graphicContext, default(EDrawAdapter)) ? graphicContext.InternalValue : default(IntPtr));
-                WrapperLogger.Debug(string.Format("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__eVision_EDrawAdapterPtr_eVision_ESelectionFlag)));
+                WrapperLogger.Debug("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__eVision_EDrawAdapterPtr_eVision_ESelectionFlag));
                 IntPtr result = eVision_EOCV_DrawTemplateTexts__eVision_EDrawAdapterPtr_eVision_ESelectionFlag(InternalValue, graphicContextConverted, textsSelectionFlag);
-                WrapperLogger.Debug(string.Format("End of call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__eVision_EDrawAdapterPtr_eVision_ESelectionFlag)));
+                WrapperLogger.Debug("End of call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__eVision_EDrawAdapterPtr_eVision_ESelectionFlag));
                 EException.CheckThrowFromIntPtr(result);
             }
         }
@@ -342,9 +342,9 @@ namespace eVision
                 // A null adapter is converted to a zero handle. That conversion and the error
                 // check are the only handling of null here.
                 IntPtr graphicContextConverted = (!object.Equals(graphicContext, default(EDrawAdapter)) ? graphicContext.InternalValue : default(IntPtr));
-                WrapperLogger.Debug(string.Format("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__eVision_EDrawAdapterPtr)));
+                WrapperLogger.Debug("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__eVision_EDrawAdapterPtr));
                 IntPtr result = eVision_EOCV_DrawTemplateTexts__eVision_EDrawAdapterPtr(InternalValue, graphicContextConverted);
-                WrapperLogger.Debug(string.Format("End of call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__eVision_EDrawAdapterPtr)));
+                WrapperLogger.Debug("End of call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__eVision_EDrawAdapterPtr));
                 EException.CheckThrowFromIntPtr(result);
             }
         }
@@ -358,11 +358,11 @@ namespace eVision
         {
             using (new DranelorDeleter())
             {
-                WrapperLogger.Debug(string.Format("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__DrawingContext_eVision_ESelectionFlag_Float32_Float32_Float32_Float32)));
+                WrapperLogger.Debug("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__DrawingContext_eVision_ESelectionFlag_Float32_Float32_Float32_Float32));
                 // The handle is passed as given, with no null conversion step, because it is
                 // already an IntPtr.
                 IntPtr result = eVision_EOCV_DrawTemplateTexts__DrawingContext_eVision_ESelectionFlag_Float32_Float32_Float32_Float32(InternalValue, graphicContext, textsSelectionFlag, zoomX, zoomY, originX, originY);
-                WrapperLogger.Debug(string.Format("End of call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__DrawingContext_eVision_ESelectionFlag_Float32_Float32_Float32_Float32)));
+                WrapperLogger.Debug("End of call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__DrawingContext_eVision_ESelectionFlag_Float32_Float32_Float32_Float32));
                 EException.CheckThrowFromIntPtr(result);
             }
         }
@@ -375,9 +375,9 @@ namespace eVision
         {
             using (new DranelorDeleter())
             {
-                WrapperLogger.Debug(string.Format("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__DrawingContext_eVision_ESelectionFlag_Float32_Float32_Float32)));
+                WrapperLogger.Debug("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__DrawingContext_eVision_ESelectionFlag_Float32_Float32_Float32));
                 IntPtr result = eVision_EOCV_DrawTemplateTexts__DrawingContext_eVision_ESelectionFlag_Float32_Float32_Float32(InternalValue, graphicContext, textsSelectionFlag, zoomX, zoomY, originX);
-                WrapperLogger.Debug(string.Format("End of call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__DrawingContext_eVision_ESelectionFlag_Float32_Float32_Float32)));
+                WrapperLogger.Debug("End of call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__DrawingContext_eVision_ESelectionFlag_Float32_Float32_Float32));
                 EException.CheckThrowFromIntPtr(result);
             }
         }
@@ -390,9 +390,9 @@ namespace eVision
         {
             using (new DranelorDeleter())
             {
-                WrapperLogger.Debug(string.Format("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__DrawingContext_eVision_ESelectionFlag_Float32_Float32)));
+                WrapperLogger.Debug("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__DrawingContext_eVision_ESelectionFlag_Float32_Float32));
                 IntPtr result = eVision_EOCV_DrawTemplateTexts__DrawingContext_eVision_ESelectionFlag_Float32_Float32(InternalValue, graphicContext, textsSelectionFlag, zoomX, zoomY);
-                WrapperLogger.Debug(string.Format("End of call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__DrawingContext_eVision_ESelectionFlag_Float32_Float32)));
+                WrapperLogger.Debug("End of call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__DrawingContext_eVision_ESelectionFlag_Float32_Float32));
                 EException.CheckThrowFromIntPtr(result);
             }
         }
@@ -405,9 +405,9 @@ namespace eVision
         {
             using (new DranelorDeleter())
             {
-                WrapperLogger.Debug(string.Format("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__DrawingContext_eVision_ESelectionFlag_Float32)));
+                WrapperLogger.Debug("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__DrawingContext_eVision_ESelectionFlag_Float32));
                 IntPtr result = eVision_EOCV_DrawTemplateTexts__DrawingContext_eVision_ESelectionFlag_Float32(InternalValue, graphicContext, textsSelectionFlag, zoomX);
-                WrapperLogger.Debug(string.Format("End of call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__DrawingContext_eVision_ESelectionFlag_Float32)));
+                WrapperLogger.Debug("End of call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__DrawingContext_eVision_ESelectionFlag_Float32));
                 EException.CheckThrowFromIntPtr(result);
             }
         }
@@ -420,9 +420,9 @@ namespace eVision
         {
             using (new DranelorDeleter())
             {
-                WrapperLogger.Debug(string.Format("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__DrawingContext_eVision_ESelectionFlag)));
+                WrapperLogger.Debug("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__DrawingContext_eVision_ESelectionFlag));
                 IntPtr result = eVision_EOCV_DrawTemplateTexts__DrawingContext_eVision_ESelectionFlag(InternalValue, graphicContext, textsSelectionFlag);
-                WrapperLogger.Debug(string.Format("End of call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__DrawingContext_eVision_ESelectionFlag)));
+                WrapperLogger.Debug("End of call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__DrawingContext_eVision_ESelectionFlag));
                 EException.CheckThrowFromIntPtr(result);
             }
         }
@@ -435,9 +435,9 @@ namespace eVision
         {
             using (new DranelorDeleter())
             {
-                WrapperLogger.Debug(string.Format("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__DrawingContext)));
+                WrapperLogger.Debug("Performing call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__DrawingContext));
                 IntPtr result = eVision_EOCV_DrawTemplateTexts__DrawingContext(InternalValue, graphicContext);
-                WrapperLogger.Debug(string.Format("End of call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__DrawingContext)));
+                WrapperLogger.Debug("End of call to {0}", nameof(eVision_EOCV_DrawTemplateTexts__DrawingContext));
                 // As everywhere in this class, the native result must be checked, or a failed draw
                 // is silently ignored.
                 EException.CheckThrowFromIntPtr(result);

@@ -36,7 +36,7 @@ namespace eVision
 
             AllClasses dataType;
 
-            EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_ELineGauge_GetConcreteTypeName(cApiObject, out dataType));
+            CsWrapper.ExternC.eVision_ELineGauge_GetConcreteTypeName(cApiObject, out dataType).CheckThrowFromIntPtr();
             if (dataType == CsWrapper.AllClasses.AllClasses_eVision_ELineGauge)
             {
                 return ELineGauge.GetAsWrappedObjectDirect(cApiObject, manageObject, parent);
@@ -51,7 +51,7 @@ namespace eVision
             if (manageObject)
             {
                 System.IntPtr lifeCycleCallback;
-                EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_ELineGauge_GetExternalObject(cApiObject, out lifeCycleCallback));
+                CsWrapper.ExternC.eVision_ELineGauge_GetExternalObject(cApiObject, out lifeCycleCallback).CheckThrowFromIntPtr();
                 // A pointer handed over for management must not already be bound to a wrapper.
                 // Binding it twice would leave two wrappers each believing they own the same
                 // native object.
@@ -59,7 +59,7 @@ namespace eVision
                 ELineGauge result = new ELineGauge(CsWrapper.InternalConstructor.Dummy);
                 // Stores this wrapper's handle and the static callback on the native object, so
                 // later life cycle events and lookups route back to this instance.
-                EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_ELineGauge_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(result._gcHandle), savedLifeCycleCallback));
+                CsWrapper.ExternC.eVision_ELineGauge_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(result._gcHandle), savedLifeCycleCallback).CheckThrowFromIntPtr();
                 result._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
                 // A managed result is never tied to a parent, even when a parent was passed in. It
                 // lives only as long as this wrapper and its recorded references.
@@ -76,7 +76,7 @@ namespace eVision
                 lock (objectAssignerLock)
                 {
                     System.IntPtr externalObject;
-                    EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_ELineGauge_GetExternalObject(cApiObject, out externalObject));
+                    CsWrapper.ExternC.eVision_ELineGauge_GetExternalObject(cApiObject, out externalObject).CheckThrowFromIntPtr();
                     object r = null;
                     if (externalObject != System.IntPtr.Zero)
                     {
@@ -119,7 +119,7 @@ namespace eVision
                     else
                     {
                         ELineGauge result = new ELineGauge(CsWrapper.InternalConstructor.Dummy);
-                        EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_ELineGauge_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(result._gcHandle), savedLifeCycleCallback));
+                        CsWrapper.ExternC.eVision_ELineGauge_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(result._gcHandle), savedLifeCycleCallback).CheckThrowFromIntPtr();
                         // A non-null parent makes the result Owned and holds a reference to the
                         // parent. That keeps the parent wrapper reachable for as long as this
                         // result is.
@@ -281,7 +281,7 @@ namespace eVision
                 CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_CTor_ELineGauge_");
                 try
                 {
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                 }
                 catch (System.Exception exception)
                 {
@@ -294,7 +294,7 @@ namespace eVision
                 // Binding happens only after the native pointer is known to be non-zero. The
                 // wrapper stays Unbound with a zero internal value until then, which is the state
                 // the finalizer's Unbound branch checks.
-                EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_ELineGauge_SetExternalObject(_out, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
+                CsWrapper.ExternC.eVision_ELineGauge_SetExternalObject(_out, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback).CheckThrowFromIntPtr();
                 _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
                 WrappedObjectParent = null;
                 _internalValue = _out;
@@ -329,7 +329,7 @@ namespace eVision
                 CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_CTor_ELineGauge__eVision_ELineGaugeConstRef");
                 try
                 {
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                 }
                 catch (System.Exception exception)
                 {
@@ -337,7 +337,7 @@ namespace eVision
                     throw exception;
                 }
                 CsWrapper.CheckHelpers.Check(_out != System.IntPtr.Zero, "Invalid class initialization");
-                EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_ELineGauge_SetExternalObject(_out, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
+                CsWrapper.ExternC.eVision_ELineGauge_SetExternalObject(_out, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback).CheckThrowFromIntPtr();
                 _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
                 WrappedObjectParent = null;
                 _internalValue = _out;
@@ -379,10 +379,10 @@ namespace eVision
                         // Detaching with a null callback comes before destruction. If the native
                         // object were destroyed while still bound, a Destruction event on a
                         // Managed wrapper would reach LifeCycleCallback and fail its check.
-                        EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_ELineGauge_SetExternalObject(localInternalValue, System.IntPtr.Zero, null));
+                        CsWrapper.ExternC.eVision_ELineGauge_SetExternalObject(localInternalValue, System.IntPtr.Zero, null).CheckThrowFromIntPtr();
                         // Only Managed wrappers destroy the native object. Owned and Unmanaged
                         // ones merely detach, since the memory belongs elsewhere.
-                        EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_ELineGauge_DTor_eVision_ELineGauge(localInternalValue));
+                        CsWrapper.ExternC.eVision_ELineGauge_DTor_eVision_ELineGauge(localInternalValue).CheckThrowFromIntPtr();
                     }
                     break;
                     case CsWrapper.MemoryPolicy.Owned:
@@ -397,7 +397,7 @@ namespace eVision
                         _memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
                         WrappedObjectParent = null;
                         _internalValue = System.IntPtr.Zero;
-                        EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_ELineGauge_SetExternalObject(localInternalValue, System.IntPtr.Zero, null));
+                        CsWrapper.ExternC.eVision_ELineGauge_SetExternalObject(localInternalValue, System.IntPtr.Zero, null).CheckThrowFromIntPtr();
                     }
                     break;
                     case CsWrapper.MemoryPolicy.Unmanaged:
@@ -409,7 +409,7 @@ namespace eVision
                         _memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
                         WrappedObjectParent = null;
                         _internalValue = System.IntPtr.Zero;
-                        EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_ELineGauge_SetExternalObject(localInternalValue, System.IntPtr.Zero, null));
+                        CsWrapper.ExternC.eVision_ELineGauge_SetExternalObject(localInternalValue, System.IntPtr.Zero, null).CheckThrowFromIntPtr();
                     }
                     break;
                     default:
@@ -449,7 +449,7 @@ namespace eVision
                 CsWrapper.WrapperLogger.Debug("Performing call to eVision_ELineGauge_CopyTo__eVision_ELineGaugeRef_Const");
                 System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_CopyTo__eVision_ELineGaugeRef_Const(InternalValue, destTemp);
                 CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_CopyTo__eVision_ELineGaugeRef_Const");
-                EException.CheckThrowFromIntPtr(_outException);
+                _outException.CheckThrowFromIntPtr();
             }
         }
 
@@ -491,7 +491,7 @@ namespace eVision
                 System.IntPtr _out;
                 System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_Measure_eVision_ELine_eVision_EROIBW8ConstRef_eVision_EFrameConstRef(InternalValue, out _out, sourceImageTemp, frameTemp);
                 CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_Measure_eVision_ELine_eVision_EROIBW8ConstRef_eVision_EFrameConstRef");
-                EException.CheckThrowFromIntPtr(_outException);
+                _outException.CheckThrowFromIntPtr();
                 // The parent argument is ignored on the managed path, so the returned line holds
                 // no reference to this gauge.
                 return ELine.GetAsWrappedObject(_out, true, this);
@@ -519,7 +519,7 @@ namespace eVision
                 System.IntPtr _out;
                 System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_Measure_eVision_ELine_eVision_EROIBW8ConstRef(InternalValue, out _out, sourceImageTemp);
                 CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_Measure_eVision_ELine_eVision_EROIBW8ConstRef");
-                EException.CheckThrowFromIntPtr(_outException);
+                _outException.CheckThrowFromIntPtr();
                 return ELine.GetAsWrappedObject(_out, true, this);
             }
         }
@@ -575,7 +575,7 @@ namespace eVision
                 System.IntPtr _out;
                 System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_Measure_eVision_ELine_eVision_EROIBW8ConstRef_eVision_ERegionConstRef_eVision_EFrameConstRef(InternalValue, out _out, sourceImageTemp, regionTemp, frameTemp);
                 CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_Measure_eVision_ELine_eVision_EROIBW8ConstRef_eVision_ERegionConstRef_eVision_EFrameConstRef");
-                EException.CheckThrowFromIntPtr(_outException);
+                _outException.CheckThrowFromIntPtr();
                 return ELine.GetAsWrappedObject(_out, true, this);
             }
         }
@@ -614,7 +614,7 @@ namespace eVision
                 System.IntPtr _out;
                 System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_Measure_eVision_ELine_eVision_EROIBW8ConstRef_eVision_ERegionConstRef(InternalValue, out _out, sourceImageTemp, regionTemp);
                 CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_Measure_eVision_ELine_eVision_EROIBW8ConstRef_eVision_ERegionConstRef");
-                EException.CheckThrowFromIntPtr(_outException);
+                _outException.CheckThrowFromIntPtr();
                 return ELine.GetAsWrappedObject(_out, true, this);
             }
         }
@@ -629,7 +629,7 @@ namespace eVision
                     eVision.EShapeType _out;
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_GetType_eVision_EShapeType_Const(InternalValue, out _out);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_GetType_eVision_EShapeType_Const");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                     return _out;
                 }
             }
@@ -649,7 +649,7 @@ namespace eVision
                     System.IntPtr _out;
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_GetNominal_eVision_EShapeUniquePtr_Const(InternalValue, out _out);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_GetNominal_eVision_EShapeUniquePtr_Const");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                     return EShape.GetAsWrappedObject(_out, true, this);
                 }
             }
@@ -674,7 +674,7 @@ namespace eVision
                     CsWrapper.WrapperLogger.Debug("Performing call to eVision_ELineGauge_SetNominal__eVision_EShapeConstRef");
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_SetNominal__eVision_EShapeConstRef(InternalValue, valueTemp);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_SetNominal__eVision_EShapeConstRef");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                 }
             }
         }
@@ -688,7 +688,7 @@ namespace eVision
                     eVision.EEditionMode _out;
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_GetAvailableEditionModes_eVision_EEditionMode_Const(InternalValue, out _out);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_GetAvailableEditionModes_eVision_EEditionMode_Const");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                     return _out;
                 }
             }
@@ -703,7 +703,7 @@ namespace eVision
                     float _out;
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_GetTolerance_Float32_Const(InternalValue, out _out);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_GetTolerance_Float32_Const");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                     return _out;
                 }
             }
@@ -716,7 +716,7 @@ namespace eVision
                     CsWrapper.WrapperLogger.Debug("Performing call to eVision_ELineGauge_SetTolerance__Float32");
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_SetTolerance__Float32(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_SetTolerance__Float32");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                 }
             }
         }
@@ -730,7 +730,7 @@ namespace eVision
                     bool _out;
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_GetHVConstraint_Boolean_Const(InternalValue, out _out);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_GetHVConstraint_Boolean_Const");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                     return _out;
                 }
             }
@@ -741,7 +741,7 @@ namespace eVision
                     CsWrapper.WrapperLogger.Debug("Performing call to eVision_ELineGauge_SetHVConstraint__Boolean");
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_SetHVConstraint__Boolean(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_SetHVConstraint__Boolean");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                 }
             }
         }
@@ -755,7 +755,7 @@ namespace eVision
                     eVision.ETransitionType _out;
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_GetTransitionType_eVision_ETransitionType_Const(InternalValue, out _out);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_GetTransitionType_eVision_ETransitionType_Const");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                     return _out;
                 }
             }
@@ -766,7 +766,7 @@ namespace eVision
                     CsWrapper.WrapperLogger.Debug("Performing call to eVision_ELineGauge_SetTransitionType__eVision_ETransitionType");
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_SetTransitionType__eVision_ETransitionType(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_SetTransitionType__eVision_ETransitionType");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                 }
             }
         }
@@ -780,7 +780,7 @@ namespace eVision
                     eVision.ETransitionChoice _out;
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_GetTransitionChoice_eVision_ETransitionChoice_Const(InternalValue, out _out);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_GetTransitionChoice_eVision_ETransitionChoice_Const");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                     return _out;
                 }
             }
@@ -791,7 +791,7 @@ namespace eVision
                     CsWrapper.WrapperLogger.Debug("Performing call to eVision_ELineGauge_SetTransitionChoice__eVision_ETransitionChoice");
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_SetTransitionChoice__eVision_ETransitionChoice(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_SetTransitionChoice__eVision_ETransitionChoice");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                 }
             }
         }
@@ -805,7 +805,7 @@ namespace eVision
                     uint _out;
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_GetTransitionIndex_NewUnsignedInteger32_Const(InternalValue, out _out);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_GetTransitionIndex_NewUnsignedInteger32_Const");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                     return _out;
                 }
             }
@@ -816,7 +816,7 @@ namespace eVision
                     CsWrapper.WrapperLogger.Debug("Performing call to eVision_ELineGauge_SetTransitionIndex__NewUnsignedInteger32");
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_SetTransitionIndex__NewUnsignedInteger32(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_SetTransitionIndex__NewUnsignedInteger32");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                 }
             }
         }
@@ -830,7 +830,7 @@ namespace eVision
                     uint _out;
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_GetThreshold_NewUnsignedInteger32_Const(InternalValue, out _out);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_GetThreshold_NewUnsignedInteger32_Const");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                     return _out;
                 }
             }
@@ -841,7 +841,7 @@ namespace eVision
                     CsWrapper.WrapperLogger.Debug("Performing call to eVision_ELineGauge_SetThreshold__NewUnsignedInteger32");
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_SetThreshold__NewUnsignedInteger32(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_SetThreshold__NewUnsignedInteger32");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                 }
             }
         }
@@ -855,7 +855,7 @@ namespace eVision
                     uint _out;
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_GetMinAmplitude_NewUnsignedInteger32_Const(InternalValue, out _out);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_GetMinAmplitude_NewUnsignedInteger32_Const");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                     return _out;
                 }
             }
@@ -866,7 +866,7 @@ namespace eVision
                     CsWrapper.WrapperLogger.Debug("Performing call to eVision_ELineGauge_SetMinAmplitude__NewUnsignedInteger32");
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_SetMinAmplitude__NewUnsignedInteger32(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_SetMinAmplitude__NewUnsignedInteger32");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                 }
             }
         }
@@ -880,7 +880,7 @@ namespace eVision
                     uint _out;
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_GetMinArea_NewUnsignedInteger32_Const(InternalValue, out _out);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_GetMinArea_NewUnsignedInteger32_Const");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                     return _out;
                 }
             }
@@ -891,7 +891,7 @@ namespace eVision
                     CsWrapper.WrapperLogger.Debug("Performing call to eVision_ELineGauge_SetMinArea__NewUnsignedInteger32");
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_SetMinArea__NewUnsignedInteger32(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_SetMinArea__NewUnsignedInteger32");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                 }
             }
         }
@@ -905,7 +905,7 @@ namespace eVision
                     uint _out;
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_GetThickness_NewUnsignedInteger32_Const(InternalValue, out _out);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_GetThickness_NewUnsignedInteger32_Const");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                     return _out;
                 }
             }
@@ -916,7 +916,7 @@ namespace eVision
                     CsWrapper.WrapperLogger.Debug("Performing call to eVision_ELineGauge_SetThickness__NewUnsignedInteger32");
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_SetThickness__NewUnsignedInteger32(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_SetThickness__NewUnsignedInteger32");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                 }
             }
         }
@@ -930,7 +930,7 @@ namespace eVision
                     uint _out;
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_GetSmoothing_NewUnsignedInteger32_Const(InternalValue, out _out);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_GetSmoothing_NewUnsignedInteger32_Const");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                     return _out;
                 }
             }
@@ -941,7 +941,7 @@ namespace eVision
                     CsWrapper.WrapperLogger.Debug("Performing call to eVision_ELineGauge_SetSmoothing__NewUnsignedInteger32");
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_SetSmoothing__NewUnsignedInteger32(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_SetSmoothing__NewUnsignedInteger32");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                 }
             }
         }
@@ -955,7 +955,7 @@ namespace eVision
                     bool _out;
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_GetRectangularSamplingArea_Boolean_Const(InternalValue, out _out);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_GetRectangularSamplingArea_Boolean_Const");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                     return _out;
                 }
             }
@@ -966,7 +966,7 @@ namespace eVision
                     CsWrapper.WrapperLogger.Debug("Performing call to eVision_ELineGauge_SetRectangularSamplingArea__Boolean");
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_SetRectangularSamplingArea__Boolean(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_SetRectangularSamplingArea__Boolean");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                 }
             }
         }
@@ -983,7 +983,7 @@ namespace eVision
                     uint _out;
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_GetNumSamples_NewUnsignedInteger32_Const(InternalValue, out _out);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_GetNumSamples_NewUnsignedInteger32_Const");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                     return _out;
                 }
             }
@@ -1001,7 +1001,7 @@ namespace eVision
                     System.IntPtr _out;
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_GetMeasured_eVision_EShapeUniquePtr_Const(InternalValue, out _out);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_GetMeasured_eVision_EShapeUniquePtr_Const");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                     return EShape.GetAsWrappedObject(_out, true, this);
                 }
             }
@@ -1020,7 +1020,7 @@ namespace eVision
                     System.IntPtr _out;
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_GetLine_eVision_ELineConstRef_Const(InternalValue, out _out);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_GetLine_eVision_ELineConstRef_Const");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                     // manageObject is false here, so repeated reads return the same wrapper while
                     // it stays alive, under objectAssignerLock.
                     return ELine.GetAsWrappedObject(_out, false, this);
@@ -1048,7 +1048,7 @@ namespace eVision
                     CsWrapper.WrapperLogger.Debug("Performing call to eVision_ELineGauge_SetLine__eVision_ELineConstRef");
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_SetLine__eVision_ELineConstRef(InternalValue, valueTemp);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_SetLine__eVision_ELineConstRef");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                 }
             }
         }
@@ -1062,7 +1062,7 @@ namespace eVision
                     bool _out;
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_GetKnownAngle_Boolean_Const(InternalValue, out _out);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_GetKnownAngle_Boolean_Const");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                     return _out;
                 }
             }
@@ -1073,7 +1073,7 @@ namespace eVision
                     CsWrapper.WrapperLogger.Debug("Performing call to eVision_ELineGauge_SetKnownAngle__Boolean");
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_SetKnownAngle__Boolean(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_SetKnownAngle__Boolean");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                 }
             }
         }
@@ -1087,7 +1087,7 @@ namespace eVision
                     eVision.EClippingMode _out;
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_GetClippingMode_eVision_EClippingMode_Const(InternalValue, out _out);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_GetClippingMode_eVision_EClippingMode_Const");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                     return _out;
                 }
             }
@@ -1098,7 +1098,7 @@ namespace eVision
                     CsWrapper.WrapperLogger.Debug("Performing call to eVision_ELineGauge_SetClippingMode__eVision_EClippingMode");
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_SetClippingMode__eVision_EClippingMode(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_SetClippingMode__eVision_EClippingMode");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                 }
             }
         }
@@ -1115,7 +1115,7 @@ namespace eVision
                     uint _out;
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_GetMinNumFitSamples_NewUnsignedInteger32_Const(InternalValue, out _out);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_GetMinNumFitSamples_NewUnsignedInteger32_Const");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                     return _out;
                 }
             }
@@ -1126,7 +1126,7 @@ namespace eVision
                     CsWrapper.WrapperLogger.Debug("Performing call to eVision_ELineGauge_SetMinNumFitSamples__NewUnsignedInteger32");
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_SetMinNumFitSamples__NewUnsignedInteger32(InternalValue, value);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_SetMinNumFitSamples__NewUnsignedInteger32");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                 }
             }
         }
@@ -1144,7 +1144,7 @@ namespace eVision
                     System.IntPtr _out;
                     System.IntPtr _outException = CsWrapper.ExternC.eVision_ELineGauge_GetMeasuredLine_eVision_ELine_Const(InternalValue, out _out);
                     CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineGauge_GetMeasuredLine_eVision_ELine_Const");
-                    EException.CheckThrowFromIntPtr(_outException);
+                    _outException.CheckThrowFromIntPtr();
                     return ELine.GetAsWrappedObject(_out, true, this);
                 }
             }

@@ -45,7 +45,7 @@ namespace eVision
             #region External call
             // The name logged is the exact native entry point. It has to stay in step with the
             // ExternC call below so that debug logs point at the function actually invoked.
-            WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_HitTestText_Boolean_eVision_EOCR2TextRef_NewInteger32_NewInteger32_Float32_Const"));
+            WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_HitTestText_Boolean_eVision_EOCR2TextRef_NewInteger32_NewInteger32_Float32_Const");
             // The native side returns an error handle rather than throwing. The hit flag comes
             // back through the out parameter and is read only after that handle has been checked.
             var __result = ExternC.eVision_EOCR2_HitTestText_Boolean_eVision_EOCR2TextRef_NewInteger32_NewInteger32_Float32_Const(
@@ -58,7 +58,7 @@ namespace eVision
             );
             // The end message is written before the error check, so a failing call still logs both
             // messages and the exception follows them.
-            WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_HitTestText_Boolean_eVision_EOCR2TextRef_NewInteger32_NewInteger32_Float32_Const"));
+            WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_HitTestText_Boolean_eVision_EOCR2TextRef_NewInteger32_NewInteger32_Float32_Const");
             // This must stay between the native call and the return. If it moves later, a failed
             // call would return whatever the out flag happened to hold instead of raising the
             // native error.
@@ -96,7 +96,7 @@ namespace eVision
             #endregion
 
             #region External call
-            WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_HitTestText_Boolean_eVision_EOCR2TextRef_NewInteger32_NewInteger32_Const"));
+            WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_HitTestText_Boolean_eVision_EOCR2TextRef_NewInteger32_NewInteger32_Const");
             // This entry point takes no zoom argument. The native default is used, and nothing in
             // this wrapper chooses it.
             var __result = ExternC.eVision_EOCR2_HitTestText_Boolean_eVision_EOCR2TextRef_NewInteger32_NewInteger32_Const(
@@ -106,7 +106,7 @@ namespace eVision
                 x,
                 y
             );
-            WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_HitTestText_Boolean_eVision_EOCR2TextRef_NewInteger32_NewInteger32_Const"));
+            WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_HitTestText_Boolean_eVision_EOCR2TextRef_NewInteger32_NewInteger32_Const");
             EException.CheckThrowFromIntPtr(__result);
             #endregion
 
@@ -124,13 +124,13 @@ namespace eVision
             using var deleter = new DranelorDeleter();
 
             #region External call
-            WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_ClearResult_"));
+            WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_ClearResult_");
             // Only the engine handle is passed. The result held inside the engine is cleared in
             // place and nothing is returned.
             var __result = ExternC.eVision_EOCR2_ClearResult_(
                 this.InternalValue
             );
-            WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_ClearResult_"));
+            WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_ClearResult_");
             EException.CheckThrowFromIntPtr(__result);
             #endregion
     
@@ -169,7 +169,7 @@ namespace eVision
             #endregion
 
             #region External call
-            WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_AddClassifierForSymbol__StringConstRef_eVision_EOCR2Classifier"));
+            WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_AddClassifierForSymbol__StringConstRef_eVision_EOCR2Classifier");
             // The native string goes by ref and keeps its ownership on this side. Replacing an
             // existing classifier for the same symbol happens in the native call, not in this
             // wrapper.
@@ -178,7 +178,7 @@ namespace eVision
                 ref __symbol,
                 classifier
             );
-            WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_AddClassifierForSymbol__StringConstRef_eVision_EOCR2Classifier"));
+            WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_AddClassifierForSymbol__StringConstRef_eVision_EOCR2Classifier");
             EException.CheckThrowFromIntPtr(__result);
             #endregion
     
@@ -210,7 +210,7 @@ namespace eVision
             #endregion
 
             #region External call
-            WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_GetClassifierForSymbol_eVision_EOCR2Classifier_StringConstRef_Const"));
+            WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_GetClassifierForSymbol_eVision_EOCR2Classifier_StringConstRef_Const");
             // An unknown symbol is reported through the returned error handle, and the check below
             // turns it into an exception. The method therefore never returns a classifier for a
             // symbol that has none.
@@ -219,7 +219,7 @@ namespace eVision
                 out EOCR2Classifier __out,
                 ref __symbol
             );
-            WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_GetClassifierForSymbol_eVision_EOCR2Classifier_StringConstRef_Const"));
+            WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_GetClassifierForSymbol_eVision_EOCR2Classifier_StringConstRef_Const");
             // This must run before __out is returned. On failure the out value is not meaningful.
             EException.CheckThrowFromIntPtr(__result);
             #endregion
@@ -249,14 +249,14 @@ namespace eVision
             #endregion
 
             #region External call
-            WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_RemoveClassifierForSymbol__StringConstRef"));
+            WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_RemoveClassifierForSymbol__StringConstRef");
             // Whether removing a symbol with no classifier fails or is ignored is decided by the
             // native call. Any error it reports is raised by the check below.
             var __result = ExternC.eVision_EOCR2_RemoveClassifierForSymbol__StringConstRef(
                 this.InternalValue,
                 ref __symbol
             );
-            WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_RemoveClassifierForSymbol__StringConstRef"));
+            WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_RemoveClassifierForSymbol__StringConstRef");
             EException.CheckThrowFromIntPtr(__result);
             #endregion
     
@@ -273,12 +273,12 @@ namespace eVision
             using var deleter = new DranelorDeleter();
 
             #region External call
-            WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_HasDatabaseClassifier_Boolean_Const"));
+            WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_HasDatabaseClassifier_Boolean_Const");
             var __result = ExternC.eVision_EOCR2_HasDatabaseClassifier_Boolean_Const(
                 this.InternalValue,
                 out bool __out
             );
-            WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_HasDatabaseClassifier_Boolean_Const"));
+            WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_HasDatabaseClassifier_Boolean_Const");
             EException.CheckThrowFromIntPtr(__result);
             #endregion
 
@@ -306,14 +306,14 @@ namespace eVision
                 // registration below until the getter exits.
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_GetTopology_String_Const"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_GetTopology_String_Const");
                 // The out InternalString holds native memory that this getter becomes responsible
                 // for.
                 var __result = ExternC.eVision_EOCR2_GetTopology_String_Const(
                     this.InternalValue,
                     out InternalString __out
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_GetTopology_String_Const"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_GetTopology_String_Const");
                 // Registered before the error check, so that the returned buffer is released even
                 // when the check throws.
                 deleter.AddForDeletion(__out);
@@ -349,14 +349,14 @@ namespace eVision
                 #endregion
 
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_SetTopology__StringConstRef"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_SetTopology__StringConstRef");
                 // The topology syntax is not validated in this wrapper. A malformed pattern is
                 // reported only through the native error handle.
                 var __result = ExternC.eVision_EOCR2_SetTopology__StringConstRef(
                     this.InternalValue,
                     ref __value
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_SetTopology__StringConstRef"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_SetTopology__StringConstRef");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
     
@@ -380,7 +380,7 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_GetEnabledTopology_Boolean_Const"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_GetEnabledTopology_Boolean_Const");
                 // The flag is independent of Topology. Turning it off leaves the stored topology
                 // string untouched in this wrapper, and the native side decides whether it is
                 // used.
@@ -388,7 +388,7 @@ namespace eVision
                     this.InternalValue,
                     out bool __out
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_GetEnabledTopology_Boolean_Const"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_GetEnabledTopology_Boolean_Const");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
 
@@ -401,13 +401,13 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_SetEnabledTopology__Boolean"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_SetEnabledTopology__Boolean");
                 // The bool is passed straight through. No other setting is changed on this side.
                 var __result = ExternC.eVision_EOCR2_SetEnabledTopology__Boolean(
                     this.InternalValue,
                     value
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_SetEnabledTopology__Boolean"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_SetEnabledTopology__Boolean");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
     
@@ -427,14 +427,14 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_GetRepasteObjects_Boolean_Const"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_GetRepasteObjects_Boolean_Const");
                 // Plain flag getter. The value is returned only after the error handle has been
                 // checked.
                 var __result = ExternC.eVision_EOCR2_GetRepasteObjects_Boolean_Const(
                     this.InternalValue,
                     out bool __out
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_GetRepasteObjects_Boolean_Const"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_GetRepasteObjects_Boolean_Const");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
 
@@ -447,14 +447,14 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_SetRepasteObjects__Boolean"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_SetRepasteObjects__Boolean");
                 // The value is forwarded unchanged. Any dependency on other settings is handled
                 // natively.
                 var __result = ExternC.eVision_EOCR2_SetRepasteObjects__Boolean(
                     this.InternalValue,
                     value
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_SetRepasteObjects__Boolean"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_SetRepasteObjects__Boolean");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
     
@@ -474,14 +474,14 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_GetEnableOffSizeCharacter_Boolean_Const"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_GetEnableOffSizeCharacter_Boolean_Const");
                 // This flag works together with CharsWidthRange. Objects outside that range are
                 // kept at a lower weight instead of being dropped, according to the summary above.
                 var __result = ExternC.eVision_EOCR2_GetEnableOffSizeCharacter_Boolean_Const(
                     this.InternalValue,
                     out bool __out
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_GetEnableOffSizeCharacter_Boolean_Const"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_GetEnableOffSizeCharacter_Boolean_Const");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
 
@@ -494,14 +494,14 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_SetEnableOffSizeCharacter__Boolean"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_SetEnableOffSizeCharacter__Boolean");
                 // The value is forwarded unchanged. Setting it does not alter the width or height
                 // range.
                 var __result = ExternC.eVision_EOCR2_SetEnableOffSizeCharacter__Boolean(
                     this.InternalValue,
                     value
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_SetEnableOffSizeCharacter__Boolean"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_SetEnableOffSizeCharacter__Boolean");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
     
@@ -524,14 +524,14 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_GetEnableCutLargeCharacter_Boolean_Const"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_GetEnableCutLargeCharacter_Boolean_Const");
                 // The cutting size comes from the maximum text height or width named in the
                 // remarks above. This getter reports only the on/off flag.
                 var __result = ExternC.eVision_EOCR2_GetEnableCutLargeCharacter_Boolean_Const(
                     this.InternalValue,
                     out bool __out
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_GetEnableCutLargeCharacter_Boolean_Const"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_GetEnableCutLargeCharacter_Boolean_Const");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
 
@@ -544,14 +544,14 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_SetEnableCutLargeCharacter__Boolean"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_SetEnableCutLargeCharacter__Boolean");
                 // Enabling cutting does not change the maximum size used. That size must be
                 // configured separately.
                 var __result = ExternC.eVision_EOCR2_SetEnableCutLargeCharacter__Boolean(
                     this.InternalValue,
                     value
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_SetEnableCutLargeCharacter__Boolean"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_SetEnableCutLargeCharacter__Boolean");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
     
@@ -575,14 +575,14 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_GetEnableSecondPassGlobalSegmentation_Boolean_Const"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_GetEnableSecondPassGlobalSegmentation_Boolean_Const");
                 // This flag reports only whether the extra pass is enabled. The pass itself runs
                 // inside the native search.
                 var __result = ExternC.eVision_EOCR2_GetEnableSecondPassGlobalSegmentation_Boolean_Const(
                     this.InternalValue,
                     out bool __out
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_GetEnableSecondPassGlobalSegmentation_Boolean_Const"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_GetEnableSecondPassGlobalSegmentation_Boolean_Const");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
     
@@ -595,14 +595,14 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_SetEnableSecondPassGlobalSegmentation__Boolean"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_SetEnableSecondPassGlobalSegmentation__Boolean");
                 // The value is forwarded unchanged. No other segmentation setting is touched by
                 // this setter.
                 var __result = ExternC.eVision_EOCR2_SetEnableSecondPassGlobalSegmentation__Boolean(
                     this.InternalValue,
                     value
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_SetEnableSecondPassGlobalSegmentation__Boolean"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_SetEnableSecondPassGlobalSegmentation__Boolean");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
     
@@ -622,7 +622,7 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_GetGlobalSegmentationThresholdMode_eVision_EThresholdMode_Const"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_GetGlobalSegmentationThresholdMode_eVision_EThresholdMode_Const");
                 // The mode decides which of GlobalSegmentationRelativeThreshold and
                 // GlobalSegmentationAbsoluteThreshold is used. The one that does not match the
                 // mode is kept but has no effect.
@@ -630,7 +630,7 @@ namespace eVision
                     this.InternalValue,
                     out EThresholdMode __out
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_GetGlobalSegmentationThresholdMode_eVision_EThresholdMode_Const"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_GetGlobalSegmentationThresholdMode_eVision_EThresholdMode_Const");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
 
@@ -643,13 +643,13 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_SetGlobalSegmentationThresholdMode__eVision_EThresholdMode"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_SetGlobalSegmentationThresholdMode__eVision_EThresholdMode");
                 // Changing the mode does not reset either threshold value in this wrapper.
                 var __result = ExternC.eVision_EOCR2_SetGlobalSegmentationThresholdMode__eVision_EThresholdMode(
                     this.InternalValue,
                     value
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_SetGlobalSegmentationThresholdMode__eVision_EThresholdMode"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_SetGlobalSegmentationThresholdMode__eVision_EThresholdMode");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
     
@@ -672,7 +672,7 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_GetGlobalSegmentationRelativeThreshold_Float32_Const"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_GetGlobalSegmentationRelativeThreshold_Float32_Const");
                 // Expressed as a percentage of the light/dark difference. For example, with a
                 // difference of 200 grey levels, a value of 25 places the cut 50 levels into that
                 // span.
@@ -680,7 +680,7 @@ namespace eVision
                     this.InternalValue,
                     out float __out
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_GetGlobalSegmentationRelativeThreshold_Float32_Const"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_GetGlobalSegmentationRelativeThreshold_Float32_Const");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
 
@@ -693,14 +693,14 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_SetGlobalSegmentationRelativeThreshold__Float32"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_SetGlobalSegmentationRelativeThreshold__Float32");
                 // No range check is made here. An out-of-range percentage is accepted or rejected
                 // only by the native setter.
                 var __result = ExternC.eVision_EOCR2_SetGlobalSegmentationRelativeThreshold__Float32(
                     this.InternalValue,
                     value
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_SetGlobalSegmentationRelativeThreshold__Float32"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_SetGlobalSegmentationRelativeThreshold__Float32");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
     
@@ -720,14 +720,14 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_GetGlobalSegmentationAbsoluteThreshold_Integer32_Const"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_GetGlobalSegmentationAbsoluteThreshold_Integer32_Const");
                 // Used only when the mode is AbsoluteThreshold, per the summary above. The value
                 // is a grey level.
                 var __result = ExternC.eVision_EOCR2_GetGlobalSegmentationAbsoluteThreshold_Integer32_Const(
                     this.InternalValue,
                     out int   __out
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_GetGlobalSegmentationAbsoluteThreshold_Integer32_Const"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_GetGlobalSegmentationAbsoluteThreshold_Integer32_Const");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
 
@@ -740,14 +740,14 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_SetGlobalSegmentationAbsoluteThreshold__Integer32"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_SetGlobalSegmentationAbsoluteThreshold__Integer32");
                 // The integer is forwarded without a range check. Any limit on grey levels is
                 // enforced natively.
                 var __result = ExternC.eVision_EOCR2_SetGlobalSegmentationAbsoluteThreshold__Integer32(
                     this.InternalValue,
                     value
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_SetGlobalSegmentationAbsoluteThreshold__Integer32"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_SetGlobalSegmentationAbsoluteThreshold__Integer32");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
     
@@ -767,14 +767,14 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_GetCharsWidthRange_eVision_EIntegerRange_Const"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_GetCharsWidthRange_eVision_EIntegerRange_Const");
                 // The native side returns a pointer to a range object, not two integers. It is
                 // wrapped below together with this engine instance.
                 var __result = ExternC.eVision_EOCR2_GetCharsWidthRange_eVision_EIntegerRange_Const(
                     this.InternalValue,
                     out IntPtr __out
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_GetCharsWidthRange_eVision_EIntegerRange_Const"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_GetCharsWidthRange_eVision_EIntegerRange_Const");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
 
@@ -806,14 +806,14 @@ namespace eVision
                 #endregion
 
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_SetCharsWidthRange__eVision_EIntegerRangeConstRef"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_SetCharsWidthRange__eVision_EIntegerRangeConstRef");
                 // Minimum and maximum are not compared here. A range with the minimum above the
                 // maximum is left for the native side to reject.
                 var __result = ExternC.eVision_EOCR2_SetCharsWidthRange__eVision_EIntegerRangeConstRef(
                     this.InternalValue,
                     __value
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_SetCharsWidthRange__eVision_EIntegerRangeConstRef"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_SetCharsWidthRange__eVision_EIntegerRangeConstRef");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
     
@@ -837,14 +837,14 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_GetCharsWidth_NewInteger32_Const"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_GetCharsWidth_NewInteger32_Const");
                 // This is the single-value form of the width. It is kept for older callers
                 // alongside CharsWidthRange.
                 var __result = ExternC.eVision_EOCR2_GetCharsWidth_NewInteger32_Const(
                     this.InternalValue,
                     out int   __out
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_GetCharsWidth_NewInteger32_Const"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_GetCharsWidth_NewInteger32_Const");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
 
@@ -858,14 +858,14 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_SetCharsWidth__NewInteger32"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_SetCharsWidth__NewInteger32");
                 // This writes the width through the legacy entry point. How it combines with
                 // CharsWidthTolerance into the range is decided natively.
                 var __result = ExternC.eVision_EOCR2_SetCharsWidth__NewInteger32(
                     this.InternalValue,
                     value
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_SetCharsWidth__NewInteger32"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_SetCharsWidth__NewInteger32");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
     
@@ -889,14 +889,14 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_GetCharsWidthTolerance_Float32_Const"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_GetCharsWidthTolerance_Float32_Const");
                 // This tolerance goes with CharsWidth in the older single-value model of the
                 // width.
                 var __result = ExternC.eVision_EOCR2_GetCharsWidthTolerance_Float32_Const(
                     this.InternalValue,
                     out float __out
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_GetCharsWidthTolerance_Float32_Const"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_GetCharsWidthTolerance_Float32_Const");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
 
@@ -910,13 +910,13 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_SetCharsWidthTolerance__Float32"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_SetCharsWidthTolerance__Float32");
                 // The float is forwarded without a range check.
                 var __result = ExternC.eVision_EOCR2_SetCharsWidthTolerance__Float32(
                     this.InternalValue,
                     value
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_SetCharsWidthTolerance__Float32"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_SetCharsWidthTolerance__Float32");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
     
@@ -936,13 +936,13 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_GetCharsHeight_NewInteger32_Const"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_GetCharsHeight_NewInteger32_Const");
                 // The height is a single value, unlike the width, which also has a range form.
                 var __result = ExternC.eVision_EOCR2_GetCharsHeight_NewInteger32_Const(
                     this.InternalValue,
                     out int   __out
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_GetCharsHeight_NewInteger32_Const"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_GetCharsHeight_NewInteger32_Const");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
 
@@ -956,14 +956,14 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_SetCharsHeight__NewInteger32"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_SetCharsHeight__NewInteger32");
                 // No check for zero or negative heights is made in this wrapper. Such values reach
                 // the native setter as given.
                 var __result = ExternC.eVision_EOCR2_SetCharsHeight__NewInteger32(
                     this.InternalValue,
                     value
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_SetCharsHeight__NewInteger32"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_SetCharsHeight__NewInteger32");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
     
@@ -986,14 +986,14 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_GetRelativeSpacesWidthRange_eVision_EFloatRange_Const"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_GetRelativeSpacesWidthRange_eVision_EFloatRange_Const");
                 // As with CharsWidthRange, this returns a pointer to a native range object,
                 // wrapped below.
                 var __result = ExternC.eVision_EOCR2_GetRelativeSpacesWidthRange_eVision_EFloatRange_Const(
                     this.InternalValue,
                     out IntPtr __out
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_GetRelativeSpacesWidthRange_eVision_EFloatRange_Const"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_GetRelativeSpacesWidthRange_eVision_EFloatRange_Const");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
 
@@ -1024,14 +1024,14 @@ namespace eVision
                 #endregion
 
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_SetRelativeSpacesWidthRange__eVision_EFloatRangeConstRef"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_SetRelativeSpacesWidthRange__eVision_EFloatRangeConstRef");
                 // The bounds are not validated here. Negative or inverted deltas are left to the
                 // native side.
                 var __result = ExternC.eVision_EOCR2_SetRelativeSpacesWidthRange__eVision_EFloatRangeConstRef(
                     this.InternalValue,
                     __value
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_SetRelativeSpacesWidthRange__eVision_EFloatRangeConstRef"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_SetRelativeSpacesWidthRange__eVision_EFloatRangeConstRef");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
     
@@ -1054,14 +1054,14 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_GetMaxVariation_Float32_Const"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_GetMaxVariation_Float32_Const");
                 // The value is a percentage. For example, 10 allows heights along a line to differ
                 // by up to a tenth.
                 var __result = ExternC.eVision_EOCR2_GetMaxVariation_Float32_Const(
                     this.InternalValue,
                     out float __out
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_GetMaxVariation_Float32_Const"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_GetMaxVariation_Float32_Const");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
 
@@ -1078,14 +1078,14 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_SetMaxVariation__Float32"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_SetMaxVariation__Float32");
                 // The documented 0 to 100 bound is not checked here. Values outside it reach the
                 // native setter, which alone decides whether to reject them.
                 var __result = ExternC.eVision_EOCR2_SetMaxVariation__Float32(
                     this.InternalValue,
                     value
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_SetMaxVariation__Float32"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_SetMaxVariation__Float32");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
     
@@ -1110,14 +1110,14 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_GetCharsMaxFragmentation_Float32_Const"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_GetCharsMaxFragmentation_Float32_Const");
                 // This ratio scales the character width. For example, with a width of 20 and a
                 // ratio of 0.25, no fragment may be narrower than 5.
                 var __result = ExternC.eVision_EOCR2_GetCharsMaxFragmentation_Float32_Const(
                     this.InternalValue,
                     out float __out
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_GetCharsMaxFragmentation_Float32_Const"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_GetCharsMaxFragmentation_Float32_Const");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
 
@@ -1134,14 +1134,14 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_SetCharsMaxFragmentation__Float32"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_SetCharsMaxFragmentation__Float32");
                 // The documented 0.0 to 1.0 bound is not checked in this wrapper. The float is
                 // forwarded as is.
                 var __result = ExternC.eVision_EOCR2_SetCharsMaxFragmentation__Float32(
                     this.InternalValue,
                     value
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_SetCharsMaxFragmentation__Float32"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_SetCharsMaxFragmentation__Float32");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
     
@@ -1161,13 +1161,13 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_GetDetectionDelta_NewInteger32_Const"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_GetDetectionDelta_NewInteger32_Const");
                 // Integer value returned only after the error handle has been checked.
                 var __result = ExternC.eVision_EOCR2_GetDetectionDelta_NewInteger32_Const(
                     this.InternalValue,
                     out int   __out
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_GetDetectionDelta_NewInteger32_Const"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_GetDetectionDelta_NewInteger32_Const");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
 
@@ -1181,14 +1181,14 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_SetDetectionDelta__NewInteger32"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_SetDetectionDelta__NewInteger32");
                 // The integer is forwarded without validation. Negative or zero deltas are handled
                 // natively.
                 var __result = ExternC.eVision_EOCR2_SetDetectionDelta__NewInteger32(
                     this.InternalValue,
                     value
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_SetDetectionDelta__NewInteger32"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_SetDetectionDelta__NewInteger32");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
     
@@ -1208,14 +1208,14 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_GetTextPolarity_eVision_EasyOCR2TextPolarity_Const"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_GetTextPolarity_eVision_EasyOCR2TextPolarity_Const");
                 // The polarity is an enum written by the native side into the out parameter. It is
                 // returned only on success.
                 var __result = ExternC.eVision_EOCR2_GetTextPolarity_eVision_EasyOCR2TextPolarity_Const(
                     this.InternalValue,
                     out EasyOCR2TextPolarity __out
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_GetTextPolarity_eVision_EasyOCR2TextPolarity_Const"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_GetTextPolarity_eVision_EasyOCR2TextPolarity_Const");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
 
@@ -1228,14 +1228,14 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_SetTextPolarity__eVision_EasyOCR2TextPolarity"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_SetTextPolarity__eVision_EasyOCR2TextPolarity");
                 // The enum is passed by value. An undefined cast value is not checked here and
                 // reaches the native setter unchanged.
                 var __result = ExternC.eVision_EOCR2_SetTextPolarity__eVision_EasyOCR2TextPolarity(
                     this.InternalValue,
                     value
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_SetTextPolarity__eVision_EasyOCR2TextPolarity"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_SetTextPolarity__eVision_EasyOCR2TextPolarity");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
     
@@ -1255,13 +1255,13 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_GetCharsWidthBias_eVision_EasyOCR2CharWidthBias_Const"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_GetCharsWidthBias_eVision_EasyOCR2CharWidthBias_Const");
                 // An enum value written by the native side. It is read only after the check below.
                 var __result = ExternC.eVision_EOCR2_GetCharsWidthBias_eVision_EasyOCR2CharWidthBias_Const(
                     this.InternalValue,
                     out EasyOCR2CharWidthBias __out
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_GetCharsWidthBias_eVision_EasyOCR2CharWidthBias_Const"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_GetCharsWidthBias_eVision_EasyOCR2CharWidthBias_Const");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
 
@@ -1275,14 +1275,14 @@ namespace eVision
             {
                 using var deleter = new DranelorDeleter();
                 #region External call
-                WrapperLogger.Debug(string.Format("Performing call to {0}", "eVision_EOCR2_SetCharsWidthBias__eVision_EasyOCR2CharWidthBias"));
+                WrapperLogger.Debug("Performing call to {0}", "eVision_EOCR2_SetCharsWidthBias__eVision_EasyOCR2CharWidthBias");
                 // No Enum.IsDefined check is made. Any integer cast to the enum is forwarded to
                 // the native setter.
                 var __result = ExternC.eVision_EOCR2_SetCharsWidthBias__eVision_EasyOCR2CharWidthBias(
                     this.InternalValue,
                     value
                 );
-                WrapperLogger.Debug(string.Format("End of call to {0}", "eVision_EOCR2_SetCharsWidthBias__eVision_EasyOCR2CharWidthBias"));
+                WrapperLogger.Debug("End of call to {0}", "eVision_EOCR2_SetCharsWidthBias__eVision_EasyOCR2CharWidthBias");
                 EException.CheckThrowFromIntPtr(__result);
                 #endregion
     

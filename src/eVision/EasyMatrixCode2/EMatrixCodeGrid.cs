@@ -37,7 +37,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             return (EMatrixCodeGrid) null;
         }
 
-        EException.CheckThrowFromIntPtr(ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_GetConcreteTypeName(cApiObject, out var extcSavedValToReturn));
+        ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_GetConcreteTypeName(cApiObject, out var extcSavedValToReturn).CheckThrowFromIntPtr();
 
         if (extcSavedValToReturn == AllClasses.AllClasses_eVision_EasyMatrixCode2_EMatrixCodeGrid)
         {
@@ -55,12 +55,12 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
         if (manageObject)
         {
             // We must only manage external objects that have no references yet, like just manufactured objects:
-            EException.CheckThrowFromIntPtr(ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_GetExternalObject(cApiObject, out var extcExistingExternalObject));
+            ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_GetExternalObject(cApiObject, out var extcExistingExternalObject).CheckThrowFromIntPtr();
             CheckHelpers.Check(extcExistingExternalObject == IntPtr.Zero,
                 "Unexpected object to manage whose external object was already set to a defined value");
 
             var toReturn = new EMatrixCodeGrid(InternalConstructor.Dummy);
-            EException.CheckThrowFromIntPtr(ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(cApiObject, GCHandle.ToIntPtr(toReturn._gcHandle), savedLifeCycleCallback));
+            ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(cApiObject, GCHandle.ToIntPtr(toReturn._gcHandle), savedLifeCycleCallback).CheckThrowFromIntPtr();
             toReturn._memoryPolicy = MemoryPolicy.Managed;
             // Managed wrappers never keep a parent, even though the caller passed one; the
             // finalizer and the life cycle checks rely on Managed meaning a null parent.
@@ -75,7 +75,8 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
         lock (objectAssignerLock)
         {
             // If the received value is equal to the value of another object that is already alive, the returned reference will be to the already loaded object instead of to a new one:
-            EException.CheckThrowFromIntPtr(ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_GetExternalObject(cApiObject, out var extcExistingExternalObject));
+            ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_GetExternalObject(cApiObject, out var extcExistingExternalObject)
+                .CheckThrowFromIntPtr();
             object existingManagingHandleTarget = null;
             // A zero external object means no wrapper was ever attached or the previous one was
             // finalized and cleared it.
@@ -126,7 +127,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             // No C# instance already assigned to this external object, we create a new C#-wrapper object with the external one assigned:
             {
                 var toReturn = new EMatrixCodeGrid(InternalConstructor.Dummy);
-                EException.CheckThrowFromIntPtr(ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(cApiObject, GCHandle.ToIntPtr(toReturn._gcHandle), savedLifeCycleCallback));
+                ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(cApiObject, GCHandle.ToIntPtr(toReturn._gcHandle), savedLifeCycleCallback).CheckThrowFromIntPtr();
                 // With a parent the native object belongs to that parent and the finalizer only
                 // detaches; without one the caller supplied the pointer and it is never destroyed
                 // here either.
@@ -278,7 +279,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_CTor_EMatrixCodeGrid_");
             try
             {
-                EException.CheckThrowFromIntPtr(extcResult);
+                extcResult.CheckThrowFromIntPtr();
             }
             catch (Exception ex)
             {
@@ -293,7 +294,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             CheckHelpers.Check(extcextcSelf!=IntPtr.Zero, "Invalid class initialization");
             // The native object must point back to this wrapper before the policy is set, so life
             // cycle events that arrive later can find it.
-            EException.CheckThrowFromIntPtr(ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(extcextcSelf, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
+            ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(extcextcSelf, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback).CheckThrowFromIntPtr();
             _memoryPolicy = MemoryPolicy.Managed;
             WrappedObjectParent = null;
             _internalValue        = extcextcSelf;
@@ -317,7 +318,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_CTor_EMatrixCodeGrid__eVision_EasyMatrixCode2_EMatrixCodeGridConstRef");
             try
             {
-                EException.CheckThrowFromIntPtr(extcResult);
+                extcResult.CheckThrowFromIntPtr();
             }
             catch (Exception ex)
             {
@@ -326,7 +327,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             }
 
             CheckHelpers.Check(extcextcSelf!=IntPtr.Zero, "Invalid class initialization");
-            EException.CheckThrowFromIntPtr(ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(extcextcSelf, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
+            ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(extcextcSelf, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback).CheckThrowFromIntPtr();
             _memoryPolicy = MemoryPolicy.Managed;
             WrappedObjectParent = null;
             _internalValue        = extcextcSelf;
@@ -347,7 +348,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_CTor_EMatrixCodeGrid__NewUnsignedInteger32_NewUnsignedInteger32");
             try
             {
-                EException.CheckThrowFromIntPtr(extcResult);
+                extcResult.CheckThrowFromIntPtr();
             }
             catch (Exception ex)
             {
@@ -356,7 +357,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             }
 
             CheckHelpers.Check(extcextcSelf!=IntPtr.Zero, "Invalid class initialization");
-            EException.CheckThrowFromIntPtr(ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(extcextcSelf, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
+            ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(extcextcSelf, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback).CheckThrowFromIntPtr();
             _memoryPolicy = MemoryPolicy.Managed;
             WrappedObjectParent = null;
             _internalValue        = extcextcSelf;
@@ -381,7 +382,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_CTor_EMatrixCodeGrid__NewUnsignedInteger32_NewUnsignedInteger32_eVision_ERectangleConstRef_Float32");
             try
             {
-                EException.CheckThrowFromIntPtr(extcResult);
+                extcResult.CheckThrowFromIntPtr();
             }
             catch (Exception ex)
             {
@@ -390,7 +391,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             }
 
             CheckHelpers.Check(extcextcSelf!=IntPtr.Zero, "Invalid class initialization");
-            EException.CheckThrowFromIntPtr(ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(extcextcSelf, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
+            ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(extcextcSelf, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback).CheckThrowFromIntPtr();
             _memoryPolicy = MemoryPolicy.Managed;
             WrappedObjectParent = null;
             _internalValue        = extcextcSelf;
@@ -433,8 +434,8 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
                     _internalValue        = IntPtr.Zero;
                     // Detaching first means the destructor below cannot call back into a wrapper
                     // that is being finalized.
-                    EException.CheckThrowFromIntPtr(ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(tempObj, IntPtr.Zero, null as LifeCycleCallbackFunction));
-                    EException.CheckThrowFromIntPtr(ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_DTor_eVision_EasyMatrixCode2_EMatrixCodeGrid(tempObj));
+                    ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(tempObj, IntPtr.Zero, null as LifeCycleCallbackFunction).CheckThrowFromIntPtr();
+                    ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_DTor_eVision_EasyMatrixCode2_EMatrixCodeGrid(tempObj).CheckThrowFromIntPtr();
                     break;
                 }
                 // An owned object is freed by its parent, so here it is only detached and never
@@ -448,7 +449,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
                     _memoryPolicy = MemoryPolicy.Unbound;
                     WrappedObjectParent = null;
                     _internalValue        = IntPtr.Zero;
-                    EException.CheckThrowFromIntPtr(ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(tempObj, IntPtr.Zero, null as LifeCycleCallbackFunction));
+                    ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(tempObj, IntPtr.Zero, null as LifeCycleCallbackFunction).CheckThrowFromIntPtr();
                     break;
                 }
                 case MemoryPolicy.Unmanaged: {
@@ -459,7 +460,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
                     _memoryPolicy = MemoryPolicy.Unbound;
                     WrappedObjectParent = null;
                     _internalValue        = IntPtr.Zero;
-                    EException.CheckThrowFromIntPtr(ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(tempObj, IntPtr.Zero, null as LifeCycleCallbackFunction));
+                    ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_SetExternalObject(tempObj, IntPtr.Zero, null as LifeCycleCallbackFunction).CheckThrowFromIntPtr();
                     // No DTor because an unmanaged external object has been created by the user.
                     break;
                 }
@@ -494,7 +495,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             WrapperLogger.Debug("Performing call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_eVision_EFrameConstRef_Float32_Float32_Float32_Float32_Const");
             var extcResult = ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_eVision_EFrameConstRef_Float32_Float32_Float32_Float32_Const(InternalValue, extcFixedUpDrawAdapterInternalValue, ref options, extcFixedUpFrameInternalValue, zoomX, zoomY, panX, panY);
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_eVision_EFrameConstRef_Float32_Float32_Float32_Float32_Const");
-            EException.CheckThrowFromIntPtr(extcResult);
+            extcResult.CheckThrowFromIntPtr();
         }
     }
     public void DrawGridCodes(EDrawAdapter drawAdapter, EMatrixCodeGridDrawOptions options, EFrame frame, float zoomX, float zoomY, float panX)
@@ -510,7 +511,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             WrapperLogger.Debug("Performing call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_eVision_EFrameConstRef_Float32_Float32_Float32_Const");
             var extcResult = ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_eVision_EFrameConstRef_Float32_Float32_Float32_Const(InternalValue, extcFixedUpDrawAdapterInternalValue, ref options, extcFixedUpFrameInternalValue, zoomX, zoomY, panX);
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_eVision_EFrameConstRef_Float32_Float32_Float32_Const");
-            EException.CheckThrowFromIntPtr(extcResult);
+            extcResult.CheckThrowFromIntPtr();
         }
     }
     public void DrawGridCodes(EDrawAdapter drawAdapter, EMatrixCodeGridDrawOptions options, EFrame frame, float zoomX, float zoomY)
@@ -526,7 +527,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             WrapperLogger.Debug("Performing call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_eVision_EFrameConstRef_Float32_Float32_Const");
             var extcResult = ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_eVision_EFrameConstRef_Float32_Float32_Const(InternalValue, extcFixedUpDrawAdapterInternalValue, ref options, extcFixedUpFrameInternalValue, zoomX, zoomY);
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_eVision_EFrameConstRef_Float32_Float32_Const");
-            EException.CheckThrowFromIntPtr(extcResult);
+            extcResult.CheckThrowFromIntPtr();
         }
     }
     public void DrawGridCodes(EDrawAdapter drawAdapter, EMatrixCodeGridDrawOptions options, EFrame frame, float zoomX)
@@ -542,7 +543,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             WrapperLogger.Debug("Performing call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_eVision_EFrameConstRef_Float32_Const");
             var extcResult = ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_eVision_EFrameConstRef_Float32_Const(InternalValue, extcFixedUpDrawAdapterInternalValue, ref options, extcFixedUpFrameInternalValue, zoomX);
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_eVision_EFrameConstRef_Float32_Const");
-            EException.CheckThrowFromIntPtr(extcResult);
+            extcResult.CheckThrowFromIntPtr();
         }
     }
     public void DrawGridCodes(EDrawAdapter drawAdapter, EMatrixCodeGridDrawOptions options, EFrame frame)
@@ -558,7 +559,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             WrapperLogger.Debug("Performing call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_eVision_EFrameConstRef_Const");
             var extcResult = ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_eVision_EFrameConstRef_Const(InternalValue, extcFixedUpDrawAdapterInternalValue, ref options, extcFixedUpFrameInternalValue);
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_eVision_EFrameConstRef_Const");
-            EException.CheckThrowFromIntPtr(extcResult);
+            extcResult.CheckThrowFromIntPtr();
         }
     }
     /// <summary>
@@ -572,7 +573,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             WrapperLogger.Debug("Performing call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_Float32_Float32_Float32_Float32_Const");
             var extcResult = ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_Float32_Float32_Float32_Float32_Const(InternalValue, extcFixedUpDrawAdapterInternalValue, ref options, zoomX, zoomY, panX, panY);
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_Float32_Float32_Float32_Float32_Const");
-            EException.CheckThrowFromIntPtr(extcResult);
+            extcResult.CheckThrowFromIntPtr();
         }
     }
     public void DrawGridCodes(EDrawAdapter drawAdapter, EMatrixCodeGridDrawOptions options, float zoomX, float zoomY, float panX)
@@ -583,7 +584,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             WrapperLogger.Debug("Performing call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_Float32_Float32_Float32_Const");
             var extcResult = ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_Float32_Float32_Float32_Const(InternalValue, extcFixedUpDrawAdapterInternalValue, ref options, zoomX, zoomY, panX);
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_Float32_Float32_Float32_Const");
-            EException.CheckThrowFromIntPtr(extcResult);
+            extcResult.CheckThrowFromIntPtr();
         }
     }
     public void DrawGridCodes(EDrawAdapter drawAdapter, EMatrixCodeGridDrawOptions options, float zoomX, float zoomY)
@@ -594,7 +595,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             WrapperLogger.Debug("Performing call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_Float32_Float32_Const");
             var extcResult = ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_Float32_Float32_Const(InternalValue, extcFixedUpDrawAdapterInternalValue, ref options, zoomX, zoomY);
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_Float32_Float32_Const");
-            EException.CheckThrowFromIntPtr(extcResult);
+            extcResult.CheckThrowFromIntPtr();
         }
     }
     public void DrawGridCodes(EDrawAdapter drawAdapter, EMatrixCodeGridDrawOptions options, float zoomX)
@@ -605,7 +606,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             WrapperLogger.Debug("Performing call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_Float32_Const");
             var extcResult = ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_Float32_Const(InternalValue, extcFixedUpDrawAdapterInternalValue, ref options, zoomX);
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_Float32_Const");
-            EException.CheckThrowFromIntPtr(extcResult);
+            extcResult.CheckThrowFromIntPtr();
         }
     }
     public void DrawGridCodes(EDrawAdapter drawAdapter, EMatrixCodeGridDrawOptions options)
@@ -616,7 +617,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             WrapperLogger.Debug("Performing call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_Const");
             var extcResult = ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_Const(InternalValue, extcFixedUpDrawAdapterInternalValue, ref options);
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_DrawGridCodes__eVision_EDrawAdapterPtr_eVision_EasyMatrixCode2_EMatrixCodeGridDrawOptionsConstRef_Const");
-            EException.CheckThrowFromIntPtr(extcResult);
+            extcResult.CheckThrowFromIntPtr();
         }
     }
     /// <summary>
@@ -634,7 +635,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             // The native vector is queued for disposal before the result check, so it is released
             // even when the call failed and the check throws.
             deleter.AddForDeletion(new DelayedDisposer(() => { extcducerReturn.Dispose(); } ));
-            EException.CheckThrowFromIntPtr(extcResult);
+            extcResult.CheckThrowFromIntPtr();
             // The vector buffer holds Size native pointers, one every IntPtr.Size bytes; for
             // example on 64-bit the third element is at offset 2 * 8 = 16.
             List<EMatrixCode> toReturn = new List<EMatrixCode>((int)extcducerReturn.Size);
@@ -661,7 +662,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             var extcResult = ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_GetResults_StdVectoreVision_EasyMatrixCode2_EMatrixCode_Const(InternalValue, out extcducerReturn);
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_GetResults_StdVectoreVision_EasyMatrixCode2_EMatrixCode_Const");
             deleter.AddForDeletion(new DelayedDisposer(() => { extcducerReturn.Dispose(); } ));
-            EException.CheckThrowFromIntPtr(extcResult);
+            extcResult.CheckThrowFromIntPtr();
             List<EMatrixCode> toReturn = new List<EMatrixCode>((int)extcducerReturn.Size);
             for (int i = 0 ; i < (int)extcducerReturn.Size ; ++i) 
             {

@@ -53,9 +53,10 @@ namespace eVision.Legacy
                 return null;
             }
 
-            EException.CheckThrowFromIntPtr(ExternC.eVision_Legacy_ERectangleShape_GetConcreteTypeName(
+            ExternC.eVision_Legacy_ERectangleShape_GetConcreteTypeName(
                 cApiObject,
-                out AllClasses concreteTypeName));
+                out AllClasses concreteTypeName)
+                .CheckThrowFromIntPtr();
 
             // The derived type is tested first so a gauge is never wrapped as a plain rectangle
             // shape, which would lose its overrides.
@@ -90,9 +91,10 @@ namespace eVision.Legacy
             // destroyed twice, so the check below fails in that case.
             if (manageObject)
             {
-                EException.CheckThrowFromIntPtr(ExternC.eVision_Legacy_ERectangleShape_GetExternalObject(
+                ExternC.eVision_Legacy_ERectangleShape_GetExternalObject(
                     cApiObject,
-                    out IntPtr wrappedPtr));
+                    out IntPtr wrappedPtr)
+                    .CheckThrowFromIntPtr();
 
                 CheckHelpers.Check(wrappedPtr == IntPtr.Zero, "Unexpected object to manage whose external object was already set to a defined value");
 
@@ -100,10 +102,11 @@ namespace eVision.Legacy
 
                 resultVal = new ERectangleShape(InternalConstructor.Dummy);
 
-                EException.CheckThrowFromIntPtr(ExternC.eVision_Legacy_ERectangleShape_SetExternalObject(
+                ExternC.eVision_Legacy_ERectangleShape_SetExternalObject(
                     cApiObject,
                     GCHandle.ToIntPtr(resultVal._gcHandle),
-                    savedLifeCycleCallback));
+                    savedLifeCycleCallback)
+                    .CheckThrowFromIntPtr();
 
                 // The policy is set only after SetExternalObject succeeds. If that call throws,
                 // the new wrapper stays Unbound, and its finalizer then has nothing to release.
@@ -126,9 +129,10 @@ namespace eVision.Legacy
             // user code, and the underlying library itself.
             lock (objectAssignerLock)
             {
-                EException.CheckThrowFromIntPtr(ExternC.eVision_Legacy_ERectangleShape_GetExternalObject(
+                ExternC.eVision_Legacy_ERectangleShape_GetExternalObject(
                     cApiObject,
-                    out IntPtr wrappedPtr));
+                    out IntPtr wrappedPtr)
+                    .CheckThrowFromIntPtr();
 
                 object weakReference = null;
                 if (wrappedPtr != IntPtr.Zero)
@@ -181,10 +185,11 @@ namespace eVision.Legacy
 
                 resultVal = new ERectangleShape(InternalConstructor.Dummy);
 
-                EException.CheckThrowFromIntPtr(ExternC.eVision_Legacy_ERectangleShape_SetExternalObject(
+                ExternC.eVision_Legacy_ERectangleShape_SetExternalObject(
                     cApiObject,
                     GCHandle.ToIntPtr(resultVal._gcHandle),
-                    savedLifeCycleCallback));
+                    savedLifeCycleCallback)
+                    .CheckThrowFromIntPtr();
 
                 // The parent field holds the owner, so the owner cannot be collected before this
                 // wrapper while the native object depends on it.
@@ -383,12 +388,14 @@ namespace eVision.Legacy
                         // The object is detached before destruction. Otherwise the native
                         // destructor would raise a Destruction event for a wrapper that is being
                         // finalized, and the callback treats that event as an error.
-                        EException.CheckThrowFromIntPtr(ExternC.eVision_Legacy_ERectangleShape_SetExternalObject(
+                        ExternC.eVision_Legacy_ERectangleShape_SetExternalObject(
                             internalValue,
                             IntPtr.Zero,
-                            null));
-                        EException.CheckThrowFromIntPtr(ExternC.eVision_Legacy_ERectangleShape_DTor_eVision_Legacy_ERectangleShape(
-                            internalValue));
+                            null)
+                            .CheckThrowFromIntPtr();
+                        ExternC.eVision_Legacy_ERectangleShape_DTor_eVision_Legacy_ERectangleShape(
+                            internalValue)
+                            .CheckThrowFromIntPtr();
                     }
                         break;
                     case MemoryPolicy.Owned:
@@ -401,10 +408,11 @@ namespace eVision.Legacy
                         _memoryPolicy = MemoryPolicy.Unbound;
                         WrappedObjectParent = null;
                         _internalValue = IntPtr.Zero;
-                        EException.CheckThrowFromIntPtr(ExternC.eVision_Legacy_ERectangleShape_SetExternalObject(
+                        ExternC.eVision_Legacy_ERectangleShape_SetExternalObject(
                             internalValue,
                             IntPtr.Zero,
-                            null));
+                            null)
+                            .CheckThrowFromIntPtr();
                     }
                         break;
                     case MemoryPolicy.Unmanaged:
@@ -416,10 +424,11 @@ namespace eVision.Legacy
                         _memoryPolicy = MemoryPolicy.Unbound;
                         WrappedObjectParent = null;
                         _internalValue = IntPtr.Zero;
-                        EException.CheckThrowFromIntPtr(ExternC.eVision_Legacy_ERectangleShape_SetExternalObject(
+                        ExternC.eVision_Legacy_ERectangleShape_SetExternalObject(
                             internalValue,
                             IntPtr.Zero,
-                            null));
+                            null)
+                            .CheckThrowFromIntPtr();
                     }
                         break;
                     default:
@@ -462,7 +471,7 @@ namespace eVision.Legacy
             
                 // The status is checked only after the end-of-call log entry, so the log shows
                 // that the native call returned even when it is about to throw.
-                EException.CheckThrowFromIntPtr(ret);
+                ret.CheckThrowFromIntPtr();
             }
         }
 
@@ -489,7 +498,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_SetFromTwoPoints__eVision_EPointConstRef_eVision_EPointConstRef");
             
-                EException.CheckThrowFromIntPtr(ret);
+                ret.CheckThrowFromIntPtr();
             }
         }
 
@@ -514,7 +523,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_SetFromOppositeCorners__eVision_EPointConstRef_eVision_EPointConstRef");
             
-                EException.CheckThrowFromIntPtr(ret);
+                ret.CheckThrowFromIntPtr();
             }
         }
 
@@ -543,7 +552,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_SetFromOriginMiddleEnd__eVision_EPointConstRef_eVision_EPointConstRef_eVision_EPointConstRef");
             
-                EException.CheckThrowFromIntPtr(ret);
+                ret.CheckThrowFromIntPtr();
             }
         }
 
@@ -570,7 +579,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_SetFromThreeCorners__eVision_EPointConstRef_eVision_EPointConstRef_eVision_EPointConstRef");
             
-                EException.CheckThrowFromIntPtr(ret);
+                ret.CheckThrowFromIntPtr();
             }
         }
 
@@ -595,7 +604,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_SetSize__Float32_Float32");
             
-                EException.CheckThrowFromIntPtr(ret);
+                ret.CheckThrowFromIntPtr();
             }
         }
 
@@ -622,7 +631,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_GetPoint_eVision_EPoint_Float32_Float32");
             
-                EException.CheckThrowFromIntPtr(ret);
+                ret.CheckThrowFromIntPtr();
                 
                 return result;
             }
@@ -657,7 +666,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_GetMidEdges__eVision_EPointRef_eVision_EPointRef_eVision_EPointRef_eVision_EPointRef");
             
-                EException.CheckThrowFromIntPtr(ret);
+                ret.CheckThrowFromIntPtr();
             }
         }
 
@@ -690,7 +699,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_GetCorners__eVision_EPointRef_eVision_EPointRef_eVision_EPointRef_eVision_EPointRef");
             
-                EException.CheckThrowFromIntPtr(ret);
+                ret.CheckThrowFromIntPtr();
             }
         }
 
@@ -751,7 +760,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_GetEdges__eVision_Legacy_ELineRef_eVision_Legacy_ELineRef_eVision_Legacy_ELineRef_eVision_Legacy_ELineRef");
             
-                EException.CheckThrowFromIntPtr(ret);
+                ret.CheckThrowFromIntPtr();
             }
         }
 
@@ -785,7 +794,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_CopyTo__eVision_Legacy_ERectangleShapeRef_Boolean_Const");
             
-                EException.CheckThrowFromIntPtr(ret);
+                ret.CheckThrowFromIntPtr();
             }
         }
         /// <param name="dest">On exit: Contains the copy.</param>
@@ -810,7 +819,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_CopyTo__eVision_Legacy_ERectangleShapeRef_Const");
             
-                EException.CheckThrowFromIntPtr(ret);
+                ret.CheckThrowFromIntPtr();
             }
         }
         /// <summary>
@@ -839,7 +848,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_Draw__eVision_EDrawAdapterPtr_eVision_EDrawingMode_Boolean");
             
-                EException.CheckThrowFromIntPtr(ret);
+                ret.CheckThrowFromIntPtr();
             }
         }
         /// <param name="graphicContext">Abstract drawing context.</param>
@@ -861,7 +870,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_Draw__eVision_EDrawAdapterPtr_eVision_EDrawingMode");
             
-                EException.CheckThrowFromIntPtr(ret);
+                ret.CheckThrowFromIntPtr();
             }
         }
         /// <param name="graphicContext">Abstract drawing context.</param>
@@ -881,7 +890,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_Draw__eVision_EDrawAdapterPtr");
             
-                EException.CheckThrowFromIntPtr(ret);
+                ret.CheckThrowFromIntPtr();
             }
         }
         /// <summary>
@@ -909,7 +918,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_Draw__DrawingContext_eVision_EDrawingMode_Boolean");
             
-                EException.CheckThrowFromIntPtr(ret);
+                ret.CheckThrowFromIntPtr();
             }
         }
         /// <summary>
@@ -935,7 +944,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_Draw__DrawingContext_eVision_EDrawingMode");
             
-                EException.CheckThrowFromIntPtr(ret);
+                ret.CheckThrowFromIntPtr();
             }
         }
         /// <summary>
@@ -959,7 +968,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_Draw__DrawingContext");
             
-                EException.CheckThrowFromIntPtr(ret);
+                ret.CheckThrowFromIntPtr();
             }
         }
         /// <summary>
@@ -989,7 +998,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_Draw__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawingMode_Boolean");
             
-                EException.CheckThrowFromIntPtr(ret);
+                ret.CheckThrowFromIntPtr();
             }
         }
         /// <summary>
@@ -1017,7 +1026,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_Draw__DrawingContext_eVision_ERGBColorConstRef_eVision_EDrawingMode");
             
-                EException.CheckThrowFromIntPtr(ret);
+                ret.CheckThrowFromIntPtr();
             }
         }
         /// <summary>
@@ -1043,7 +1052,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_Draw__DrawingContext_eVision_ERGBColorConstRef");
             
-                EException.CheckThrowFromIntPtr(ret);
+                ret.CheckThrowFromIntPtr();
             }
         }
         /// <summary>
@@ -1071,7 +1080,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_DrawWithCurrentPen__DrawingContext_eVision_EDrawingMode_Boolean");
             
-                EException.CheckThrowFromIntPtr(ret);
+                ret.CheckThrowFromIntPtr();
             }
         }
         /// <summary>
@@ -1097,7 +1106,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_DrawWithCurrentPen__DrawingContext_eVision_EDrawingMode");
             
-                EException.CheckThrowFromIntPtr(ret);
+                ret.CheckThrowFromIntPtr();
             }
         }
         /// <summary>
@@ -1121,7 +1130,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_DrawWithCurrentPen__DrawingContext");
             
-                EException.CheckThrowFromIntPtr(ret);
+                ret.CheckThrowFromIntPtr();
             }
         }
         /// <exception cref="eVision.Legacy.EException">
@@ -1138,7 +1147,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_Closest_");
             
-                EException.CheckThrowFromIntPtr(ret);
+                ret.CheckThrowFromIntPtr();
             }
         }
         /// <summary>
@@ -1165,7 +1174,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_HitTest_Boolean_Boolean");
             
-                EException.CheckThrowFromIntPtr(ret);
+                ret.CheckThrowFromIntPtr();
                 
                 return cApiResult;
             }
@@ -1186,7 +1195,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_HitTest_Boolean");
             
-                EException.CheckThrowFromIntPtr(ret);
+                ret.CheckThrowFromIntPtr();
                 
                 return cApiResult;
             }
@@ -1225,7 +1234,7 @@ namespace eVision.Legacy
                 
                 WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_Drag__NewInteger32_NewInteger32");
             
-                EException.CheckThrowFromIntPtr(ret);
+                ret.CheckThrowFromIntPtr();
             }
         }
 
@@ -1251,7 +1260,7 @@ namespace eVision.Legacy
                     
                     WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_GetCenter_eVision_EPoint_Const");
                 
-                    EException.CheckThrowFromIntPtr(ret);
+                    ret.CheckThrowFromIntPtr();
                     
                     return cApiResult;
                 }
@@ -1268,7 +1277,7 @@ namespace eVision.Legacy
                     
                     WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_SetCenter__eVision_EPointConstRef");
             
-                    EException.CheckThrowFromIntPtr(ret);
+                    ret.CheckThrowFromIntPtr();
                 }
             }
         }
@@ -1295,7 +1304,7 @@ namespace eVision.Legacy
                     
                     WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_GetCenterX_Float32_Const");
                 
-                    EException.CheckThrowFromIntPtr(ret);
+                    ret.CheckThrowFromIntPtr();
                     
                     return cApiResult;
                 }
@@ -1324,7 +1333,7 @@ namespace eVision.Legacy
                     
                     WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_GetCenterY_Float32_Const");
                 
-                    EException.CheckThrowFromIntPtr(ret);
+                    ret.CheckThrowFromIntPtr();
                     
                     return cApiResult;
                 }
@@ -1354,7 +1363,7 @@ namespace eVision.Legacy
                     
                     WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_GetAngle_Float32_Const");
                 
-                    EException.CheckThrowFromIntPtr(ret);
+                    ret.CheckThrowFromIntPtr();
                     
                     return cApiResult;
                 }
@@ -1371,7 +1380,7 @@ namespace eVision.Legacy
                     
                     WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_SetAngle__Float32");
             
-                    EException.CheckThrowFromIntPtr(ret);
+                    ret.CheckThrowFromIntPtr();
                 }
             }
         }
@@ -1399,7 +1408,7 @@ namespace eVision.Legacy
                     
                     WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_GetScale_Float32_Const");
                 
-                    EException.CheckThrowFromIntPtr(ret);
+                    ret.CheckThrowFromIntPtr();
                     
                     return cApiResult;
                 }
@@ -1416,7 +1425,7 @@ namespace eVision.Legacy
                     
                     WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_SetScale__Float32");
             
-                    EException.CheckThrowFromIntPtr(ret);
+                    ret.CheckThrowFromIntPtr();
                 }
             }
         }
@@ -1451,7 +1460,7 @@ namespace eVision.Legacy
                     
                     WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_SetRectangle__eVision_Legacy_ERectangleConstRef");
             
-                    EException.CheckThrowFromIntPtr(ret);
+                    ret.CheckThrowFromIntPtr();
                 }
             }
         }
@@ -1478,7 +1487,7 @@ namespace eVision.Legacy
                     
                     WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_GetSizeX_Float32_Const");
                 
-                    EException.CheckThrowFromIntPtr(ret);
+                    ret.CheckThrowFromIntPtr();
                     
                     return cApiResult;
                 }
@@ -1507,7 +1516,7 @@ namespace eVision.Legacy
                     
                     WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_GetSizeY_Float32_Const");
                 
-                    EException.CheckThrowFromIntPtr(ret);
+                    ret.CheckThrowFromIntPtr();
                     
                     return cApiResult;
                 }
@@ -1535,7 +1544,7 @@ namespace eVision.Legacy
                     
                     WrapperLogger.Debug("End of call to eVision_Legacy_ERectangleShape_GetType_eVision_EShapeType_Const");
                 
-                    EException.CheckThrowFromIntPtr(ret);
+                    ret.CheckThrowFromIntPtr();
                     
                     return cApiResult;
                 }
