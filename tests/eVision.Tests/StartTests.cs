@@ -13,6 +13,7 @@ namespace eVision.Tests
             var trace = StandIn.Trace(() => refused = Assert.Throws<EException>(() => Easy.CheckLicenses()));
             Assert.Contains("eVision_Easy_CheckLicenses_", trace);
             Assert.Equal(EError.LicenseMissing, refused.Error);
+            Assert.NotEmpty(refused.Message);
         }
 
         [Fact]
