@@ -6,6 +6,8 @@
 //   *_Set/GetExternalObject   store / return the managed handle
 //   *_GetConcreteTypeName     the class of the handle as its CsWrapper.AllClasses value
 //   InternalAlloc/Delete      allocate / free
+//   Class_Method_Result...    where Result (with or without a Ptr/UniquePtr ending) is a wrapped class that is not
+//                             abstract: a new handle of that class in the first out handle, as a constructor's
 //   *CheckLicenses*           refused: an error record with EError.LicenseMissing
 //   everything else           (CheckLicense and GetLicenseSources among them: false, none) no error, zero outputs
 //                             (an empty string for a string output)
@@ -29,6 +31,9 @@ static class StandInGen
         Type externC = library.GetType("CsWrapper.ExternC", true);
         Type allClasses = library.GetType("CsWrapper.AllClasses", true);
         int licenceMissing = (int)Enum.Parse(library.GetType("eVision.EError", true), "LicenseMissing");
+        // Wrapped class names, longest first, and those whose managed class can be made (not abstract).
+        string[] classes = Enum.GetNames(allClasses).Select(n => n.Substring("AllClasses_".Length)).OrderByDescending(n => n.Length).ToArray();
+        var concrete = new HashSet<string>(library.GetTypes().Where(t => t.IsClass && !t.IsAbstract).Select(t => t.FullName.Replace('.', '_').Replace('+', '_')));
         var functions = new StringBuilder();
         int count = 0;
         foreach (PropertyInfo entry in externC.GetProperties(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).OrderBy(p => p.Name, StringComparer.Ordinal))
@@ -42,6 +47,8 @@ static class StandInGen
             string result = ret == "void" ? null : structs.ContainsValue(ret) ? "(" + ret + "){0}" : "0";
             bool ctor = name.Contains("_CTor_") && ps.Length > 0 && ps[0].ParameterType.IsByRef
                 && (ps[0].ParameterType.GetElementType() == typeof(IntPtr) || ps[0].ParameterType.GetElementType() == typeof(UIntPtr));
+            string made = ResultClass(name, classes);
+            int handle = ctor ? 0 : made != null && concrete.Contains(made) ? Array.FindIndex(ps, IsOutHandle) : -1;
             if (name == "InternalAlloc") result = "calloc(1, a0 > 0 ? a0 : 1)";
             else if (name == "InternalDelete") body.Append(" free(a0);");
             else if (ctor) body.Append(" sv_new(a0, " + ClassOf(allClasses, name.Substring(0, name.IndexOf("_CTor_"))) + ");");
@@ -50,11 +57,12 @@ static class StandInGen
             else if (name.EndsWith("_GetExternalObject") && ps.Length == 2) body.Append(" sv_get(a0, a1);");
             else if (name.EndsWith("_GetConcreteTypeName") && ps.Length == 2) body.Append(" sv_class(a0, a1);");
             else if (name.Contains("CheckLicenses") && ret == "void*") result = "sv_refuse(" + licenceMissing + ")";
-            if (ctor || body.Length == " SV_TRACE;".Length)
+            else if (handle >= 0) body.Append(" sv_new(a" + handle + ", " + ClassOf(allClasses, made) + ");");
+            if (handle >= 0 || body.Length == " SV_TRACE;".Length)
             {
-                for (int i = ctor ? 1 : 0; i < ps.Length; i++)
+                for (int i = 0; i < ps.Length; i++)
                 {
-                    if (!(ps[i].ParameterType.IsByRef && ps[i].IsOut && !ps[i].IsIn)) continue;
+                    if (i == handle || !(ps[i].ParameterType.IsByRef && ps[i].IsOut && !ps[i].IsIn)) continue;
                     Type outType = ps[i].ParameterType.GetElementType();
                     int size = OutSize(outType, ps[i]);
                     if (outType.FullName == "CsWrapper.InternalString" || outType.FullName == "CsWrapper.InternalWString") body.Append(" sv_string(a" + i + ");");
@@ -76,6 +84,21 @@ static class StandInGen
         string member = "AllClasses_" + className;
         return Enum.GetNames(allClasses).Contains(member) ? ((int)Enum.Parse(allClasses, member)).ToString() : "-1";
     }
+
+    /// <summary>The wrapped class that an entry point's name gives as its result, right after its class and method, or null.</summary>
+    static string ResultClass(string name, string[] classes)
+    {
+        string owner = classes.FirstOrDefault(c => name.StartsWith(c + "_", StringComparison.Ordinal));
+        if (owner == null) return null;
+        string rest = name.Substring(owner.Length + 1);
+        int method = rest.IndexOf('_');
+        if (method < 0) return null;
+        rest = rest.Substring(method + 1);
+        return classes.FirstOrDefault(c => new[] { "", "Ptr", "UniquePtr" }.Any(ending => rest == c + ending || rest.StartsWith(c + ending + "_", StringComparison.Ordinal)));
+    }
+
+    static bool IsOutHandle(ParameterInfo p) => p.ParameterType.IsByRef && p.IsOut && !p.IsIn
+        && (p.ParameterType.GetElementType() == typeof(IntPtr) || p.ParameterType.GetElementType() == typeof(UIntPtr));
 
     static bool OneByte(ICustomAttributeProvider attributes)
     {

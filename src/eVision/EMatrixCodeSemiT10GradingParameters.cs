@@ -2,7 +2,7 @@ using System.Runtime.InteropServices;
 
 namespace eVision
 {
-  [StructLayout(LayoutKind.Sequential)]
+  [StructLayout(LayoutKind.Sequential, Size = 1)]
   public struct EMatrixCodeSemiT10GradingParameters
   {
   }
