@@ -63,13 +63,29 @@ namespace eVision.Tests
         }
 
         [Fact]
+        public void LegacyGaugeReadsItsMeasuredPeak()
+        {
+            // EPeak has no fields; before it stated its size, reading it killed the test process under Mono on arm64.
+            var image = new EImageBW8(16, 16);
+            var gauge = new Legacy.ECircleGauge();
+            var trace = StandIn.Trace(() =>
+            {
+                gauge.Measure(image);
+                gauge.GetMeasuredPeak();
+            });
+            StandIn.Reached(trace, "eVision_Legacy_ECircleGauge_Measure__eVision_EROIBW8Ptr");
+            StandIn.Reached(trace, "eVision_Legacy_ECircleGauge_GetMeasuredPeak_eVision_EPeak");
+        }
+
+        [Fact]
         public void GaugeMeasuresInAFrame()
         {
             var image = new EImageBW8(8, 8);
             var gauge = new ELineGauge();
             var frame = new EFrame();
-            var trace = StandIn.Trace(() => gauge.Measure(image, frame));
+            var trace = StandIn.Trace(() => { var length = gauge.Measure(image, frame).Length; });
             Assert.Contains("eVision_ELineGauge_Measure_eVision_ELine_eVision_EROIBW8ConstRef_eVision_EFrameConstRef", trace);
+            StandIn.Reached(trace, "eVision_ELine_GetLength_Float32_Const");
         }
 
         [Fact]
@@ -94,8 +110,9 @@ namespace eVision.Tests
         public void FitsACircle()
         {
             var points = new[] { new EPoint(0, 1), new EPoint(1, 0), new EPoint(0, -1) };
-            var trace = StandIn.Trace(() => ECircle.Fit(points));
+            var trace = StandIn.Trace(() => { var radius = ECircle.Fit(points).Radius; });
             StandIn.Reached(trace, "eVision_ECircle_Fit_eVision_ECircle_StdVectoreVision_EPointConstRef");
+            StandIn.Reached(trace, "eVision_ECircle_GetRadius_Float32_Const");
         }
 
         [Fact]

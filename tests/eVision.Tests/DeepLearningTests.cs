@@ -34,7 +34,7 @@ namespace eVision.Tests
                 DL + "EDataset_ExtractSplit_eVision_EasyDeepLearning_EDataset_eVision_EasyDeepLearning_EDatasetSplitConstRef_eVision_EasyDeepLearning_EDatasetType_Const",
                 DL + "EDataset_Save__StringConstRef",
                 DL + "EDataset_Load__StringConstRef",
-            }, trace.Where(entry => entry.StartsWith(DL)));
+            }, trace.Where(entry => entry.StartsWith(DL + "EDataset_") && !entry.EndsWith("ExternalObject") && !entry.EndsWith("GetConcreteTypeName")));
         }
 
         [Fact]
@@ -56,12 +56,14 @@ namespace eVision.Tests
             {
                 classifier.Train(dataset);
                 classifier.WaitForTrainingCompletion();
-                classifier.Classify(image);
+                EClassificationResult result = classifier.Classify(image);
+                _ = result.BestLabel;
                 classifier.Evaluate(dataset);
             });
             Assert.Contains(DL + "EClassifier_Train__eVision_EasyDeepLearning_EDatasetRef", trace);
             Assert.Contains(DL + "EDeepLearningTool_WaitForTrainingCompletion_Integer32", trace);
             Assert.Contains(DL + "EClassifier_Classify_eVision_EasyDeepLearning_EClassificationResult_eVision_EBaseROIConstRef_Const", trace);
+            Assert.Contains(DL + "EClassificationResult_GetBestLabel_String_Const", trace);
             Assert.Contains(DL + "EClassifier_Evaluate_eVision_EasyDeepLearning_EClassificationMetrics_eVision_EasyDeepLearning_EDatasetConstRef", trace);
         }
 
@@ -72,10 +74,12 @@ namespace eVision.Tests
             var trace = StandIn.Trace(() =>
             {
                 segmenter.Train(new EDataset());
-                segmenter.Apply(new EImageBW8(4, 4));
+                ESupervisedSegmenterResult result = segmenter.Apply(new EImageBW8(4, 4));
+                result.GetNumBlobs();
             });
             Assert.Contains(DL + "ESupervisedSegmenter_Train__eVision_EasyDeepLearning_EDatasetRef", trace);
             Assert.Contains(DL + "ESupervisedSegmenter_Apply_eVision_EasyDeepLearning_ESupervisedSegmenterResult_eVision_EBaseROIConstRef", trace);
+            Assert.Contains(DL + "ESupervisedSegmenterResult_GetNumBlobs_Integer32_Const", trace);
         }
 
         [Fact]
@@ -85,10 +89,12 @@ namespace eVision.Tests
             var trace = StandIn.Trace(() =>
             {
                 segmenter.Train(new EDataset());
-                segmenter.Apply(new EImageBW8(4, 4));
+                EUnsupervisedSegmenterResult result = segmenter.Apply(new EImageBW8(4, 4));
+                result.IsGood();
             });
             Assert.Contains(DL + "EUnsupervisedSegmenter_Train__eVision_EasyDeepLearning_EDatasetRef", trace);
             Assert.Contains(DL + "EUnsupervisedSegmenter_Apply_eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_eVision_EBaseROIConstRef", trace);
+            Assert.Contains(DL + "EUnsupervisedSegmenterResult_IsGood_Boolean_Const", trace);
         }
 
         [Fact]
@@ -98,10 +104,12 @@ namespace eVision.Tests
             var trace = StandIn.Trace(() =>
             {
                 locator.Train(new EDataset());
-                locator.Apply(new EImageBW8(4, 4));
+                ELocatorResult result = locator.Apply(new EImageBW8(4, 4));
+                result.GetNumDetectedObjects();
             });
             Assert.Contains(DL + "ELocatorBase_Train__eVision_EasyDeepLearning_EDatasetRef", trace);
             Assert.Contains(DL + "ELocatorBase_Apply_eVision_EasyDeepLearning_ELocatorResult_eVision_EBaseROIConstRef", trace);
+            Assert.Contains(DL + "ELocatorResult_GetNumDetectedObjects_Integer32_Const", trace);
         }
 
         [Fact]

@@ -127,10 +127,12 @@ namespace eVision.Tests
             EPlaneFinder finder = new EPlaneFinder(1f);
             EPlaneFitter planeFitter = new EPlaneFitter();
             ESphereFitter sphereFitter = new ESphereFitter();
-            var trace = StandIn.Trace(() => { finder.Find(cloud, plane); planeFitter.Fit(cloud); sphereFitter.Fit(cloud); });
+            var trace = StandIn.Trace(() => { finder.Find(cloud, plane); planeFitter.Fit(cloud).DistanceTo(Origin); var radius = sphereFitter.Fit(cloud).Radius; });
             Assert.Contains("eVision_Easy3D_EPlaneFinder_Find_Float32_eVision_Easy3D_EPointCloudConstRef_eVision_Easy3D_E3DPlaneRef_Const", trace);
             Assert.Contains("eVision_Easy3D_EPlaneFitter_Fit_eVision_Easy3D_E3DPlane_eVision_Easy3D_EPointCloudConstRef_Const", trace);
+            Assert.Contains("eVision_Easy3D_E3DPlane_DistanceTo_Float32_eVision_Easy3D_E3DPointConstRef_Const", trace);
             Assert.Contains("eVision_Easy3D_ESphereFitter_Fit_eVision_Easy3D_E3DSphere_eVision_Easy3D_EPointCloudConstRef_Const", trace);
+            Assert.Contains("eVision_Easy3D_E3DSphere_GetRadius_Float32_Const", trace);
         }
 
         [Fact]
@@ -149,8 +151,9 @@ namespace eVision.Tests
             var cloud = new EPointCloud();
             var matcher = new E3DMatcher();
             var comparer = new E3DComparer();
-            var trace = StandIn.Trace(() => { matcher.Match(zmap); comparer.Compare(cloud); });
+            var trace = StandIn.Trace(() => { var error = matcher.Match(zmap).Error; comparer.Compare(cloud); });
             Assert.Contains("eVision_Easy3D_E3DMatcher_Match_eVision_Easy3D_E3DMatch_eVision_Easy3D_EZMapConstRef", trace);
+            Assert.Contains("eVision_Easy3D_E3DAlignment_GetError_Float32_Const", trace);
             Assert.Contains("eVision_Easy3D_E3DComparer_Compare__eVision_Easy3D_EPointCloudConstRef", trace);
         }
 
@@ -220,10 +223,20 @@ namespace eVision.Tests
         [Fact]
         public void AReturnedNullHandleWrapsAsNull()
         {
-            EPointCloud made = new EPointCloud();
-            var trace = StandIn.Trace(() => made = EPointCloudFactory.CreateCubicPointCloud(Origin, 1, 0, 0, 0, 10));
+            // The stand-in hands back zero for an abstract result class (ESerializer) and a new handle for a concrete one.
+            ESerializer writer = null;
+            EPointCloud cube = null;
+            var trace = StandIn.Trace(() =>
+            {
+                writer = ESerializer.CreateFileWriter("cloud.efitm");
+                cube = EPointCloudFactory.CreateCubicPointCloud(Origin, 1, 0, 0, 0, 10);
+                var count = cube.NumPoints;
+            });
+            Assert.Contains("eVision_ESerializer_CreateFileWriter_eVision_ESerializerUniquePtr_StringConstRef", trace);
+            Assert.Null(writer);
             Assert.Contains(trace, name => name.StartsWith("eVision_Easy3D_EPointCloudFactory_CreateCubicPointCloud_"));
-            Assert.Null(made);
+            Assert.Contains("eVision_Easy3D_EPointCloud_GetNumPoints_Integer32_Const", trace);
+            Assert.NotNull(cube);
         }
 
         [Fact]

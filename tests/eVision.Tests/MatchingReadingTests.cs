@@ -42,19 +42,23 @@ namespace eVision.Tests
         }
 
         [Fact]
-        public void Ocr2ReadsText()
+        public void Ocr2ReadsTextAndItsString()
         {
             var image = new EImageBW8(8, 8);
             var ocr = new EOCR2();
-            var trace = StandIn.Trace(() => ocr.Read2(image));
+            var trace = StandIn.Trace(() => _ = ocr.Read2(image).Text);
             StandIn.Reached(trace, "eVision_EOCR2_Read2_eVision_EOCR2Text_eVision_EROIBW8ConstRef");
+            StandIn.Reached(trace, "eVision_EOCR2Text_GetText_");
         }
 
         [Fact]
-        public void Ocr2DetectWrapsNoTextAsNull()
+        public void Ocr2RecognizesTheTextItDetected()
         {
+            var image = new EImageBW8(8, 8);
             var ocr = new EOCR2();
-            Assert.Null(ocr.Detect(new EImageBW8(8, 8)));
+            var trace = StandIn.Trace(() => { var text = ocr.Detect(image); ocr.Recognize(text); });
+            StandIn.Reached(trace, "eVision_EOCR2_Detect_");
+            StandIn.Reached(trace, "eVision_EOCR2_Recognize_");
         }
 
         [Fact]
@@ -113,12 +117,13 @@ namespace eVision.Tests
         }
 
         [Fact]
-        public void MatrixCodeReaderReads()
+        public void MatrixCodeReaderReadsACodeAndItsString()
         {
             var image = new EImageBW8(8, 8);
             var reader = new EMatrixCodeReader();
-            var trace = StandIn.Trace(() => reader.Read(image));
+            var trace = StandIn.Trace(() => _ = reader.Read(image).DecodedString);
             StandIn.Reached(trace, "eVision_EMatrixCodeReader_Read_");
+            StandIn.Reached(trace, "eVision_EMatrixCode_GetDecodedString_");
         }
 
         [Fact]
@@ -129,6 +134,15 @@ namespace eVision.Tests
             var trace = StandIn.Trace(() => { reader.ComputeGrading = true; reader.Read(image); });
             StandIn.Reached(trace, "eVision_EasyMatrixCode2_EMatrixCodeReader_SetComputeGrading__Boolean");
             StandIn.Reached(trace, "eVision_EasyMatrixCode2_EMatrixCodeReader_Read_");
+        }
+
+        [Fact]
+        public void MatrixCode2GivesItsGradingParameters()
+        {
+            // A field-less struct as an out value crashed the process under Mono on arm64.
+            var code = new MatrixCode2.EMatrixCode();
+            var trace = StandIn.Trace(() => _ = code.Iso15415GradingParameters);
+            StandIn.Reached(trace, "eVision_EasyMatrixCode2_EMatrixCode_GetIso15415GradingParameters_");
         }
 
         [Fact]
