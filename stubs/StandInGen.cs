@@ -45,10 +45,9 @@ static class StandInGen
             string args_ = ps.Length == 0 ? "void" : string.Join(", ", ps.Select((p, i) => CType(p.ParameterType, p) + " a" + i));
             var body = new StringBuilder(" SV_TRACE;");
             string result = ret == "void" ? null : structs.ContainsValue(ret) ? "(" + ret + "){0}" : "0";
-            bool ctor = name.Contains("_CTor_") && ps.Length > 0 && ps[0].ParameterType.IsByRef
-                && (ps[0].ParameterType.GetElementType() == typeof(IntPtr) || ps[0].ParameterType.GetElementType() == typeof(UIntPtr));
-            string made = ResultClass(name, classes);
-            int handle = ctor ? 0 : made != null && concrete.Contains(made) ? Array.FindIndex(ps, IsOutHandle) : -1;
+            bool ctor = name.Contains("_CTor_") && ps.Length > 0 && ps[0].ParameterType.IsByRef && IsHandle(ps[0].ParameterType.GetElementType());
+            string made = ctor ? null : ResultClass(name, classes);
+            int handle = ctor ? 0 : made != null && concrete.Contains(made) ? Array.FindIndex(ps, p => IsOut(p) && IsHandle(p.ParameterType.GetElementType())) : -1;
             if (name == "InternalAlloc") result = "calloc(1, a0 > 0 ? a0 : 1)";
             else if (name == "InternalDelete") body.Append(" free(a0);");
             else if (ctor) body.Append(" sv_new(a0, " + ClassOf(allClasses, name.Substring(0, name.IndexOf("_CTor_"))) + ");");
@@ -62,7 +61,7 @@ static class StandInGen
             {
                 for (int i = 0; i < ps.Length; i++)
                 {
-                    if (i == handle || !(ps[i].ParameterType.IsByRef && ps[i].IsOut && !ps[i].IsIn)) continue;
+                    if (i == handle || !IsOut(ps[i])) continue;
                     Type outType = ps[i].ParameterType.GetElementType();
                     int size = OutSize(outType, ps[i]);
                     if (outType.FullName == "CsWrapper.InternalString" || outType.FullName == "CsWrapper.InternalWString") body.Append(" sv_string(a" + i + ");");
@@ -97,8 +96,9 @@ static class StandInGen
         return classes.FirstOrDefault(c => new[] { "", "Ptr", "UniquePtr" }.Any(ending => rest == c + ending || rest.StartsWith(c + ending + "_", StringComparison.Ordinal)));
     }
 
-    static bool IsOutHandle(ParameterInfo p) => p.ParameterType.IsByRef && p.IsOut && !p.IsIn
-        && (p.ParameterType.GetElementType() == typeof(IntPtr) || p.ParameterType.GetElementType() == typeof(UIntPtr));
+    static bool IsOut(ParameterInfo p) => p.ParameterType.IsByRef && p.IsOut && !p.IsIn;
+
+    static bool IsHandle(Type type) => type == typeof(IntPtr) || type == typeof(UIntPtr);
 
     static bool OneByte(ICustomAttributeProvider attributes)
     {
