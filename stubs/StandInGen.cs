@@ -6,8 +6,9 @@
 //   *_Set/GetExternalObject   store / return the managed handle
 //   *_GetConcreteTypeName     the class of the handle as its CsWrapper.AllClasses value
 //   InternalAlloc/Delete      allocate / free
-//   Class_Method_Result...    where Result (with or without a Ptr/UniquePtr ending) is a wrapped class that is not
-//                             abstract: a new handle of that class in the first out handle, as a constructor's
+//   Class_Method_Result...    where Result (with no ending or a Ptr, UniquePtr, Ref, ConstRef or ConstPtr one) is a
+//                             wrapped class that is not abstract: a new handle of that class in the first out handle,
+//                             as a constructor's
 //   *CheckLicenses*           refused: an error record with EError.LicenseMissing
 //   everything else           (CheckLicense and GetLicenseSources among them: false, none) no error, zero outputs
 //                             (an empty string for a string output)
@@ -93,7 +94,7 @@ static class StandInGen
         int method = rest.IndexOf('_');
         if (method < 0) return null;
         rest = rest.Substring(method + 1);
-        return classes.FirstOrDefault(c => new[] { "", "Ptr", "UniquePtr" }.Any(ending => rest == c + ending || rest.StartsWith(c + ending + "_", StringComparison.Ordinal)));
+        return classes.FirstOrDefault(c => new[] { "", "Ptr", "UniquePtr", "Ref", "ConstRef", "ConstPtr" }.Any(ending => rest == c + ending || rest.StartsWith(c + ending + "_", StringComparison.Ordinal)));
     }
 
     static bool IsOut(ParameterInfo p) => p.ParameterType.IsByRef && p.IsOut && !p.IsIn;

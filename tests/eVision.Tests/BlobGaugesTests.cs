@@ -27,13 +27,19 @@ namespace eVision.Tests
         }
 
         [Fact]
-        public void EncoderHandsOutItsSegmenterAndNoneForANullHandle()
+        public void EncoderEncodesWithTheSegmenterItHandsOut()
         {
+            var image = new EImageBW8(8, 8);
             var encoder = new EImageEncoder();
-            Segmenters.EGrayscaleSingleThresholdSegmenter segmenter = null;
-            var trace = StandIn.Trace(() => segmenter = encoder.GrayscaleSingleThresholdSegmenter);
+            var coded = new ECodedImage2();
+            var trace = StandIn.Trace(() =>
+            {
+                encoder.GrayscaleSingleThresholdSegmenter.AbsoluteThreshold = 100;
+                encoder.Encode(image, coded);
+            });
             StandIn.Reached(trace, "eVision_EImageEncoder_GetGrayscaleSingleThresholdSegmenter_");
-            Assert.Null(segmenter);
+            StandIn.Reached(trace, "eVision_Segmenters_EGrayscaleSingleThresholdSegmenter_SetAbsoluteThreshold__UnsignedInteger32");
+            StandIn.Reached(trace, "eVision_EImageEncoder_Encode_");
         }
 
         [Fact]
@@ -53,13 +59,16 @@ namespace eVision.Tests
             {
                 new EPointGauge().Measure(image);
                 new ELineGauge().Measure(image);
-                new ECircleGauge().Measure(image);
+                var circleGauge = new ECircleGauge();
+                circleGauge.Measure(image);
+                var radius = circleGauge.Circle.Radius;
                 new ERectangleGauge().Measure(image);
                 new EWedgeGauge().Measure(image);
                 new EPolygonGauge().Measure(image);
             });
             foreach (var gauge in new[] { "EPointGauge", "ELineGauge", "ECircleGauge", "ERectangleGauge", "EWedgeGauge", "EPolygonGauge" })
                 StandIn.Reached(trace, "eVision_" + gauge + "_Measure_");
+            StandIn.Reached(trace, "eVision_ECircle_GetRadius_Float32_Const");
         }
 
         [Fact]

@@ -127,11 +127,12 @@ namespace eVision.Tests
         }
 
         [Fact]
-        public void MatrixCodeReader2ReadsWithGrading()
+        public void CodeReadersMatrixCodeReaderReadsWithGrading()
         {
             var image = new EImageBW8(8, 8);
-            var reader = new MatrixCode2.EMatrixCodeReader();
-            var trace = StandIn.Trace(() => { reader.ComputeGrading = true; reader.Read(image); });
+            var codeReader = new ECodeReader();
+            var trace = StandIn.Trace(() => { var reader = codeReader.MatrixCodeReader; reader.ComputeGrading = true; reader.Read(image); });
+            StandIn.Reached(trace, "eVision_ECodeReader_GetMatrixCodeReader_");
             StandIn.Reached(trace, "eVision_EasyMatrixCode2_EMatrixCodeReader_SetComputeGrading__Boolean");
             StandIn.Reached(trace, "eVision_EasyMatrixCode2_EMatrixCodeReader_Read_");
         }
