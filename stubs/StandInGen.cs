@@ -25,6 +25,7 @@ static class StandInGen
 {
     static readonly Dictionary<Type, string> structs = new Dictionary<Type, string>();
     static readonly StringBuilder typedefs = new StringBuilder();
+    static readonly string[] resultEndings = { "", "Ptr", "UniquePtr", "Ref", "ConstRef", "ConstPtr" };
 
     static int Main(string[] args)
     {
@@ -94,7 +95,7 @@ static class StandInGen
         int method = rest.IndexOf('_');
         if (method < 0) return null;
         rest = rest.Substring(method + 1);
-        return classes.FirstOrDefault(c => new[] { "", "Ptr", "UniquePtr", "Ref", "ConstRef", "ConstPtr" }.Any(ending => rest == c + ending || rest.StartsWith(c + ending + "_", StringComparison.Ordinal)));
+        return classes.FirstOrDefault(c => resultEndings.Any(ending => rest == c + ending || rest.StartsWith(c + ending + "_", StringComparison.Ordinal)));
     }
 
     static bool IsOut(ParameterInfo p) => p.ParameterType.IsByRef && p.IsOut && !p.IsIn;
