@@ -14,7 +14,7 @@ namespace CsWrapper
         /// otherwise. It never loads anything and adds no reference, so the handle stays valid only
         /// while that module stays loaded.
         /// </summary>
-        [DllImport("kernel32", EntryPoint = "GetModuleHandleA", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("kernel32", EntryPoint = "GetModuleHandleA", CallingConvention = CallingConvention.StdCall)]
         internal static extern IntPtr GetModuleHandle(string moduleName);
 
         #endregion
