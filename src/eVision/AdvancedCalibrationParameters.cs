@@ -321,8 +321,9 @@ public class AdvancedCalibrationParameters : WrappedClass
 				catch (Exception eVision_AdvancedCalibrationParameters_CTor_AdvancedCalibrationParameters__eVision_AdvancedCalibrationParametersConstRef_exception)
 				{
 					// The wrapper never bound a native object, so finalization is suppressed. The
-					// GCHandle allocated earlier is not freed on this path.
+					// GCHandle allocated earlier is freed on this path.
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw eVision_AdvancedCalibrationParameters_CTor_AdvancedCalibrationParameters__eVision_AdvancedCalibrationParametersConstRef_exception;
 				}
 				CheckHelpers.Check(selfReference != IntPtr.Zero, "Invalid class initialization");
@@ -354,6 +355,7 @@ public class AdvancedCalibrationParameters : WrappedClass
 				catch (Exception eVision_AdvancedCalibrationParameters_CTor_AdvancedCalibrationParameters__exception)
 				{
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw eVision_AdvancedCalibrationParameters_CTor_AdvancedCalibrationParameters__exception;
 				}
 				CheckHelpers.Check(selfReference != IntPtr.Zero, "Invalid class initialization");
@@ -432,6 +434,13 @@ public class AdvancedCalibrationParameters : WrappedClass
 					default:
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+					}
+				}
+				lock (objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
 					}
 				}
 			}
