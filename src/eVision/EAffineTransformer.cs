@@ -331,6 +331,7 @@ public class EAffineTransformer : CsWrapper.WrappedClass {
 				// Native construction failed, so no native object exists. The finalizer is
 				// suppressed so that it does not run on a half-built wrapper.
 				System.GC.SuppressFinalize(this);
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				throw caughtException;
 			}
 			CsWrapper.CheckHelpers.Check(extc_output != System.IntPtr.Zero, "Invalid class initialization");
@@ -369,6 +370,7 @@ public class EAffineTransformer : CsWrapper.WrappedClass {
 			}
 			catch (System.Exception caughtException) {
 				System.GC.SuppressFinalize(this);
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				throw caughtException;
 			}
 			CsWrapper.CheckHelpers.Check(extc_output != System.IntPtr.Zero, "Invalid class initialization");
@@ -453,6 +455,11 @@ public class EAffineTransformer : CsWrapper.WrappedClass {
 				default: {
 					CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
+				}
+			}
+			lock (objectAssignerLock) {
+				if (_gcHandle.IsAllocated) {
+					_gcHandle.Free();
 				}
 			}
 		}
