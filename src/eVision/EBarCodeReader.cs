@@ -422,6 +422,7 @@ namespace eVision
                         // If native construction failed, there is no native object. The finalizer
                         // is suppressed so it never runs on this half-built instance.
                         System.GC.SuppressFinalize(this);
+                        if (_gcHandle.IsAllocated) _gcHandle.Free();
                         throw exceptionCaughtInConstructor;
                     } // try // catch
 
@@ -465,6 +466,7 @@ namespace eVision
                     catch (System.Exception exceptionCaughtInConstructor)
                     {
                         System.GC.SuppressFinalize(this);
+                        if (_gcHandle.IsAllocated) _gcHandle.Free();
                         throw exceptionCaughtInConstructor;
                     } // try // catch
 
@@ -500,6 +502,10 @@ namespace eVision
                             WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.EasyBarCode2.EBarCodeReader");
                             CheckHelpers.Check(_internalValue == System.IntPtr.Zero, "Invalid state, invalid internal value in unbound object of type eVision.EasyBarCode2.EBarCodeReader");
                             CheckHelpers.Check(WrappedObjectParent == null, "Invalid state, invalid parent value in unbound object of type eVision.EasyBarCode2.EBarCodeReader");
+                            if (_gcHandle.IsAllocated)
+                            {
+                                _gcHandle.Free();
+                            }
                             return;
 
                         case MemoryPolicy.Managed:
@@ -551,6 +557,15 @@ namespace eVision
                             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                             break;
                     } // switch(_memoryPolicy)
+
+                    // The native link no longer refers to this handle, so it can be released.
+                    lock(objectAssignerLock)
+                    {
+                        if (_gcHandle.IsAllocated)
+                        {
+                            _gcHandle.Free();
+                        }
+                    }
                 } // try
                 catch (System.Exception caughtException)
                 {
