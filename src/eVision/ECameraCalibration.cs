@@ -398,8 +398,9 @@ namespace eVision
 			catch (Exception ex)
 			{
 				// The object is still Unbound with no native pointer, so there is nothing for the
-				// finalizer to release.
+				// finalizer to release; the GC handle is freed here instead.
 				GC.SuppressFinalize(this);
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				throw ex;
 			}
 			// A native constructor reporting success must still return a non-zero pointer.
@@ -518,6 +519,15 @@ namespace eVision
 					default:
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
+				}
+				// The native side no longer refers to the handle once detached above. The lock
+				// keeps the release from racing with a handle look-up in GetAsWrappedObjectDirect.
+				lock (objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 				}
 			}
 			catch (Exception ex)
