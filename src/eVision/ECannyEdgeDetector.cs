@@ -312,6 +312,9 @@ namespace eVision
 				} catch (Exception exception) {
 					// If native construction fails the object never gets a native pointer, so
 					// finalization is suppressed before the exception is rethrown.
+					if (_gcHandle.IsAllocated) {
+						_gcHandle.Free();
+					}
 					GC.SuppressFinalize(this);
 					throw exception;
 				}
@@ -395,6 +398,11 @@ namespace eVision
 					default :
 						CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+				}
+				lock (objectAssignerLock) {
+					if (_gcHandle.IsAllocated) {
+						_gcHandle.Free();
+					}
 				}
 			} catch (Exception exception) {
 				// Finalizer exceptions would end the process, so every failure is logged and
