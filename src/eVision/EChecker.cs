@@ -341,8 +341,9 @@ namespace eVision {
 						
 				} catch (Exception e) {
 					// If native construction fails, the finalizer is suppressed, since this
-					// wrapper was never bound to a native object and has nothing to release.
+					// wrapper was never bound to a native object; only its handle is released here.
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					
 					
 					throw e;
@@ -380,6 +381,7 @@ namespace eVision {
 						
 				} catch (Exception e) {
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					
 					
 					throw e;
@@ -441,6 +443,9 @@ namespace eVision {
 				default:
 					CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
+				}
+				lock (objectAssignerLock) {
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 				}
 				} catch(Exception e) {
 					// Never let an exception escape from a finalizer
