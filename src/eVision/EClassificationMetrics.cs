@@ -303,6 +303,7 @@ namespace eVision {
             EException.CheckThrowFromIntPtr(extc_result__);
           }catch(Exception e__){
             GC.SuppressFinalize(this);
+            if(_gcHandle.IsAllocated) _gcHandle.Free();
             throw e__;
           }
           // A success code with a null object is still treated as a failed construction.
@@ -351,6 +352,7 @@ namespace eVision {
             EException.CheckThrowFromIntPtr(extc_result__);
           }catch(Exception e__){
             GC.SuppressFinalize(this);
+            if(_gcHandle.IsAllocated) _gcHandle.Free();
             throw e__;
           }
           CsWrapper.CheckHelpers.Check(extc_newObject__ != IntPtr.Zero, 
@@ -444,6 +446,11 @@ namespace eVision {
                                                                                                   IntPtr.Zero, 
                                                                                                   null));
               break;
+          }
+          lock(objectAssignerLock) {
+            if(_gcHandle.IsAllocated) {
+              _gcHandle.Free();
+            }
           }
         }catch(Exception e__) {
           CsWrapper.WrapperLogger.Error("Unexpected exception in eVision.EasyDeepLearning.EClassificationMetrics " 
