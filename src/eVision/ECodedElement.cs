@@ -432,6 +432,7 @@ namespace eVision
                 {
                     // The constructor is not useful if it throws an exception, thus, the destructor is disabled
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     // "throw e" resets the exception's stack trace to this line.
                     throw e;
                 }
@@ -539,6 +540,15 @@ namespace eVision
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+
+                // The native side no longer refers to the handle, so it can be released.
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception e)
