@@ -344,6 +344,7 @@ EException.CheckThrowFromIntPtr(exceptionStack);
             {
                 // Prevent calling finalizer on a badly initialized object.
                 System.GC.SuppressFinalize(this);
+                if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                 throw e;
             }
             CsWrapper.CheckHelpers.Check(internalObject != IntPtr.Zero, "Invalid class initialization");
@@ -396,6 +397,7 @@ EException.CheckThrowFromIntPtr(exceptionStack);
             {
                 // Prevent calling finalizer on a badly initialized object.
                 System.GC.SuppressFinalize(this);
+                if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                 throw e;
             }
             CsWrapper.CheckHelpers.Check(internalObject != IntPtr.Zero, "Invalid class initialization");
@@ -494,6 +496,13 @@ EException.CheckThrowFromIntPtr(exceptionStack);
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                     }
+                lock (objectAssignerLock)
+                {
+                    if (this._gcHandle.IsAllocated)
+                    {
+                        this._gcHandle.Free();
+                    }
+                }
             }
             catch (System.Exception e)
             {
