@@ -345,6 +345,7 @@ namespace eVision
             }
             catch (System.Exception e)
             {
+               if (_gcHandle.IsAllocated) _gcHandle.Free();
                GC.SuppressFinalize(this);
                throw e;
             }
@@ -352,7 +353,7 @@ namespace eVision
 
 
             // The handle is registered before the wrapper takes the pointer. If registration
-            // throws, the wrapper stays Unbound and its finalizer finds nothing to release.
+            // throws, the wrapper stays Unbound and its finalizer only frees the handle.
             eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EDrawableExtent_SetExternalObject(internalReturnValue, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
             _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
             WrappedObjectParent = null;
@@ -380,6 +381,7 @@ namespace eVision
             }
             catch (System.Exception e)
             {
+               if (_gcHandle.IsAllocated) _gcHandle.Free();
                GC.SuppressFinalize(this);
                throw e;
             }
@@ -425,6 +427,7 @@ namespace eVision
             }
             catch (System.Exception e)
             {
+               if (_gcHandle.IsAllocated) _gcHandle.Free();
                GC.SuppressFinalize(this);
                throw e;
             }
@@ -511,6 +514,10 @@ namespace eVision
                CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             }
             break;
+            }
+            lock (objectAssignerLock)
+            {
+               if (_gcHandle.IsAllocated) _gcHandle.Free();
             }
          }
          catch (System.Exception e)
