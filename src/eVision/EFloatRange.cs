@@ -322,6 +322,7 @@ namespace eVision
                     // Construction failed before any native object was attached, so the finalizer
                     // is skipped; it would otherwise run on an Unbound wrapper.
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
                 CsWrapper.CheckHelpers.Check(lReturnValue != System.IntPtr.Zero, "Invalid class initialization");
@@ -357,6 +358,7 @@ namespace eVision
                 catch (System.Exception e)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
                 CsWrapper.CheckHelpers.Check(lReturnValue != System.IntPtr.Zero, "Invalid class initialization");
@@ -404,6 +406,7 @@ namespace eVision
                 catch (System.Exception e)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
                 CsWrapper.CheckHelpers.Check(lReturnValue != System.IntPtr.Zero, "Invalid class initialization");
@@ -479,6 +482,13 @@ namespace eVision
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (System.Exception e)
