@@ -33,6 +33,7 @@ catch (System.Exception exception)
 // If native construction fails, no native object is bound and _memoryPolicy is still the default;
 // suppressing finalization keeps the finalizer from running its checks against a half-built
 // wrapper.
+if (this._gcHandle.IsAllocated) { this._gcHandle.Free(); }
 System.GC.SuppressFinalize(this);
 throw exception;
 }
@@ -80,6 +81,7 @@ try
 }
 catch (System.Exception exception)
 {
+if (this._gcHandle.IsAllocated) { this._gcHandle.Free(); }
 System.GC.SuppressFinalize(this);
 throw exception;
 }
@@ -119,6 +121,7 @@ try
 }
 catch (System.Exception exception)
 {
+if (this._gcHandle.IsAllocated) { this._gcHandle.Free(); }
 System.GC.SuppressFinalize(this);
 throw exception;
 }
@@ -166,6 +169,7 @@ try
 }
 catch (System.Exception exception)
 {
+if (this._gcHandle.IsAllocated) { this._gcHandle.Free(); }
 System.GC.SuppressFinalize(this);
 throw exception;
 }
@@ -245,6 +249,13 @@ CsWrapper.WrapperLogger.Debug("Initialized new managed object of type eVision.EF
    default:
        CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
        break;
+   }
+   lock (objectAssignerLock)
+   {
+       if (this._gcHandle.IsAllocated)
+       {
+           this._gcHandle.Free();
+       }
    }
    }
    catch (System.Exception exception0)
