@@ -428,6 +428,7 @@ namespace eVision
                     // The native constructor failed, so nothing is bound. Finalization is
                     // suppressed so the finalizer does not run for a half-built object.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
                 // A zero pointer with no reported error is still treated as a failed construction.
@@ -482,6 +483,7 @@ namespace eVision
                 catch (global::System.Exception e)
                 {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
                 global::CsWrapper.CheckHelpers.Check(cRetVal_0 != System.IntPtr.Zero, "Invalid class initialization");
@@ -574,6 +576,13 @@ namespace eVision
                         break;
                     default:
                         global::CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy"); break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (this._gcHandle.IsAllocated)
+                    {
+                        this._gcHandle.Free();
+                    }
                 }
             }
             catch (Exception ex)
