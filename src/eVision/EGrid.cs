@@ -328,6 +328,7 @@ namespace eVision
 				catch(Exception _exc) {
 					// Without this, the finalizer would still run for a half-built wrapper that
 					// has no native object; its policy would read as the default value.
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw _exc;
 				}
@@ -365,6 +366,7 @@ namespace eVision
 					EException.CheckThrowFromIntPtr(__result);
 				}
 				catch(Exception _exc) {
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw _exc;
 				}
@@ -400,6 +402,7 @@ namespace eVision
 					EException.CheckThrowFromIntPtr(__result);
 				}
 				catch(Exception _exc) {
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw _exc;
 				}
@@ -469,6 +472,11 @@ namespace eVision
 				default: 
 					CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
+				}
+				lock (objectAssignerLock) {
+					if (_gcHandle.IsAllocated) {
+						_gcHandle.Free();
+					}
 				}
 			}
 			catch(Exception exc) {
