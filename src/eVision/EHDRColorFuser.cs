@@ -314,6 +314,7 @@ using (new CsWrapper.DranelorDeleter()) {
         // If native construction fails, the finalizer is skipped because there is no native object
         // to release; the object is still unbound at this point.
         System.GC.SuppressFinalize(this);
+        if(_gcHandle.IsAllocated) _gcHandle.Free();
         throw ex;
     }
     // A success code with a null result is still treated as a failure, so _internalValue is never
@@ -344,6 +345,7 @@ using (new CsWrapper.DranelorDeleter()) {
     EException.CheckThrowFromIntPtr(_result__ctor);
     } catch (System.Exception ex) {
         System.GC.SuppressFinalize(this);
+        if(_gcHandle.IsAllocated) _gcHandle.Free();
         throw ex;
     }
     CsWrapper.CheckHelpers.Check(_wrappedResult__ctor != System.IntPtr.Zero, "Invalid class initialization");
@@ -377,6 +379,7 @@ using (new CsWrapper.DranelorDeleter()) {
     EException.CheckThrowFromIntPtr(_result__ctor);
     } catch (System.Exception ex) {
         System.GC.SuppressFinalize(this);
+        if(_gcHandle.IsAllocated) _gcHandle.Free();
         throw ex;
     }
     CsWrapper.CheckHelpers.Check(_wrappedResult__ctor != System.IntPtr.Zero, "Invalid class initialization");
@@ -454,6 +457,11 @@ using (new CsWrapper.DranelorDeleter()) {
         {
             CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
+        }
+    }
+    lock (objectAssignerLock) {
+        if(_gcHandle.IsAllocated) {
+            _gcHandle.Free();
         }
     }
     }
