@@ -359,6 +359,10 @@ namespace eVision
         {
           // If native construction fails there is no native object to free, so finalization is
           // suppressed before the exception is thrown on.
+          if (_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
           System.GC.SuppressFinalize(this);
           throw ex;
         }
@@ -447,6 +451,13 @@ namespace eVision
         default:
           CheckHelpers.Check(false, "Invalid state, unknown memory policy");
           break;
+        }
+        lock (objectAssignerLock)
+        {
+          if (_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
         }
       }
       catch (System.Exception ex)
