@@ -366,6 +366,7 @@ namespace eVision
                     // finalization keeps the finalizer from running checks on a half-built
                     // wrapper.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
                 // A success code with a zero instance is treated as a failed initialisation. This
@@ -462,6 +463,11 @@ namespace eVision
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                // The native back-pointer is detached by now, so the weak handle can be released.
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                 }
             }
             catch (Exception e)
