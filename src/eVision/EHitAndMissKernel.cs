@@ -27,7 +27,7 @@ namespace eVision
                 System.IntPtr __retval = ExternC.eVision_EHitAndMissKernel_CTor_EHitAndMissKernel__Integer32_Integer32_Integer32_Integer32(out __cResult, startX, startY, endX, endY);
                 WrapperLogger.Debug("End of call to eVision_EHitAndMissKernel_CTor_EHitAndMissKernel__Integer32_Integer32_Integer32_Integer32");
                 try { EException.CheckThrowFromIntPtr(__retval); }
-                catch (System.Exception e) { GC.SuppressFinalize(this); throw e; }
+                catch (System.Exception e) { if (_gcHandle.IsAllocated) _gcHandle.Free(); GC.SuppressFinalize(this); throw e; }
                 // A success code with a null pointer is still rejected, so _internalValue is never
                 // zero for a bound object.
                 CheckHelpers.Check(__cResult != IntPtr.Zero, "Invalid class initialization");
@@ -63,7 +63,7 @@ namespace eVision
                 System.IntPtr __retval = ExternC.eVision_EHitAndMissKernel_CTor_EHitAndMissKernel__UnsignedInteger32_UnsignedInteger32(out __cResult, halfSizeX, halfSizeY);
                 WrapperLogger.Debug("End of call to eVision_EHitAndMissKernel_CTor_EHitAndMissKernel__UnsignedInteger32_UnsignedInteger32");
                 try { EException.CheckThrowFromIntPtr(__retval); }
-                catch (System.Exception e) { GC.SuppressFinalize(this); throw e; }
+                catch (System.Exception e) { if (_gcHandle.IsAllocated) _gcHandle.Free(); GC.SuppressFinalize(this); throw e; }
                 CheckHelpers.Check(__cResult != IntPtr.Zero, "Invalid class initialization");
 
                 EException.CheckThrowFromIntPtr(ExternC.eVision_EHitAndMissKernel_SetExternalObject(__cResult, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
@@ -88,7 +88,7 @@ namespace eVision
                 System.IntPtr __retval = ExternC.eVision_EHitAndMissKernel_CTor_EHitAndMissKernel_(out __cResult);
                 WrapperLogger.Debug("End of call to eVision_EHitAndMissKernel_CTor_EHitAndMissKernel_");
                 try { EException.CheckThrowFromIntPtr(__retval); }
-                catch (System.Exception e) { GC.SuppressFinalize(this); throw e; }
+                catch (System.Exception e) { if (_gcHandle.IsAllocated) _gcHandle.Free(); GC.SuppressFinalize(this); throw e; }
                 CheckHelpers.Check(__cResult != IntPtr.Zero, "Invalid class initialization");
 
                 EException.CheckThrowFromIntPtr(ExternC.eVision_EHitAndMissKernel_SetExternalObject(__cResult, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
@@ -389,6 +389,11 @@ namespace eVision
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                        _gcHandle.Free();
                 }
             }
             catch (System.Exception e)
