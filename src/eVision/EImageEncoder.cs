@@ -304,6 +304,7 @@ namespace eVision {
 					// When the native constructor fails, no native object exists, so the finalizer
 					// is suppressed for this half-built wrapper.
 					System.GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw;
 				}
 				// A success status with a zero object is treated as a failed construction.
@@ -346,6 +347,7 @@ namespace eVision {
 					// As in the default constructor, a failed native copy leaves nothing for the
 					// finalizer to release.
 					System.GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw;
 				}
 				CheckHelpers.Check(__object__ != System.IntPtr.Zero, "Invalid class initialization");
@@ -425,6 +427,9 @@ namespace eVision {
 					default :
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+				}
+				lock(objectAssignerLock) {
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 				}
 			} catch (System.Exception ex) {
 				// Finalizer failures are logged and swallowed, because an exception thrown from a
