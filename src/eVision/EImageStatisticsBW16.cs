@@ -299,6 +299,7 @@ public class EImageStatisticsBW16: WrappedClass
         // If native construction fails, no native object exists and the fields remain Unbound, so
         // the finalizer is suppressed rather than left to inspect a half-built object.
         System.GC.SuppressFinalize(this);
+        if(_gcHandle.IsAllocated) _gcHandle.Free();
         throw e;
       }
       CheckHelpers.Check(result != IntPtr.Zero, "Invalid class initialization");
@@ -338,6 +339,7 @@ public class EImageStatisticsBW16: WrappedClass
       }
       catch(Exception e) {
         System.GC.SuppressFinalize(this);
+        if(_gcHandle.IsAllocated) _gcHandle.Free();
         throw e;
       }
       CheckHelpers.Check(result != IntPtr.Zero, "Invalid class initialization");
@@ -376,6 +378,7 @@ public class EImageStatisticsBW16: WrappedClass
       }
       catch(Exception e) {
         System.GC.SuppressFinalize(this);
+        if(_gcHandle.IsAllocated) _gcHandle.Free();
         throw e;
       }
       CheckHelpers.Check(result != IntPtr.Zero, "Invalid class initialization");
@@ -407,6 +410,7 @@ public class EImageStatisticsBW16: WrappedClass
       }
       catch(Exception e) {
         System.GC.SuppressFinalize(this);
+        if(_gcHandle.IsAllocated) _gcHandle.Free();
         throw e;
       }
       CheckHelpers.Check(result != IntPtr.Zero, "Invalid class initialization");
@@ -482,6 +486,12 @@ public class EImageStatisticsBW16: WrappedClass
         default: {
           CheckHelpers.Check(false, "Invalid state, unknown memory policy");
           break;
+        }
+      }
+      // Native code no longer holds the handle once the back-pointer is cleared, so it can be released.
+      lock(objectAssignerLock) {
+        if(_gcHandle.IsAllocated) {
+          _gcHandle.Free();
         }
       }
     } catch(Exception e) {
