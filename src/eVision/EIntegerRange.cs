@@ -358,6 +358,7 @@ namespace eVision
         {
           // The native constructor failed and nothing is bound, so finalization is skipped for
           // this half-built wrapper before the exception propagates.
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw e;
         }
@@ -386,6 +387,7 @@ namespace eVision
         }
         catch (Exception e)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw e;
         }
@@ -421,6 +423,7 @@ namespace eVision
         }
         catch (Exception e)
         {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           System.GC.SuppressFinalize(this);
           throw e;
         }
@@ -502,6 +505,13 @@ namespace eVision
           default:
             CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
+        }
+        lock (objectAssignerLock)
+        {
+          if (_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
         }
       }
       catch (Exception e)
