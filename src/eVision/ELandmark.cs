@@ -359,6 +359,7 @@ namespace eVision
                     // suppressed; it would otherwise run on a half-built wrapper still marked
                     // Unbound.
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
                 CsWrapper.CheckHelpers.Check(rv0 != System.IntPtr.Zero, "Invalid class initialization");
@@ -407,6 +408,7 @@ namespace eVision
                 catch (System.Exception e)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
                 CsWrapper.CheckHelpers.Check(rv0 != System.IntPtr.Zero, "Invalid class initialization");
@@ -491,6 +493,15 @@ namespace eVision
                             CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                             break;
                         }
+                }
+                // The handle is released under the same lock used when looking it up, so no lookup
+                // can still be reading it.
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (System.Exception e)
