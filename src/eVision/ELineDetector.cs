@@ -342,7 +342,7 @@ public class ELineDetector : CsWrapper.WrappedClass
             IntPtr Result = CsWrapper.ExternC.eVision_ELineDetector_CTor_ELineDetector__eVision_ELineDetectorConstRef(out handle, __extOther);
             CsWrapper.WrapperLogger.Debug("End of call to eVision_ELineDetector_CTor_ELineDetector__eVision_ELineDetectorConstRef");
             try {EException.CheckThrowFromIntPtr(Result);}
-            catch (System.Exception e){System.GC.SuppressFinalize(this);throw e;}
+            catch (System.Exception e){System.GC.SuppressFinalize(this);if (_gcHandle.IsAllocated) _gcHandle.Free();throw e;}
             // A success code together with a zero handle is still treated as a failure.
             CsWrapper.CheckHelpers.Check(handle != IntPtr.Zero, "Invalid class initialization");
             // Binding happens before _memoryPolicy and _internalValue are set. A failure here
@@ -373,7 +373,7 @@ public class ELineDetector : CsWrapper.WrappedClass
             // Finalization is suppressed for the same reason as in the copy constructor. No native
             // object exists to release.
             try {EException.CheckThrowFromIntPtr(Result);}
-            catch (System.Exception e){System.GC.SuppressFinalize(this);throw e;}
+            catch (System.Exception e){System.GC.SuppressFinalize(this);if (_gcHandle.IsAllocated) _gcHandle.Free();throw e;}
             CsWrapper.CheckHelpers.Check(handle != IntPtr.Zero, "Invalid class initialization");
             EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_ELineDetector_SetExternalObject(handle, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
             _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
@@ -407,7 +407,7 @@ public class ELineDetector : CsWrapper.WrappedClass
             // Parameter values are passed straight to native code, and any range checks happen
             // there. Rejected values surface as exceptions from CheckThrowFromIntPtr.
             try {EException.CheckThrowFromIntPtr(Result);}
-            catch (System.Exception e){System.GC.SuppressFinalize(this);throw e;}
+            catch (System.Exception e){System.GC.SuppressFinalize(this);if (_gcHandle.IsAllocated) _gcHandle.Free();throw e;}
             CsWrapper.CheckHelpers.Check(handle != IntPtr.Zero, "Invalid class initialization");
             EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_ELineDetector_SetExternalObject(handle, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
             _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
@@ -486,6 +486,13 @@ public class ELineDetector : CsWrapper.WrappedClass
                     }
                     break;
                 default: CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy"); break;
+            }
+            lock (objectAssignerLock)
+            {
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
+                }
             }
         }
         catch (System.Exception e)
