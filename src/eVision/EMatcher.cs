@@ -287,7 +287,7 @@ namespace eVision
         // If native construction fails, finalization is suppressed, so the finalizer never runs on
         // a wrapper that has no native object.
         try { EException.CheckThrowFromIntPtr(call); }
-        catch(Exception ex) { GC.SuppressFinalize(this); throw ex; }
+        catch(Exception ex) { if(_gcHandle.IsAllocated) _gcHandle.Free(); GC.SuppressFinalize(this); throw ex; }
         CheckHelpers.Check(newObj_ != IntPtr.Zero, "Invalid class initialization");
         // Registering the GC handle lets later wrapping of the same pointer return this instance
         // instead of a new one.
@@ -311,7 +311,7 @@ namespace eVision
 				var call = ExternC.eVision_EMatcher_CTor_EMatcher__NewUnsignedInteger32(out newObj_, maxNumDOF);
         WrapperLogger.Debug("End of call to eVision_EMatcher_CTor_EMatcher__NewUnsignedInteger32");
         try { EException.CheckThrowFromIntPtr(call); }
-        catch(Exception ex) { GC.SuppressFinalize(this); throw ex; }
+        catch(Exception ex) { if(_gcHandle.IsAllocated) _gcHandle.Free(); GC.SuppressFinalize(this); throw ex; }
         CheckHelpers.Check(newObj_ != IntPtr.Zero, "Invalid class initialization");
         EException.CheckThrowFromIntPtr(ExternC.eVision_EMatcher_SetExternalObject(newObj_, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
 			  _memoryPolicy = MemoryPolicy.Managed;
@@ -339,7 +339,7 @@ namespace eVision
 				var call = ExternC.eVision_EMatcher_CTor_EMatcher__eVision_EMatcherConstRef(out newObj_, otherInternal);
         WrapperLogger.Debug("End of call to eVision_EMatcher_CTor_EMatcher__eVision_EMatcherConstRef");
         try { EException.CheckThrowFromIntPtr(call); }
-        catch(Exception ex) { GC.SuppressFinalize(this); throw ex; }
+        catch(Exception ex) { if(_gcHandle.IsAllocated) _gcHandle.Free(); GC.SuppressFinalize(this); throw ex; }
         CheckHelpers.Check(newObj_ != IntPtr.Zero, "Invalid class initialization");
         EException.CheckThrowFromIntPtr(ExternC.eVision_EMatcher_SetExternalObject(newObj_, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
 			  _memoryPolicy = MemoryPolicy.Managed;
@@ -406,6 +406,10 @@ namespace eVision
         default:
           CheckHelpers.Check(false, "Invalid state, unknown memory policy");
           break;
+        }
+        lock(objectAssignerLock)
+        {
+          if(_gcHandle.IsAllocated) _gcHandle.Free();
         }
       }
       catch(Exception ex)
