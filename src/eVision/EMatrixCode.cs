@@ -436,6 +436,7 @@ namespace eVision {
                     // at all.
                     EException.CheckThrowFromIntPtr(__result0);
                 } catch (Exception ex) {
+                    if (_gcHandle.IsAllocated) { _gcHandle.Free(); }
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -486,6 +487,7 @@ namespace eVision {
                 } catch (Exception ex) {
                     // As in the default constructor, on failure no native object is attached, so
                     // finalization is suppressed for this half-built instance.
+                    if (_gcHandle.IsAllocated) { _gcHandle.Free(); }
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -585,6 +587,10 @@ namespace eVision {
                     CheckHelpers.Check(false,
                                        "Invalid state, unknown memory policy");
                     break;
+                }
+                // The weak handle is released only after the native side no longer records it.
+                lock (objectAssignerLock) {
+                    if (_gcHandle.IsAllocated) { _gcHandle.Free(); }
                 }
             }
             catch (Exception e) {
