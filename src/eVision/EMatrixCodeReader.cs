@@ -336,9 +336,13 @@ namespace eVision  {
                 }
                 catch(Exception e)
                 {
-                    // The native constructor failed, so there is nothing for the finalizer to
-                    // release; suppressing it avoids running it on a half-built wrapper.
+                    // The native constructor failed, so there is no native object for the finalizer
+                    // to release; suppressing it avoids running it on a half-built wrapper.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     throw e;
                 }
                 CheckHelpers.Check(cApiObject != IntPtr.Zero, "Invalid class initialization");
@@ -922,6 +926,13 @@ namespace eVision  {
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception exc)
