@@ -420,12 +420,17 @@ namespace eVision
                     // finalization keeps the finalizer from running on a wrapper that is left
                     // Unbound with a zero pointer.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     throw e;
                 }
 
                 CheckHelpers.Check(cApiResult != System.IntPtr.Zero, @"Invalid class initialization");
                 // Registration happens before the policy becomes Managed. If it throws, the
-                // wrapper is still Unbound and the finalizer only checks that the pointer is zero.
+                // wrapper is still Unbound and the finalizer only checks that the pointer is zero
+                // and frees the handle.
                 EException.CheckThrowFromIntPtr(ExternC.eVision_EOCR2_SetExternalObject(cApiResult, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
 
                 _memoryPolicy = MemoryPolicy.Managed;
@@ -474,6 +479,10 @@ namespace eVision
                 catch (Exception e)
                 {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     throw e;
                 }
 
@@ -587,6 +596,14 @@ namespace eVision
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (System.Exception e)
