@@ -344,6 +344,10 @@ public class EOCR2Char : CsWrapper.WrappedClass
 			}
 			catch (System.Exception e)
 			{
+				if (_gcHandle.IsAllocated)
+				{
+					_gcHandle.Free();
+				}
 				System.GC.SuppressFinalize(this);
 				throw e;
 			}
@@ -385,6 +389,10 @@ public class EOCR2Char : CsWrapper.WrappedClass
 			}
 			catch (System.Exception e)
 			{
+				if (_gcHandle.IsAllocated)
+				{
+					_gcHandle.Free();
+				}
 				System.GC.SuppressFinalize(this);
 				throw e;
 			}
@@ -465,6 +473,13 @@ public class EOCR2Char : CsWrapper.WrappedClass
 				{
 					CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
+				}
+			}
+			lock (objectAssignerLock)
+			{
+				if (_gcHandle.IsAllocated)
+				{
+					_gcHandle.Free();
 				}
 			}
 		}
