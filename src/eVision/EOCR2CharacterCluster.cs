@@ -345,6 +345,8 @@ namespace eVision
 				}
 				catch (Exception e)
 				{
+					if (_gcHandle.IsAllocated)
+						_gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -388,6 +390,8 @@ namespace eVision
 				}
 				catch (Exception e)
 				{
+					if (_gcHandle.IsAllocated)
+						_gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -465,6 +469,11 @@ namespace eVision
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
 					}
+				}
+				lock (objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+						_gcHandle.Free();
 				}
 			}
 			catch (Exception e)
