@@ -312,6 +312,10 @@ namespace eVision
           // The native constructor failed, so nothing is bound; the finalizer is suppressed so it
           // never runs on a half-built object.
           System.GC.SuppressFinalize(this);
+          if (_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
           throw e;
         }
 
@@ -356,6 +360,10 @@ namespace eVision
         catch(System.Exception e)
         {
           System.GC.SuppressFinalize(this);
+          if (_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
           throw e;
         }
 
@@ -427,6 +435,13 @@ namespace eVision
           break;
           default:            CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
           break;
+        }
+        lock (objectAssignerLock)
+        {
+          if (_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
         }
       }
       catch (System.Exception e)
