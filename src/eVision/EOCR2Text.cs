@@ -32,9 +32,13 @@ namespace eVision
 				catch (Exception e)
 				{
 					// On a failed native construction no native object exists, so the finalizer
-					// must not run for this half-built wrapper; it would otherwise see an Unbound
-					// policy with a live GC handle.
+					// must not run for this half-built wrapper, and its GC handle is released
+					// here.
 					GC.SuppressFinalize(this);
+					if(this._gcHandle.IsAllocated)
+					{
+						this._gcHandle.Free();
+					}
 					throw e;
 				}
 				// A success status with a zero handle is still treated as a failure here, because
@@ -87,6 +91,10 @@ namespace eVision
 					// Prevents the finalizer from running on a wrapper whose native copy was never
 					// created.
 					GC.SuppressFinalize(this);
+					if(this._gcHandle.IsAllocated)
+					{
+						this._gcHandle.Free();
+					}
 					throw e;
 				}
 				CheckHelpers.Check(ptrToReturn != IntPtr.Zero, "Invalid class initialization"); 
@@ -567,6 +575,13 @@ namespace eVision
 						// cannot go past this point
 					}
 					break;
+				}
+				lock(objectAssignerLock)
+				{
+					if(this._gcHandle.IsAllocated)
+					{
+						this._gcHandle.Free();
+					}
 				}
 			}
 			catch(Exception e)
