@@ -336,6 +336,10 @@ namespace eVision {
                 catch(Exception e)
                 {
                     GC.SuppressFinalize(this);
+                    if(_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     throw e;
                 }
                 CheckHelpers.Check(IntPtr.Zero != extcThisPtr, "Invalid class initialization");
@@ -371,6 +375,10 @@ namespace eVision {
                 catch(Exception e)
                 {
                     GC.SuppressFinalize(this);
+                    if(_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     throw e;
                 }
                 CheckHelpers.Check(IntPtr.Zero != extcThisPtr, "Invalid class initialization");
@@ -444,6 +452,13 @@ namespace eVision {
                     default:
                         CheckHelpers.Check(false, $"Invalid state, unknown memory policy");
                         break;
+                }
+                lock(objectAssignerLock)
+                {
+                    if(_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch(Exception exceptionToReport)
