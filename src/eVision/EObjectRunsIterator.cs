@@ -358,6 +358,10 @@ namespace eVision
 				catch (Exception e)
 				{
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 					throw e;
 				}
 				CheckHelpers.Check(constructorResult != IntPtr.Zero, "Invalid class initialization");
@@ -425,6 +429,10 @@ namespace eVision
 				catch (Exception e)
 				{
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 					throw e;
 				}
 				CheckHelpers.Check(constructorResult != IntPtr.Zero, "Invalid class initialization");
@@ -499,6 +507,13 @@ namespace eVision
 					default:
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+				}
+				lock (objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 				}
 			}
 			catch (Exception e)
