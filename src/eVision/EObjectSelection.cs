@@ -372,6 +372,11 @@ namespace eVision {
                     CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
                 }
+                lock (objectAssignerLock) {
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
+                }
             } catch (Exception exception) {
                 CsWrapper.WrapperLogger.Error("Unexpected exception in eVision.EObjectSelection finalizer:\n" + exception.ToString());
             }
@@ -421,6 +426,9 @@ namespace eVision {
             try {
                 EException.CheckThrowFromIntPtr(error);
             } catch (Exception) {
+                if (_gcHandle.IsAllocated) {
+                    _gcHandle.Free();
+                }
                 GC.SuppressFinalize(this);
                 throw;
             }
