@@ -297,8 +297,12 @@ namespace eVision
                     }
                     catch (Exception e)
                     {
-                        // The native constructor failed, so nothing is bound and nothing is left
-                        // for the finalizer to release.
+                        // The native constructor failed, so nothing is bound; once the handle is
+                        // freed here, nothing is left for the finalizer to release.
+                        if (_gcHandle.IsAllocated)
+                        {
+                            _gcHandle.Free();
+                        }
                         GC.SuppressFinalize(this);
                         throw e;
                     }
@@ -380,6 +384,13 @@ namespace eVision
 							default:
 								CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 								break;
+						}
+						lock (objectAssignerLock)
+						{
+							if (_gcHandle.IsAllocated)
+							{
+								_gcHandle.Free();
+							}
 						}
                 }
             }
