@@ -34,6 +34,10 @@ namespace eVision
         // At this point no native object is bound and the policy is still its initial value.
         // Suppressing the finalizer stops it from checking or releasing a wrapper that was never
         // bound.
+        if(_gcHandle.IsAllocated)
+        {
+          _gcHandle.Free();
+        }
         GC.SuppressFinalize(this);
         throw ____exception;
       }
@@ -91,6 +95,10 @@ namespace eVision
       }
       catch (Exception ____exception)
       {
+        if(_gcHandle.IsAllocated)
+        {
+          _gcHandle.Free();
+        }
         GC.SuppressFinalize(this);
         throw ____exception;
       }
@@ -190,6 +198,13 @@ namespace eVision
             // CheckHelpers.Check fails here, and the catch below logs the failure.
             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
+        }
+        lock(objectAssignerLock)
+        {
+          if(_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
         }
       }
       catch(Exception ex)
