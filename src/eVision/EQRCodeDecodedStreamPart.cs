@@ -272,6 +272,9 @@ public class EQRCodeDecodedStreamPart : CsWrapper.WrappedClass {
         EException.CheckThrowFromIntPtr(cappret);
       } catch (Exception exception) {
         GC.SuppressFinalize(this);
+        if (_gcHandle.IsAllocated) {
+          _gcHandle.Free();
+        }
         throw exception;
       }
       CsWrapper.CheckHelpers.Check(cRet != IntPtr.Zero, "Invalid class initialization");
@@ -308,6 +311,9 @@ public class EQRCodeDecodedStreamPart : CsWrapper.WrappedClass {
         EException.CheckThrowFromIntPtr(cappret);
       } catch (Exception exception) {
         GC.SuppressFinalize(this);
+        if (_gcHandle.IsAllocated) {
+          _gcHandle.Free();
+        }
         throw exception;
       }
       CsWrapper.CheckHelpers.Check(cRet != IntPtr.Zero, "Invalid class initialization");
@@ -378,6 +384,11 @@ public class EQRCodeDecodedStreamPart : CsWrapper.WrappedClass {
         default:
           CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
           break;
+      }
+      lock (objectAssignerLock) {
+        if (_gcHandle.IsAllocated) {
+          _gcHandle.Free();
+        }
       }
     } catch (Exception ex) {
       CsWrapper.WrapperLogger.Error("Unexpected exception in eVision.EQRCodeDecodedStreamPart finalizer:\n" + ex.ToString());
