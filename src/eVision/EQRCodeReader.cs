@@ -174,6 +174,10 @@ namespace eVision
             catch (Exception exc)
             {
                 GC.SuppressFinalize(this);
+                if (this._gcHandle.IsAllocated)
+                {
+                    this._gcHandle.Free();
+                }
                 throw exc;
             }
             // The native pointer is attached to this wrapper's GCHandle before the fields are set,
@@ -213,6 +217,10 @@ namespace eVision
             catch (Exception exc)
             {
                 GC.SuppressFinalize(this);
+                if (this._gcHandle.IsAllocated)
+                {
+                    this._gcHandle.Free();
+                }
                 throw exc;
             }
             CheckHelpers.Check(ExtcVarToReturn != IntPtr.Zero, "Invalid class initialization");
@@ -287,6 +295,13 @@ namespace eVision
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (this._gcHandle.IsAllocated)
+                    {
+                        this._gcHandle.Free();
+                    }
                 }
             }
             catch (Exception exc)
