@@ -370,6 +370,7 @@ namespace eVision
                     }
                     catch( Exception caughtException )
                     {
+                        if( this._gcHandle.IsAllocated ) this._gcHandle.Free();
                         GC.SuppressFinalize( this ); // This would cause us to call the destructor since it was never properly initialized
                         throw caughtException;
                     }
@@ -411,6 +412,7 @@ namespace eVision
                     }
                     catch( Exception caughtException )
                     {
+                        if( this._gcHandle.IsAllocated ) this._gcHandle.Free();
                         GC.SuppressFinalize( this ); // This would cause us to call the destructor since it was never properly initialized
                         throw caughtException;
                     }
@@ -450,6 +452,7 @@ namespace eVision
                     }
                     catch( Exception caughtException )
                     {
+                        if( this._gcHandle.IsAllocated ) this._gcHandle.Free();
                         GC.SuppressFinalize( this ); // This would cause us to call the destructor since it was never properly initialized
                         throw caughtException;
                     }
@@ -533,6 +536,13 @@ namespace eVision
                         {
                             global::CsWrapper.CheckHelpers.Check( false, "Invalid state, unknown memory policy" );
                             break;
+                        }
+                    }
+                    lock( objectAssignerLock )
+                    {
+                        if( this._gcHandle.IsAllocated )
+                        {
+                            this._gcHandle.Free();
                         }
                     }
                 }
