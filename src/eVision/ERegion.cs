@@ -25,6 +25,7 @@ namespace eVision
                     // wrapper that holds no native object. The policy is still at its default here
                     // and _internalValue is still zero.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exception;
                 }
                 // A success code with a zero pointer is treated as a failure too. Everything below
@@ -66,6 +67,7 @@ namespace eVision
                     EException.CheckThrowFromIntPtr(result);
                 } catch (Exception exception) {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exception;
                 }
                 CheckHelpers.Check(concreteObject != IntPtr.Zero, "Invalid class initialization");
@@ -97,6 +99,7 @@ namespace eVision
                     EException.CheckThrowFromIntPtr(result);
                 } catch (Exception exception) {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exception;
                 }
                 CheckHelpers.Check(concreteObject != IntPtr.Zero, "Invalid class initialization");
@@ -126,6 +129,7 @@ namespace eVision
                     EException.CheckThrowFromIntPtr(result);
                 } catch (Exception exception) {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exception;
                 }
                 CheckHelpers.Check(concreteObject != IntPtr.Zero, "Invalid class initialization");
@@ -167,6 +171,7 @@ namespace eVision
                     EException.CheckThrowFromIntPtr(result);
                 } catch (Exception exception) {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exception;
                 }
                 CheckHelpers.Check(concreteObject != IntPtr.Zero, "Invalid class initialization");
@@ -196,6 +201,7 @@ namespace eVision
                     EException.CheckThrowFromIntPtr(result);
                 } catch (Exception exception) {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exception;
                 }
                 CheckHelpers.Check(concreteObject != IntPtr.Zero, "Invalid class initialization");
@@ -225,6 +231,7 @@ namespace eVision
                     EException.CheckThrowFromIntPtr(result);
                 } catch (Exception exception) {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exception;
                 }
                 CheckHelpers.Check(concreteObject != IntPtr.Zero, "Invalid class initialization");
@@ -253,6 +260,7 @@ namespace eVision
                     EException.CheckThrowFromIntPtr(result);
                 } catch (Exception exception) {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exception;
                 }
                 CheckHelpers.Check(concreteObject != IntPtr.Zero, "Invalid class initialization");
@@ -281,6 +289,7 @@ namespace eVision
                     EException.CheckThrowFromIntPtr(result);
                 } catch (Exception exception) {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exception;
                 }
                 CheckHelpers.Check(concreteObject != IntPtr.Zero, "Invalid class initialization");
@@ -365,6 +374,11 @@ namespace eVision
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                     };
+                }
+                lock (objectAssignerLock) {
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                 }
             } catch (Exception exception) {
                 // Exceptions are logged and swallowed, because an exception escaping a finalizer
