@@ -288,6 +288,7 @@ public class ERotatedBoundingBox : global::CsWrapper.WrappedClass {
             try {
                 eVision.EException.CheckThrowFromIntPtr(callResult);
             } catch (System.Exception e) {
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 System.GC.SuppressFinalize(this);
                 throw e;
             }
@@ -315,6 +316,7 @@ public class ERotatedBoundingBox : global::CsWrapper.WrappedClass {
             try {
                 eVision.EException.CheckThrowFromIntPtr(callResult);
             } catch (System.Exception e) {
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 System.GC.SuppressFinalize(this);
                 throw e;
             }
@@ -339,6 +341,7 @@ public class ERotatedBoundingBox : global::CsWrapper.WrappedClass {
             try {
                 eVision.EException.CheckThrowFromIntPtr(callResult);
             } catch (System.Exception e) {
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 System.GC.SuppressFinalize(this);
                 throw e;
             }
@@ -375,6 +378,7 @@ public class ERotatedBoundingBox : global::CsWrapper.WrappedClass {
             try {
                 eVision.EException.CheckThrowFromIntPtr(callResult);
             } catch (System.Exception e) {
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 System.GC.SuppressFinalize(this);
                 throw e;
             }
@@ -448,6 +452,11 @@ public class ERotatedBoundingBox : global::CsWrapper.WrappedClass {
                     break;
                 }
                 default: CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy"); break;
+            }
+            lock (objectAssignerLock) {
+                if (_gcHandle.IsAllocated) {
+                    _gcHandle.Free();
+                }
             }
         } catch (System.Exception e) {
             CsWrapper.WrapperLogger.Error("Unexpected exception in eVision.ERotatedBoundingBox finalizer:\n" + e.ToString());
