@@ -306,9 +306,9 @@ namespace eVision
 			  IntPtr internalValueTemp;
 			  IntPtr errorCodeTemp = ExternC.eVision_ESamplePoint_CTor_ESamplePoint_(out internalValueTemp);
 			  WrapperLogger.Debug("End of call to eVision_ESamplePoint_CTor_ESamplePoint_");
-			  // If native construction fails there is nothing to release, so finalization is
-			  // suppressed before rethrowing.
-			  try { EException.CheckThrowFromIntPtr(errorCodeTemp); } catch (Exception e) { GC.SuppressFinalize(this); throw e; }
+			  // If native construction fails there is nothing to release but the handle, so
+			  // finalization is suppressed and the handle freed before rethrowing.
+			  try { EException.CheckThrowFromIntPtr(errorCodeTemp); } catch (Exception e) { GC.SuppressFinalize(this); if (_gcHandle.IsAllocated) _gcHandle.Free(); throw e; }
 			  CheckHelpers.Check(internalValueTemp != IntPtr.Zero, "Invalid class initialization");
         // The wrapper is registered natively before its fields are set. Lifecycle events that
         // arrive in between still see the Unbound policy.
@@ -335,7 +335,7 @@ namespace eVision
 			  IntPtr internalValueTemp;
 			  IntPtr errorCodeTemp = ExternC.eVision_ESamplePoint_CTor_ESamplePoint__eVision_ESamplePointConstRef(out internalValueTemp, otherTemp);
 			  WrapperLogger.Debug("End of call to eVision_ESamplePoint_CTor_ESamplePoint__eVision_ESamplePointConstRef");
-			  try { EException.CheckThrowFromIntPtr(errorCodeTemp); } catch (Exception e) { GC.SuppressFinalize(this); throw e; }
+			  try { EException.CheckThrowFromIntPtr(errorCodeTemp); } catch (Exception e) { GC.SuppressFinalize(this); if (_gcHandle.IsAllocated) _gcHandle.Free(); throw e; }
 			  CheckHelpers.Check(internalValueTemp != IntPtr.Zero, "Invalid class initialization");
         EException.CheckThrowFromIntPtr(ExternC.eVision_ESamplePoint_SetExternalObject(internalValueTemp, GCHandle.ToIntPtr(_gcHandle), ESamplePoint.savedLifeCycleCallback));
 			  _memoryPolicy = MemoryPolicy.Managed;
@@ -402,6 +402,10 @@ namespace eVision
         default:
           CheckHelpers.Check(false, "Invalid state, unknown memory policy");
           break;
+        }
+        lock(objectAssignerLock)
+        {
+          if (_gcHandle.IsAllocated) { _gcHandle.Free(); }
         }
       }
       catch (Exception e)
