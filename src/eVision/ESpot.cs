@@ -327,6 +327,7 @@ namespace eVision
 					// If native construction fails, no native object exists, so the finalizer is
 					// suppressed for this half-built instance before the exception is rethrown.
 					System.GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw ex;
 				}
 				global::CsWrapper.CheckHelpers.Check(__result0 != global::System.IntPtr.Zero, "Invalid class initialization");
@@ -371,6 +372,7 @@ namespace eVision
 				catch (System.Exception ex)
 				{
 					System.GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw ex;
 				}
 				global::CsWrapper.CheckHelpers.Check(__result0 != global::System.IntPtr.Zero, "Invalid class initialization");
@@ -447,6 +449,13 @@ namespace eVision
 					default:
 						global::CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+				}
+				lock (objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 				}
 			}
 			catch (System.Exception ex)
