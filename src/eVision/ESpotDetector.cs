@@ -231,9 +231,10 @@ namespace eVision
                 }
                 catch (System.Exception ex)
                 {
-                    // No native object was created, so the finalizer has nothing to release and is
-                    // suppressed before the error propagates.
+                    // No native object was created, so the finalizer has nothing to release but the
+                    // handle, which is freed here, and is suppressed before the error propagates.
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw ex;
                 }
                 // A success code with a zero object is treated as a failed construction rather
@@ -281,6 +282,7 @@ namespace eVision
                 catch (System.Exception ex)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw ex;
                 }
                 CsWrapper.CheckHelpers.Check(outputObject != System.IntPtr.Zero, "Invalid class initialization");
@@ -366,6 +368,13 @@ namespace eVision
                             CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         }
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (System.Exception ex)
