@@ -298,6 +298,7 @@ catch (Exception e__) {
 // If native construction fails, finalization is suppressed because this instance never received a
 // native pointer. The finalizer would otherwise run on a half-built object.
 GC.SuppressFinalize(this);
+if (_gcHandle.IsAllocated) _gcHandle.Free();
 throw e__;
 }
 // Native success must produce a non-null pointer. Only then is the wrapper linked and marked
@@ -325,6 +326,7 @@ EException.CheckThrowFromIntPtr(__cApiResult);
 }
 catch (Exception e__) {
 GC.SuppressFinalize(this);
+if (_gcHandle.IsAllocated) _gcHandle.Free();
 throw e__;
 }
 CheckHelpers.Check(__args != IntPtr.Zero, "Invalid class initialization");
@@ -357,6 +359,7 @@ EException.CheckThrowFromIntPtr(__cApiResult);
 }
 catch (Exception e__) {
 GC.SuppressFinalize(this);
+if (_gcHandle.IsAllocated) _gcHandle.Free();
 throw e__;
 }
 CheckHelpers.Check(__args != IntPtr.Zero, "Invalid class initialization");
@@ -380,6 +383,7 @@ EException.CheckThrowFromIntPtr(__cApiResult);
 }
 catch (Exception e__) {
 GC.SuppressFinalize(this);
+if (_gcHandle.IsAllocated) _gcHandle.Free();
 throw e__;
 }
 CheckHelpers.Check(__args != IntPtr.Zero, "Invalid class initialization");
@@ -450,6 +454,11 @@ break;
 default: {
 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 break;
+}
+}
+lock (objectAssignerLock) {
+if (_gcHandle.IsAllocated) {
+_gcHandle.Free();
 }
 }
 }
