@@ -305,6 +305,7 @@ public class EUnwarpingLut : CsWrapper.WrappedClass
             // When native construction fails, finalization is suppressed so the finalizer never
             // runs on a wrapper that has no native object.
             GC.SuppressFinalize(this);
+            if (_gcHandle.IsAllocated) _gcHandle.Free();
             throw e;
          }
          // A zero handle after a reported success counts as a failed construction.
@@ -376,6 +377,11 @@ public class EUnwarpingLut : CsWrapper.WrappedClass
             default:
                CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                break;
+         }
+         lock (objectAssignerLock)
+         {
+            if (_gcHandle.IsAllocated)
+               _gcHandle.Free();
          }
       }
       catch (Exception e)
