@@ -342,6 +342,11 @@ namespace eVision {
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
 				}
+				lock(objectAssignerLock) {
+					if(_gcHandle.IsAllocated) {
+						_gcHandle.Free();
+					}
+				}
 			}
 			catch(Exception ex) {
 				WrapperLogger.Error("Unexpected exception in eVision.EVector finalizer:\n" + ex.ToString());
