@@ -360,6 +360,7 @@ namespace eVision
                     // No native object was created, so the finalizer is suppressed and never runs
                     // on this half-built wrapper.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exception;
                 }
 
@@ -409,6 +410,7 @@ namespace eVision
                 catch (Exception exception)
                 {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exception;
                 }
 
@@ -499,6 +501,13 @@ namespace eVision
                             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                             break;
                         }
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception e)
