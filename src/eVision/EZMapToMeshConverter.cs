@@ -323,6 +323,7 @@ namespace eVision
                         // Construction failed, so no native object exists for the finalizer to
                         // release and finalization is skipped.
                         System.GC.SuppressFinalize(this);
+                        if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                         throw e;
                     }
                     CsWrapper.CheckHelpers.Check(cApiObject != System.IntPtr.Zero, "Invalid class initialization");
@@ -362,6 +363,7 @@ namespace eVision
                     catch (System.Exception e)
                     {
                         System.GC.SuppressFinalize(this);
+                        if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                         throw e;
                     }
                     CsWrapper.CheckHelpers.Check(cApiObject != System.IntPtr.Zero, "Invalid class initialization");
@@ -445,6 +447,14 @@ namespace eVision
                         default:
                             CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                             break;
+                    }
+                    // The native side no longer refers to this wrapper, so its weak handle is released.
+                    lock(objectAssignerLock)
+                    {
+                        if (this._gcHandle.IsAllocated)
+                        {
+                            this._gcHandle.Free();
+                        }
                     }
                 }
                 catch (System.Exception e)
