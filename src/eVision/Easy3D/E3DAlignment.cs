@@ -415,6 +415,10 @@ namespace eVision.Easy3D
                 }
                 catch (Exception exc)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     // Without this the finalizer would run on an Unbound wrapper that never got a
                     // native object.
                     System.GC.SuppressFinalize(this);
@@ -456,6 +460,10 @@ namespace eVision.Easy3D
                 }
                 catch (Exception exc)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     System.GC.SuppressFinalize(this);
                     throw exc;
                 }
@@ -559,6 +567,14 @@ namespace eVision.Easy3D
                     {
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                    }
+                }
+
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
                     }
                 }
             }
