@@ -31,6 +31,8 @@ namespace eVision.Easy3D
 				{
 					// The native constructor failed and no native object is bound, so finalization
 					// is suppressed; the finalizer then never runs for this half-built wrapper.
+					if (_gcHandle.IsAllocated)
+						_gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -80,6 +82,8 @@ namespace eVision.Easy3D
 				}
 				catch (System.Exception e)
 				{
+					if (_gcHandle.IsAllocated)
+						_gcHandle.Free();
 					System.GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -866,6 +870,11 @@ namespace eVision.Easy3D
 					default:
 						CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+				}
+				lock (objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+						_gcHandle.Free();
 				}
 			}
 			catch (System.Exception ex)
