@@ -300,6 +300,9 @@ namespace eVision.Easy3D
                 try {
                     eVision.EException.CheckThrowFromIntPtr(cResult);
                 } catch (Exception) {
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw;
                 }
@@ -335,6 +338,9 @@ namespace eVision.Easy3D
                 try {
                     eVision.EException.CheckThrowFromIntPtr(cResult);
                 } catch (Exception) {
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw;
                 }
@@ -374,6 +380,9 @@ namespace eVision.Easy3D
                 try {
                     eVision.EException.CheckThrowFromIntPtr(cResult);
                 } catch (Exception) {
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw;
                 }
@@ -451,6 +460,11 @@ namespace eVision.Easy3D
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock) {
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                 }
             } catch (Exception ex) {
                 CsWrapper.WrapperLogger.Error("Unexpected exception in eVision.Easy3D.E3DAxisSystem finalizer:\n" + ex.ToString());
