@@ -362,6 +362,10 @@ namespace eVision.Easy3D
                     // If native construction fails, the finalizer is suppressed. It therefore
                     // never runs on a wrapper whose policy was never set and which has no native
                     // object.
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -409,6 +413,10 @@ namespace eVision.Easy3D
                 }
                 catch (System.Exception e)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -495,6 +503,10 @@ namespace eVision.Easy3D
                 }
                 catch (System.Exception e)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -577,6 +589,14 @@ namespace eVision.Easy3D
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (System.Exception e)
