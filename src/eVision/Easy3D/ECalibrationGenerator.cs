@@ -385,6 +385,14 @@ namespace eVision.Easy3D
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                // The native side no longer holds the handle, so it can be released.
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
+                }
             }
             catch (Exception e)
             {
