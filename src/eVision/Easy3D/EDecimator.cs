@@ -127,6 +127,11 @@ public class EDecimator: CsWrapper.WrappedClass {
                     CsWrapper.CheckHelpers.Check( false, "Invalid state, unknown memory policy" );
                     break;
             }
+            lock( objectAssignerLock ) {
+                if( _gcHandle.IsAllocated ) {
+                    _gcHandle.Free();
+                }
+            }
         } catch( System.Exception e ) {				
             // Exceptions are logged rather than rethrown, because an exception escaping a
             // finalizer would end the process.
@@ -360,6 +365,9 @@ public class EDecimator: CsWrapper.WrappedClass {
             try {
                 EException.CheckThrowFromIntPtr( call_result );
             } catch( System.Exception e ) {
+                if( _gcHandle.IsAllocated ) {
+                    _gcHandle.Free();
+                }
                 System.GC.SuppressFinalize( this );
                 throw e;
             }
