@@ -331,6 +331,10 @@ namespace eVision.Easy3D
                     // When the native constructor fails, finalization is suppressed so the
                     // finalizer doesn't run on a wrapper that has no native object, and the error
                     // is rethrown.
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw;
                 }
@@ -378,6 +382,10 @@ namespace eVision.Easy3D
                 }
                 catch (Exception)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw;
                 }
@@ -446,6 +454,13 @@ namespace eVision.Easy3D
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception e)
@@ -797,8 +812,8 @@ namespace eVision.Easy3D
         /// </summary>
         static LifeCycleCallbackFunction savedLifeCycleCallback = LifeCycleCallback;
         /// <summary>
-        /// One lock is shared by all EErrorStatistics wrappers and is used only to make the lookup
-        /// and registration of wrappers a single step.
+        /// One lock is shared by all EErrorStatistics wrappers and is used to make the lookup and
+        /// registration of wrappers a single step.
         /// </summary>
         static object objectAssignerLock = new object();
     }
