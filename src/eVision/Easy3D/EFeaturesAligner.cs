@@ -306,6 +306,10 @@ namespace eVision.Easy3D
                 }
                 catch (Exception ex)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     // The native object was never created, so the finalizer must not run and try
                     // to release anything for this instance.
                     GC.SuppressFinalize(this);
@@ -351,6 +355,10 @@ namespace eVision.Easy3D
                 }
                 catch (Exception ex)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -429,6 +437,13 @@ namespace eVision.Easy3D
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception ex)
