@@ -342,6 +342,7 @@ namespace eVision.Easy3D
             // was bound and _memoryPolicy is still at its default.
             EException.CheckThrowFromIntPtr(retStatus);
         } catch (Exception ex) {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw ex;
         }
@@ -378,6 +379,7 @@ namespace eVision.Easy3D
             // so finalization is suppressed.
             EException.CheckThrowFromIntPtr(retStatus);
         } catch (Exception ex) {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw ex;
         }
@@ -415,6 +417,7 @@ namespace eVision.Easy3D
             // Same failure handling as the other constructors.
             EException.CheckThrowFromIntPtr(retStatus);
         } catch (Exception ex) {
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           GC.SuppressFinalize(this);
           throw ex;
         }
@@ -492,6 +495,13 @@ namespace eVision.Easy3D
           default:
             CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
+        }
+        lock (objectAssignerLock)
+        {
+          if (_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
         }
       }
       catch (Exception ex)
