@@ -351,9 +351,13 @@ namespace eVision.Easy3D
                 }
                 catch(Exception exceptionValue)
                 {
-                    // When native construction fails, finalization is suppressed, because the
-                    // wrapper never got a native object and its finalizer would have nothing to
-                    // release.
+                    // When native construction fails, the weak handle is freed and finalization
+                    // is suppressed, because the wrapper never got a native object and its
+                    // finalizer would have nothing left to release.
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw exceptionValue;
                 }
@@ -417,6 +421,10 @@ namespace eVision.Easy3D
                 }
                 catch(Exception exceptionValue)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw exceptionValue;
                 }
@@ -485,6 +493,10 @@ namespace eVision.Easy3D
                 }
                 catch(Exception exceptionValue)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw exceptionValue;
                 }
@@ -529,6 +541,10 @@ namespace eVision.Easy3D
                 }
                 catch(Exception exceptionValue)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw exceptionValue;
                 }
@@ -607,6 +623,13 @@ namespace eVision.Easy3D
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch(Exception exceptionValue)
