@@ -371,6 +371,10 @@ namespace eVision.Easy3D
                 }
                 catch (System.Exception e)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -402,6 +406,10 @@ namespace eVision.Easy3D
                 }
                 catch (System.Exception e)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -447,6 +455,10 @@ namespace eVision.Easy3D
                 }
                 catch (System.Exception e)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -492,6 +504,10 @@ namespace eVision.Easy3D
                 }
                 catch (System.Exception e)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     System.GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -583,6 +599,13 @@ namespace eVision.Easy3D
                     CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
                 }
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (System.Exception exception)
