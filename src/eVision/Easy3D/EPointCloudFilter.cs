@@ -25,6 +25,10 @@ namespace eVision.Easy3D
         {
           // Construction failed before a native pointer was stored. Suppressing finalization keeps
           // the finalizer from running on a wrapper that never got bound.
+          if ((this)._gcHandle.IsAllocated)
+          {
+            (this)._gcHandle.Free();
+          }
           System.GC.SuppressFinalize(this);
           throw exceptionSavedForThrow_0;
         }
@@ -56,6 +60,10 @@ namespace eVision.Easy3D
         }
         catch (System.Exception exceptionSavedForThrow_0)
         {
+          if ((this)._gcHandle.IsAllocated)
+          {
+            (this)._gcHandle.Free();
+          }
           System.GC.SuppressFinalize(this);
           throw exceptionSavedForThrow_0;
         }
@@ -84,6 +92,10 @@ namespace eVision.Easy3D
         }
         catch (System.Exception exceptionSavedForThrow_0)
         {
+          if ((this)._gcHandle.IsAllocated)
+          {
+            (this)._gcHandle.Free();
+          }
           System.GC.SuppressFinalize(this);
           throw exceptionSavedForThrow_0;
         }
@@ -112,6 +124,10 @@ namespace eVision.Easy3D
         }
         catch (System.Exception exceptionSavedForThrow_0)
         {
+          if ((this)._gcHandle.IsAllocated)
+          {
+            (this)._gcHandle.Free();
+          }
           System.GC.SuppressFinalize(this);
           throw exceptionSavedForThrow_0;
         }
@@ -140,6 +156,10 @@ namespace eVision.Easy3D
         }
         catch (System.Exception exceptionSavedForThrow_0)
         {
+          if ((this)._gcHandle.IsAllocated)
+          {
+            (this)._gcHandle.Free();
+          }
           System.GC.SuppressFinalize(this);
           throw exceptionSavedForThrow_0;
         }
@@ -178,6 +198,10 @@ namespace eVision.Easy3D
         }
         catch (System.Exception exceptionSavedForThrow_0)
         {
+          if ((this)._gcHandle.IsAllocated)
+          {
+            (this)._gcHandle.Free();
+          }
           System.GC.SuppressFinalize(this);
           throw exceptionSavedForThrow_0;
         }
@@ -257,6 +281,13 @@ namespace eVision.Easy3D
           default:
             CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
+        }
+        lock(EPointCloudFilter.objectAssignerLock)
+        {
+          if ((this)._gcHandle.IsAllocated)
+          {
+            (this)._gcHandle.Free();
+          }
         }
       }
       catch (System.Exception exception_0)
