@@ -325,6 +325,8 @@ namespace eVision.Easy3D
 				{
 					// The finalizer would otherwise run on a half-built Unbound object;
 					// suppressing it avoids checks on state that was never set.
+					if (_gcHandle.IsAllocated)
+						_gcHandle.Free();
 					System.GC.SuppressFinalize(this); 
 					throw e;
 				}
@@ -361,6 +363,8 @@ namespace eVision.Easy3D
 				} 
 				catch (System.Exception e) 
 				{
+					if (_gcHandle.IsAllocated)
+						_gcHandle.Free();
 					System.GC.SuppressFinalize(this); 
 					throw e;
 				}
@@ -401,6 +405,8 @@ namespace eVision.Easy3D
 				} 
 				catch (System.Exception e) 
 				{
+					if (_gcHandle.IsAllocated)
+						_gcHandle.Free();
 					System.GC.SuppressFinalize(this); 
 					throw e;
 				}
@@ -478,6 +484,11 @@ namespace eVision.Easy3D
 					default:
 						CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy"); 
 						break;
+				}
+				lock (objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+						_gcHandle.Free();
 				}
 			}
 			catch (System.Exception e)
