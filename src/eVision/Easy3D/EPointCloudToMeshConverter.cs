@@ -361,6 +361,10 @@ namespace eVision.Easy3D
         {
           // When native construction fails, the finalizer is suppressed so it never runs on a
           // half-built, Unbound object.
+          if (_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
           GC.SuppressFinalize(this);
           throw exc;
         }
@@ -407,6 +411,10 @@ namespace eVision.Easy3D
         }
         catch (Exception exc)
         {
+          if (_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
           GC.SuppressFinalize(this);
           throw exc;
         }
@@ -474,6 +482,13 @@ namespace eVision.Easy3D
           default:
             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
+        }
+        lock (objectAssignerLock)
+        {
+          if (_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
         }
       }
       catch (Exception exc)
