@@ -29,7 +29,7 @@ namespace eVision.Easy3D
                     // the finalizer never runs on a wrapper that is still Unbound and has no
                     // native object.
                     EException.CheckThrowFromIntPtr(resultCtor_5_);
-                } catch (Exception retainEx) { GC.SuppressFinalize(this); throw retainEx; }
+                } catch (Exception retainEx) { if (_gcHandle.IsAllocated) _gcHandle.Free(); GC.SuppressFinalize(this); throw retainEx; }
 
                 CsWrapper.CheckHelpers.Check(rawObjectOutCtor_5_ != IntPtr.Zero, "Invalid class initialization");
                 // Registering the weak handle and the static callback lets the native side find
@@ -71,7 +71,7 @@ namespace eVision.Easy3D
                 CsWrapper.WrapperLogger.Debug("End of call to eVision_Easy3D_ESimpleCropper_CTor_ESimpleCropper__eVision_EFloatRangeConstPtr_eVision_EFloatRangeConstPtr_eVision_EFloatRangeConstPtr");
                 try {
                     EException.CheckThrowFromIntPtr(resultCtor_5_);
-                } catch (Exception retainEx) { GC.SuppressFinalize(this); throw retainEx; }
+                } catch (Exception retainEx) { if (_gcHandle.IsAllocated) _gcHandle.Free(); GC.SuppressFinalize(this); throw retainEx; }
 
                 CsWrapper.CheckHelpers.Check(rawObjectOutCtor_5_ != IntPtr.Zero, "Invalid class initialization");
                 EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Easy3D_ESimpleCropper_SetExternalObject(rawObjectOutCtor_5_, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
@@ -103,7 +103,7 @@ namespace eVision.Easy3D
                 CsWrapper.WrapperLogger.Debug("End of call to eVision_Easy3D_ESimpleCropper_CTor_ESimpleCropper__eVision_Easy3D_ESimpleCropperConstRef");
                 try {
                     EException.CheckThrowFromIntPtr(resultCtor_6_);
-                } catch (Exception retainEx) { GC.SuppressFinalize(this); throw retainEx; }
+                } catch (Exception retainEx) { if (_gcHandle.IsAllocated) _gcHandle.Free(); GC.SuppressFinalize(this); throw retainEx; }
 
                 CsWrapper.CheckHelpers.Check(rawObjectOutCtor_6_ != IntPtr.Zero, "Invalid class initialization");
                 EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Easy3D_ESimpleCropper_SetExternalObject(rawObjectOutCtor_6_, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
@@ -452,6 +452,10 @@ namespace eVision.Easy3D
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock) {
+                    if (_gcHandle.IsAllocated)
+                        _gcHandle.Free();
                 }
             }
             catch (System.Exception errorEx) {
