@@ -335,6 +335,10 @@ public class ESphericalCropper : WrappedClass
             {
                 // A failed native constructor leaves this wrapper Unbound with nothing native to
                 // release, so finalization is skipped.
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
+                }
                 GC.SuppressFinalize(this);
                 throw e;
             }
@@ -377,6 +381,10 @@ public class ESphericalCropper : WrappedClass
             }
             catch (Exception e)
             {
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
+                }
                 GC.SuppressFinalize(this);
                 throw e;
             }
@@ -451,6 +459,13 @@ public class ESphericalCropper : WrappedClass
                 default:
                     CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
+            }
+            lock (objectAssignerLock)
+            {
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
+                }
             }
         }
         catch (Exception e)
