@@ -358,6 +358,10 @@ public class EZMapLeveler: WrappedClass
       {
         // The native constructor failed, so no native object is bound. Finalization is suppressed
         // so the finalizer does not run against a wrapper that never got a native value.
+        if (_gcHandle.IsAllocated)
+        {
+          _gcHandle.Free();
+        }
         GC.SuppressFinalize(this);
         throw e;
       }
@@ -398,6 +402,10 @@ public class EZMapLeveler: WrappedClass
       }
       catch(Exception e)
       {
+        if (_gcHandle.IsAllocated)
+        {
+          _gcHandle.Free();
+        }
         GC.SuppressFinalize(this);
         throw e;
       }
@@ -472,6 +480,14 @@ public class EZMapLeveler: WrappedClass
         default:
           CsWrapper.CheckHelpers.Check(false,"Invalid state, unknown memory policy");
           break;
+      }
+      // The native object no longer refers to the handle, so it can be released.
+      lock (objectAssignerLock)
+      {
+        if (_gcHandle.IsAllocated)
+        {
+          _gcHandle.Free();
+        }
       }
     }
     catch (Exception e)
