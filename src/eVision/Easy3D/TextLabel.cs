@@ -352,7 +352,11 @@ namespace eVision.Easy3D
                 {
                     // No native object was created, so the finalizer is suppressed and will not
                     // run on this half-built wrapper. The weak handle allocated by the chained
-                    // constructor is not freed here.
+                    // constructor is freed here.
+                    if(_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw __ex;
                 }
@@ -402,6 +406,10 @@ namespace eVision.Easy3D
                 }
                 catch(Exception __ex)
                 {
+                    if(_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw __ex;
                 }
@@ -443,6 +451,10 @@ namespace eVision.Easy3D
                 }
                 catch(Exception __ex)
                 {
+                    if(_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw __ex;
                 }
@@ -483,6 +495,10 @@ namespace eVision.Easy3D
                 }
                 catch(Exception __ex)
                 {
+                    if(_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw __ex;
                 }
@@ -525,6 +541,10 @@ namespace eVision.Easy3D
                 }
                 catch(Exception __ex)
                 {
+                    if(_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw __ex;
                 }
@@ -566,6 +586,10 @@ namespace eVision.Easy3D
                 }
                 catch(Exception __ex)
                 {
+                    if(_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw __ex;
                 }
@@ -606,6 +630,10 @@ namespace eVision.Easy3D
                 }
                 catch(Exception __ex)
                 {
+                    if(_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw __ex;
                 }
@@ -645,6 +673,10 @@ namespace eVision.Easy3D
                 }
                 catch(Exception __ex)
                 {
+                    if(_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw __ex;
                 }
@@ -683,6 +715,10 @@ namespace eVision.Easy3D
                 }
                 catch(Exception __ex)
                 {
+                    if(_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw __ex;
                 }
@@ -722,6 +758,10 @@ namespace eVision.Easy3D
                 }
                 catch(Exception __ex)
                 {
+                    if(_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw __ex;
                 }
@@ -760,6 +800,10 @@ namespace eVision.Easy3D
                 }
                 catch(Exception __ex)
                 {
+                    if(_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw __ex;
                 }
@@ -797,6 +841,10 @@ namespace eVision.Easy3D
                 }
                 catch(Exception __ex)
                 {
+                    if(_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw __ex;
                 }
@@ -833,6 +881,10 @@ namespace eVision.Easy3D
                 }
                 catch(Exception __ex)
                 {
+                    if(_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw __ex;
                 }
@@ -909,6 +961,13 @@ namespace eVision.Easy3D
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock(objectAssignerLock)
+                {
+                    if(_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch(Exception __ex)
