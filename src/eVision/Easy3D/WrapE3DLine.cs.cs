@@ -283,6 +283,9 @@ namespace eVision.Easy3D {
                 catch (System.Exception ex) {
                     // If native construction fails, the finalizer is suppressed, since this
                     // wrapper never bound a native object.
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -313,6 +316,9 @@ namespace eVision.Easy3D {
                     EException.CheckThrowFromIntPtr(csr_wrapper_ret_value);
                 }
                 catch (System.Exception ex) {
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -349,6 +355,9 @@ namespace eVision.Easy3D {
                     EException.CheckThrowFromIntPtr(csr_wrapper_ret_value);
                 }
                 catch (System.Exception ex) {
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -429,6 +438,11 @@ namespace eVision.Easy3D {
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock) {
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception e) {
