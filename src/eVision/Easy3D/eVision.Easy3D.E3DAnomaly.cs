@@ -75,8 +75,8 @@ namespace eVision.Easy3D
 			{
 				_objectId = global::CsWrapper.UniqueIdGenerator.Instance.GetNewId();
 				// The handle is weak so native code can find this wrapper without keeping it
-				// alive; only the reference counter keeps it alive. The handle is not freed
-				// anywhere in this class.
+				// alive; only the reference counter keeps it alive. The handle is freed by the
+				// finalizer once native code no longer refers to it.
 				_gcHandle = global::System.Runtime.InteropServices.GCHandle.Alloc(this, GCHandleType.Weak);
 				WrapperLogger.Debug($"Allocated new object of type eVision.Easy3D.E3DAnomaly");
 			}
@@ -384,6 +384,10 @@ namespace eVision.Easy3D
 				{
 					// Suppressing the finalizer when native construction fails keeps it from
 					// running on a wrapper that never bound a native object.
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 					global::System.GC.SuppressFinalize(this);
 					throw exceptionCaughtInConstructor__;
 				}
@@ -433,6 +437,10 @@ namespace eVision.Easy3D
 				}
 				catch (global::System.Exception exceptionCaughtInConstructor__)
 				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 					global::System.GC.SuppressFinalize(this);
 					throw exceptionCaughtInConstructor__;
 				}
@@ -508,6 +516,13 @@ namespace eVision.Easy3D
 				else
 				{
 					global::CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
+				}
+				lock (objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 				}
 			}
 			catch (global::System.Exception exception)
