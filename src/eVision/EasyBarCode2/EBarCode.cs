@@ -343,6 +343,7 @@ namespace eVision.EasyBarCode2 {
                     // On native failure the wrapper is still Unbound, holding no native object.
                     // Suppressing finalization skips the finalizer's checks for an object that
                     // never finished construction.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -372,6 +373,7 @@ namespace eVision.EasyBarCode2 {
                     EException.CheckThrowFromIntPtr(__result);
                 }
                 catch(Exception ex) {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -457,6 +459,11 @@ namespace eVision.EasyBarCode2 {
                     default: 
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock(objectAssignerLock) {
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception ex) {
