@@ -18,6 +18,9 @@ namespace eVision.EasyDeepLearning
                     // on failure; otherwise it would see a Managed-less object and report an
                     // invalid state.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                     throw ex;
                 }
                 // A success code with a zero pointer is still treated as a failed construction.
@@ -52,6 +55,9 @@ namespace eVision.EasyDeepLearning
                 }
                 catch (Exception ex) {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                     throw ex;
                 }
                 CsWrapper.CheckHelpers.Check(internalValue != IntPtr.Zero, "Invalid class initialization");
@@ -126,6 +132,11 @@ namespace eVision.EasyDeepLearning
                 default:
                     CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
+                }
+                lock (objectAssignerLock) {
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception ex) {
