@@ -361,6 +361,8 @@ namespace eVision.EasyDeepLearning {
                     // Construction failed before the native object existed. The finalizer is
                     // suppressed so it never runs on a wrapper that was never bound.
                     GC.SuppressFinalize(this);
+                    if (this._gcHandle.IsAllocated)
+                        this._gcHandle.Free();
                     throw e;
                 }
 
@@ -420,6 +422,8 @@ namespace eVision.EasyDeepLearning {
                     EException.CheckThrowFromIntPtr(ptrToReturn);
                 }catch(System.Exception e) {
                     GC.SuppressFinalize(this);
+                    if (this._gcHandle.IsAllocated)
+                        this._gcHandle.Free();
                     throw e;
                 }
 
@@ -461,6 +465,8 @@ namespace eVision.EasyDeepLearning {
                     EException.CheckThrowFromIntPtr(ptrToReturn);
                 }catch(System.Exception e) {
                     GC.SuppressFinalize(this);
+                    if (this._gcHandle.IsAllocated)
+                        this._gcHandle.Free();
                     throw e;
                 }
 
@@ -551,6 +557,13 @@ namespace eVision.EasyDeepLearning {
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (this._gcHandle.IsAllocated)
+                    {
+                        this._gcHandle.Free();
+                    }
                 }
             }
             catch (Exception e)
