@@ -348,6 +348,10 @@ namespace eVision.EasyDeepLearning
                 {
                     // If the constructor didn't succeed, we won't get one of our special objects, so we don't want the destructor to be called in garbage collection
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
 
                     throw internalException;
                 }
@@ -405,6 +409,10 @@ namespace eVision.EasyDeepLearning
                 {
                     // If the constructor didn't succeed, we won't get one of our special objects, so we don't want the destructor to be called in garbage collection
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
 
                     throw internalException;
                 }
@@ -456,6 +464,10 @@ namespace eVision.EasyDeepLearning
                 {
                     // If the constructor didn't succeed, we won't get one of our special objects, so we don't want the destructor to be called in garbage collection
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
 
                     throw internalException;
                 }
@@ -535,6 +547,13 @@ namespace eVision.EasyDeepLearning
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception internalException)
