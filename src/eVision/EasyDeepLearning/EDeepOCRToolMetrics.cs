@@ -353,6 +353,10 @@ namespace eVision.EasyDeepLearning
                     // No native object was created, so finalization is suppressed before the error
                     // is rethrown.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     throw ex;
                 }
 
@@ -401,6 +405,10 @@ namespace eVision.EasyDeepLearning
                 catch (Exception ex)
                 {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     throw ex;
                 }
 
@@ -497,6 +505,13 @@ namespace eVision.EasyDeepLearning
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception e)
