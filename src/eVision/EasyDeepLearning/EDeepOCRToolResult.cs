@@ -326,6 +326,8 @@ public class EDeepOCRToolResult : WrappedClass {
             {
                 // When native construction fails, the wrapper never gets bound. Suppressing the
                 // finalizer keeps it from running on that unbound wrapper.
+                if (_gcHandle.IsAllocated)
+                    _gcHandle.Free();
                 GC.SuppressFinalize(this);
                 throw e;
             }
@@ -369,6 +371,8 @@ public class EDeepOCRToolResult : WrappedClass {
             }
             catch (Exception e)
             {
+                if (_gcHandle.IsAllocated)
+                    _gcHandle.Free();
                 GC.SuppressFinalize(this);
                 throw e;
             }
@@ -452,6 +456,11 @@ public class EDeepOCRToolResult : WrappedClass {
             default:
                 CheckHelpers.Check(false, @"Invalid state, unknown memory policy");
                 break;
+            }
+            lock (objectAssignerLock)
+            {
+                if (_gcHandle.IsAllocated)
+                    _gcHandle.Free();
             }
         }
         catch (Exception e)
