@@ -430,6 +430,10 @@ namespace eVision.EasyDeepLearning
                     // The native constructor failed, so no native object exists. Suppressing
                     // finalization keeps the finalizer from running on this half-built wrapper.
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     throw exception;
                 }
 
@@ -483,6 +487,10 @@ namespace eVision.EasyDeepLearning
                 catch (System.Exception exception)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     throw exception;
                 }
 
@@ -577,6 +585,13 @@ namespace eVision.EasyDeepLearning
                     {
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                    }
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
                     }
                 }
             }
