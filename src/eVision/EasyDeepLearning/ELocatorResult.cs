@@ -337,6 +337,10 @@ namespace eVision.EasyDeepLearning
 					// On a failed native constructor, finalization is suppressed so the finalizer
 					// never runs on a wrapper that was never bound. The exception is then thrown
 					// on to the caller.
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 					GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -381,6 +385,10 @@ namespace eVision.EasyDeepLearning
 				}
 				catch (Exception ex)
 				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 					GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -464,6 +472,13 @@ namespace eVision.EasyDeepLearning
 					default:
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+				}
+				lock (objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 				}
 			}
 			catch (Exception ex)
