@@ -397,6 +397,13 @@ namespace eVision.EasyDeepLearning
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
+                }
             }
             catch (Exception exc)
             {
@@ -430,6 +437,10 @@ namespace eVision.EasyDeepLearning
                 catch (Exception exception)
                 {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     throw exception;
                 }
 
