@@ -361,6 +361,10 @@ namespace eVision.EasyDeepLearning
                     // keeps the finalizer from running its release steps on this half-built
                     // wrapper.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     throw ex;
                 }
                 // A successful call must still return a non-zero object before the wrapper
@@ -402,6 +406,10 @@ namespace eVision.EasyDeepLearning
                 catch (Exception ex)
                 {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     throw ex;
                 }
                 CsWrapper.CheckHelpers.Check(created != IntPtr.Zero, "Invalid class initialization");
@@ -492,6 +500,14 @@ namespace eVision.EasyDeepLearning
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                // The native side no longer holds the handle, so it can be released.
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception ex)
