@@ -318,6 +318,9 @@ namespace eVision.EasyDeepLearning {
                 } catch (System.Exception ex) {
                     // On a failed native constructor the wrapper is still Unbound, so finalization
                     // is suppressed rather than run on a half-built object.
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                     System.GC.SuppressFinalize(this);
                     // Rethrowing the caught variable resets the stack trace to this line.
                     throw ex;
@@ -361,6 +364,9 @@ namespace eVision.EasyDeepLearning {
                 try {
                     EException.CheckThrowFromIntPtr(exceptionCApi);
                 } catch (System.Exception ex) {
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -435,6 +441,11 @@ namespace eVision.EasyDeepLearning {
                 default:
                     CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
+                }
+                lock (objectAssignerLock) {
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                 }
             } catch (System.Exception ex) {
                 CsWrapper.WrapperLogger.Error("Unexpected exception in eVision.EasyDeepLearning.EUnsupervisedSegmenterResult finalizer:\n" + ex.ToString());
