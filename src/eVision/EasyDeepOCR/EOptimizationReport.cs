@@ -326,6 +326,9 @@ namespace eVision.EasyDeepOCR {
                         // finalizer is skipped. The caught exception is rethrown with throw exc,
                         // which resets its stack trace to this point.
                         System.GC.SuppressFinalize(this);
+                        if(this._gcHandle.IsAllocated) {
+                            this._gcHandle.Free();
+                        }
                         throw exc;
                     }
                     CheckHelpers.Check(internalReturnValue != System.IntPtr.Zero, "Invalid class initialization");
@@ -362,6 +365,9 @@ namespace eVision.EasyDeepOCR {
                         EException.CheckThrowFromIntPtr(err);
                     } catch (Exception exc) {
                         System.GC.SuppressFinalize(this);
+                        if(this._gcHandle.IsAllocated) {
+                            this._gcHandle.Free();
+                        }
                         throw exc;
                     }
                     CheckHelpers.Check(internalReturnValue != System.IntPtr.Zero, "Invalid class initialization");
@@ -442,6 +448,11 @@ namespace eVision.EasyDeepOCR {
                             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                             break;
                         }
+                    lock(objectAssignerLock) {
+                        if(this._gcHandle.IsAllocated) {
+                            this._gcHandle.Free();
+                        }
+                    }
                 }
                 catch(System.Exception ex) {
                     WrapperLogger.Error("Unexpected exception in eVision.EasyDeepOCR.EOptimizationReport finalizer:\n" + ex.ToString());
