@@ -383,6 +383,7 @@ namespace eVision.EasyDeepOCR
                 {
                     // The wrapper never got a native object, so the finalizer is suppressed.
                     // Rethrowing with "throw ex" resets the stack trace to this line.
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -433,6 +434,7 @@ namespace eVision.EasyDeepOCR
                 }
                 catch (Exception ex)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -474,6 +476,7 @@ namespace eVision.EasyDeepOCR
                 }
                 catch (Exception ex)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -528,6 +531,7 @@ namespace eVision.EasyDeepOCR
                 }
                 catch (Exception ex)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -578,6 +582,7 @@ namespace eVision.EasyDeepOCR
                 }
                 catch (Exception ex)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -637,6 +642,7 @@ namespace eVision.EasyDeepOCR
                 }
                 catch (Exception ex)
                 {
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -721,6 +727,11 @@ namespace eVision.EasyDeepOCR
 	                    CheckHelpers.Check (false, "Invalid state, unknown memory policy");
 	                    break;
 	                }
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                        _gcHandle.Free();
                 }
             }
             catch (Exception ex)
