@@ -316,6 +316,10 @@ namespace eVision.EasyDeepOCR
 					// If the native constructor failed there is no native object to release, so
 					// the finalizer is suppressed.
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 					throw e;
 				}
 				// The native pointer is registered and stored only after the call succeeded; until
@@ -361,6 +365,10 @@ namespace eVision.EasyDeepOCR
 				catch (System.Exception e)
 				{
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 					throw e;
 				}
 				CsWrapper.CheckHelpers.Check(newObject != IntPtr.Zero, "Invalid class initialization");
@@ -407,6 +415,10 @@ namespace eVision.EasyDeepOCR
 				catch (System.Exception e)
 				{
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 					throw e;
 				}
 				CsWrapper.CheckHelpers.Check(newObject != IntPtr.Zero, "Invalid class initialization");
@@ -493,6 +505,13 @@ namespace eVision.EasyDeepOCR
 					default:
 						CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+				}
+				lock (objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 				}
 			}
 			catch (System.Exception e)
