@@ -351,6 +351,8 @@ namespace eVision.EasyDeepOCR
                     // The native constructor failed, so no native object is attached. Suppressing
                     // the finalizer keeps it from running teardown on a wrapper that never got a
                     // native pointer.
+                    if (_gcHandle.IsAllocated)
+                        _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -400,6 +402,8 @@ namespace eVision.EasyDeepOCR
                 }
                 catch (Exception ex)
                 {
+                    if (_gcHandle.IsAllocated)
+                        _gcHandle.Free();
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -480,6 +484,12 @@ namespace eVision.EasyDeepOCR
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                // The native side no longer holds the handle, so it can be released.
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                        _gcHandle.Free();
                 }
             }
             catch (Exception unexpectedException)
