@@ -386,6 +386,9 @@ public class ETextLine: CsWrapper.WrappedClass {
       } catch (System.Exception exc) {
         // Avoid finalization
         System.GC.SuppressFinalize(this);
+        if (_gcHandle.IsAllocated) {
+          _gcHandle.Free();
+        }
         throw exc;
       }
       // A zero pointer with a success code is treated as a failed initialization.
@@ -429,6 +432,9 @@ public class ETextLine: CsWrapper.WrappedClass {
       } catch (System.Exception exc) {
         // Avoid finalization
         System.GC.SuppressFinalize(this);
+        if (_gcHandle.IsAllocated) {
+          _gcHandle.Free();
+        }
         throw exc;
       }
       CsWrapper.CheckHelpers.Check(_thisValue != System.IntPtr.Zero, "Invalid class initialization");
@@ -477,6 +483,9 @@ public class ETextLine: CsWrapper.WrappedClass {
       } catch (System.Exception exc) {
         // Avoid finalization
         System.GC.SuppressFinalize(this);
+        if (_gcHandle.IsAllocated) {
+          _gcHandle.Free();
+        }
         throw exc;
       }
       CsWrapper.CheckHelpers.Check(_thisValue != System.IntPtr.Zero, "Invalid class initialization");
@@ -564,6 +573,11 @@ public class ETextLine: CsWrapper.WrappedClass {
         default: {
           CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
           break;
+        }
+      }
+      lock (objectAssignerLock) {
+        if (_gcHandle.IsAllocated) {
+          _gcHandle.Free();
         }
       }
     } catch (System.Exception exc) {
