@@ -367,6 +367,7 @@ namespace eVision.Legacy
 					// If native construction fails, no native object exists and the wrapper is
 					// still Unbound, so finalization is suppressed for this half-built instance.
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw ex;
 				}
 				// A success status with a zero result would leave a Managed wrapper holding no
@@ -395,6 +396,7 @@ namespace eVision.Legacy
 				catch (Exception ex)
 				{
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw ex;
 				}
 				CheckHelpers.Check(dranelor_result__ != IntPtr.Zero, "Invalid class initialization");
@@ -421,6 +423,7 @@ namespace eVision.Legacy
 				catch (Exception ex)
 				{
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw ex;
 				}
 				CheckHelpers.Check(dranelor_result__ != IntPtr.Zero, "Invalid class initialization");
@@ -447,6 +450,7 @@ namespace eVision.Legacy
 				catch (Exception ex)
 				{
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw ex;
 				}
 				CheckHelpers.Check(dranelor_result__ != IntPtr.Zero, "Invalid class initialization");
@@ -473,6 +477,7 @@ namespace eVision.Legacy
 				catch (Exception ex)
 				{
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw ex;
 				}
 				CheckHelpers.Check(dranelor_result__ != IntPtr.Zero, "Invalid class initialization");
@@ -509,6 +514,7 @@ namespace eVision.Legacy
 				catch (Exception ex)
 				{
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw ex;
 				}
 				CheckHelpers.Check(dranelor_result__ != IntPtr.Zero, "Invalid class initialization");
@@ -588,6 +594,13 @@ namespace eVision.Legacy
 				default:
 					CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
+				}
+				lock (objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 				}
 			}
 			catch (Exception ex)
