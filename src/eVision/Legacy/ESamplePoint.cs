@@ -325,8 +325,9 @@ namespace eVision.Legacy {
         catch (System.Exception exception)
         {
           // The native object was never created, so the finalizer has nothing to release for this
-          // instance.
+          // instance but the handle, which is freed here instead.
           global::System.GC.SuppressFinalize(this);
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           throw exception;
         }
         // A success code with a zero pointer is still treated as a failed construction.
@@ -375,6 +376,7 @@ namespace eVision.Legacy {
         catch (System.Exception exception)
         {
           global::System.GC.SuppressFinalize(this);
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           throw exception;
         }
         global::CsWrapper.CheckHelpers.Check(ret != global::System.IntPtr.Zero, "Invalid class initialization");
@@ -449,6 +451,13 @@ namespace eVision.Legacy {
           default:
             global::CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
+        }
+        lock (objectAssignerLock)
+        {
+          if (_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
         }
       }
       catch (System.Exception exception)
