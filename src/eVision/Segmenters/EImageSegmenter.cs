@@ -337,6 +337,11 @@ private protected IntPtr _internalValue = IntPtr.Zero;
                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                 break;
         }
+        lock (objectAssignerLock) {
+            if (_gcHandle.IsAllocated) {
+                _gcHandle.Free();
+            }
+        }
     } catch (Exception exception) {
         WrapperLogger.Error("Unexpected exception in eVision.Segmenters.EImageSegmenter finalizer:\n"+exception.ToString());
     }
