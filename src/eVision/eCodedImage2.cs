@@ -275,8 +275,10 @@ namespace eVision {
 				}
 				catch (Exception e) {
 					// Construction failed while the wrapper is still Unbound with no native
-					// object, so there is nothing for the finalizer to release.
+					// object, so there is nothing for the finalizer to release; the GC handle is
+					// freed here instead.
 					GC.SuppressFinalize (this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free ();
 					throw e;
 				}
 				CheckHelpers.Check (internalValue_ != IntPtr.Zero, "Invalid class initialization");
@@ -318,6 +320,7 @@ namespace eVision {
 				}
 				catch (Exception e) {
 					GC.SuppressFinalize (this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free ();
 					throw e;
 				}
 				CheckHelpers.Check (internalValue_ != IntPtr.Zero, "Invalid class initialization");
@@ -399,6 +402,11 @@ namespace eVision {
 					default:
 						CheckHelpers.Check (false, "Invalid state, unknown memory policy");
 						break;
+				}
+				lock (objectAssignerLock) {
+					if (_gcHandle.IsAllocated) {
+						_gcHandle.Free ();
+					}
 				}
 			} catch (Exception e) {
 				WrapperLogger.Error("Unexpected exception in " + "eVision.ECodedImage2" + " finalizer:\n" + e.ToString());
