@@ -288,6 +288,11 @@ namespace eVision {
           CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
           break;
         }
+        lock(objectAssignerLock) {
+          if (_gcHandle.IsAllocated) {
+            _gcHandle.Free();
+          }
+        }
       } catch (System.Exception ex) {
         CsWrapper.WrapperLogger.Error("Unexpected exception in " + "eVision.EKernel" + " finalizer:\n" + ex.ToString());
       }
@@ -355,6 +360,7 @@ namespace eVision {
           EException.CheckThrowFromIntPtr(cSharpStatusValue);
         } catch (System.Exception ex) {
           System.GC.SuppressFinalize(this);
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           throw ex;
         }
         CsWrapper.CheckHelpers.Check(cSharpCallReturnValue != IntPtr.Zero, "Invalid class initialization");
@@ -395,6 +401,7 @@ namespace eVision {
           EException.CheckThrowFromIntPtr(cSharpCallReturnValue);
         } catch (System.Exception ex) {
           System.GC.SuppressFinalize(this);
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           throw ex;
         }
         CsWrapper.CheckHelpers.Check(cApiCallReturnValue != IntPtr.Zero, "Invalid class initialization");
@@ -435,6 +442,7 @@ namespace eVision {
           EException.CheckThrowFromIntPtr(cSharpCallReturnValue);
         } catch (System.Exception ex) {
           System.GC.SuppressFinalize(this);
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           throw ex;
         }
         CsWrapper.CheckHelpers.Check(cApiCallReturnValue != IntPtr.Zero, "Invalid class initialization");
@@ -464,6 +472,7 @@ namespace eVision {
           EException.CheckThrowFromIntPtr(cSharpCallReturnValue);
         } catch (System.Exception ex) {
           System.GC.SuppressFinalize(this);
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           throw ex;
         }
         CsWrapper.CheckHelpers.Check(cApiCallReturnValue != IntPtr.Zero, "Invalid class initialization");
