@@ -271,9 +271,9 @@ public EStitchingGridOrder() : this(CsWrapper.InternalConstructor.Dummy)
 {using (var __dranelorDeleter = new CsWrapper.DranelorDeleter()) {
 
 // If the native constructor reports an error, the finalizer is suppressed because this object
-// never got a native pointer and has nothing to release. The wrapper is attached before the policy
-// becomes Managed.
-WrapperLogger.Debug("Performing call to eVision_EStitchingGridOrder_CTor_EStitchingGridOrder_"); nint _cret; nint _savedObject = CsWrapper.ExternC.eVision_EStitchingGridOrder_CTor_EStitchingGridOrder_(out _cret); WrapperLogger.Debug("End of call to eVision_EStitchingGridOrder_CTor_EStitchingGridOrder_"); try { eVision.EException.CheckThrowFromIntPtr(_savedObject); } catch(Exception ex) { GC.SuppressFinalize(this); throw ex; } CsWrapper.CheckHelpers.Check(_cret != IntPtr.Zero, "Invalid class initialization"); eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EStitchingGridOrder_SetExternalObject(_cret, GCHandle.ToIntPtr(this._gcHandle), savedLifeCycleCallback));
+// never got a native pointer; only its GCHandle is released on that path. The wrapper is attached
+// before the policy becomes Managed.
+WrapperLogger.Debug("Performing call to eVision_EStitchingGridOrder_CTor_EStitchingGridOrder_"); nint _cret; nint _savedObject = CsWrapper.ExternC.eVision_EStitchingGridOrder_CTor_EStitchingGridOrder_(out _cret); WrapperLogger.Debug("End of call to eVision_EStitchingGridOrder_CTor_EStitchingGridOrder_"); try { eVision.EException.CheckThrowFromIntPtr(_savedObject); } catch(Exception ex) { GC.SuppressFinalize(this); if (_gcHandle.IsAllocated) _gcHandle.Free(); throw ex; } CsWrapper.CheckHelpers.Check(_cret != IntPtr.Zero, "Invalid class initialization"); eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EStitchingGridOrder_SetExternalObject(_cret, GCHandle.ToIntPtr(this._gcHandle), savedLifeCycleCallback));
 this._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
 this.WrappedObjectParent = null;
 this._internalValue = _cret;
@@ -286,7 +286,7 @@ public EStitchingGridOrder(eVision.EStitchingGridStartingCorner gridStartingCorn
 
 // Same sequence as the default constructor; the starting corner and traversal are passed to native
 // code as is.
-WrapperLogger.Debug("Performing call to eVision_EStitchingGridOrder_CTor_EStitchingGridOrder__eVision_EStitchingGridStartingCorner_eVision_EStitchingGridTraversal"); nint _cret; nint _savedObject = CsWrapper.ExternC.eVision_EStitchingGridOrder_CTor_EStitchingGridOrder__eVision_EStitchingGridStartingCorner_eVision_EStitchingGridTraversal(out _cret, gridStartingCorner, traversal); WrapperLogger.Debug("End of call to eVision_EStitchingGridOrder_CTor_EStitchingGridOrder__eVision_EStitchingGridStartingCorner_eVision_EStitchingGridTraversal"); try { eVision.EException.CheckThrowFromIntPtr(_savedObject); } catch(Exception ex) { GC.SuppressFinalize(this); throw ex; } CsWrapper.CheckHelpers.Check(_cret != IntPtr.Zero, "Invalid class initialization"); eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EStitchingGridOrder_SetExternalObject(_cret, GCHandle.ToIntPtr(this._gcHandle), savedLifeCycleCallback));
+WrapperLogger.Debug("Performing call to eVision_EStitchingGridOrder_CTor_EStitchingGridOrder__eVision_EStitchingGridStartingCorner_eVision_EStitchingGridTraversal"); nint _cret; nint _savedObject = CsWrapper.ExternC.eVision_EStitchingGridOrder_CTor_EStitchingGridOrder__eVision_EStitchingGridStartingCorner_eVision_EStitchingGridTraversal(out _cret, gridStartingCorner, traversal); WrapperLogger.Debug("End of call to eVision_EStitchingGridOrder_CTor_EStitchingGridOrder__eVision_EStitchingGridStartingCorner_eVision_EStitchingGridTraversal"); try { eVision.EException.CheckThrowFromIntPtr(_savedObject); } catch(Exception ex) { GC.SuppressFinalize(this); if (_gcHandle.IsAllocated) _gcHandle.Free(); throw ex; } CsWrapper.CheckHelpers.Check(_cret != IntPtr.Zero, "Invalid class initialization"); eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EStitchingGridOrder_SetExternalObject(_cret, GCHandle.ToIntPtr(this._gcHandle), savedLifeCycleCallback));
 this._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
 this.WrappedObjectParent = null;
 this._internalValue = _cret;
@@ -352,6 +352,9 @@ WrapperLogger.Debug("Initialized new managed object of type eVision.EStitchingGr
             default:
                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                 break;
+        }
+        lock (objectAssignerLock) {
+            if (_gcHandle.IsAllocated) _gcHandle.Free();
         }
     } catch (Exception e) {
         WrapperLogger.Error("Unexpected exception in eVision.EStitchingGridOrder finalizer:\n" + e.ToString());
