@@ -25,6 +25,7 @@ namespace eVision {
                     // Construction failed and there is no native object, so the finalizer is
                     // suppressed; otherwise it would run on a half-built, Unbound wrapper.
                     System.GC.SuppressFinalize(this);
+                    if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                     throw e_;
                 }
                 CsWrapper.CheckHelpers.Check(this_internal != System.IntPtr.Zero, "Invalid class initialization");
@@ -72,6 +73,7 @@ namespace eVision {
                 }
                 catch (System.Exception e_) {
                     System.GC.SuppressFinalize(this);
+                    if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                     throw e_;
                 }
                 CsWrapper.CheckHelpers.Check(this_internal != System.IntPtr.Zero, "Invalid class initialization");
@@ -256,7 +258,9 @@ namespace eVision {
                             }
                             break;
                         case CsWrapper.MemoryPolicy.Unmanaged:
-                            CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EOCR2DatabaseCharacter, references to object may still exist");
+                            CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EOCR2DatabaseCharacter");
+                            object_._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                            object_._internalValue = System.IntPtr.Zero;
                             break;
                         default:
                             CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -591,6 +595,11 @@ namespace eVision {
                         default:
                             CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                             break;
+                }
+                lock (objectAssignerLock) {
+                    if (this._gcHandle.IsAllocated) {
+                        this._gcHandle.Free();
+                    }
                 }
             }
             catch (System.Exception e_) {
