@@ -58,8 +58,8 @@ namespace eVision
         #region dispose pattern
 
         /// <summary>
-        /// Close runs only on an explicit Dispose. The finalizer path only hands back the device
-        /// context and, where it was created here, the Graphics.
+        /// Close, handing back the device context and disposing a Graphics created here run only
+        /// on an explicit Dispose, because the finalizer must not touch other managed objects.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
@@ -68,7 +68,7 @@ namespace eVision
                 Close();
             }
 
-            if (_graphics != null)
+            if (disposing && _graphics != null)
             {
                 // The base constructor took the HDC with GetHdc, and the Graphics cannot be used
                 // or disposed until ReleaseHdc hands it back.
