@@ -175,7 +175,9 @@ private static int LifeCycleCallback(System.IntPtr self, CsWrapper.LifeCycleEven
                         }
                     } break;
                     case MemoryPolicy.Unmanaged: {
-                        CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DAligner, references to object may still exist");
+                        CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DAligner");
+                        wrappedObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                        wrappedObject._internalValue = System.IntPtr.Zero;
                     } break;
                     default: {
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -246,6 +248,7 @@ public E3DAligner() :
         try {
             eVision.EException.CheckThrowFromIntPtr(errorCode);
         } catch (Exception ex) {
+            if (_gcHandle.IsAllocated) _gcHandle.Free();
             GC.SuppressFinalize(this);
             throw ex;
         }
@@ -271,6 +274,7 @@ public E3DAligner(Easy3D.E3DAligner other) :
         try {
             eVision.EException.CheckThrowFromIntPtr(errorCode);
         } catch (Exception ex) {
+            if (_gcHandle.IsAllocated) _gcHandle.Free();
             GC.SuppressFinalize(this);
             throw ex;
         }
@@ -327,6 +331,11 @@ public E3DAligner(Easy3D.E3DAligner other) :
                 default: {
                     CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                 } break;
+            }
+            lock (objectAssignerLock) {
+                if (_gcHandle.IsAllocated) {
+                    _gcHandle.Free();
+                }
             }
         } catch (Exception ex) {
             CsWrapper.WrapperLogger.Error("Unexpected exception in eVision.Easy3D.E3DAligner finalizer:\n" + ex.ToString());

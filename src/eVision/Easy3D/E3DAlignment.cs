@@ -273,7 +273,9 @@ namespace eVision.Easy3D
 
                                 case CsWrapper.MemoryPolicy.Unmanaged:
                                     {
-                                        CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DAlignment, references to object may still exist");
+                                        CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DAlignment");
+                                        wrappedObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                        wrappedObject._internalValue = System.IntPtr.Zero;
                                         break;
                                     }
 
@@ -401,7 +403,8 @@ namespace eVision.Easy3D
         public E3DAlignment() : this(CsWrapper.InternalConstructor.Dummy)
         {
             // The Unbound state is left only after construction and binding succeed; if native
-            // construction fails, finalization is suppressed because nothing exists to release.
+            // construction fails, the weak handle is freed and finalization is suppressed, because
+            // no native object exists to release.
             using (CsWrapper.DranelorDeleter dranelor = new CsWrapper.DranelorDeleter())
             {
                 // NOTE: Constructor doesn't have a fixed equivalent in C# so it's mapped into a static method named CTor_className as in CTor_E3DAlignment_::E3DAlignment in this case. The response is always an IntPtr and must be set accordingly with the class type

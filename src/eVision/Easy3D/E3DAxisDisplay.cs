@@ -531,9 +531,9 @@ namespace eVision.Easy3D
 								}
 								return 0;
 							case CsWrapper.MemoryPolicy.Unmanaged:
-								CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type " +
-									"eVision.Easy3D.E3DAxisDisplay" +
-									", references to object may still exist");
+								CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DAxisDisplay");
+								targetWrappedObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+								targetWrappedObject._internalValue = System.IntPtr.Zero;
 								break;
 							default:
 								CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");

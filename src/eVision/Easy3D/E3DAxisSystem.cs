@@ -49,8 +49,8 @@ namespace eVision.Easy3D
 
         /// <summary>
         /// Every native call reads the pointer through here, so using an Unbound wrapper (never
-        /// initialized or already finalized) fails this check instead of passing a zero pointer to
-        /// native code.
+        /// initialized, already finalized, or Unmanaged and destroyed natively) fails this check
+        /// instead of passing a zero pointer to native code.
         /// </summary>
         internal nint InternalValue {
             get {
@@ -199,8 +199,8 @@ namespace eVision.Easy3D
                 E3DAxisSystem obj = (E3DAxisSystem)target;
                 switch (event_) {
                     // A native destruction while the wrapper is still bound means managed
-                    // references may outlive the native object, so every policy treats it as an
-                    // error.
+                    // references may outlive the native object, so every policy but Unmanaged
+                    // treats it as an error; an Unmanaged wrapper is unbound instead.
                     case CsWrapper.LifeCycleEvent.Destruction:
                         switch (obj._memoryPolicy) {
                             case CsWrapper.MemoryPolicy.Unbound:
@@ -220,7 +220,9 @@ namespace eVision.Easy3D
                                 CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Easy3D.E3DAxisSystem, references to object may still exist");
                                 break;
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DAxisSystem, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DAxisSystem");
+                                obj._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                obj._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");

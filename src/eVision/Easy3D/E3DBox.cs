@@ -41,7 +41,8 @@ namespace eVision.Easy3D {
         switch (event_) {
         case LifeCycleEvent.Destruction:
           // Native destruction of an object that still has a wrapper is an error under every
-          // policy, because the wrapper would keep a dangling _internalValue.
+          // policy but Unmanaged, because the wrapper would keep a dangling _internalValue; an
+          // Unmanaged wrapper is unbound instead.
           switch (obj._memoryPolicy) {
           case MemoryPolicy.Unbound:
             CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unbound object of type eVision.Easy3D.E3DBox");
@@ -73,10 +74,12 @@ namespace eVision.Easy3D {
             // ***************************************************************
 
             break;
-          // An unmanaged wrapper never owns the native object, yet its destruction still leaves
-          // the wrapper pointing at freed memory.
+          // An unmanaged wrapper never owns the native object, so its destruction unbinds the
+          // wrapper rather than leaving it pointing at freed memory.
           case MemoryPolicy.Unmanaged:
-            CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DBox, references to object may still exist");
+            WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DBox");
+            obj._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+            obj._internalValue = System.IntPtr.Zero;
             break;
           default:
             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -247,7 +250,7 @@ namespace eVision.Easy3D {
         // We will now manage it
         var retval = new E3DBox(InternalConstructor.Dummy);
         // The external object is registered before the fields are set. If this throws, retval
-        // stays Unbound and its finalizer only checks for a zero pointer.
+        // stays Unbound and its finalizer only checks for a zero pointer and frees the handle.
         EException.CheckThrowFromIntPtr(ExternC.eVision_Easy3D_E3DBox_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(retval._gcHandle), savedLifeCycleCallback));
         retval._memoryPolicy = MemoryPolicy.Managed;
         retval.WrappedObjectParent = null;
@@ -324,9 +327,10 @@ namespace eVision.Easy3D {
     // current 3D coordinate system.
 
     public E3DBox(): this(InternalConstructor.Dummy) {
-      // Public constructors share one pattern. Native creation runs first; if it fails,
-      // SuppressFinalize skips the finalizer, which leaves nothing to release because
-      // _memoryPolicy is still Unbound. On success the object is registered and becomes Managed.
+      // Public constructors share one pattern. Native creation runs first; if it fails, the weak
+      // handle is freed and SuppressFinalize skips the finalizer, which leaves nothing else to
+      // release because _memoryPolicy is still Unbound. On success the object is registered and
+      // becomes Managed.
       using(var deleter = new DranelorDeleter()) {
         WrapperLogger.Debug("Performing call to eVision_Easy3D_E3DBox_CTor_E3DBox_");
         IntPtr cApiRetVal;
@@ -335,6 +339,9 @@ namespace eVision.Easy3D {
         try {
           EException.CheckThrowFromIntPtr(cApiResult);
         } catch(Exception e) {
+          if (_gcHandle.IsAllocated) {
+            _gcHandle.Free();
+          }
           // At this point no native object exists, so suppressing finalization avoids a finalizer
           // run on a half-built wrapper. The rethrow with "throw e" resets the stack trace.
           System.GC.SuppressFinalize(this);
@@ -370,6 +377,9 @@ namespace eVision.Easy3D {
         try {
           EException.CheckThrowFromIntPtr(cApiResult);
         } catch(Exception e) {
+          if (_gcHandle.IsAllocated) {
+            _gcHandle.Free();
+          }
           System.GC.SuppressFinalize(this);
           throw e;
         }
@@ -415,6 +425,9 @@ namespace eVision.Easy3D {
         try {
           EException.CheckThrowFromIntPtr(cApiResult);
         } catch(Exception e) {
+          if (_gcHandle.IsAllocated) {
+            _gcHandle.Free();
+          }
           System.GC.SuppressFinalize(this);
           throw e;
         }
@@ -450,6 +463,9 @@ namespace eVision.Easy3D {
         try {
           EException.CheckThrowFromIntPtr(cApiResult);
         } catch(Exception e) {
+          if (_gcHandle.IsAllocated) {
+            _gcHandle.Free();
+          }
           System.GC.SuppressFinalize(this);
           throw e;
         }
@@ -483,6 +499,9 @@ namespace eVision.Easy3D {
         try {
           EException.CheckThrowFromIntPtr(cApiResult);
         } catch(Exception e) {
+          if (_gcHandle.IsAllocated) {
+            _gcHandle.Free();
+          }
           System.GC.SuppressFinalize(this);
           throw e;
         }
@@ -544,6 +563,9 @@ namespace eVision.Easy3D {
         try {
           EException.CheckThrowFromIntPtr(cApiResult);
         } catch(Exception e) {
+          if (_gcHandle.IsAllocated) {
+            _gcHandle.Free();
+          }
           System.GC.SuppressFinalize(this);
           throw e;
         }
@@ -585,6 +607,9 @@ namespace eVision.Easy3D {
         try {
           EException.CheckThrowFromIntPtr(cApiResult);
         } catch(Exception e) {
+          if (_gcHandle.IsAllocated) {
+            _gcHandle.Free();
+          }
           System.GC.SuppressFinalize(this);
           throw e;
         }
@@ -673,6 +698,11 @@ namespace eVision.Easy3D {
         default:
           CheckHelpers.Check(false, "Invalid state, unknown memory policy");
           break;
+        }
+        lock (objectAssignerLock) {
+          if (_gcHandle.IsAllocated) {
+            _gcHandle.Free();
+          }
         }
       } catch(Exception e) {
         WrapperLogger.Error("Unexpected exception in eVision.Easy3D.E3DBox finalizer:\n" + e.ToString());

@@ -85,6 +85,10 @@ namespace eVision.Easy3D
                 }
                 catch (Exception ex)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     // Construction failed before any native object was attached. Suppressing
                     // finalization keeps the finalizer from running on a wrapper that has no
                     // native counterpart.
@@ -135,6 +139,10 @@ namespace eVision.Easy3D
                 }
                 catch (Exception ex)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -224,6 +232,13 @@ namespace eVision.Easy3D
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
 
@@ -1316,7 +1331,8 @@ namespace eVision.Easy3D
                     case LifeCycleEvent.Destruction:
                         // A native destruction event while any wrapper is still bound means the
                         // wrapper would be left pointing at freed memory. That is why every policy
-                        // treats it as an error.
+                        // but Unmanaged treats it as an error; an Unmanaged wrapper is unbound
+                        // instead.
                         switch (storedObject._memoryPolicy)
                         {
                             case MemoryPolicy.Unbound:
@@ -1337,7 +1353,9 @@ namespace eVision.Easy3D
                                 CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Easy3D.E3DComparer, references to object may still exist");
                             break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DComparer, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DComparer");
+                                storedObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                storedObject._internalValue = System.IntPtr.Zero;
                             break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -75,7 +75,7 @@ namespace eVision.Easy3D
                 eVision.Easy3D.E3DMatch returnValue = new eVision.Easy3D.E3DMatch(CsWrapper.InternalConstructor.Dummy, true);
                 // The back pointer is set before the policy fields below. If this call throws, the
                 // new wrapper stays Unbound with a zero internal value, and its finalizer only
-                // runs the Unbound checks.
+                // runs the Unbound checks and frees the weak handle.
                 eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Easy3D_E3DMatch_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(returnValue._gcHandle), savedLifeCycleCallback));
                 returnValue._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
                 // Managed objects never have a parent; the finalizer checks this.
@@ -195,10 +195,11 @@ namespace eVision.Easy3D
         
                 switch(event_)
                 {
-                    // Native destruction while a wrapper is still bound is always treated as an
-                    // error, because the wrapper would keep a dangling pointer. Normal teardown
-                    // goes through the finalizer, which clears the back pointer first, so this
-                    // event should not arrive.
+                    // Native destruction while a wrapper is still bound is treated as an error (an
+                    // Unmanaged wrapper is unbound instead), because the wrapper would keep a
+                    // dangling pointer. Normal teardown goes through the finalizer, which clears
+                    // the back pointer first, so for the other policies this event should not
+                    // arrive.
                     case CsWrapper.LifeCycleEvent.Destruction:
                         switch(asProperObj._memoryPolicy)
                         {
@@ -223,7 +224,9 @@ namespace eVision.Easy3D
                                 }
                                 break;
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DMatch, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DMatch");
+                                asProperObj._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                asProperObj._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -310,6 +313,10 @@ namespace eVision.Easy3D
                 }
                 catch(System.Exception e)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     // Construction failed, so there is no native object to release and the
                     // finalizer is suppressed. The rethrow with "throw e" resets the exception's
                     // stack trace.
@@ -368,6 +375,10 @@ namespace eVision.Easy3D
                 }
                 catch(System.Exception e)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     System.GC.SuppressFinalize(this);
                     
                     throw e;
@@ -418,6 +429,10 @@ namespace eVision.Easy3D
                 }
                 catch(System.Exception e)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     System.GC.SuppressFinalize(this);
                     
                     throw e;
@@ -512,6 +527,13 @@ namespace eVision.Easy3D
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (System.Exception ex)

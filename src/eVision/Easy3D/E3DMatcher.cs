@@ -210,8 +210,9 @@ namespace eVision.Easy3D
 
         switch (event_)
         {
-          // Native destruction is unexpected under every policy, since each policy expects the
-          // wrapper to release the native object first.
+          // Native destruction is unexpected under every policy but Unmanaged, since each such
+          // policy expects the wrapper to release the native object first; an Unmanaged wrapper
+          // is unbound instead.
           case global::CsWrapper.LifeCycleEvent.Destruction:
           {
             switch (resolvedSelf._memoryPolicy)
@@ -244,7 +245,9 @@ namespace eVision.Easy3D
               }
               case global::CsWrapper.MemoryPolicy.Unmanaged:
               {
-                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DMatcher, references to object may still exist");
+                global::CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DMatcher");
+                resolvedSelf._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                resolvedSelf._internalValue = System.IntPtr.Zero;
                 break;
               }
               default:
@@ -372,7 +375,7 @@ namespace eVision.Easy3D
           // If native construction fails the finalizer is suppressed, because this wrapper never
           // got a native object to release.
           global::eVision.EException.CheckThrowFromIntPtr(cApiExceptionReturnValue);
-        }catch(Exception wrappedEx){System.GC.SuppressFinalize(this);throw wrappedEx;};
+        }catch(Exception wrappedEx){if (_gcHandle.IsAllocated) _gcHandle.Free();System.GC.SuppressFinalize(this);throw wrappedEx;};
         // A zero pointer without an exception still counts as a failed construction.
         global::CsWrapper.CheckHelpers.Check(cApiReturnValue != IntPtr.Zero, "Invalid class initialization");
         // The native object is linked back to this wrapper before the fields are set, so later
@@ -421,7 +424,7 @@ namespace eVision.Easy3D
         global::CsWrapper.WrapperLogger.Debug("End of call to eVision_Easy3D_E3DMatcher_CTor_E3DMatcher__eVision_Easy3D_E3DMatcherConstRef");
         try{
           global::eVision.EException.CheckThrowFromIntPtr(cApiExceptionReturnValue);
-        }catch(Exception wrappedEx){System.GC.SuppressFinalize(this);throw wrappedEx;};
+        }catch(Exception wrappedEx){if (_gcHandle.IsAllocated) _gcHandle.Free();System.GC.SuppressFinalize(this);throw wrappedEx;};
         global::CsWrapper.CheckHelpers.Check(cApiReturnValue != IntPtr.Zero, "Invalid class initialization");
         global::eVision.EException.CheckThrowFromIntPtr(global::CsWrapper.ExternC.eVision_Easy3D_E3DMatcher_SetExternalObject(cApiReturnValue, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
         _memoryPolicy = global::CsWrapper.MemoryPolicy.Managed;
@@ -452,8 +455,8 @@ namespace eVision.Easy3D
           case global::CsWrapper.MemoryPolicy.Unbound:
           {
             global::CsWrapper.WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.Easy3D.E3DMatcher");
-            // An unbound wrapper must hold no native pointer and no parent, so there is nothing to
-            // release.
+            // An unbound wrapper must hold no native pointer and no parent, so there is nothing
+            // native to release; only the weak handle is freed after the switch.
             CheckHelpers.Check(_internalValue == IntPtr.Zero, "Invalid state, invalid internal value in unbound object of type eVision.Easy3D.E3DMatcher");
             CheckHelpers.Check(WrappedObjectParent == null, "Invalid state, invalid parent value in unbound object of type eVision.Easy3D.E3DMatcher");
             break;
@@ -508,6 +511,13 @@ namespace eVision.Easy3D
           {
             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
+          }
+        }
+        lock (objectAssignerLock)
+        {
+          if (_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
           }
         }
       }

@@ -254,7 +254,8 @@ namespace eVision.Easy3D
                 {
                     // A Destruction event means the native object is being destroyed while a
                     // wrapper still points at it. Every bound wrapper is then left with a dangling
-                    // InternalValue, so each policy treats this as an invalid state.
+                    // InternalValue, so each policy but Unmanaged treats this as an invalid state;
+                    // an Unmanaged wrapper is unbound instead.
                     case CsWrapper.LifeCycleEvent.Destruction:
                         switch (actualObject._memoryPolicy)
                         {
@@ -280,7 +281,9 @@ namespace eVision.Easy3D
                                 break;
 
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DObject, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DObject");
+                                actualObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                actualObject._internalValue = System.IntPtr.Zero;
                                 break;
 
                             default:
@@ -387,6 +390,10 @@ namespace eVision.Easy3D
                 }
                 catch (Exception e)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     // If native construction fails, nothing was bound, so finalization is
                     // suppressed and the finalizer never runs on a half-built wrapper.
                     GC.SuppressFinalize(this);
@@ -441,6 +448,10 @@ namespace eVision.Easy3D
                 }
                 catch (Exception e)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -537,6 +548,13 @@ namespace eVision.Easy3D
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception e)

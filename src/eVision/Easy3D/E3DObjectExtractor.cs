@@ -114,7 +114,7 @@ namespace eVision.Easy3D {
 				E3DObjectExtractor objectAssigned = new E3DObjectExtractor(InternalConstructor.Dummy, true);  
 				// The handle is attached before the policy and pointer are set. If
 				// SetExternalObject throws, the new wrapper is left Unbound with a zero pointer,
-				// and its finalizer then only checks state.
+				// and its finalizer then only checks state and frees the weak handle.
 				EException.CheckThrowFromIntPtr( ExternC.eVision_Easy3D_E3DObjectExtractor_SetExternalObject( cApiObject, GCHandle.ToIntPtr( objectAssigned._gcHandle ), savedLifeCycleCallback) );
 				objectAssigned._memoryPolicy = MemoryPolicy.Managed;
 				// A managed object has no parent. The finalizer's Managed branch checks for this.
@@ -216,9 +216,10 @@ namespace eVision.Easy3D {
 			E3DObjectExtractor lifeCycleCallbackObjectCasted = (E3DObjectExtractor) lifeCycleCallbackObject;
 			
 			switch(event_) {
-				// Native destruction is never expected while a wrapper is attached, because every
-				// finalizer branch detaches first. Each branch fails the Check, and the callback
-				// returns a failure code.
+				// Native destruction is not expected while a wrapper other than an Unmanaged one
+				// is attached, because every finalizer branch detaches first. Each branch but
+				// Unmanaged fails the Check, and the callback returns a failure code; an Unmanaged
+				// wrapper is unbound instead.
 				case LifeCycleEvent.Destruction:
 					switch(lifeCycleCallbackObjectCasted._memoryPolicy) {
 						case MemoryPolicy.Unbound:
@@ -239,7 +240,9 @@ namespace eVision.Easy3D {
 								CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type " + typeof( E3DObjectExtractor ) + ", references to object may still exist");
 							break;
 						case MemoryPolicy.Unmanaged:
-							CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type " + typeof( E3DObjectExtractor ) + ", references to object may still exist");
+							WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DObjectExtractor");
+							lifeCycleCallbackObjectCasted._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+							lifeCycleCallbackObjectCasted._internalValue = System.IntPtr.Zero;
 							break;
 						default:
 							CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -315,6 +318,8 @@ namespace eVision.Easy3D {
 			try {
 				EException.CheckThrowFromIntPtr(tmpVar_0002);
 			} catch (System.Exception _ex_) {
+				if(_gcHandle.IsAllocated)
+					_gcHandle.Free();
 				// Creation failed, so no native object is bound. Finalization is suppressed, and
 				// the Unbound finalizer branch is never reached for this instance.
 				System.GC.SuppressFinalize(this);
@@ -353,6 +358,8 @@ namespace eVision.Easy3D {
 			try {
 				EException.CheckThrowFromIntPtr(tmpVar_0005);
 			} catch (System.Exception _ex_) {
+				if(_gcHandle.IsAllocated)
+					_gcHandle.Free();
 				System.GC.SuppressFinalize(this);
 				throw _ex_;
 			}
@@ -426,6 +433,10 @@ namespace eVision.Easy3D {
 					default:
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+				}
+				lock(objectAssignerLock) {
+					if(_gcHandle.IsAllocated)
+						_gcHandle.Free();
 				}
 			} catch(Exception ex) {
 				WrapperLogger.Error("Unexpected exception in " + typeof( E3DObjectExtractor ) + " finalizer:\n" + ex);

@@ -150,8 +150,9 @@ public class E3DOrthonormalAxisSystem : E3DAxisSystem, WrappedClass {
 
 			switch(event_) {
 			// A native destruction event arrives while the wrapper still exists, so it is treated
-			// as invalid for every policy. The one exception is Owned on a runtime with major
-			// version 4 or lower, where it is only logged and reported as handled.
+			// as invalid for every policy. The exceptions are Owned on a runtime with major
+			// version 4 or lower, where it is only logged and reported as handled, and Unmanaged,
+			// where the wrapper is unbound instead.
 			case LifeCycleEvent.Destruction:
 				switch(realExistingObject._memoryPolicy) {
 				case MemoryPolicy.Unbound:
@@ -168,7 +169,9 @@ public class E3DOrthonormalAxisSystem : E3DAxisSystem, WrappedClass {
 					CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Easy3D.E3DOrthonormalAxisSystem, references to object may still exist");
 					break;
 				case MemoryPolicy.Unmanaged:
-					CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DOrthonormalAxisSystem, references to object may still exist");
+					WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DOrthonormalAxisSystem");
+					realExistingObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+					realExistingObject._internalValue = System.IntPtr.Zero;
 					break;
 				default:
 					CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -249,6 +252,9 @@ public class E3DOrthonormalAxisSystem : E3DAxisSystem, WrappedClass {
 				EException.CheckThrowFromIntPtr(ret0);
 			}
 			catch(Exception exception) {
+				if (_gcHandle.IsAllocated) {
+					_gcHandle.Free();
+				}
 				// When native construction fails, the finalizer is suppressed because no native
 				// object exists for it to release. The exception is then rethrown to the caller.
 				System.GC.SuppressFinalize(this);
@@ -300,6 +306,9 @@ public class E3DOrthonormalAxisSystem : E3DAxisSystem, WrappedClass {
 				EException.CheckThrowFromIntPtr(ret0);
 			}
 			catch(Exception exception) {
+				if (_gcHandle.IsAllocated) {
+					_gcHandle.Free();
+				}
 				System.GC.SuppressFinalize(this);
 				throw exception;
 			}
@@ -340,6 +349,9 @@ public class E3DOrthonormalAxisSystem : E3DAxisSystem, WrappedClass {
 				EException.CheckThrowFromIntPtr(ret0);
 			}
 			catch(Exception exception) {
+				if (_gcHandle.IsAllocated) {
+					_gcHandle.Free();
+				}
 				System.GC.SuppressFinalize(this);
 				throw exception;
 			}
@@ -373,6 +385,9 @@ public class E3DOrthonormalAxisSystem : E3DAxisSystem, WrappedClass {
 				EException.CheckThrowFromIntPtr(ret0);
 			}
 			catch(Exception exception) {
+				if (_gcHandle.IsAllocated) {
+					_gcHandle.Free();
+				}
 				System.GC.SuppressFinalize(this);
 				throw exception;
 			}
@@ -442,6 +457,11 @@ public class E3DOrthonormalAxisSystem : E3DAxisSystem, WrappedClass {
 			default:
 				CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 				break;
+			}
+			lock(objectAssignerLock) {
+				if (_gcHandle.IsAllocated) {
+					_gcHandle.Free();
+				}
 			}
 		} catch (Exception e) {
 			WrapperLogger.Error("Unexpected exception in eVision.Easy3D.E3DOrthonormalAxisSystem finalizer:\n" + e.ToString());

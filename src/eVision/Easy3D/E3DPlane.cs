@@ -264,8 +264,9 @@ namespace eVision.Easy3D
                                 CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Easy3D.E3DPlane, references to object may still exist");
                                 break;
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                // Crash strongly so that we know something is broken
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DPlane, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DPlane");
+                                wrappedObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                wrappedObject._internalValue = global::System.IntPtr.Zero;
                                 break;
                             default:
                                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -362,6 +363,10 @@ namespace eVision.Easy3D
                 }
                 catch(global::System.Exception exception)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     // The native constructor failed, so there is no native object to release.
                     // Suppressing the finalizer keeps it from running on a wrapper whose policy
                     // and pointer were never set.
@@ -406,6 +411,10 @@ namespace eVision.Easy3D
                 }
                 catch(global::System.Exception exception)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     global::System.GC.SuppressFinalize(this);
                     throw exception;
                 }
@@ -442,6 +451,10 @@ namespace eVision.Easy3D
                 }
                 catch(global::System.Exception exception)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     global::System.GC.SuppressFinalize(this);
                     throw exception;
                 }
@@ -495,6 +508,10 @@ namespace eVision.Easy3D
                 }
                 catch(global::System.Exception exception)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     global::System.GC.SuppressFinalize(this);
                     throw exception;
                 }
@@ -529,7 +546,7 @@ namespace eVision.Easy3D
                             // Object is unbound but someone is still maintaining this C# wrapper alive, so it's not necessarily a problem.
                             CsWrapper.WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.Easy3D.E3DPlane");
                             // An Unbound wrapper is expected to hold no pointer and no parent, so
-                            // the finalizer has nothing to release.
+                            // the finalizer only has the weak handle to release, after the switch.
                             CsWrapper.CheckHelpers.Check(_internalValue == global::System.IntPtr.Zero, "Invalid state, invalid internal value in unbound object of type eVision.Easy3D.E3DPlane");
                             CsWrapper.CheckHelpers.Check(WrappedObjectParent == null, "Invalid state, invalid parent value in unbound object of type eVision.Easy3D.E3DPlane");
                             break;
@@ -603,6 +620,13 @@ namespace eVision.Easy3D
                         default:
                             CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                             break;
+                    }
+                    lock (objectAssignerLock)
+                    {
+                        if (_gcHandle.IsAllocated)
+                        {
+                            _gcHandle.Free();
+                        }
                     }
                 }
                 catch(global::System.Exception exception)

@@ -130,9 +130,10 @@ namespace eVision.Easy3D {
                 CsWrapper.CheckHelpers.Check(target is E3DRightOrthonormalAxisSystem, "Invalid state in life cycle callback, object must be of type eVision.Easy3D.E3DRightOrthonormalAxisSystem");
                 var actualLifeCycleObject = (E3DRightOrthonormalAxisSystem)target;
                 switch (event_) {
-                    // Destruction is unexpected while any wrapper is still attached, because each
-                    // finalizer detaches itself with SetExternalObject before the native object
-                    // can go away.
+                    // Destruction is unexpected while any wrapper but an Unmanaged one is still
+                    // attached, because each finalizer detaches itself with SetExternalObject
+                    // before the native object can go away. An Unmanaged wrapper is unbound
+                    // instead.
                     case CsWrapper.LifeCycleEvent.Destruction: {
                             switch (actualLifeCycleObject._memoryPolicy) {
                                 case CsWrapper.MemoryPolicy.Unbound: {
@@ -159,7 +160,9 @@ namespace eVision.Easy3D {
                                         }               
                                     }
                                 case CsWrapper.MemoryPolicy.Unmanaged: {
-                                        CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DRightOrthonormalAxisSystem, references to object may still exist");
+                                        CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DRightOrthonormalAxisSystem");
+                                        actualLifeCycleObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                        actualLifeCycleObject._internalValue = System.IntPtr.Zero;
                                         break;
                                     }
                                 default: CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy"); break;
@@ -246,6 +249,9 @@ namespace eVision.Easy3D {
                 try {
                     EException.CheckThrowFromIntPtr(exceptionResult);
                 } catch (System.Exception e) {
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                     // Constructor has failed, therefore finalizer will not be called for this object
                     System.GC.SuppressFinalize(this);
                     throw e;
@@ -281,6 +287,9 @@ namespace eVision.Easy3D {
                 try {
                     EException.CheckThrowFromIntPtr(exceptionResult);
                 } catch (System.Exception e) {
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                     // Constructor has failed, therefore finalizer will not be called for this object
                     System.GC.SuppressFinalize(this);
                     throw e;
@@ -314,6 +323,9 @@ namespace eVision.Easy3D {
                 try {
                     EException.CheckThrowFromIntPtr(exceptionResult);
                 } catch (System.Exception e) {
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                     // Constructor has failed, therefore finalizer will not be called for this object
                     System.GC.SuppressFinalize(this);
                     throw e;
@@ -342,6 +354,9 @@ namespace eVision.Easy3D {
                 try {
                     EException.CheckThrowFromIntPtr(exceptionResult);
                 } catch (System.Exception e) {
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                     // Constructor has failed, therefore finalizer will not be called for this object
                     System.GC.SuppressFinalize(this);
                     throw e;
@@ -419,6 +434,11 @@ namespace eVision.Easy3D {
                             break;
                         }
                     default: CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy"); break;
+                }
+                lock (objectAssignerLock) {
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                 }
             } catch (System.Exception e) {
                 CsWrapper.WrapperLogger.Error("Unexpected exception in eVision.Easy3D.E3DRightOrthonormalAxisSystem finalizer:\n" + e.ToString());

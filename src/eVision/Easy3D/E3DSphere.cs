@@ -231,7 +231,9 @@ public class E3DSphere :
                             CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unbound object of type eVision.Easy3D.E3DSphere");
                             break;
                         case CsWrapper.MemoryPolicy.Unmanaged:
-                            CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DSphere, references to object may still exist");
+                            CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DSphere");
+                            obj._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                            obj._internalValue = System.IntPtr.Zero;
                             break;
                         case CsWrapper.MemoryPolicy.Managed:
                             CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in managed object of type eVision.Easy3D.E3DSphere, references to object may still exist");
@@ -337,6 +339,10 @@ public class E3DSphere :
             }
             catch (System.Exception e)
             {
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
+                }
                 // The wrapper is left unbound when construction fails; suppressing finalization
                 // stops the finalizer from running on it.
                 System.GC.SuppressFinalize(this);
@@ -373,6 +379,10 @@ public class E3DSphere :
             }
             catch (System.Exception e)
             {
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
+                }
                 System.GC.SuppressFinalize(this);
                 throw e;
             }
@@ -404,6 +414,10 @@ public class E3DSphere :
             }
             catch (System.Exception e)
             {
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
+                }
                 System.GC.SuppressFinalize(this);
                 throw e;
             }
@@ -450,6 +464,10 @@ public class E3DSphere :
             }
             catch (System.Exception e)
             {
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
+                }
                 System.GC.SuppressFinalize(this);
                 throw e;
             }
@@ -533,6 +551,13 @@ public class E3DSphere :
                 default:
                     CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
+            }
+            lock (objectAssignerLock)
+            {
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
+                }
             }
         }
         catch (System.Exception e)

@@ -240,8 +240,8 @@ namespace eVision.Easy3D
                 {
                     case CsWrapper.LifeCycleEvent.Destruction:
                         // Native code must not destroy an object that still has a live wrapper, so
-                        // every policy treats this event as a failed check. The one exception is
-                        // Owned.
+                        // every policy treats this event as a failed check. The exceptions are
+                        // Owned, and Unmanaged, whose wrapper is unbound instead.
                         switch (self_._memoryPolicy)
                         {
                             case CsWrapper.MemoryPolicy.Unbound:
@@ -266,7 +266,9 @@ namespace eVision.Easy3D
                                 }
                                 break;
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DTransformMatrix, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DTransformMatrix");
+                                self_._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                self_._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");

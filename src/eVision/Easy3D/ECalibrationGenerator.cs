@@ -224,7 +224,8 @@ namespace eVision.Easy3D
                 switch (event_)
                 {
                     // Native destruction while a wrapper is still registered is a fault for every
-                    // policy, because the wrapper would keep a dangling pointer.
+                    // policy but Unmanaged, because the wrapper would keep a dangling pointer; an
+                    // Unmanaged wrapper is unbound instead.
                     case LifeCycleEvent.Destruction:
                         switch (self_._memoryPolicy)
                         {
@@ -250,7 +251,9 @@ namespace eVision.Easy3D
                                 }
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.ECalibrationGenerator, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.ECalibrationGenerator");
+                                self_._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                self_._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");

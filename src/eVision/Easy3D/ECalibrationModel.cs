@@ -31,9 +31,10 @@ namespace eVision.Easy3D
                 var cSharpObject = (ECalibrationModel)target;
                 switch (event_)
                 {
-                    // Native destruction of a bound object is unexpected under every policy,
-                    // because the finalizer detaches the callback (sets the external object to
-                    // zero) before the native object goes away.
+                    // Native destruction of a bound object is unexpected under every policy but
+                    // Unmanaged, because the finalizer detaches the callback (sets the external
+                    // object to zero) before the native object goes away. An Unmanaged wrapper is
+                    // unbound instead.
                     case CsWrapper.LifeCycleEvent.Destruction:
                         switch (cSharpObject._memoryPolicy)
                         {
@@ -57,7 +58,9 @@ namespace eVision.Easy3D
                                 }
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.ECalibrationModel, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.ECalibrationModel");
+                                cSharpObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                cSharpObject._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -222,7 +225,7 @@ namespace eVision.Easy3D
                 var wrappedObject = new ECalibrationModel(CsWrapper.InternalConstructor.Dummy);
                 // The external object is set before the policy and pointer are assigned. If the
                 // call throws, the new wrapper stays Unbound, and its finalizer only checks state
-                // and releases nothing.
+                // and frees the weak handle.
                 EException.CheckThrowFromIntPtr(ExternC.eVision_Easy3D_ECalibrationModel_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(wrappedObject._gcHandle), savedLifeCycleCallback));
                 // Managed means this wrapper owns the native object, and its finalizer destroys
                 // it.
@@ -380,6 +383,13 @@ namespace eVision.Easy3D
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception e)

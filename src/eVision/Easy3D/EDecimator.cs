@@ -38,9 +38,9 @@ public class EDecimator: CsWrapper.WrappedClass {
 
     internal System.IntPtr InternalValue {
         get { 
-            // Unbound means no native object is attached, either before binding or after
-            // finalization. Every native call goes through this property, so none of them can run
-            // on a zero pointer.
+            // Unbound means no native object is attached: before binding, after finalization, or
+            // after native code destroyed an Unmanaged object. Every native call goes through this
+            // property, so none of them can run on a zero pointer.
             CsWrapper.CheckHelpers.Check( _memoryPolicy != CsWrapper.MemoryPolicy.Unbound, "Attempting to use unbound object of type eVision.Easy3D.EDecimator." );
             return _internalValue;
         }
@@ -261,9 +261,10 @@ public class EDecimator: CsWrapper.WrappedClass {
             CsWrapper.CheckHelpers.Check( target is EDecimator, "Invalid state in life cycle callback, object must be of type eVision.Easy3D.EDecimator" );
             EDecimator managedObject = (EDecimator) target;
             switch( event_ ) {
-                // While a wrapper is still linked, native destruction of its object is never
-                // expected. Every policy except the Owned case below reports it through a failed
-                // check.
+                // While a wrapper other than an Unmanaged one is still linked, native destruction
+                // of its object is never expected. Every policy except the Owned case below and
+                // Unmanaged reports it through a failed check; an Unmanaged wrapper is unbound
+                // instead.
                 case CsWrapper.LifeCycleEvent.Destruction: {
                     switch( managedObject._memoryPolicy ) {
                         case CsWrapper.MemoryPolicy.Unbound: {
@@ -282,7 +283,9 @@ public class EDecimator: CsWrapper.WrappedClass {
 							}
                         } break;
                         case CsWrapper.MemoryPolicy.Unmanaged: {
-                            CsWrapper.CheckHelpers.Check( false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EDecimator, references to object may still exist" );
+                            CsWrapper.WrapperLogger.Debug( "Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EDecimator" );
+                            managedObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                            managedObject._internalValue = System.IntPtr.Zero;
                         } break;
                         default:
                             CsWrapper.CheckHelpers.Check( false, "Invalid state, unknown memory policy" );

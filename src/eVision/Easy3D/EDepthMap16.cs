@@ -166,8 +166,9 @@ private static int LifeCycleCallback(nint self, CsWrapper.LifeCycleEvent lifeCyc
         EDepthMap16 wrapped = (EDepthMap16)target;
         switch (lifeCycleEvent)
         {
-            // No memory policy expects a Destruction event. Apart from the Owned case on older
-            // runtimes, every branch is a failing check.
+            // No memory policy but Unmanaged expects a Destruction event. Apart from the Owned
+            // case on older runtimes and Unmanaged, whose wrapper is unbound instead, every branch
+            // is a failing check.
             case CsWrapper.LifeCycleEvent.Destruction:
                 switch (wrapped._memoryPolicy)
                 {
@@ -190,7 +191,9 @@ private static int LifeCycleCallback(nint self, CsWrapper.LifeCycleEvent lifeCyc
                         CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Easy3D.EDepthMap16, references to object may still exist");
                         break;
                     case CsWrapper.MemoryPolicy.Unmanaged:
-                        CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EDepthMap16, references to object may still exist");
+                        WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EDepthMap16");
+                        wrapped._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                        wrapped._internalValue = System.IntPtr.Zero;
                         break;
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -327,7 +330,8 @@ public EDepthMap16(EDepthMap16 other) : this(CsWrapper.InternalConstructor.Dummy
             case CsWrapper.MemoryPolicy.Unbound:
                 WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.Easy3D.EDepthMap16");
                 // An Unbound wrapper holds no native pointer and no parent. Both checks only
-                // verify that, and nothing is released.
+                // verify that, and nothing is released here; the weak handle is freed after the
+                // switch.
                 CsWrapper.CheckHelpers.Check(_internalValue == IntPtr.Zero, "Invalid state, invalid internal value in unbound object of type eVision.Easy3D.EDepthMap16");
                 CsWrapper.CheckHelpers.Check(WrappedObjectParent == null, "Invalid state, invalid parent value in unbound object of type eVision.Easy3D.EDepthMap16");
                 break;
@@ -387,6 +391,13 @@ public EDepthMap16(EDepthMap16 other) : this(CsWrapper.InternalConstructor.Dummy
                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                 break;
         }
+        lock (objectAssignerLock)
+        {
+            if (_gcHandle.IsAllocated)
+            {
+                _gcHandle.Free();
+            }
+        }
     }
     catch (Exception exception)
     {
@@ -409,6 +420,10 @@ private void BindCreatedObject(nint result, nint created)
     }
     catch (Exception)
     {
+        if (_gcHandle.IsAllocated)
+        {
+            _gcHandle.Free();
+        }
         // The constructor is about to throw, so no caller will ever get this object. Finalization
         // is suppressed so the finalizer never runs on a wrapper that was never bound to a native
         // object. throw; keeps the original stack trace.

@@ -153,8 +153,9 @@ namespace eVision.Easy3D
         EDepthMap32f wrapped = (EDepthMap32f)target;
         switch (lifeCycleEvent)
         {
-          // Native code should never destroy an object that still has a wrapper bound. Every
-          // policy therefore fails a check here.
+          // Native code should never destroy an object that still has a wrapper bound, unless
+          // that wrapper is Unmanaged. Every policy but Unmanaged therefore fails a check here;
+          // an Unmanaged wrapper is unbound instead.
           case CsWrapper.LifeCycleEvent.Destruction:
             switch (wrapped._memoryPolicy)
             {
@@ -176,7 +177,9 @@ namespace eVision.Easy3D
                 CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Easy3D.EDepthMap32f, references to object may still exist");
                 break;
               case CsWrapper.MemoryPolicy.Unmanaged:
-                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EDepthMap32f, references to object may still exist");
+                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EDepthMap32f");
+                wrapped._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                wrapped._internalValue = System.IntPtr.Zero;
                 break;
               default:
                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -291,6 +294,10 @@ namespace eVision.Easy3D
       }
       catch (Exception)
       {
+        if (_gcHandle.IsAllocated)
+        {
+          _gcHandle.Free();
+        }
         GC.SuppressFinalize(this);
         throw;
       }
@@ -446,7 +453,7 @@ namespace eVision.Easy3D
           case CsWrapper.MemoryPolicy.Unbound:
             CsWrapper.WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.Easy3D.EDepthMap32f");
             // An Unbound wrapper must already have no pointer and no parent. There is nothing to
-            // release.
+            // release here but the weak handle, which is freed after the switch.
             CsWrapper.CheckHelpers.Check(_internalValue == IntPtr.Zero, "Invalid state, invalid internal value in unbound object of type eVision.Easy3D.EDepthMap32f");
             CsWrapper.CheckHelpers.Check(WrappedObjectParent == null, "Invalid state, invalid parent value in unbound object of type eVision.Easy3D.EDepthMap32f");
             break;
@@ -477,6 +484,13 @@ namespace eVision.Easy3D
           default:
             CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
+        }
+        lock (objectAssignerLock)
+        {
+          if (_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
         }
       }
       catch (Exception exception)

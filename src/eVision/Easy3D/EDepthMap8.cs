@@ -210,9 +210,10 @@ namespace eVision.Easy3D
 
 				switch(event_)
 				{
-					// Destruction while still attached is an error under every policy. Wrappers
-					// detach themselves in the finalizer before any native destruction they start,
-					// so reaching this case means a live wrapper now points at freed memory.
+					// Destruction while still attached is an error under every policy but
+					// Unmanaged, whose wrapper is unbound instead. Wrappers detach themselves in the
+					// finalizer before any native destruction they start, so reaching this case
+					// for any other policy means a live wrapper now points at freed memory.
 					case CsWrapper.LifeCycleEvent.Destruction:
 						switch(wrappedObject._memoryPolicy)
 						{
@@ -239,7 +240,9 @@ namespace eVision.Easy3D
 									break;
 								}
 							case MemoryPolicy.Unmanaged:
-								CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EDepthMap8, references to object may still exist");
+								WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EDepthMap8");
+								wrappedObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+								wrappedObject._internalValue = System.IntPtr.Zero;
 								break;
 							default:
 								CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -333,6 +336,10 @@ namespace eVision.Easy3D
 				}
 				catch(Exception e)
 				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 					// The native constructor failed and no native object exists. Suppressing
 					// finalization keeps the finalizer from running on a wrapper that never held
 					// one, and the exception is then rethrown.
@@ -381,6 +388,10 @@ namespace eVision.Easy3D
 				}
 				catch(Exception e)
 				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -425,6 +436,10 @@ namespace eVision.Easy3D
 				}
 				catch(Exception e)
 				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 					GC.SuppressFinalize(this);
 					throw e;
 				}
@@ -460,7 +475,7 @@ namespace eVision.Easy3D
 				switch(memoryPolicy)
 				{
 					// An Unbound wrapper has no native object. The checks confirm nothing is
-					// attached, and there is nothing to release.
+					// attached, and only the weak handle is released, after the switch.
 					case CsWrapper.MemoryPolicy.Unbound:
 							 WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.Easy3D.EDepthMap8");
 							 CheckHelpers.Check(this._internalValue == IntPtr.Zero, "Invalid state, invalid internal value in unbound object of type eVision.Easy3D.EDepthMap8");
@@ -481,8 +496,8 @@ namespace eVision.Easy3D
 							 // The native object is detached before it is destroyed. With the
 							 // external object and the callback cleared, destruction cannot reach
 							 // LifeCycleCallback. There a Destruction event fails for every
-							 // policy, and the handle would point at a wrapper that is being
-							 // finalized.
+							 // policy but Unmanaged, and the handle would point at a wrapper that
+							 // is being finalized.
 							 EException.CheckThrowFromIntPtr(ExternC.eVision_Easy3D_EDepthMap8_SetExternalObject(internalValueLocal, IntPtr.Zero, null));
 							 // Only the Managed branch destroys the native object. This is the one
 							 // place in this class that calls the native destructor.
@@ -518,6 +533,13 @@ namespace eVision.Easy3D
 						default:
 							CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+				}
+				lock (objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 				}
 			}
 			catch(Exception e)

@@ -68,8 +68,9 @@ namespace eVision.Easy3D {
         /// </summary>
         internal System.IntPtr InternalValue {
             get {
-                // Fails once the object is Unbound, which happens after finalization or before the
-                // constructor finished, so a stale pointer is never passed to native code.
+                // Fails once the object is Unbound, which happens after finalization, after native
+                // destruction of an Unmanaged object, or before the constructor finished, so a
+                // stale pointer is never passed to native code.
                 CsWrapper.CheckHelpers.Check(_memoryPolicy != CsWrapper.MemoryPolicy.Unbound, "Attempting to use unbound object of type eVision.Easy3D.EDepthMapToPointCloudConverter.");
                 return _internalValue;
             }
@@ -170,7 +171,8 @@ namespace eVision.Easy3D {
                     }
                     EDepthMapToPointCloudConverter newObject = new EDepthMapToPointCloudConverter(CsWrapper.InternalConstructor.Dummy);
                     // Attach the handle before setting the policy; if SetExternalObject throws,
-                    // the new wrapper stays Unbound and its finalizer only checks state.
+                    // the new wrapper stays Unbound and its finalizer only checks state and frees
+                    // the weak handle.
                     EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Easy3D_EDepthMapToPointCloudConverter_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(newObject._gcHandle), savedLifeCycleCallback));
                     if (parent != null) {
                         newObject._memoryPolicy = CsWrapper.MemoryPolicy.Owned;
@@ -206,9 +208,11 @@ namespace eVision.Easy3D {
                 CsWrapper.CheckHelpers.Check(objectAsObject is EDepthMapToPointCloudConverter, "Invalid state in life cycle callback, object must be of type eVision.Easy3D.EDepthMapToPointCloudConverter");
                 EDepthMapToPointCloudConverter object_ = (EDepthMapToPointCloudConverter)objectAsObject;
                 switch (event_) {
-                    // Native code must not destroy an object while a wrapper is still bound to it.
-                    // Every policy treats Destruction as an error, except Owned on runtime major
-                    // version 4 or lower, where it is only logged and 0 is returned.
+                    // Native code must not destroy an object while a wrapper other than an
+                    // Unmanaged one is still bound to it. Every policy treats Destruction as an
+                    // error, except Owned on runtime major version 4 or lower, where it is only
+                    // logged and 0 is returned, and Unmanaged, where the wrapper is unbound
+                    // instead.
                     case CsWrapper.LifeCycleEvent.Destruction:
                         switch (object_._memoryPolicy) {
                             case CsWrapper.MemoryPolicy.Unbound:
@@ -231,7 +235,9 @@ namespace eVision.Easy3D {
                                 break;
 
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EDepthMapToPointCloudConverter, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EDepthMapToPointCloudConverter");
+                                object_._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                object_._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -320,6 +326,9 @@ namespace eVision.Easy3D {
                     EException.CheckThrowFromIntPtr(cErrTag_);
                 }
                 catch (Exception ex) {
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                     // The native object was not created, so the finalizer is suppressed; this
                     // wrapper holds no native object to release.
                     System.GC.SuppressFinalize(this);
@@ -363,6 +372,9 @@ namespace eVision.Easy3D {
                     EException.CheckThrowFromIntPtr(cErrTag_);
                 }
                 catch (Exception ex) {
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -447,6 +459,11 @@ namespace eVision.Easy3D {
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock) {
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception ex) {

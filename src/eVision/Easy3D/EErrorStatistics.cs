@@ -241,7 +241,9 @@ namespace eVision.Easy3D
                                 }
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EErrorStatistics, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EErrorStatistics");
+                                theObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                theObject._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -187,8 +187,8 @@ namespace eVision.Easy3D
 
         /// <summary>
         /// Called from native code, so no exception may escape: any failure is logged and reported
-        /// as 1, success as 0. Destruction events are always treated as errors because the wrapper
-        /// should have unlinked itself first.
+        /// as 1, success as 0. Destruction events are treated as errors because the wrapper should
+        /// have unlinked itself first, except for an Unmanaged wrapper, which is unbound instead.
         /// </summary>
         private static int LifeCycleCallback(IntPtr self, LifeCycleEvent event_)
         {
@@ -224,7 +224,9 @@ namespace eVision.Easy3D
                                 CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Easy3D.EFeaturesAligner, references to object may still exist");
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EFeaturesAligner, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EFeaturesAligner");
+                                instance._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                instance._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -254,7 +254,9 @@ namespace eVision.Easy3D
                 CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Easy3D.ELaserLineExtractor, references to object may still exist");
                 break;
               case CsWrapper.MemoryPolicy.Unmanaged:
-                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.ELaserLineExtractor, references to object may still exist");
+                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.ELaserLineExtractor");
+                retVal._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                retVal._internalValue = System.IntPtr.Zero;
                 break;
               default:
                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");

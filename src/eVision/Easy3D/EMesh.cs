@@ -125,7 +125,7 @@ namespace eVision.Easy3D
                 EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Easy3D_EMesh_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(wrappedObject._gcHandle), savedLifeCycleCallback));
                 // The policy, parent and pointer are assigned only after SetExternalObject
                 // succeeded. If it throws, the wrapper stays Unbound and its finalizer only runs
-                // the Unbound checks.
+                // the Unbound checks and frees the weak handle.
                 wrappedObject._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
                 wrappedObject.WrappedObjectParent = null;
                 wrappedObject._internalValue = cApiObject;
@@ -240,7 +240,8 @@ namespace eVision.Easy3D
                 switch (event_)
                 {
                     // Native destruction of a still-wrapped object leaves a live wrapper pointing
-                    // at freed memory, so every bound policy reports it. Destruction is expected
+                    // at freed memory, so every bound policy but Unmanaged, whose wrapper is
+                    // unbound instead, reports it. For those policies, destruction is expected
                     // only after the finalizer has detached the back-pointer.
                     case CsWrapper.LifeCycleEvent.Destruction:
                         switch (typedObject._memoryPolicy)
@@ -264,7 +265,9 @@ namespace eVision.Easy3D
                                 CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Easy3D.EMesh, references to object may still exist");
                                 break;
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EMesh, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EMesh");
+                                typedObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                typedObject._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -266,7 +266,8 @@ public class EMeshToZMapConverter : WrappedClass
             {
                 // Wrappers detach themselves in the finalizer before the native object goes away.
                 // A Destruction event therefore means native code destroyed an object that a live
-                // wrapper still points at, and it is treated as a broken state.
+                // wrapper still points at, and it is treated as a broken state, except for an
+                // Unmanaged wrapper, which is unbound instead.
                 case CsWrapper.LifeCycleEvent.Destruction:
                     {
                         switch (callbackObject._memoryPolicy)
@@ -292,7 +293,9 @@ public class EMeshToZMapConverter : WrappedClass
                                 }
                                 break;
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EMeshToZMapConverter, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EMeshToZMapConverter");
+                                callbackObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                callbackObject._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -392,6 +395,10 @@ public class EMeshToZMapConverter : WrappedClass
             }
             catch(System.Exception)
             {
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
+                }
                 // On failure no native object was bound, so the finalizer is suppressed. It would
                 // otherwise run on a wrapper that never received a pointer or a policy.
                 GC.SuppressFinalize(this);
@@ -446,6 +453,10 @@ public class EMeshToZMapConverter : WrappedClass
             }
             catch(System.Exception)
             {
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
+                }
                 // Same rule as in the default constructor. A failed native copy leaves nothing for
                 // the finalizer to release.
                 GC.SuppressFinalize(this);
@@ -545,6 +556,13 @@ public class EMeshToZMapConverter : WrappedClass
                 default:
                     CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
+            }
+            lock (objectAssignerLock)
+            {
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
+                }
             }
         }
         catch(System.Exception e)

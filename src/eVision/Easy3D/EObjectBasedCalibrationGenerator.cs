@@ -215,9 +215,9 @@ namespace eVision.Easy3D
                 switch (event_)
                 {
                     // Native destruction of an object that still has a wrapper is treated as an
-                    // error for every policy, because the wrapper could then point at freed
-                    // memory. Managed wrappers destroy the native object themselves, only after
-                    // detaching.
+                    // error for every policy but Unmanaged, because the wrapper could then point
+                    // at freed memory; an Unmanaged wrapper is unbound instead. Managed wrappers
+                    // destroy the native object themselves, only after detaching.
                     case LifeCycleEvent.Destruction:
                         switch (selfWrapper._memoryPolicy)
                         {
@@ -244,7 +244,9 @@ namespace eVision.Easy3D
 
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EObjectBasedCalibrationGenerator, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EObjectBasedCalibrationGenerator");
+                                selfWrapper._memoryPolicy = MemoryPolicy.Unbound;
+                                selfWrapper._internalValue = IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -344,6 +346,10 @@ namespace eVision.Easy3D
                     // When native construction fails no native object exists, so finalization is
                     // suppressed. Otherwise the finalizer would run on an Unbound wrapper that is
                     // only half built.
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     // throw e resets the stack trace to this frame.
                     throw e;
@@ -392,6 +398,10 @@ namespace eVision.Easy3D
                 }
                 catch (Exception e)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw e;
                 }
@@ -487,6 +497,14 @@ namespace eVision.Easy3D
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception e)

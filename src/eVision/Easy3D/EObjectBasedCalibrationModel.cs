@@ -157,9 +157,10 @@ namespace eVision.Easy3D
 				switch (event_)
 				{
 					case CsWrapper.LifeCycleEvent.Destruction:
-						// Destruction must not arrive while a wrapper is bound. Every policy fails
-						// a check here, except Owned on runtimes with major version 4 or lower,
-						// where it is only logged as an error.
+						// Destruction must not arrive while a wrapper is bound, except an Unmanaged
+						// one, which is then unbound. Every other policy fails a check here, except
+						// Owned on runtimes with major version 4 or lower, where it is only logged
+						// as an error.
 						switch (thisObject._memoryPolicy)
 						{
 							case CsWrapper.MemoryPolicy.Unbound:
@@ -179,7 +180,9 @@ namespace eVision.Easy3D
 								}
 								break;
 							case CsWrapper.MemoryPolicy.Unmanaged:
-								CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EObjectBasedCalibrationModel, references to object may still exist");
+								CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EObjectBasedCalibrationModel");
+								thisObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+								thisObject._internalValue = System.IntPtr.Zero;
 								break;
 							default:
 								CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -270,6 +273,10 @@ namespace eVision.Easy3D
 				{
 					// If the native constructor failed, finalization is suppressed, so the
 					// finalizer never runs for a wrapper that received no native object.
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 					System.GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -311,6 +318,10 @@ namespace eVision.Easy3D
 				}
 				catch (System.Exception ex)
 				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 					System.GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -326,7 +337,7 @@ namespace eVision.Easy3D
 		}
 
 		/// <summary>
-		/// A wrapper left Unbound holds no native object and has nothing to release.
+		/// A wrapper left Unbound holds no native object and releases only its GC handle.
 		/// </summary>
 		~EObjectBasedCalibrationModel()
 		{
@@ -391,6 +402,13 @@ namespace eVision.Easy3D
 					default:
 						CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+				}
+				lock (objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 				}
 			}
 			catch (System.Exception exception)

@@ -186,9 +186,10 @@ namespace eVision.Easy3D
                 switch (event_)
                 {
                     case LifeCycleEvent.Destruction:
-                        // Every policy rejects Destruction. The wrapper expects to unlink itself
-                        // in its finalizer before the native object goes away, so a Destruction
-                        // event here means a managed reference may still point at freed memory.
+                        // Every policy but Unmanaged rejects Destruction; an Unmanaged wrapper is
+                        // unbound instead. The wrapper expects to unlink itself in its finalizer
+                        // before the native object goes away, so a Destruction event here means a
+                        // managed reference may still point at freed memory.
                         switch (wrapped._memoryPolicy)
                         {
                             case MemoryPolicy.Unbound:
@@ -213,7 +214,9 @@ namespace eVision.Easy3D
                                 }
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EPlaneCropper, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EPlaneCropper");
+                                wrapped._memoryPolicy = MemoryPolicy.Unbound;
+                                wrapped._internalValue = IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -294,9 +297,14 @@ namespace eVision.Easy3D
                 }
                 catch (Exception ex)
                 {
-                    // When native construction fails, the wrapper is still Unbound, so its
-                    // finalizer would have nothing to release. Suppressing it skips that pointless
-                    // run. Using throw ex resets the stack trace to this line.
+                    // When native construction fails, the wrapper is still Unbound, so once its
+                    // handle is freed here its finalizer would have nothing to release.
+                    // Suppressing it skips that pointless run. Using throw ex resets the stack
+                    // trace to this line.
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -331,6 +339,10 @@ namespace eVision.Easy3D
                 }
                 catch (Exception ex)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -364,6 +376,10 @@ namespace eVision.Easy3D
                 }
                 catch (Exception ex)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -437,6 +453,13 @@ namespace eVision.Easy3D
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception Ex)

@@ -217,7 +217,8 @@ namespace eVision.Easy3D
                 switch (event_)
                 {
                 // Destruction is never expected while a wrapper is still bound, because the native
-                // object still has a managed reference to it.
+                // object still has a managed reference to it; only an Unmanaged wrapper accepts it
+                // and is unbound.
                 case CsWrapper.LifeCycleEvent.Destruction:
                     {
                         switch (target._memoryPolicy)
@@ -250,7 +251,9 @@ namespace eVision.Easy3D
                             }
                         case MemoryPolicy.Unmanaged:
                             {
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EPlaneFinder, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EPlaneFinder");
+                                target._memoryPolicy = MemoryPolicy.Unbound;
+                                target._internalValue = System.IntPtr.Zero;
                                 break;
                             }
                         default:

@@ -206,7 +206,9 @@ namespace eVision.Easy3D
                                 }
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EPointCloud, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EPointCloud");
+                                thisObject._memoryPolicy = MemoryPolicy.Unbound;
+                                thisObject._internalValue = IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -287,6 +289,9 @@ namespace eVision.Easy3D
                     EException.CheckThrowFromIntPtr(returnValue);
                 }
                 catch (Exception exception) {
+                    if (this._gcHandle.IsAllocated) {
+                        this._gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw exception;
                 }
@@ -329,6 +334,9 @@ namespace eVision.Easy3D
                     EException.CheckThrowFromIntPtr(returnValue);
                 }
                 catch (Exception exception) {
+                    if (this._gcHandle.IsAllocated) {
+                        this._gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw exception;
                 }
@@ -406,6 +414,11 @@ namespace eVision.Easy3D
                         default:
                             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                             break;
+                    }
+                    lock (objectAssignerLock) {
+                        if (this._gcHandle.IsAllocated) {
+                            this._gcHandle.Free();
+                        }
                     }
                 }
                 catch (Exception exception) {

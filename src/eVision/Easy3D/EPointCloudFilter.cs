@@ -718,7 +718,8 @@ namespace eVision.Easy3D
         switch (event_)
         {
           // Native destruction while a wrapper is still bound means managed references may outlive
-          // the native object, so every policy treats it as an invalid state.
+          // the native object, so every policy but Unmanaged treats it as an invalid state; an
+          // Unmanaged wrapper is unbound instead.
           case CsWrapper.LifeCycleEvent.Destruction:
             switch ((wrappedObject_0)._memoryPolicy)
             {
@@ -739,7 +740,9 @@ namespace eVision.Easy3D
                 CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Easy3D.EPointCloudFilter, references to object may still exist");
                 break;
               case CsWrapper.MemoryPolicy.Unmanaged:
-                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EPointCloudFilter, references to object may still exist");
+                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EPointCloudFilter");
+                (wrappedObject_0)._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                (wrappedObject_0)._internalValue = System.IntPtr.Zero;
                 break;
               default:
                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");

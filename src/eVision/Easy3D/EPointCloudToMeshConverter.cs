@@ -152,7 +152,7 @@ namespace eVision.Easy3D
         var retValue = new EPointCloudToMeshConverter(CsWrapper.InternalConstructor.Dummy);
         // The wrapper's handle is registered before the policy and pointer are set. If this call
         // throws, the new wrapper stays Unbound, and its finalizer only checks state and frees
-        // nothing.
+        // nothing but the handle.
         EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Easy3D_EPointCloudToMeshConverter_SetExternalObject(cApiObject, GCHandle.ToIntPtr(retValue._gcHandle), savedLifeCycleCallback));
         retValue._memoryPolicy = MemoryPolicy.Managed;
         retValue.WrappedObjectParent = null;
@@ -247,6 +247,7 @@ namespace eVision.Easy3D
         {
           // The wrapper detaches itself before destruction in every path shown, so a Destruction
           // event arriving while any wrapper is still bound means live references may now dangle.
+          // The exception is an Unmanaged wrapper, which is unbound instead of failing the check.
           case LifeCycleEvent.Destruction:
             switch (typedObject._memoryPolicy)
             {
@@ -270,7 +271,9 @@ namespace eVision.Easy3D
                 }
                 break;
               case MemoryPolicy.Unmanaged:
-                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EPointCloudToMeshConverter, references to object may still exist");
+                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EPointCloudToMeshConverter");
+                typedObject._memoryPolicy = MemoryPolicy.Unbound;
+                typedObject._internalValue = IntPtr.Zero;
                 break;
               default:
                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");

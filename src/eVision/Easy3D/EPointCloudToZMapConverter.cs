@@ -216,7 +216,8 @@ namespace eVision.Easy3D
                 switch (event_)
                 {
                     // The native object should never be destroyed while a wrapper still points at
-                    // it, so Destruction under any policy is treated as an error.
+                    // it, so Destruction under any policy but Unmanaged is treated as an error. An
+                    // Unmanaged wrapper is unbound instead.
                     case CsWrapper.LifeCycleEvent.Destruction:
                         switch (asWrappedObject._memoryPolicy)
                         {
@@ -237,7 +238,9 @@ namespace eVision.Easy3D
                                 CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Easy3D.EPointCloudToZMapConverter, references to object may still exist");
                                 break;
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EPointCloudToZMapConverter, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EPointCloudToZMapConverter");
+                                asWrappedObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                asWrappedObject._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -338,6 +341,10 @@ namespace eVision.Easy3D
                 {
                     // The finalizer is suppressed when native construction fails, because there is
                     // no native object to detach or destroy.
+                    if (this._gcHandle.IsAllocated)
+                    {
+                        this._gcHandle.Free();
+                    }
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -386,6 +393,10 @@ namespace eVision.Easy3D
                 }
                 catch (System.Exception ex)
                 {
+                    if (this._gcHandle.IsAllocated)
+                    {
+                        this._gcHandle.Free();
+                    }
                     System.GC.SuppressFinalize(this);
                     throw ex;
                 }
@@ -461,6 +472,13 @@ namespace eVision.Easy3D
                         default:
                             CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                             break;
+                    }
+                    lock (objectAssignerLock)
+                    {
+                        if (this._gcHandle.IsAllocated)
+                        {
+                            this._gcHandle.Free();
+                        }
                     }
                 }
                 catch (System.Exception exception)

@@ -33,8 +33,13 @@ public class EPrincipalAxisExtractor : WrappedClass
         }
         catch (System.Exception e)
         {
-          // The native constructor failed, so there is nothing for the finalizer to release;
-          // suppressing it keeps the Unbound checks from running on a half-built object.
+          // The native constructor failed and the handle is freed here, so there is nothing for
+          // the finalizer to release; suppressing it keeps the Unbound checks from running on a
+          // half-built object.
+          if (_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
           System.GC.SuppressFinalize(this);
           throw e;
         }
@@ -84,6 +89,10 @@ public class EPrincipalAxisExtractor : WrappedClass
         {
           // Same as in the default constructor: when the native copy fails, nothing was allocated,
           // so the finalizer is suppressed.
+          if (_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
           System.GC.SuppressFinalize(this);
           throw e;
         }
@@ -166,6 +175,13 @@ public class EPrincipalAxisExtractor : WrappedClass
           {
             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
+          }
+        }
+        lock (objectAssignerLock)
+        {
+          if (_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
           }
         }
       }
@@ -422,7 +438,8 @@ public class EPrincipalAxisExtractor : WrappedClass
         switch (event_)
         {
           // Destruction should never reach a live wrapper, because every finalizer path detaches
-          // the external object first, so every policy treats it as an error.
+          // the external object first, so every policy but Unmanaged treats it as an error; an
+          // Unmanaged wrapper is unbound instead.
           case LifeCycleEvent.Destruction:
             switch (_wrapped._memoryPolicy)
             {
@@ -450,7 +467,9 @@ public class EPrincipalAxisExtractor : WrappedClass
               }
               case MemoryPolicy.Unmanaged:
               {
-                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EPrincipalAxisExtractor, references to object may still exist");
+                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EPrincipalAxisExtractor");
+                _wrapped._memoryPolicy = MemoryPolicy.Unbound;
+                _wrapped._internalValue = System.IntPtr.Zero;
                 break;
               }
               default:

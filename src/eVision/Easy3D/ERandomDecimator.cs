@@ -80,7 +80,7 @@ CheckHelpers.Check(retainedExternalC == IntPtr.Zero, "Unexpected object to manag
 var ret = new ERandomDecimator(InternalConstructor.Dummy, true);
 
 // Attaching the handle and callback before setting the policy fields; if this throws, the new
-// wrapper stays Unbound and its finalizer releases nothing.
+// wrapper stays Unbound and its finalizer releases nothing but the handle.
 EException.CheckThrowFromIntPtr(ExternC.eVision_Easy3D_ERandomDecimator_SetExternalObject(cApiObject, GCHandle.ToIntPtr(ret._gcHandle), savedLifeCycleCallback));
 ret._memoryPolicy = MemoryPolicy.Managed;
 ret.WrappedObjectParent = null;
@@ -176,7 +176,8 @@ var self2 = (ERandomDecimator) owner;
 switch (event_)
 {
 // A Destruction event while a wrapper is still attached means native code is deleting an object
-// the wrapper still points at, so every policy treats it as an error.
+// the wrapper still points at, so every policy but Unmanaged treats it as an error; an Unmanaged
+// wrapper is unbound instead.
 case LifeCycleEvent.Destruction:
 switch (self2._memoryPolicy)
 {
@@ -200,7 +201,9 @@ CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in ow
 }
 break;
 case MemoryPolicy.Unmanaged:
-CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.ERandomDecimator, references to object may still exist");
+WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.ERandomDecimator");
+self2._memoryPolicy = MemoryPolicy.Unbound;
+self2._internalValue = IntPtr.Zero;
 break;
 default:
 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -289,6 +292,10 @@ catch(Exception e)
 {
 // On a native construction error the finalizer is suppressed, because the wrapper never got a
 // native object to release.
+if (_gcHandle.IsAllocated)
+{
+_gcHandle.Free();
+}
 GC.SuppressFinalize(this);
 // Rethrowing with "throw e" resets the exception's stack trace to this point.
 throw e;
@@ -319,6 +326,10 @@ EException.CheckThrowFromIntPtr(cApiErr);
 }
 catch(Exception e)
 {
+if (_gcHandle.IsAllocated)
+{
+_gcHandle.Free();
+}
 GC.SuppressFinalize(this);
 throw e;
 }
@@ -353,6 +364,10 @@ EException.CheckThrowFromIntPtr(cApiErr);
 }
 catch(Exception e)
 {
+if (_gcHandle.IsAllocated)
+{
+_gcHandle.Free();
+}
 GC.SuppressFinalize(this);
 throw e;
 }
@@ -423,6 +438,13 @@ break;
 default:
 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 break;
+}
+lock (objectAssignerLock)
+{
+if (_gcHandle.IsAllocated)
+{
+_gcHandle.Free();
+}
 }
 }
 catch (System.Exception e)

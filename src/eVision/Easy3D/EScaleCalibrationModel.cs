@@ -177,7 +177,9 @@ public class EScaleCalibrationModel : ECalibrationModel, CsWrapper.WrappedClass
 							CsWrapper.CheckHelpers.Check( false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Easy3D.EScaleCalibrationModel, references to object may still exist" );
 							break;
 						case CsWrapper.MemoryPolicy.Unmanaged:
-							CsWrapper.CheckHelpers.Check( false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EScaleCalibrationModel, references to object may still exist" );
+							CsWrapper.WrapperLogger.Debug( "Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EScaleCalibrationModel" );
+							parentExternalTargetObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+							parentExternalTargetObject._internalValue = System.IntPtr.Zero;
 							break;
 						default:
 							CsWrapper.CheckHelpers.Check( false, "Invalid state, unknown memory policy" );
@@ -270,6 +272,10 @@ public class EScaleCalibrationModel : ECalibrationModel, CsWrapper.WrappedClass
 			{
 				// Construction failed, so no native object is bound. The finalizer is suppressed
 				// so it does not run for this half-built wrapper.
+				if ( _gcHandle.IsAllocated )
+				{
+					_gcHandle.Free();
+				}
 				System.GC.SuppressFinalize( this );
 				throw generatedExceptionName;
 			}
@@ -305,6 +311,10 @@ public class EScaleCalibrationModel : ECalibrationModel, CsWrapper.WrappedClass
 			}
 			catch ( System.Exception generatedExceptionName )
 			{
+				if ( _gcHandle.IsAllocated )
+				{
+					_gcHandle.Free();
+				}
 				System.GC.SuppressFinalize( this );
 				throw generatedExceptionName;
 			}
@@ -349,6 +359,10 @@ public class EScaleCalibrationModel : ECalibrationModel, CsWrapper.WrappedClass
 			}
 			catch ( System.Exception generatedExceptionName )
 			{
+				if ( _gcHandle.IsAllocated )
+				{
+					_gcHandle.Free();
+				}
 				System.GC.SuppressFinalize( this );
 				throw generatedExceptionName;
 			}
@@ -428,6 +442,13 @@ public class EScaleCalibrationModel : ECalibrationModel, CsWrapper.WrappedClass
 				default:
 					CsWrapper.CheckHelpers.Check( false, "Invalid state, unknown memory policy" );
 					break;
+			}
+			lock ( objectAssignerLock )
+			{
+				if ( _gcHandle.IsAllocated )
+				{
+					_gcHandle.Free();
+				}
 			}
 		}
 		catch ( System.Exception exception )

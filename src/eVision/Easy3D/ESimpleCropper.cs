@@ -295,7 +295,8 @@ namespace eVision.Easy3D
                 switch(event_)
                 {
                     // Native destruction of an object that still has a bound wrapper is treated as
-                    // an error for every policy, since the wrapper could still be used afterwards.
+                    // an error for every policy but Unmanaged, since the wrapper could still be
+                    // used afterwards. An Unmanaged wrapper is unbound instead.
                     case CsWrapper.LifeCycleEvent.Destruction:
 
                     switch (self_cast._memoryPolicy) {
@@ -318,7 +319,9 @@ namespace eVision.Easy3D
                         CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Easy3D.ESimpleCropper, references to object may still exist");
                         break;
                         case CsWrapper.MemoryPolicy.Unmanaged:
-                        CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.ESimpleCropper, references to object may still exist");
+                        CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.ESimpleCropper");
+                        self_cast._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                        self_cast._internalValue = IntPtr.Zero;
                         break;
                         default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -186,9 +186,10 @@ namespace eVision.Easy3D
         ESphereFitter resActualType = (ESphereFitter)resObj;
         switch(event_)
         {
-        // Native destruction is unexpected for every policy because the wrapper may still be
-        // referenced; for Owned objects on runtime major version 4 or lower this is only logged
-        // and reported as success instead of failing the check.
+        // Native destruction is unexpected for every policy but Unmanaged because the wrapper may
+        // still be referenced; an Unmanaged wrapper is unbound instead. For Owned objects on
+        // runtime major version 4 or lower this is only logged and reported as success instead of
+        // failing the check.
         case CsWrapper.LifeCycleEvent.Destruction:
           switch(resActualType._memoryPolicy)
           {
@@ -210,7 +211,9 @@ namespace eVision.Easy3D
             }
             break;
           case CsWrapper.MemoryPolicy.Unmanaged:
-            CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.ESphereFitter, references to object may still exist");
+            WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.ESphereFitter");
+            resActualType._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+            resActualType._internalValue = IntPtr.Zero;
             break;
           default:
             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -331,6 +334,10 @@ try
         }
         catch (Exception ex)
         {
+            if (_gcHandle.IsAllocated)
+            {
+                _gcHandle.Free();
+            }
             GC.SuppressFinalize(this);
             throw ex;
         }
@@ -391,6 +398,10 @@ try
         }
         catch (Exception ex)
         {
+            if (_gcHandle.IsAllocated)
+            {
+                _gcHandle.Free();
+            }
             GC.SuppressFinalize(this);
             throw ex;
         }
@@ -479,6 +490,13 @@ try
         default:
           CheckHelpers.Check(false, "Invalid state, unknown memory policy");
           break;
+        }
+        lock(objectAssignerLock)
+        {
+          if(_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
         }
       }
       catch (Exception ex)

@@ -212,7 +212,8 @@ public class ESphericalCropper : WrappedClass
                 case LifeCycleEvent.Destruction:
                     switch (me._memoryPolicy)
                     {
-                        // Destruction while any wrapper is still linked is treated as an error. A
+                        // Destruction while any wrapper but an Unmanaged one is still linked is
+                        // treated as an error; an Unmanaged wrapper is unbound instead. A
                         // finalizer unlinks before destroying, so this event means native code
                         // dropped the object while managed references remained.
                         case MemoryPolicy.Unbound:
@@ -236,8 +237,9 @@ public class ESphericalCropper : WrappedClass
                             }
                             break;
                         case MemoryPolicy.Unmanaged:
-                            CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type " + "eVision.Easy3D.ESphericalCropper" + ", references to object may still exist");
-                            // Ignore... only happens when references still exist to the object
+                            WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type " + "eVision.Easy3D.ESphericalCropper");
+                            me._memoryPolicy = MemoryPolicy.Unbound;
+                            me._internalValue = IntPtr.Zero;
                             break;
                         default:
                             CheckHelpers.Check(false, "Invalid state, unknown memory policy");

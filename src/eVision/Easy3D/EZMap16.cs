@@ -165,8 +165,9 @@ namespace eVision.Easy3D
                 EZMap16 object_ = (EZMap16)gCHandle_target;
                 switch (event_)
                 {
-                    // Native destruction is reported for every policy, because a still-bound
-                    // wrapper means managed references may outlive the native object.
+                    // Native destruction is reported for every policy but Unmanaged, because a
+                    // still-bound wrapper means managed references may outlive the native object.
+                    // An Unmanaged wrapper is unbound instead.
                     case LifeCycleEvent.Destruction:
                         switch (object_._memoryPolicy)
                         {
@@ -192,7 +193,9 @@ namespace eVision.Easy3D
                                 }
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EZMap16, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EZMap16");
+                                object_._memoryPolicy = MemoryPolicy.Unbound;
+                                object_._internalValue = IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -332,6 +335,13 @@ namespace eVision.Easy3D
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception exception)
@@ -519,9 +529,9 @@ namespace eVision.Easy3D
         }
 
         /// <summary>
-        /// The native object is created first. If creation fails, finalization is suppressed,
-        /// because the wrapper is still Unbound and has nothing to release. Only after that is the
-        /// handle linked and the wrapper made Managed.
+        /// The native object is created first. If creation fails, the handle is freed and
+        /// finalization is suppressed, because the wrapper is still Unbound and has nothing
+        /// else to release. Only after that is the handle linked and the wrapper made Managed.
         /// </summary>
         public EZMap16()
         : this(InternalConstructor.Dummy)
@@ -538,6 +548,10 @@ namespace eVision.Easy3D
                 }
                 catch (Exception __ex)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     // This rethrow resets the exception's stack trace.
                     throw __ex;
@@ -572,6 +586,10 @@ namespace eVision.Easy3D
                 }
                 catch (Exception __ex)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw __ex;
                 }
@@ -616,6 +634,10 @@ namespace eVision.Easy3D
                 }
                 catch (Exception __ex)
                 {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     GC.SuppressFinalize(this);
                     throw __ex;
                 }

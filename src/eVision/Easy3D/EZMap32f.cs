@@ -139,8 +139,9 @@ object gcHandleTarget = selfGCHandleTarget.Target;
             switch(event_)
             {
                 // The native side should never destroy an object while a wrapper is still bound to
-                // it, since managed references may still exist; every policy therefore treats
-                // Destruction as an invalid state.
+                // it, since managed references may still exist; every policy but Unmanaged
+                // therefore treats Destruction as an invalid state, and an Unmanaged wrapper is
+                // unbound.
                 case LifeCycleEvent.Destruction:
                     switch(cachedManagedObj._memoryPolicy)
                     {
@@ -168,7 +169,9 @@ object gcHandleTarget = selfGCHandleTarget.Target;
                             CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Easy3D.EZMap32f, references to object may still exist");
                             break;
                         case MemoryPolicy.Unmanaged:
-                            CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EZMap32f, references to object may still exist");
+                            WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EZMap32f");
+                            cachedManagedObj._memoryPolicy = MemoryPolicy.Unbound;
+                            cachedManagedObj._internalValue = IntPtr.Zero;
                             break;
                         default:
                             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -252,7 +255,7 @@ try {
 // If the native constructor fails, finalization is suppressed so the finalizer does not run on a
 // wrapper that never bound a native object.
 EException.CheckThrowFromIntPtr(dataRetCTor0);
-} catch(Exception ex) { GC.SuppressFinalize(this); throw ex; }
+} catch(Exception ex) { if (_gcHandle.IsAllocated) _gcHandle.Free(); GC.SuppressFinalize(this); throw ex; }
 // A success code with a zero pointer is still treated as a failed construction.
 CheckHelpers.Check(cApiObject != IntPtr.Zero, "Invalid class initialization");
 // The native object gets a link back to this wrapper and the life-cycle callback before the
@@ -279,7 +282,7 @@ var dataRetCTor0 = ExternC.eVision_Easy3D_EZMap32f_CTor_EZMap32f__NewInteger32_N
 WrapperLogger.Debug("End of call to eVision_Easy3D_EZMap32f_CTor_EZMap32f__NewInteger32_NewInteger32");
 try {
 EException.CheckThrowFromIntPtr(dataRetCTor0);
-} catch(Exception ex) { GC.SuppressFinalize(this); throw ex; }
+} catch(Exception ex) { if (_gcHandle.IsAllocated) _gcHandle.Free(); GC.SuppressFinalize(this); throw ex; }
 CheckHelpers.Check(cApiObject != IntPtr.Zero, "Invalid class initialization");
 var dataRetSetExternalObject0 = ExternC.eVision_Easy3D_EZMap32f_SetExternalObject.Invoke
 (cApiObject, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback);
@@ -307,7 +310,7 @@ var dataRetCTor0 = ExternC.eVision_Easy3D_EZMap32f_CTor_EZMap32f__eVision_Easy3D
 WrapperLogger.Debug("End of call to eVision_Easy3D_EZMap32f_CTor_EZMap32f__eVision_Easy3D_EZMap32fConstRef");
 try {
 EException.CheckThrowFromIntPtr(dataRetCTor0);
-} catch(Exception ex) { GC.SuppressFinalize(this); throw ex; }
+} catch(Exception ex) { if (_gcHandle.IsAllocated) _gcHandle.Free(); GC.SuppressFinalize(this); throw ex; }
 CheckHelpers.Check(cApiObject != IntPtr.Zero, "Invalid class initialization");
 var dataRetSetExternalObject0 = ExternC.eVision_Easy3D_EZMap32f_SetExternalObject.Invoke
 (cApiObject, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback);
@@ -382,6 +385,13 @@ EException.CheckThrowFromIntPtr(dataRetSetExternalObject2);
                 default:
                     CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
+            }
+            lock (objectAssignerLock)
+            {
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
+                }
             }
         }
         catch(Exception ex)

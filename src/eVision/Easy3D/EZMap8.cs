@@ -155,7 +155,8 @@ namespace eVision.Easy3D
 				switch (event_)
 				{
 					// Native code is not expected to destroy an object a wrapper still points at,
-					// so every policy treats Destruction as an invalid state.
+					// so every policy but Unmanaged treats Destruction as an invalid state; an
+					// Unmanaged wrapper is unbound instead.
 					case CsWrapper.LifeCycleEvent.Destruction:
 						switch (self_._memoryPolicy)
 						{
@@ -178,7 +179,9 @@ namespace eVision.Easy3D
 								CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Easy3D.EZMap8, references to object may still exist");
 								break;
 							case CsWrapper.MemoryPolicy.Unmanaged:
-								CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EZMap8, references to object may still exist");
+								CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EZMap8");
+								self_._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+								self_._internalValue = IntPtr.Zero;
 								break;
 							default:
 								CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -265,8 +268,10 @@ namespace eVision.Easy3D
 				}
 				catch (Exception ex)
 				{
-					// Construction failed before any native object was attached, so the finalizer
-					// has nothing to release and is suppressed.
+					// Construction failed before any native object was attached, so once the
+					// handle is freed the finalizer has nothing to release and is suppressed.
+					if (_gcHandle.IsAllocated)
+						_gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -300,6 +305,8 @@ namespace eVision.Easy3D
 				}
 				catch (Exception ex)
 				{
+					if (_gcHandle.IsAllocated)
+						_gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -336,6 +343,8 @@ namespace eVision.Easy3D
 				}
 				catch (Exception ex)
 				{
+					if (_gcHandle.IsAllocated)
+						_gcHandle.Free();
 					GC.SuppressFinalize(this);
 					throw ex;
 				}
@@ -414,6 +423,11 @@ namespace eVision.Easy3D
 					default:
 						CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+				}
+				lock (objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+						_gcHandle.Free();
 				}
 			}
 			catch (Exception ex)

@@ -237,9 +237,9 @@ public class EZMapLeveler: WrappedClass
       CsWrapper.CheckHelpers.Check(retrievedTarget!=null,"Invalid state, GCHandle can't return a target at null in life cycle callback");
       CsWrapper.CheckHelpers.Check(retrievedTarget is EZMapLeveler, "Invalid state in life cycle callback, object must be of type eVision.Easy3D.EZMapLeveler");
       EZMapLeveler wrappedObject = (EZMapLeveler)retrievedTarget;
-      // Destruction reported from native code is treated as an error for every policy. A bound
-      // wrapper may still be referenced from managed code and would be left pointing at freed
-      // memory.
+      // Destruction reported from native code is treated as an error for every policy but
+      // Unmanaged, which is unbound instead. A bound wrapper may still be referenced from managed
+      // code and would be left pointing at freed memory.
       switch (event_)
       {
         case LifeCycleEvent.Destruction:
@@ -263,7 +263,9 @@ public class EZMapLeveler: WrappedClass
               CsWrapper.CheckHelpers.Check(false,"Unexpected life cycle event of type Destruction in owned object of type eVision.Easy3D.EZMapLeveler, references to object may still exist");
               break;
             case MemoryPolicy.Unmanaged:
-              CsWrapper.CheckHelpers.Check(false,"Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EZMapLeveler, references to object may still exist");
+              WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EZMapLeveler");
+              wrappedObject._memoryPolicy = MemoryPolicy.Unbound;
+              wrappedObject._internalValue = IntPtr.Zero;
               break;
             default:
               CsWrapper.CheckHelpers.Check(false,"Invalid state, unknown memory policy");

@@ -222,7 +222,7 @@ namespace eVision.Easy3D
 				switch (event_)
 				{
 					// Native destruction of an object that still has a live wrapper is treated as
-					// a state error for every policy.
+					// a state error for every policy but Unmanaged, which is unbound instead.
 					case CsWrapper.LifeCycleEvent.Destruction:
 						switch (existingObject._memoryPolicy)
 						{
@@ -244,7 +244,9 @@ namespace eVision.Easy3D
 								CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Easy3D.EZMapToPointCloudConverter, references to object may still exist");
 								break;
 							case CsWrapper.MemoryPolicy.Unmanaged:
-								CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EZMapToPointCloudConverter, references to object may still exist");
+								CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EZMapToPointCloudConverter");
+								existingObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+								existingObject._internalValue = IntPtr.Zero;
 								break;
 							default:
 								CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -32,6 +32,10 @@ namespace eVision.Easy3D
 				// If the native constructor fails, the finalizer is suppressed so it never runs on
 				// a wrapper that has no native object; the exception then propagates to the
 				// caller.
+				if (_gcHandle.IsAllocated)
+				{
+					_gcHandle.Free();
+				}
 				GC.SuppressFinalize(this);
 				throw e;
 			}
@@ -136,6 +140,13 @@ namespace eVision.Easy3D
 				default:
 					CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
+			}
+			lock (objectAssignerLock)
+			{
+				if (_gcHandle.IsAllocated)
+				{
+					_gcHandle.Free();
+				}
 			}
 		}
 		catch (Exception e)

@@ -212,7 +212,9 @@ namespace eVision.Easy3D {
                                 }
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type " + typeof(EDepthMapToMeshConverter).FullName + ", references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type " + typeof(EDepthMapToMeshConverter).FullName);
+                                returnObject._memoryPolicy = MemoryPolicy.Unbound;
+                                returnObject._internalValue = IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -290,6 +292,9 @@ namespace eVision.Easy3D {
                 // If native construction fails there is no native object to release, so the
                 // finalizer is suppressed; the wrapper would otherwise run it in the Unbound
                 // state.
+                if (_gcHandle.IsAllocated) {
+                    _gcHandle.Free();
+                }
                 System.GC.SuppressFinalize(this);
                 
                 throw e;
@@ -331,6 +336,9 @@ namespace eVision.Easy3D {
             try {
             EException.CheckThrowFromIntPtr(execResult);
             } catch (Exception e) {
+                if (_gcHandle.IsAllocated) {
+                    _gcHandle.Free();
+                }
                 System.GC.SuppressFinalize(this);
                 
                 throw e;
@@ -418,6 +426,11 @@ namespace eVision.Easy3D {
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock) {
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                 }
             } catch (Exception e) {
                 WrapperLogger.Error("Unexpected exception in " + typeof(EDepthMapToMeshConverter).FullName + " finalizer:\n" + e.ToString());

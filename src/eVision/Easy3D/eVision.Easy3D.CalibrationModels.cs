@@ -166,9 +166,9 @@ namespace eVision.Easy3D
         CheckHelpers.Check(target is EExplicitGeometricCalibrationModel, "Invalid state in life cycle callback, object must be of type eVision.Easy3D.EExplicitGeometricCalibrationModel"); EExplicitGeometricCalibrationModel cast_target = (EExplicitGeometricCalibrationModel)target;
         switch (event_)
         {
-          // Destruction is unexpected for every memory policy, since wrappers detach from the
-          // native object before it is destroyed; any such event means managed references may
-          // still point at freed native memory.
+          // Destruction is unexpected for every memory policy but Unmanaged, since wrappers detach
+          // from the native object before it is destroyed; any such event means managed references
+          // may still point at freed native memory. An Unmanaged wrapper is unbound instead.
           case LifeCycleEvent.Destruction:
             switch (cast_target._memoryPolicy)
             {
@@ -190,7 +190,9 @@ namespace eVision.Easy3D
                 CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Easy3D.EExplicitGeometricCalibrationModel, references to object may still exist");
                 break;
               case MemoryPolicy.Unmanaged:
-                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EExplicitGeometricCalibrationModel, references to object may still exist");
+                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EExplicitGeometricCalibrationModel");
+                cast_target._memoryPolicy = MemoryPolicy.Unbound;
+                cast_target._internalValue = System.IntPtr.Zero;
                 break;
               default:
                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -283,6 +285,10 @@ namespace eVision.Easy3D
         {
           // If native construction fails, finalization is suppressed so the finalizer never runs
           // on a wrapper that has no native object.
+          if (_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
           System.GC.SuppressFinalize(this);
           throw e;
         }
@@ -394,6 +400,10 @@ namespace eVision.Easy3D
         }
         catch(System.Exception e)
         {
+          if (_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
           System.GC.SuppressFinalize(this);
           throw e;
         }
@@ -447,6 +457,10 @@ namespace eVision.Easy3D
         }
         catch(System.Exception e)
         {
+          if (_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
           System.GC.SuppressFinalize(this);
           throw e;
         }
@@ -520,6 +534,13 @@ namespace eVision.Easy3D
           default:
             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
+        }
+        lock (objectAssignerLock)
+        {
+          if (_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
         }
       }
       catch(System.Exception ex)

@@ -251,7 +251,9 @@ namespace eVision.Easy3D
 							}
 							case global::CsWrapper.MemoryPolicy.Unmanaged:
 							{
-								global::CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DAnomaly, references to object may still exist");
+								global::CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DAnomaly");
+								thiz._memoryPolicy = global::CsWrapper.MemoryPolicy.Unbound;
+								thiz._internalValue = global::System.IntPtr.Zero;
 								break;
 							}
 							default:

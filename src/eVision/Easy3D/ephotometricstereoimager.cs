@@ -232,8 +232,9 @@ namespace eVision.Easy3D
                 switch (lifeCycleEvent)
                 {
                     // A native Destruction event means the native object is going away while a
-                    // wrapper still points to it. This is an error for every policy, because the
-                    // wrapper would be left with a dangling pointer.
+                    // wrapper still points to it. This is an error for every policy but Unmanaged,
+                    // because the wrapper would be left with a dangling pointer; an Unmanaged
+                    // wrapper is unbound instead.
                     case LifeCycleEvent.Destruction:
                         switch (wrapped._memoryPolicy)
                         {
@@ -256,7 +257,9 @@ namespace eVision.Easy3D
                                 CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Easy3D.EPhotometricStereoImager, references to object may still exist");
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EPhotometricStereoImager, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EPhotometricStereoImager");
+                                wrapped._memoryPolicy = MemoryPolicy.Unbound;
+                                wrapped._internalValue = IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -351,6 +354,10 @@ namespace eVision.Easy3D
             {
                 // The native constructor failed, so nothing was created. Finalization is
                 // suppressed so this partly built wrapper is never finalized.
+                if (this._gcHandle.IsAllocated)
+                {
+                    this._gcHandle.Free();
+                }
                 GC.SuppressFinalize(this);
                 throw ex;
             }
@@ -391,6 +398,10 @@ namespace eVision.Easy3D
             }
             catch (Exception ex)
             {
+                if (this._gcHandle.IsAllocated)
+                {
+                    this._gcHandle.Free();
+                }
                 GC.SuppressFinalize(this);
                 throw ex;
             }
@@ -473,6 +484,13 @@ namespace eVision.Easy3D
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception ex)
