@@ -271,10 +271,11 @@ namespace eVision.EasyDeepLearning
 
                 EClassificationDataset eObj = (EClassificationDataset)target;
 
-                // Destruction is never an expected event for a bound wrapper. Wrappers unbind
-                // themselves before the native object goes away, either in the finalizer or for
-                // managed objects before the destructor call, so a destruction notice while still
-                // bound means native code deleted an object that .NET may still reference.
+                // Destruction is never an expected event for a bound wrapper, except an Unmanaged
+                // one, which is then unbound. Wrappers unbind themselves before the native object
+                // goes away, either in the finalizer or for managed objects before the destructor
+                // call, so a destruction notice while still bound means native code deleted an
+                // object that .NET may still reference.
                 if (event_ == LifeCycleEvent.Destruction)
                 {
                     switch (eObj._memoryPolicy)
@@ -313,11 +314,9 @@ namespace eVision.EasyDeepLearning
                                 ", references to object may still exist");
                             break;
                         case MemoryPolicy.Unmanaged:
-                            CheckHelpers.Check(
-                                false,
-                                "Unexpected life cycle event of type Destruction" +
-                                " in unmanaged object of type eVision.EasyDeepLearning.EClassificationDataset" +
-                                ", references to object may still exist");
+                            WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EClassificationDataset");
+                            eObj._memoryPolicy = MemoryPolicy.Unbound;
+                            eObj._internalValue = IntPtr.Zero;
                             break;
                         default:
                             CheckHelpers.Check(
@@ -447,9 +446,11 @@ namespace eVision.EasyDeepLearning
                 }
                 catch (Exception ex)
                 {
-                    // If native construction failed there is nothing to release. The finalizer is
+                    // If native construction failed there is no native object to release. The finalizer is
                     // suppressed so it does not run on a half-built, Unbound wrapper.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                        _gcHandle.Free();
 
                     throw ex;
                 }
@@ -510,6 +511,8 @@ namespace eVision.EasyDeepLearning
                     // Same failure rule as the default constructor: nothing is bound yet, so
                     // finalization is suppressed.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                        _gcHandle.Free();
 
                     throw ex;
                 }
@@ -558,6 +561,8 @@ namespace eVision.EasyDeepLearning
                     // No native object was bound, so the finalizer is suppressed before
                     // rethrowing.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                        _gcHandle.Free();
 
                     throw ex;
                 }
@@ -591,7 +596,8 @@ namespace eVision.EasyDeepLearning
                     case MemoryPolicy.Unbound:
                         WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.EasyDeepLearning.EClassificationDataset");
                         // An Unbound wrapper must hold neither a pointer nor a parent. This is the
-                        // state after a failed constructor or an earlier finalization.
+                        // state after a failed constructor, an earlier finalization, or a
+                        // Destruction event on an Unmanaged wrapper.
                         CheckHelpers.Check(
                             _internalValue == IntPtr.Zero,
                             "Invalid state, invalid internal value in unbound object of" +
@@ -689,6 +695,13 @@ namespace eVision.EasyDeepLearning
                             false,
                             "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception ex)

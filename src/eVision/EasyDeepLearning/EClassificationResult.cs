@@ -192,9 +192,10 @@ namespace eVision.EasyDeepLearning
                 EClassificationResult returnValue = (EClassificationResult) curResult;
                 switch (event_)
                 {
-                    // Destruction is never expected while a wrapper is bound. Native code
-                    // destroying the object while a wrapper still points at it leaves references
-                    // that may still exist, so every policy treats it as an error.
+                    // Destruction is never expected while a wrapper is bound, except an Unmanaged
+                    // one, which is then unbound. Native code destroying the object while a wrapper
+                    // still points at it leaves references that may still exist, so every other
+                    // policy treats it as an error.
                     case CsWrapper.LifeCycleEvent.Destruction:
                         switch (returnValue._memoryPolicy)
                         {
@@ -227,7 +228,9 @@ namespace eVision.EasyDeepLearning
                                 }
                                 break;
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EClassificationResult, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EClassificationResult");
+                                returnValue._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                returnValue._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -333,8 +336,10 @@ namespace eVision.EasyDeepLearning
                 catch (Exception ex)
                 {
                     // The native object was not created and the wrapper is still Unbound, so there
-                    // is nothing for the finalizer to release.
+                    // is no native object for the finalizer to release.
                     GC.SuppressFinalize(this);
+                    if (this._gcHandle.IsAllocated)
+                        this._gcHandle.Free();
                     throw ex;
                 }
                 CsWrapper.CheckHelpers.Check(cAPI_that != IntPtr.Zero, "Invalid class initialization");
@@ -401,6 +406,8 @@ namespace eVision.EasyDeepLearning
                     // The native copy was not created, so the finalizer is suppressed just as it
                     // is in the default constructor.
                     GC.SuppressFinalize(this);
+                    if (this._gcHandle.IsAllocated)
+                        this._gcHandle.Free();
                     throw ex;
                 }
                 CsWrapper.CheckHelpers.Check(cAPI_that != IntPtr.Zero, "Invalid class initialization");
@@ -499,6 +506,13 @@ namespace eVision.EasyDeepLearning
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception ex)

@@ -142,9 +142,9 @@ CsWrapper.CheckHelpers.Check(target != null, "Invalid state, GCHandle can't retu
 CsWrapper.CheckHelpers.Check(target is EClassifier, "Invalid state in life cycle callback, object must be of type eVision.EasyDeepLearning.EClassifier");
 EClassifier typedTarget = (EClassifier)target;
 switch(event_) {
-// The native side is never expected to destroy an object while a wrapper is still attached; the
-// finalizer detaches the wrapper before any destruction, so reaching this branch is treated as an
-// invalid state.
+// The native side is never expected to destroy an object while a wrapper is still attached, except
+// an Unmanaged one, which is then unbound; the finalizer detaches the wrapper before any
+// destruction, so for the other policies reaching this branch is treated as an invalid state.
 case CsWrapper.LifeCycleEvent.Destruction:
 switch(typedTarget._memoryPolicy) {
 case CsWrapper.MemoryPolicy.Unbound:
@@ -164,7 +164,9 @@ return 0;
 CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EasyDeepLearning.EClassifier, references to object may still exist");
 break;
 case CsWrapper.MemoryPolicy.Unmanaged:
-CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EClassifier, references to object may still exist");
+CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EClassifier");
+typedTarget._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+typedTarget._internalValue = System.IntPtr.Zero;
 break;
 default:
 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -253,6 +255,7 @@ EException.CheckThrowFromIntPtr(apiCallReturn);
 // If native construction fails, no native object is bound to this wrapper, so its finalizer is
 // suppressed before the exception propagates.
 System.GC.SuppressFinalize(this);
+if(_gcHandle.IsAllocated) _gcHandle.Free();
 throw e;
 }
 
@@ -286,6 +289,7 @@ try {
 EException.CheckThrowFromIntPtr(apiCallReturn);
 } catch(System.Exception e) {
 System.GC.SuppressFinalize(this);
+if(_gcHandle.IsAllocated) _gcHandle.Free();
 throw e;
 }
 
@@ -356,6 +360,11 @@ break;
 default:
 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 break;
+}
+lock(objectAssignerLock) {
+if(_gcHandle.IsAllocated) {
+_gcHandle.Free();
+}
 }
 } catch(System.Exception e) {
 CsWrapper.WrapperLogger.Error("Unexpected exception in eVision.EasyDeepLearning.EClassifier finalizer:\n" + e.ToString());

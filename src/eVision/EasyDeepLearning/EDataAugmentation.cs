@@ -116,7 +116,7 @@ namespace eVision.EasyDeepLearning
                 EDataAugmentation managedObject = new EDataAugmentation(CsWrapper.InternalConstructor.Dummy, true);
                 // The link must be registered before the policy and pointer are set. If
                 // registration throws, the new wrapper is still Unbound, and its finalizer has
-                // nothing to release.
+                // no native object to release.
                 functionResult = CsWrapper.ExternC.eVision_EasyDeepLearning_EDataAugmentation_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(managedObject._gcHandle), savedLifeCycleCallback);
                 EException.CheckThrowFromIntPtr(functionResult);
                 managedObject._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
@@ -241,8 +241,9 @@ namespace eVision.EasyDeepLearning
 
                 switch (event_)
                 {
-                    // Destruction from the native side is never expected while a wrapper is bound.
-                    // Only the finalizer removes the link before destroying.
+                    // Destruction from the native side is never expected while a wrapper is bound,
+                    // except an Unmanaged one, which is then unbound. Only the finalizer removes
+                    // the link before destroying.
                     case CsWrapper.LifeCycleEvent.Destruction:
                         switch (managedObject._memoryPolicy)
                         {
@@ -265,7 +266,9 @@ namespace eVision.EasyDeepLearning
                                 break;
 
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EDataAugmentation, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EDataAugmentation");
+                                managedObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                managedObject._internalValue = System.IntPtr.Zero;
                                 break;
 
                             default:
@@ -383,6 +386,8 @@ namespace eVision.EasyDeepLearning
                 catch (System.Exception e)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                        _gcHandle.Free();
                     throw e;
                 }
                 CsWrapper.CheckHelpers.Check(newObjectInternal != System.IntPtr.Zero, "Invalid class initialization");
@@ -426,6 +431,8 @@ namespace eVision.EasyDeepLearning
                 catch (System.Exception e)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                        _gcHandle.Free();
                     throw e;
                 }
                 CsWrapper.CheckHelpers.Check(newObjectInternal != System.IntPtr.Zero, "Invalid class initialization");
@@ -519,6 +526,13 @@ namespace eVision.EasyDeepLearning
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (System.Exception e)

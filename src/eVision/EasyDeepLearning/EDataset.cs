@@ -70,7 +70,7 @@ namespace eVision.EasyDeepLearning
         }
         /// <summary>
         /// The finalizer releases according to the memory policy: Managed destroys the native
-        /// object, Owned and Unmanaged only detach, Unbound has nothing to release.
+        /// object, Owned and Unmanaged only detach, Unbound has no native object to release.
         /// </summary>
         ~EDataset() {
             if(_finalized) {
@@ -483,7 +483,7 @@ namespace eVision.EasyDeepLearning
                 var castObject = (EDataset)targetObject;
                 switch (event_) {
                 // Native destruction while a live wrapper is still attached is a lifetime error
-                // for every policy.
+                // for every policy except Unmanaged, whose wrapper is then unbound.
                 case CsWrapper.LifeCycleEvent.Destruction: {
                     switch (castObject._memoryPolicy) {
                     case CsWrapper.MemoryPolicy.Unbound: {
@@ -506,7 +506,9 @@ namespace eVision.EasyDeepLearning
                         break;
                     }
                     case CsWrapper.MemoryPolicy.Unmanaged: {
-                        CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EDataset, references to object may still exist");
+                        CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EDataset");
+                        castObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                        castObject._internalValue = System.IntPtr.Zero;
                         break;
                     }
                     default: {

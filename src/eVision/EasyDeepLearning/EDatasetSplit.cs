@@ -39,7 +39,7 @@ namespace eVision.EasyDeepLearning {
                 {
                     // Only a Managed wrapper destroys its native object itself, and its finalizer
                     // unregisters the callback first. A Destruction event is therefore never
-                    // expected, whatever the policy.
+                    // expected, except for an Unmanaged wrapper, which it unbinds.
                     case LifeCycleEvent.Destruction:
                          switch(castedTarget._memoryPolicy)
                         {
@@ -63,7 +63,9 @@ namespace eVision.EasyDeepLearning {
                                 }
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EDatasetSplit, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EDatasetSplit");
+                                castedTarget._memoryPolicy = MemoryPolicy.Unbound;
+                                castedTarget._internalValue = IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -120,7 +120,7 @@ namespace eVision.EasyDeepLearning
                 EDeepLearningBenchmark gcTarget = new EDeepLearningBenchmark(InternalConstructor.Dummy);
                 // The back-pointer is registered before the fields are filled in, so a failure
                 // here throws and leaves the new wrapper Unbound. Its finalizer then only checks
-                // the fields and does nothing else.
+                // the fields and frees the handle.
                 EException.CheckThrowFromIntPtr(ExternC.eVision_EasyDeepLearning_EDeepLearningBenchmark_SetExternalObject(cApiObject, GCHandle.ToIntPtr(gcTarget._gcHandle), savedLifeCycleCallback));
 
                 gcTarget._memoryPolicy = MemoryPolicy.Managed;
@@ -230,8 +230,9 @@ namespace eVision.EasyDeepLearning
                 switch (event_)
                 {
                     // Native code should never destroy an object while a wrapper is still
-                    // registered on it. Finalizers clear the back-pointer first, so reaching this
-                    // case means wrappers may still be in use.
+                    // registered on it, except an Unmanaged one, which is then unbound. Finalizers
+                    // clear the back-pointer first, so reaching this case for another policy means
+                    // wrappers may still be in use.
                     case LifeCycleEvent.Destruction:
                         switch (gcTarget._memoryPolicy)
                         {
@@ -256,7 +257,9 @@ namespace eVision.EasyDeepLearning
                                 }
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EDeepLearningBenchmark, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EDeepLearningBenchmark");
+                                gcTarget._memoryPolicy = MemoryPolicy.Unbound;
+                                gcTarget._internalValue = IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");

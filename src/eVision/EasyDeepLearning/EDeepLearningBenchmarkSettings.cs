@@ -44,8 +44,9 @@ namespace eVision.EasyDeepLearning
     {
       get
       {
-        // Reading the pointer of an unbound wrapper (after finalization or before binding) fails
-        // here rather than passing a stale or zero pointer to native code.
+        // Reading the pointer of an unbound wrapper (after finalization, before binding, or after
+        // native destruction of an Unmanaged object) fails here rather than passing a stale or zero
+        // pointer to native code.
         CheckHelpers.Check(_memoryPolicy != MemoryPolicy.Unbound, "Attempting to use unbound object of type " + "eVision.EasyDeepLearning.EDeepLearningBenchmarkSettings" + ".");
         return _internalValue;
       }
@@ -233,8 +234,9 @@ namespace eVision.EasyDeepLearning
         // What type of event are we being notified of
         switch(event_)
         {
-          // Native destruction is unexpected for every bound policy, since the wrapper still
-          // points at the object and references to it may remain.
+          // Native destruction is unexpected for every bound policy but Unmanaged, since the
+          // wrapper still points at the object and references to it may remain. An Unmanaged
+          // wrapper is unbound instead.
           case LifeCycleEvent.Destruction:
             {
               // Native object destruction
@@ -263,7 +265,9 @@ namespace eVision.EasyDeepLearning
                   }
                   break;
                 case MemoryPolicy.Unmanaged:
-                  CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type " + "eVision.EasyDeepLearning.EDeepLearningBenchmarkSettings" + ", references to object may still exist");
+                  WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type " + "eVision.EasyDeepLearning.EDeepLearningBenchmarkSettings");
+                  target._memoryPolicy = MemoryPolicy.Unbound;
+                  target._internalValue = IntPtr.Zero;
                   break;
                 default:
                   CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -356,6 +360,8 @@ namespace eVision.EasyDeepLearning
         // Construction failed before a native object was bound, so the finalizer is suppressed to
         // keep it from running against an unbound wrapper.
         System.GC.SuppressFinalize(this);  // If object construction fails, the dtor should't be called
+        if(_gcHandle.IsAllocated)
+          _gcHandle.Free();
         throw ex;
       }
       CheckHelpers.Check(out_ != IntPtr.Zero, "Invalid class initialization");
@@ -389,6 +395,8 @@ namespace eVision.EasyDeepLearning
       catch(System.Exception ex)
       {
         System.GC.SuppressFinalize(this);  // If object construction fails, the dtor should't be called
+        if(_gcHandle.IsAllocated)
+          _gcHandle.Free();
         throw ex;
       }
       CheckHelpers.Check(out_ != IntPtr.Zero, "Invalid class initialization");
@@ -477,6 +485,13 @@ namespace eVision.EasyDeepLearning
           default:
             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
+        }
+        lock(objectAssignerLock)
+        {
+          if(_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
         }
       }
       catch(System.Exception ex)

@@ -58,8 +58,9 @@ public class EDeepLearningDefectDetectionMetrics : WrappedClass {
   }
   internal nint InternalValue {
     get {
-      // This throws once the object is Unbound, which the finalizer sets. Every native call below
-      // therefore fails through this check instead of passing a cleared pointer.
+      // This throws once the object is Unbound, which the finalizer sets, as does a native
+      // Destruction event for an Unmanaged object. Every native call below therefore fails through
+      // this check instead of passing a cleared pointer.
       CsWrapper.CheckHelpers.Check(_memoryPolicy != CsWrapper.MemoryPolicy.Unbound, "Attempting to use unbound object of type eVision.EasyDeepLearning.EDeepLearningDefectDetectionMetrics.");
       return _internalValue;
     }
@@ -83,6 +84,9 @@ public class EDeepLearningDefectDetectionMetrics : WrappedClass {
         // No native object was attached, so finalization is suppressed to keep the finalizer from
         // running on a half-built wrapper.
         GC.SuppressFinalize(this);
+        if (_gcHandle.IsAllocated) {
+          _gcHandle.Free();
+        }
         throw e;
       }
       // A success code with a null object would leave the wrapper bound to nothing, so that case
@@ -125,6 +129,9 @@ public class EDeepLearningDefectDetectionMetrics : WrappedClass {
         EException.CheckThrowFromIntPtr(returnValue_);
       } catch (Exception e) {
         GC.SuppressFinalize(this);
+        if (_gcHandle.IsAllocated) {
+          _gcHandle.Free();
+        }
         throw e;
       }
       CsWrapper.CheckHelpers.Check(o_ != IntPtr.Zero, "Invalid class initialization");
@@ -276,7 +283,8 @@ public class EDeepLearningDefectDetectionMetrics : WrappedClass {
       eVision.EasyDeepLearning.EDeepLearningDefectDetectionMetrics wrappedResultTyped = (eVision.EasyDeepLearning.EDeepLearningDefectDetectionMetrics)wrappedResult;
       switch (event_) {
         // Native destruction of an object that still has a registered wrapper is treated as
-        // unexpected for every policy, because the wrapper may still be in use.
+        // unexpected for every policy but Unmanaged, because the wrapper may still be in use. An
+        // Unmanaged wrapper is unbound instead.
         case CsWrapper.LifeCycleEvent.Destruction:
           switch (wrappedResultTyped._memoryPolicy) {
             case CsWrapper.MemoryPolicy.Unbound:
@@ -295,7 +303,9 @@ public class EDeepLearningDefectDetectionMetrics : WrappedClass {
               CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EasyDeepLearning.EDeepLearningDefectDetectionMetrics, references to object may still exist");
               break;
             case CsWrapper.MemoryPolicy.Unmanaged:
-              CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EDeepLearningDefectDetectionMetrics, references to object may still exist");
+              CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EDeepLearningDefectDetectionMetrics");
+              wrappedResultTyped._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+              wrappedResultTyped._internalValue = System.IntPtr.Zero;
               break;
             default:
               CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -373,8 +383,8 @@ public class EDeepLearningDefectDetectionMetrics : WrappedClass {
       switch (mc_) {
         case CsWrapper.MemoryPolicy.Unbound:
           CsWrapper.WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.EasyDeepLearning.EDeepLearningDefectDetectionMetrics");
-          // An Unbound object holds no native pointer and no parent, so there is nothing to
-          // release.
+          // An Unbound object holds no native pointer and no parent, so there is no native
+          // object to release.
           CsWrapper.CheckHelpers.Check(_internalValue == IntPtr.Zero, "Invalid state, invalid internal value in unbound object of type eVision.EasyDeepLearning.EDeepLearningDefectDetectionMetrics");
           CsWrapper.CheckHelpers.Check(WrappedObjectParent == null, "Invalid state, invalid parent value in unbound object of type eVision.EasyDeepLearning.EDeepLearningDefectDetectionMetrics");
           break;
@@ -421,6 +431,11 @@ public class EDeepLearningDefectDetectionMetrics : WrappedClass {
         default:
           CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
           break;
+      }
+      lock (objectAssignerLock) {
+        if (_gcHandle.IsAllocated) {
+          _gcHandle.Free();
+        }
       }
     } catch (Exception e) {
       // Exceptions are logged and not rethrown, since an exception escaping a finalizer would end

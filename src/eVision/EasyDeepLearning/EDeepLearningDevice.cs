@@ -200,8 +200,9 @@ WrapperLogger.Debug("Allocated new object of type eVision.EasyDeepLearning.EDeep
 
 				switch(event_)
 				{
-					// Every policy treats Destruction as an error, because the native object must
-					// not be destroyed while this wrapper still points at it.
+					// Every policy but Unmanaged treats Destruction as an error, because the native
+					// object must not be destroyed while this wrapper still points at it. An
+					// Unmanaged wrapper is unbound instead.
 					case LifeCycleEvent.Destruction:
 					{
 						switch(self_._memoryPolicy)
@@ -223,7 +224,9 @@ WrapperLogger.Debug("Allocated new object of type eVision.EasyDeepLearning.EDeep
 							CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EasyDeepLearning.EDeepLearningDevice, references to object may still exist");
 								break;
 							case MemoryPolicy.Unmanaged:
-								CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EDeepLearningDevice, references to object may still exist");
+								WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EDeepLearningDevice");
+								self_._memoryPolicy = MemoryPolicy.Unbound;
+								self_._internalValue = IntPtr.Zero;
 								break;
 							default:
 								CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -312,6 +315,9 @@ WrapperLogger.Debug("Allocated new object of type eVision.EasyDeepLearning.EDeep
 				EException.CheckThrowFromIntPtr(extcReturnValc);
 			} catch(Exception ex) {
 				GC.SuppressFinalize( this );
+				if (_gcHandle.IsAllocated) {
+					_gcHandle.Free();
+				}
 				throw ex;
 			}
 			CheckHelpers.Check(returnValue != IntPtr.Zero, "Invalid class initialization");
@@ -358,6 +364,9 @@ WrapperLogger.Debug("Allocated new object of type eVision.EasyDeepLearning.EDeep
 				EException.CheckThrowFromIntPtr(extcReturnValc);
 			} catch(Exception ex) {
 				GC.SuppressFinalize( this );
+				if (_gcHandle.IsAllocated) {
+					_gcHandle.Free();
+				}
 				throw ex;
 			}
 			CheckHelpers.Check(returnValue != IntPtr.Zero, "Invalid class initialization");
@@ -386,8 +395,8 @@ WrapperLogger.Debug("Allocated new object of type eVision.EasyDeepLearning.EDeep
 						WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.EasyDeepLearning.EDeepLearningDevice");
 						CsWrapper.CheckHelpers.Check(_internalValue == IntPtr.Zero, "Invalid state, invalid internal value in unbound object of type eVision.EasyDeepLearning.EDeepLearningDevice");
 						CsWrapper.CheckHelpers.Check(WrappedObjectParent == null, "Invalid state, invalid parent value in unbound object of type eVision.EasyDeepLearning.EDeepLearningDevice");
-						// Nothing to do as all references are null
-						// this also effectively does nothing
+						// Nothing to do here as all references are null
+						// only the handle is freed, after the switch
 						break;
 					}
 					case MemoryPolicy.Managed:
@@ -440,6 +449,11 @@ WrapperLogger.Debug("Allocated new object of type eVision.EasyDeepLearning.EDeep
 					{
 						CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+					}
+				}
+				lock (objectAssignerLock) {
+					if (_gcHandle.IsAllocated) {
+						_gcHandle.Free();
 					}
 				}
 			} catch (Exception ex) {

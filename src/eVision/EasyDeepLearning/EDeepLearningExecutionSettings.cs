@@ -186,8 +186,9 @@ namespace eVision.EasyDeepLearning {
         CsWrapper.CheckHelpers.Check(obj != null, "Invalid state, GCHandle can't return a target at null in life cycle callback");
         CsWrapper.CheckHelpers.Check(obj is EDeepLearningExecutionSettings, "Invalid state in life cycle callback, object must be of type eVision.EasyDeepLearning.EDeepLearningExecutionSettings");
         EDeepLearningExecutionSettings instance = (EDeepLearningExecutionSettings)obj;
-        // Destruction is never expected while a wrapper is still registered, whatever its memory
-        // policy. Each policy therefore fails the check below, with one exception for Owned.
+        // Destruction is never expected while a wrapper is still registered, unless its memory
+        // policy is Unmanaged, which is then unbound. Each other policy therefore fails the check
+        // below, with one exception for Owned.
         if (event_ == CsWrapper.LifeCycleEvent.Destruction) {
           switch (instance._memoryPolicy) {
             case CsWrapper.MemoryPolicy.Unbound:
@@ -211,7 +212,9 @@ namespace eVision.EasyDeepLearning {
               CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in managed object of type eVision.EasyDeepLearning.EDeepLearningExecutionSettings, references to object may still exist");
               break;
           case CsWrapper.MemoryPolicy.Unmanaged:
-              CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EDeepLearningExecutionSettings, references to object may still exist");
+              CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EDeepLearningExecutionSettings");
+              instance._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+              instance._internalValue = System.IntPtr.Zero;
               break;
             default:
               CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -287,6 +290,9 @@ namespace eVision.EasyDeepLearning {
           // When the native constructor fails, no native object was bound. Finalization is
           // suppressed so the finalizer never runs on this half-built wrapper.
           GC.SuppressFinalize(this);
+          if (_gcHandle.IsAllocated) {
+            _gcHandle.Free();
+          }
           throw e;
         }
 
@@ -325,6 +331,9 @@ namespace eVision.EasyDeepLearning {
           EException.CheckThrowFromIntPtr(extcToReturn);
         } catch(Exception e) {
           GC.SuppressFinalize(this);
+          if (_gcHandle.IsAllocated) {
+            _gcHandle.Free();
+          }
           throw e;
         }
 
@@ -407,6 +416,11 @@ namespace eVision.EasyDeepLearning {
         default:
           CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
           break;
+        }
+        lock (objectAssignerLock) {
+          if (_gcHandle.IsAllocated) {
+            _gcHandle.Free();
+          }
         }
       } catch(Exception e) {
         CsWrapper.WrapperLogger.Error("Unexpected exception in eVision.EasyDeepLearning.EDeepLearningExecutionSettings finalizer:\n" + e.ToString());

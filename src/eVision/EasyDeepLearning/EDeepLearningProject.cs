@@ -261,8 +261,8 @@ namespace eVision.EasyDeepLearning {
         eVision.EasyDeepLearning.EDeepLearningProject unwrapped = (eVision.EasyDeepLearning.EDeepLearningProject)target;
         switch (event_) {
           // Native destruction of an object that still has a wrapper is unexpected under every
-          // policy, because a wrapper detaches itself from the native object before that object is
-          // destroyed.
+          // policy but Unmanaged, because a wrapper detaches itself from the native object before
+          // that object is destroyed. An Unmanaged wrapper is unbound instead.
           case (CsWrapper.LifeCycleEvent.Destruction): {
             switch (unwrapped._memoryPolicy) {
               case (CsWrapper.MemoryPolicy.Unbound): {
@@ -283,7 +283,9 @@ namespace eVision.EasyDeepLearning {
                 break;
               }
               case (CsWrapper.MemoryPolicy.Unmanaged): {
-                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EDeepLearningProject, references to object may still exist");
+                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EDeepLearningProject");
+                unwrapped._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                unwrapped._internalValue = System.IntPtr.Zero;
                 break;
               }
               default:
@@ -396,9 +398,12 @@ namespace eVision.EasyDeepLearning {
         try {
           EException.CheckThrowFromIntPtr(retVal_externC);
         } catch (System.Exception e) {
-          // The native constructor failed, so there is nothing to release. Suppressing
+          // The native constructor failed, so there is no native object to release. Suppressing
           // finalization keeps the finalizer from running on a wrapper that never became bound.
           System.GC.SuppressFinalize(this);
+          if (this._gcHandle.IsAllocated) {
+            this._gcHandle.Free();
+          }
           throw e;
         }
         // Success must come with a native object; after this point the wrapper registers itself as
@@ -452,6 +457,9 @@ namespace eVision.EasyDeepLearning {
           EException.CheckThrowFromIntPtr(retVal_externC);
         } catch (System.Exception e) {
           System.GC.SuppressFinalize(this);
+          if (this._gcHandle.IsAllocated) {
+            this._gcHandle.Free();
+          }
           throw e;
         }
         CsWrapper.CheckHelpers.Check(newInternalValue != System.IntPtr.Zero, "Invalid class initialization");
@@ -476,6 +484,9 @@ namespace eVision.EasyDeepLearning {
           EException.CheckThrowFromIntPtr(retVal_externC);
         } catch (System.Exception e) {
           System.GC.SuppressFinalize(this);
+          if (this._gcHandle.IsAllocated) {
+            this._gcHandle.Free();
+          }
           throw e;
         }
         CsWrapper.CheckHelpers.Check(newInternalValue != System.IntPtr.Zero, "Invalid class initialization");
@@ -516,6 +527,9 @@ namespace eVision.EasyDeepLearning {
           EException.CheckThrowFromIntPtr(retVal_externC);
         } catch (System.Exception e) {
           System.GC.SuppressFinalize(this);
+          if (this._gcHandle.IsAllocated) {
+            this._gcHandle.Free();
+          }
           throw e;
         }
         CsWrapper.CheckHelpers.Check(newInternalValue != System.IntPtr.Zero, "Invalid class initialization");
@@ -593,6 +607,11 @@ namespace eVision.EasyDeepLearning {
           default:
             CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
+        }
+        lock (objectAssignerLock) {
+          if (_gcHandle.IsAllocated) {
+            _gcHandle.Free();
+          }
         }
       } catch (System.Exception e) {
         CsWrapper.WrapperLogger.Error("Unexpected exception in eVision.EasyDeepLearning.EDeepLearningProject finalizer:\n" + e.ToString() + "");

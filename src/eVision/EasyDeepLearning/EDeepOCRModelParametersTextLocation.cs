@@ -206,8 +206,9 @@ namespace eVision.EasyDeepLearning
 
                 switch (event_)
                 {
-                    // A native destruction event is always treated as a fault, because a wrapper
-                    // may still reference the object. For owned objects it is only logged on
+                    // A native destruction event is treated as a fault for every policy but
+                    // Unmanaged, because a wrapper may still reference the object; an Unmanaged
+                    // wrapper is unbound instead. For owned objects it is only logged on
                     // runtimes with a major version of 4 or below, where the finalizer order
                     // between parent and child is not fixed.
                     case LifeCycleEvent.Destruction:
@@ -231,7 +232,9 @@ namespace eVision.EasyDeepLearning
                                 }
                                 break;
                             case (MemoryPolicy.Unmanaged):
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation");
+                                instance._memoryPolicy = MemoryPolicy.Unbound;
+                                instance._internalValue = IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -326,6 +329,8 @@ namespace eVision.EasyDeepLearning
                     // When native construction fails, the finalizer is suppressed because the
                     // wrapper is still unbound and holds no native object.
                     GC.SuppressFinalize(this);
+                    if (this._gcHandle.IsAllocated)
+                        this._gcHandle.Free();
                     throw e;
                 }
 
@@ -376,6 +381,8 @@ namespace eVision.EasyDeepLearning
                 catch (Exception e)
                 {
                     GC.SuppressFinalize(this);
+                    if (this._gcHandle.IsAllocated)
+                        this._gcHandle.Free();
                     throw e;
                 }
 
@@ -411,7 +418,7 @@ namespace eVision.EasyDeepLearning
                         CheckHelpers.Check(_internalValue==IntPtr.Zero, "Invalid state, invalid internal value in unbound object of type eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation");
                         CheckHelpers.Check(WrappedObjectParent==null, "Invalid state, invalid parent value in unbound object of type eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation");
                         
-                        //Do nothing
+                        //Do nothing here, the handle is freed below
                         break;
                     case (MemoryPolicy.Managed):
                         WrapperLogger.Debug("Call to finalizer for managed object of class eVision.EasyDeepLearning.EDeepOCRModelParametersTextLocation");
@@ -483,6 +490,13 @@ namespace eVision.EasyDeepLearning
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
 				}
+                lock (objectAssignerLock)
+                {
+                    if (this._gcHandle.IsAllocated)
+                    {
+                        this._gcHandle.Free();
+                    }
+                }
             }
 			catch(Exception e)
 			{

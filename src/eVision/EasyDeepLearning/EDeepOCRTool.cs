@@ -156,8 +156,9 @@ LifeCycleCallback(IntPtr self, LifeCycleEvent event_) {
         CheckHelpers.Check(target is EDeepOCRTool, "Invalid state in life cycle callback, object must be of type eVision.EasyDeepLearning.EDeepOCRTool");
         EDeepOCRTool toRet = (EDeepOCRTool)target;
         switch (event_) {
-            // Destruction is always unexpected here, whatever the policy, because a wrapper should
-            // detach through its finalizer before its native object goes away.
+            // Destruction is unexpected here for every policy but Unmanaged, because a wrapper
+            // should detach through its finalizer before its native object goes away. An Unmanaged
+            // wrapper is unbound instead.
             case LifeCycleEvent.Destruction:
                 switch (toRet._memoryPolicy)
                 {
@@ -178,7 +179,9 @@ LifeCycleCallback(IntPtr self, LifeCycleEvent event_) {
                         CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EasyDeepLearning.EDeepOCRTool, references to object may still exist");
                         break;
                     case MemoryPolicy.Unmanaged:
-                        CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EDeepOCRTool, references to object may still exist");
+                        WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EDeepOCRTool");
+                        toRet._memoryPolicy = MemoryPolicy.Unbound;
+                        toRet._internalValue = IntPtr.Zero;
                         break;
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -269,8 +272,12 @@ public EDeepOCRTool() : this(InternalConstructor.Dummy) {
         catch (System.Exception e)
         {
             // When native construction fails no native object exists, so finalization is
-            // suppressed; the finalizer would otherwise only log an Unbound object.
+            // suppressed; the finalizer would otherwise only log an Unbound object and free its
+            // handle, which is freed here instead.
             System.GC.SuppressFinalize(this);
+            if (_gcHandle.IsAllocated) {
+                _gcHandle.Free();
+            }
             throw e;
         }
         // A success code with a zero pointer would leave a managed wrapper around nothing, so it
@@ -311,6 +318,9 @@ public EDeepOCRTool(EDeepOCRModel model) : this(InternalConstructor.Dummy) {
         catch (System.Exception e)
         {
             System.GC.SuppressFinalize(this);
+            if (_gcHandle.IsAllocated) {
+                _gcHandle.Free();
+            }
             throw e;
         }
         CheckHelpers.Check(retValue_export!=IntPtr.Zero, "Invalid class initialization");
@@ -355,6 +365,9 @@ public EDeepOCRTool(EDeepOCRTool other) : this(InternalConstructor.Dummy) {
         catch (System.Exception e)
         {
             System.GC.SuppressFinalize(this);
+            if (_gcHandle.IsAllocated) {
+                _gcHandle.Free();
+            }
             throw e;
         }
         CheckHelpers.Check(retValue_export!=IntPtr.Zero, "Invalid class initialization");
@@ -433,6 +446,11 @@ public EDeepOCRTool(EDeepOCRTool other) : this(InternalConstructor.Dummy) {
             default:
                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                 break;
+        }
+        lock (objectAssignerLock) {
+            if (_gcHandle.IsAllocated) {
+                _gcHandle.Free();
+            }
         }
     }
     catch (System.Exception e) {

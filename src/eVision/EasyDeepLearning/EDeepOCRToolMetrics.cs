@@ -235,8 +235,8 @@ namespace eVision.EasyDeepLearning
                 switch (event_)
                 {
                     // Native destruction while a wrapper is still attached means managed
-                    // references may outlive the native object. Every policy treats this as an
-                    // error.
+                    // references may outlive the native object. Every policy but Unmanaged treats
+                    // this as an error; an Unmanaged wrapper is unbound instead.
                     case LifeCycleEvent.Destruction:
                         switch (me._memoryPolicy)
                         {
@@ -258,7 +258,9 @@ namespace eVision.EasyDeepLearning
                                 CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EasyDeepLearning.EDeepOCRToolMetrics, references to object may still exist");
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EDeepOCRToolMetrics, references to object may still exist");
+                                Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EDeepOCRToolMetrics");
+                                me._memoryPolicy = MemoryPolicy.Unbound;
+                                me._internalValue = IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -217,7 +217,8 @@ public class EDeepOCRToolResult : WrappedClass {
             switch (event_)
             {
                 // A Destruction event means the native object is going away while this wrapper
-                // still points to it. That is treated as an error for every policy.
+                // still points to it. That is treated as an error for every policy but Unmanaged,
+                // whose wrapper is unbound instead.
                 case LifeCycleEvent.Destruction:
                     switch (obj._memoryPolicy)
                     {
@@ -241,7 +242,9 @@ public class EDeepOCRToolResult : WrappedClass {
                             CheckHelpers.Check(false, @"Unexpected life cycle event of type Destruction in owned object of type " + $"{typeof(EDeepOCRToolResult)}, references to object may still exist");
                             break;
                         case MemoryPolicy.Unmanaged:
-                            CheckHelpers.Check(false, @"Unexpected life cycle event of type Destruction in unmanaged object of type " + $"{typeof(EDeepOCRToolResult)}, references to object may still exist");
+                            WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EDeepOCRToolResult");
+                            obj._memoryPolicy = MemoryPolicy.Unbound;
+                            obj._internalValue = IntPtr.Zero;
                             break;
                         default:
                             CheckHelpers.Check(false, @"Invalid state, unknown memory policy");

@@ -207,7 +207,8 @@ namespace eVision.EasyDeepLearning
                 switch(event_)
                 {
                   // The native object is not expected to be destroyed while a wrapper is still
-                  // bound to it. For every policy except owned this is treated as a failed check.
+                  // bound to it, unless the wrapper is unmanaged, which is then unbound. For every
+                  // other policy except owned this is treated as a failed check.
                   case LifeCycleEvent.Destruction:
                    {
                       switch(gcCsObject._memoryPolicy)
@@ -226,7 +227,8 @@ namespace eVision.EasyDeepLearning
                         {
                         // On runtimes with major version 4 or lower, destroying an owned object is
                         // only logged and reported as success, with 0 returned right away. On
-                        // later runtimes it is a failed check, just like the other policies.
+                        // later runtimes it is a failed check, just like the managed and unbound
+                        // policies.
                         if(Environment.Version.Major <= 4)
                            {
                               CsWrapper.WrapperLogger.Error("Unexpected life cycle event of type Destruction in owned object of type eVision.EasyDeepLearning.EInterestPointLocator, references to object may still exist");
@@ -240,7 +242,9 @@ namespace eVision.EasyDeepLearning
                }
                         case MemoryPolicy.Unmanaged:
                         {
-                           CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EInterestPointLocator, references to object may still exist");
+                           CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EInterestPointLocator");
+                           gcCsObject._memoryPolicy = MemoryPolicy.Unbound;
+                           gcCsObject._internalValue = IntPtr.Zero;
                            break;
                         }
                         default:
@@ -362,6 +366,10 @@ namespace eVision.EasyDeepLearning
                     // If native construction fails, no native object exists. Suppressing the
                     // finalizer stops it from running on a wrapper that was never bound.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     throw ex;
                 }
                         
@@ -398,6 +406,10 @@ namespace eVision.EasyDeepLearning
                 catch(Exception ex)
                 {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     throw ex;
                 }
                         
@@ -447,6 +459,10 @@ namespace eVision.EasyDeepLearning
                 catch(Exception ex)
                 {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     throw ex;
                 }
                         
@@ -536,6 +552,13 @@ namespace eVision.EasyDeepLearning
                        break;
                     }
                 }         
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
+                }
             }
             catch(Exception e)
             {

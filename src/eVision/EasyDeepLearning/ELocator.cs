@@ -165,9 +165,10 @@ namespace eVision.EasyDeepLearning
                 var realTarget = (ELocator)target;
                 switch (event_)
                 {
-                    // The native object is only expected to be destroyed through this wrapper's
-                    // finalizer, which detaches the callback first. A Destruction event reaching
-                    // here therefore means live wrappers may still point at freed memory.
+                    // Except for an Unmanaged wrapper, which is unbound instead, the native object
+                    // is only expected to be destroyed through this wrapper's finalizer, which
+                    // detaches the callback first. A Destruction event reaching here therefore
+                    // means live wrappers may still point at freed memory.
                     case LifeCycleEvent.Destruction:
                         switch (realTarget._memoryPolicy)
                         {
@@ -192,7 +193,9 @@ namespace eVision.EasyDeepLearning
                                 }
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.ELocator, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.ELocator");
+                                realTarget._memoryPolicy = MemoryPolicy.Unbound;
+                                realTarget._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -286,6 +289,10 @@ namespace eVision.EasyDeepLearning
                     // If native construction fails, the wrapper is left without a native pointer.
                     // Suppressing finalization keeps the finalizer from running on it.
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     throw ex;
                 }
                 // A successful native call must still have produced an object. After this check
@@ -328,6 +335,10 @@ namespace eVision.EasyDeepLearning
                 catch (System.Exception ex)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     throw ex;
                 }
                 CheckHelpers.Check(cValue != System.IntPtr.Zero, "Invalid class initialization");
@@ -398,6 +409,13 @@ namespace eVision.EasyDeepLearning
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (System.Exception e)

@@ -217,7 +217,8 @@ namespace eVision.EasyDeepLearning
           switch (event_)
           {
           // A Destruction event means native code is freeing an object that a wrapper may still
-          // use. Every policy treats it as an invalid state.
+          // use. Every policy but Unmanaged treats it as an invalid state; an Unmanaged wrapper is
+          // unbound instead.
           case LifeCycleEvent.Destruction:
             switch (specificObject._memoryPolicy)
             {
@@ -242,7 +243,9 @@ namespace eVision.EasyDeepLearning
               }
               break;
             case MemoryPolicy.Unmanaged:
-              CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.ELocatorMetrics, references to object may still exist");
+              WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.ELocatorMetrics");
+              specificObject._memoryPolicy = MemoryPolicy.Unbound;
+              specificObject._internalValue = System.IntPtr.Zero;
               break;
             default:
               CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -328,6 +331,9 @@ namespace eVision.EasyDeepLearning
                   // finalization keeps the finalizer from running teardown checks on a half-built
                   // instance.
                   System.GC.SuppressFinalize(this);
+                  if (_gcHandle.IsAllocated) {
+                    _gcHandle.Free();
+                  }
                   throw e;
                 }
                 // A success status with a zero pointer is still treated as a failed construction.
@@ -375,6 +381,9 @@ namespace eVision.EasyDeepLearning
                   EException.CheckThrowFromIntPtr(result);
                 } catch(System.Exception e) {
                   System.GC.SuppressFinalize(this);
+                  if (_gcHandle.IsAllocated) {
+                    _gcHandle.Free();
+                  }
                   throw e;
                 }
                 CheckHelpers.Check(instance != System.IntPtr.Zero, "Invalid class initialization");
@@ -408,7 +417,7 @@ namespace eVision.EasyDeepLearning
             case MemoryPolicy.Unbound:
               WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.EasyDeepLearning.ELocatorMetrics");
               // An Unbound wrapper never received a native object, or has already been torn down.
-              // It must hold no pointer and no parent, and there is nothing to release.
+              // It must hold no pointer and no parent, and there is no native object to release.
               CheckHelpers.Check(_internalValue == System.IntPtr.Zero, "Invalid state, invalid internal value in unbound object of type eVision.EasyDeepLearning.ELocatorMetrics");
               CheckHelpers.Check(WrappedObjectParent == null, "Invalid state, invalid parent value in unbound object of type eVision.EasyDeepLearning.ELocatorMetrics");
               break;
@@ -457,6 +466,11 @@ namespace eVision.EasyDeepLearning
             default:
               CheckHelpers.Check(false, "Invalid state, unknown memory policy");
               break;
+            }
+            lock (objectAssignerLock) {
+              if (_gcHandle.IsAllocated) {
+                _gcHandle.Free();
+              }
             }
           } catch (System.Exception e) {
             // Logged only. The teardown is still marked done below, so a failing object is not

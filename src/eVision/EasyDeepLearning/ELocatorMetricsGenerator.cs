@@ -230,7 +230,8 @@ namespace eVision.EasyDeepLearning
         /// </summary>
         private static CsWrapper.LifeCycleCallbackFunction savedLifeCycleCallback = new CsWrapper.LifeCycleCallbackFunction(eVision.EasyDeepLearning.ELocatorMetricsGenerator.LifeCycleCallback);
         /// <summary>
-        /// Shared by all instances of this class and used only by the non-managed lookup path.
+        /// Shared by all instances of this class and used by the non-managed lookup path and by the
+        /// finalizer when it frees the handle.
         /// </summary>
         private static System.Object objectAssignerLock = new object();
 
@@ -253,8 +254,9 @@ namespace eVision.EasyDeepLearning
                 switch (event_)
                 {
                     // Native destruction of an object that still has a wrapper is an error under
-                    // every policy. The wrapper would keep a dangling pointer. For Owned objects
-                    // on runtimes with major version 4 or lower, this is only logged.
+                    // every policy but Unmanaged, whose wrapper is unbound instead. The wrapper
+                    // would keep a dangling pointer. For Owned objects on runtimes with major
+                    // version 4 or lower, this is only logged.
                     case CsWrapper.LifeCycleEvent.Destruction:
                     {
                         switch (wrappedObject._memoryPolicy)
@@ -290,7 +292,9 @@ namespace eVision.EasyDeepLearning
 
                             case CsWrapper.MemoryPolicy.Unmanaged:
                             {
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.ELocatorMetricsGenerator, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.ELocatorMetricsGenerator");
+                                wrappedObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                wrappedObject._internalValue = System.IntPtr.Zero;
                                 break;
                             }
 

@@ -207,7 +207,9 @@ namespace eVision.EasyDeepLearning
 								break;
 
 							case MemoryPolicy.Unmanaged:
-								CheckHelpers.Check( false , "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.ELocatorPredictedObject, references to object may still exist" );
+								WrapperLogger.Debug( "Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.ELocatorPredictedObject" );
+								selfCast._memoryPolicy = MemoryPolicy.Unbound;
+								selfCast._internalValue = IntPtr.Zero;
 								break;
 
 							default:
@@ -305,7 +307,7 @@ namespace eVision.EasyDeepLearning
 				IntPtr outObject;
 				IntPtr checkError = ExternC.eVision_EasyDeepLearning_ELocatorPredictedObject_CTor_ELocatorPredictedObject_( out outObject );
 				WrapperLogger.Debug( "End of call to eVision_EasyDeepLearning_ELocatorPredictedObject_CTor_ELocatorPredictedObject_" );
-				try { EException.CheckThrowFromIntPtr( checkError ); } catch( Exception exceptionInCTor ) { GC.SuppressFinalize( this ); throw exceptionInCTor; }
+				try { EException.CheckThrowFromIntPtr( checkError ); } catch( Exception exceptionInCTor ) { GC.SuppressFinalize( this ); if( this._gcHandle.IsAllocated ) this._gcHandle.Free(); throw exceptionInCTor; }
 				CheckHelpers.Check( outObject != IntPtr.Zero , "Invalid class initialization" );
 
 				EException.CheckThrowFromIntPtr( ExternC.eVision_EasyDeepLearning_ELocatorPredictedObject_SetExternalObject( outObject , GCHandle.ToIntPtr( this._gcHandle ) , savedLifeCycleCallback ) );
@@ -335,7 +337,7 @@ namespace eVision.EasyDeepLearning
 				IntPtr outObject;
 				IntPtr checkError = ExternC.eVision_EasyDeepLearning_ELocatorPredictedObject_CTor_ELocatorPredictedObject__eVision_EasyDeepLearning_ELocatorPredictedObjectConstRef( out outObject , other_temp );
 				WrapperLogger.Debug( "End of call to eVision_EasyDeepLearning_ELocatorPredictedObject_CTor_ELocatorPredictedObject__eVision_EasyDeepLearning_ELocatorPredictedObjectConstRef" );
-				try { EException.CheckThrowFromIntPtr( checkError ); } catch( Exception exceptionInCTor ) { GC.SuppressFinalize( this ); throw exceptionInCTor; }
+				try { EException.CheckThrowFromIntPtr( checkError ); } catch( Exception exceptionInCTor ) { GC.SuppressFinalize( this ); if( this._gcHandle.IsAllocated ) this._gcHandle.Free(); throw exceptionInCTor; }
 				CheckHelpers.Check( outObject != IntPtr.Zero , "Invalid class initialization" );
 
 				EException.CheckThrowFromIntPtr( ExternC.eVision_EasyDeepLearning_ELocatorPredictedObject_SetExternalObject( outObject , GCHandle.ToIntPtr( this._gcHandle ) , savedLifeCycleCallback ) );
@@ -401,6 +403,13 @@ namespace eVision.EasyDeepLearning
 					default:
 						CheckHelpers.Check( false , "Invalid state, unknown memory policy" );
 						break;
+				}
+				lock( objectAssignerLock )
+				{
+					if( _gcHandle.IsAllocated )
+					{
+						_gcHandle.Free();
+					}
 				}
 			}
 			catch( Exception e )

@@ -68,8 +68,9 @@ namespace eVision.EasyDeepLearning
 		{
 			get
 			{
-				// An Unbound wrapper has either been finalized or never bound, and its pointer is
-				// zero. This check stops a zero pointer from being passed to any native call.
+				// An Unbound wrapper has been finalized, never bound, or unbound by a native
+				// Destruction event, and its pointer is zero. This check stops a zero pointer from
+				// being passed to any native call.
 				CheckHelpers.Check(_memoryPolicy != MemoryPolicy.Unbound, "Attempting to use unbound object of type eVision.EasyDeepLearning.ELocatorResult.");
 				return _internalValue;
 			}
@@ -212,7 +213,7 @@ namespace eVision.EasyDeepLearning
 		/// event and 1 when it caught an exception, so no managed exception ever unwinds into
 		/// native frames. Reference-added and reference-removed events adjust the wrapper's count
 		/// only for Managed and Owned wrappers. Destruction is never expected while a wrapper is
-		/// still bound, so it reports an error in every state.
+		/// still bound, so it reports an error in every state except Unmanaged, which it unbinds.
 		/// </summary>
 		private static int LifeCycleCallback(IntPtr self, LifeCycleEvent lifeCycleEvent)
 		{
@@ -248,7 +249,9 @@ namespace eVision.EasyDeepLearning
 								CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EasyDeepLearning.ELocatorResult, references to object may still exist");
 								break;
 							case MemoryPolicy.Unmanaged:
-								CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.ELocatorResult, references to object may still exist");
+								WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.ELocatorResult");
+								wrapped._memoryPolicy = MemoryPolicy.Unbound;
+								wrapped._internalValue = IntPtr.Zero;
 								break;
 							default:
 								CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -204,7 +204,8 @@ namespace eVision.EasyDeepLearning
                 switch (event_)
                 {
                     // Native destruction while a wrapper is still registered is unexpected under
-                    // every policy, because the wrapper may still be in use.
+                    // every policy but Unmanaged, because the wrapper may still be in use. An
+                    // Unmanaged wrapper is unbound instead.
                     case LifeCycleEvent.Destruction:
                         {
                             switch (obj._memoryPolicy)
@@ -240,7 +241,9 @@ namespace eVision.EasyDeepLearning
 #pragma warning restore CS0162
                                     break;
                                 case MemoryPolicy.Unmanaged:
-                                    CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.ESupervisedSegmenter, references to object may still exist");
+                                    WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.ESupervisedSegmenter");
+                                    obj._memoryPolicy = MemoryPolicy.Unbound;
+                                    obj._internalValue = IntPtr.Zero;
                                     break;
                                 default:
                                     CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -351,6 +354,10 @@ namespace eVision.EasyDeepLearning
                 catch (Exception exception)
                 {
                     GC.SuppressFinalize(this);
+                    if (this._gcHandle.IsAllocated)
+                    {
+                        this._gcHandle.Free();
+                    }
                     // Rethrowing with throw exception resets the stack trace to this line.
                     throw exception;
                 }
@@ -403,6 +410,10 @@ namespace eVision.EasyDeepLearning
                     // As in the default constructor, a failed native copy must not leave a
                     // finalizer to clean up an object that never existed.
                     GC.SuppressFinalize(this);
+                    if (this._gcHandle.IsAllocated)
+                    {
+                        this._gcHandle.Free();
+                    }
                     throw exception;
                 }
 
@@ -502,6 +513,14 @@ namespace eVision.EasyDeepLearning
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+
+                lock (objectAssignerLock)
+                {
+                    if (this._gcHandle.IsAllocated)
+                    {
+                        this._gcHandle.Free();
+                    }
                 }
             }
             catch (Exception exc)

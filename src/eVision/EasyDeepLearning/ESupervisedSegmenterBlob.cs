@@ -231,9 +231,10 @@ namespace eVision.EasyDeepLearning
                     case LifeCycleEvent.Destruction:
                         switch (targetObjectAsSpecificType._memoryPolicy)
                         {
-                            // A Destruction event is unexpected under every memory policy. Native
-                            // destruction of a still-bound wrapper means managed references may
-                            // point at freed memory, so each branch reports it.
+                            // A Destruction event is unexpected under every memory policy but
+                            // Unmanaged. Native destruction of a still-bound wrapper means managed
+                            // references may point at freed memory, so each other branch reports
+                            // it; the Unmanaged branch unbinds the wrapper instead.
                             case MemoryPolicy.Unbound:
                                 CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unbound object of type " + typeof(ESupervisedSegmenterBlob).ToString());
                                 break;
@@ -253,7 +254,9 @@ namespace eVision.EasyDeepLearning
                                 CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type " + typeof(ESupervisedSegmenterBlob).ToString() + ", references to object may still exist");
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type " + typeof(ESupervisedSegmenterBlob).ToString() + ", references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.ESupervisedSegmenterBlob");
+                                targetObjectAsSpecificType._memoryPolicy = MemoryPolicy.Unbound;
+                                targetObjectAsSpecificType._internalValue = IntPtr.Zero;
                                 break;                                
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");

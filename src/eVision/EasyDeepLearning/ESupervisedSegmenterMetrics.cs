@@ -186,7 +186,8 @@ namespace eVision.EasyDeepLearning
         switch (event_)
         {
         // Native destruction while any wrapper still points at the object is a lifetime error for
-        // every policy, since the wrapper could go on to use a freed pointer.
+        // every policy but Unmanaged, since the wrapper could go on to use a freed pointer. An
+        // Unmanaged wrapper is unbound instead.
         case CsWrapper.LifeCycleEvent.Destruction:
           {
             switch (netObject._memoryPolicy)
@@ -216,7 +217,9 @@ namespace eVision.EasyDeepLearning
               }
             case CsWrapper.MemoryPolicy.Unmanaged:
               {
-                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.ESupervisedSegmenterMetrics, references to object may still exist");
+                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.ESupervisedSegmenterMetrics");
+                netObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                netObject._internalValue = System.IntPtr.Zero;
                 break;
               }
             default:
@@ -338,6 +341,10 @@ namespace eVision.EasyDeepLearning
           // Construction failed and no native object is held, so the finalizer is skipped;
           // otherwise it would run on an object in the Unbound state.
           System.GC.SuppressFinalize(this);
+          if(_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
           throw functionThrowException;
         }
         CsWrapper.CheckHelpers.Check(objectHandle != System.IntPtr.Zero, "Invalid class initialization");
@@ -385,6 +392,10 @@ namespace eVision.EasyDeepLearning
         catch(System.Exception functionThrowException)
         {
           System.GC.SuppressFinalize(this);
+          if(_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
           throw functionThrowException;
         }
         CsWrapper.CheckHelpers.Check(objectHandle != System.IntPtr.Zero, "Invalid class initialization");
@@ -470,6 +481,13 @@ namespace eVision.EasyDeepLearning
            {
              CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
              break;
+           }
+         }
+         lock (objectAssignerLock)
+         {
+           if (_gcHandle.IsAllocated)
+           {
+             _gcHandle.Free();
            }
          }
 

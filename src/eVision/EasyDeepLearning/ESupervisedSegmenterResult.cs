@@ -129,8 +129,8 @@ namespace eVision.EasyDeepLearning
 
                 ESupervisedSegmenterResult managed = new ESupervisedSegmenterResult(CsWrapper.InternalConstructor.Dummy, true);
                 // Attach the handle and callback before the policy is set, so that a failure here
-                // leaves the wrapper with the default policy and a zero pointer and nothing to
-                // release.
+                // leaves the wrapper with the default policy and a zero pointer and no native
+                // object to release.
                 EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EasyDeepLearning_ESupervisedSegmenterResult_SetExternalObject.Invoke(cApiObject, GCHandle.ToIntPtr(managed._gcHandle), savedLifeCycleCallback));
                 managed._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
                 // A Managed wrapper never has a parent, which is the rule both the callback and
@@ -240,9 +240,10 @@ namespace eVision.EasyDeepLearning
 
                 switch (lifeCycleEvent)
                 {
-                    // The native object may only be destroyed by this wrapper's finalizer. A
-                    // Destruction event that arrives while a wrapper is still bound means managed
-                    // code may still use a freed pointer, so every bound policy reports it.
+                    // Unless the wrapper is Unmanaged, the native object may only be destroyed by
+                    // this wrapper's finalizer. A Destruction event that arrives while a wrapper is
+                    // still bound means managed code may still use a freed pointer, so every bound
+                    // policy but Unmanaged reports it; an Unmanaged wrapper is unbound instead.
                     case CsWrapper.LifeCycleEvent.Destruction:
                         switch (instance._memoryPolicy)
                         {
@@ -264,7 +265,9 @@ namespace eVision.EasyDeepLearning
                                 CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EasyDeepLearning.ESupervisedSegmenterResult, references to object may still exist");
                                 break;
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.ESupervisedSegmenterResult, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.ESupervisedSegmenterResult");
+                                instance._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                instance._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -176,8 +176,8 @@ namespace eVision.EasyDeepLearning
 				switch(event_)
 				{
 					// Native destruction of an object that still has a bound wrapper means managed
-					// references may outlive the native memory, so every policy treats it as an
-					// error.
+					// references may outlive the native memory, so every policy but Unmanaged
+					// treats it as an error; an Unmanaged wrapper is unbound instead.
 					case LifeCycleEvent.Destruction:
 						switch(temporaryTargetObject._memoryPolicy)
 						{
@@ -189,9 +189,9 @@ namespace eVision.EasyDeepLearning
 								break;
 							case MemoryPolicy.Owned:
 								// On runtimes whose major version is above 4 the owned case fails
-								// the check like the others; on older runtimes it is only logged
-								// and reported as handled with 0, so the destruction does not
-								// raise an error there.
+								// the check like Managed and Unbound; on older runtimes it is only
+								// logged and reported as handled with 0, so the destruction does
+								// not raise an error there.
 								if (System.Environment.Version.Major > 4)
 								{
 									CheckHelpers.Check(false, "Unexpected life cycle event of type " + "Destruction" + " in " + "owned" + " object of type " + "eVision.EasyDeepLearning.EUnsupervisedSegmenter" + ", references to object may still exist");
@@ -207,7 +207,9 @@ namespace eVision.EasyDeepLearning
 								}
 								break;
 							case MemoryPolicy.Unmanaged:
-								CheckHelpers.Check(false, "Unexpected life cycle event of type " + "Destruction" + " in " + "unmanaged" + " object of type " + "eVision.EasyDeepLearning.EUnsupervisedSegmenter" + ", references to object may still exist");
+								WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EUnsupervisedSegmenter");
+								temporaryTargetObject._memoryPolicy = MemoryPolicy.Unbound;
+								temporaryTargetObject._internalValue = System.IntPtr.Zero;
 								break;
 							default:
 								CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -301,9 +303,13 @@ namespace eVision.EasyDeepLearning
 				}
 				catch(Exception exception)
 				{
-					// If native construction fails there is nothing to release, so finalization is
+					// If native construction fails there is no native object to release, so finalization is
 					// suppressed; otherwise the finalizer would run on an Unbound wrapper.
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 					// Rethrowing with throw exception resets the stack trace to this line.
 					throw exception;
 				}
@@ -357,6 +363,10 @@ namespace eVision.EasyDeepLearning
 				catch(Exception exception)
 				{
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 					throw exception;
 				}
 				
@@ -440,6 +450,13 @@ namespace eVision.EasyDeepLearning
 					default:
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+				}
+				lock(objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 				}
 			}
 			catch (Exception exception)

@@ -48,7 +48,7 @@ namespace eVision.EasyDeepLearning {
                 CheckHelpers.Check(outGcHandlePtr == System.IntPtr.Zero, "Unexpected object to manage whose external object was already set to a defined value");
                 EUnsupervisedSegmenterMetrics newObj = new EUnsupervisedSegmenterMetrics(InternalConstructor.Dummy);
                 // The wrapper is attached before its fields are set; if attaching throws, the
-                // wrapper stays Unbound and its finalizer releases nothing.
+                // wrapper stays Unbound and its finalizer only frees its handle.
                 EException.CheckThrowFromIntPtr(ExternC.eVision_EasyDeepLearning_EUnsupervisedSegmenterMetrics_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(newObj._gcHandle), savedLifeCycleCallback));
                 newObj._memoryPolicy = MemoryPolicy.Managed;
                 newObj.WrappedObjectParent = null;
@@ -154,7 +154,9 @@ namespace eVision.EasyDeepLearning {
 
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type " + "eVision.EasyDeepLearning.EUnsupervisedSegmenterMetrics" + ", references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type " + "eVision.EasyDeepLearning.EUnsupervisedSegmenterMetrics");
+                                selfObjTyped._memoryPolicy = MemoryPolicy.Unbound;
+                                selfObjTyped._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -235,6 +237,9 @@ namespace eVision.EasyDeepLearning {
                     // Construction failed before any native object was bound, so finalization is
                     // suppressed before rethrowing.
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                     // Rethrowing with "throw exc" resets the stack trace to this line.
                     throw exc;
                 }
@@ -267,6 +272,9 @@ namespace eVision.EasyDeepLearning {
                 }
                 catch (System.Exception exc) {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                     throw exc;
                 }
 
@@ -342,6 +350,11 @@ namespace eVision.EasyDeepLearning {
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock(objectAssignerLock) {
+                    if (this._gcHandle.IsAllocated) {
+                        this._gcHandle.Free();
+                    }
                 }
             }
             catch (System.Exception exc) {

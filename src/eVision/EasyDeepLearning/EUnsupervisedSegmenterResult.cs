@@ -133,7 +133,7 @@ namespace eVision.EasyDeepLearning {
                 EUnsupervisedSegmenterResult managedResult = new EUnsupervisedSegmenterResult(CsWrapper.InternalConstructor.Dummy, true);
                 // The external object is registered before the fields are set, so a failing
                 // registration throws while the new wrapper is still Unbound and its finalizer has
-                // nothing to release.
+                // no native object to release.
                 EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EasyDeepLearning_EUnsupervisedSegmenterResult_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(managedResult._gcHandle), savedLifeCycleCallback));
                 managedResult._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
                 managedResult.WrappedObjectParent = null;
@@ -218,7 +218,8 @@ namespace eVision.EasyDeepLearning {
                 EUnsupervisedSegmenterResult result = (EUnsupervisedSegmenterResult)target;
                 switch (event_) {
                 // Native destruction of a still-bound wrapper means native code freed an object
-                // that managed code may still use, so every policy reports it.
+                // that managed code may still use, so every policy but Unmanaged reports it; an
+                // Unmanaged wrapper is unbound instead.
                 case CsWrapper.LifeCycleEvent.Destruction:
                     switch (result._memoryPolicy) {
                     case CsWrapper.MemoryPolicy.Unbound:
@@ -237,7 +238,9 @@ namespace eVision.EasyDeepLearning {
                         CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EasyDeepLearning.EUnsupervisedSegmenterResult, references to object may still exist");
                         break;
                     case CsWrapper.MemoryPolicy.Unmanaged:
-                        CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EUnsupervisedSegmenterResult, references to object may still exist");
+                        CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EUnsupervisedSegmenterResult");
+                        result._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                        result._internalValue = System.IntPtr.Zero;
                         break;
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -213,9 +213,10 @@ namespace eVision.EasyDeepOCR {
                 EOptimizationReport returnValue = (EOptimizationReport)wrappedClass;
                 switch(event_)
                 {
-                // Native code should never destroy an object while a wrapper is still attached.
-                // Each policy, except Owned on older runtimes, therefore fails a check, and the
-                // check's exception is turned into a return of 1.
+                // Native code should never destroy an object while a wrapper is still attached,
+                // unless the wrapper is Unmanaged, which is then unbound. Each other policy, except
+                // Owned on older runtimes, therefore fails a check, and the check's exception is
+                // turned into a return of 1.
                 case LifeCycleEvent.Destruction: {
                         switch(returnValue._memoryPolicy) {
                             case MemoryPolicy.Unbound:
@@ -237,7 +238,9 @@ namespace eVision.EasyDeepOCR {
                                 CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EasyDeepOCR.EOptimizationReport, references to object may still exist");
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepOCR.EOptimizationReport, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepOCR.EOptimizationReport");
+                                returnValue._memoryPolicy = MemoryPolicy.Unbound;
+                                returnValue._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");

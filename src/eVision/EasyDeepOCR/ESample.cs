@@ -95,7 +95,7 @@ namespace eVision.EasyDeepOCR
                 ESample objToManage = new ESample(InternalConstructor.Dummy);
                 // The handle is registered before the policy and pointer are filled in; if
                 // registration throws, the dummy wrapper stays Unbound and its finalizer only runs
-                // the Unbound checks.
+                // the Unbound checks and frees the handle.
                 EException.CheckThrowFromIntPtr(ExternC.eVision_EasyDeepOCR_ESample_SetExternalObject(
                     cApiObject, GCHandle.ToIntPtr(objToManage._gcHandle), savedLifeCycleCallback));
                 objToManage._memoryPolicy = MemoryPolicy.Managed;
@@ -206,7 +206,8 @@ namespace eVision.EasyDeepOCR
                 switch (event_)
                 {
                     // Native destruction while a wrapper is still bound is treated as an error for
-                    // every policy, since the wrapper would be left holding a dangling pointer.
+                    // every policy but Unmanaged, since the wrapper would be left holding a
+                    // dangling pointer. An Unmanaged wrapper is unbound instead.
                     case LifeCycleEvent.Destruction:
                         {
                             switch (wrappedObject._memoryPolicy)
@@ -226,7 +227,7 @@ namespace eVision.EasyDeepOCR
 	                                    // On runtimes whose major version is 4 or lower, the
 	                                    // destruction of an Owned object is only logged and
 	                                    // reported as success; on later runtimes it fails the
-	                                    // check like the other policies.
+	                                    // check like the Managed and Unbound policies.
 	                                    if (Environment.Version.Major <= 4)
 	                                    {
 	                                        WrapperLogger.Error ("Unexpected life cycle event of type Destruction in owned object of type eVision.EasyDeepOCR.ESample, references to object may still exist");
@@ -237,7 +238,9 @@ namespace eVision.EasyDeepOCR
 	                                }
 	                            case MemoryPolicy.Unmanaged:
 	                                {
-	                                    CheckHelpers.Check (false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepOCR.ESample, references to object may still exist");
+	                                    WrapperLogger.Debug ("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepOCR.ESample");
+	                                    wrappedObject._memoryPolicy = MemoryPolicy.Unbound;
+	                                    wrappedObject._internalValue = IntPtr.Zero;
 	                                    break;
 	                                }
 	                            default:

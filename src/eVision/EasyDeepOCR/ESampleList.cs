@@ -206,7 +206,7 @@ namespace eVision.EasyDeepOCR
 				{
 					// Native destruction of an object that still has a wrapper means the wrapper
 					// may be used after the native object is gone, so it is treated as an error
-					// for every policy.
+					// for every policy but Unmanaged, whose wrapper is unbound instead.
 					case CsWrapper.LifeCycleEvent.Destruction:
 						switch (result._memoryPolicy)
 						{
@@ -229,7 +229,9 @@ namespace eVision.EasyDeepOCR
 								}
 								break;
 							case CsWrapper.MemoryPolicy.Unmanaged:
-								CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepOCR.ESampleList, references to object may still exist");
+								CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepOCR.ESampleList");
+								result._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+								result._internalValue = System.IntPtr.Zero;
 								break;
 							default:
 								CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -445,7 +447,7 @@ namespace eVision.EasyDeepOCR
 				switch (localMemPolicy)
 				{
 					// An Unbound wrapper never had a native object or had it released, so there is
-					// nothing to free.
+					// no native object to free.
 					case CsWrapper.MemoryPolicy.Unbound:
 						CsWrapper.WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.EasyDeepOCR.ESampleList");
 						CsWrapper.CheckHelpers.Check(_internalValue == IntPtr.Zero, "Invalid state, invalid internal value in unbound object of type eVision.EasyDeepOCR.ESampleList");

@@ -248,7 +248,8 @@ namespace eVision.EasyDeepOCR
                             case CsWrapper.MemoryPolicy.Owned:
                                 // When Environment.Version.Major is 4 or lower, destruction of an
                                 // owned object is only logged as an error. On later runtimes it
-                                // goes through the same failing check as the other policies.
+                                // goes through the same failing check as the Managed and Unbound
+                                // policies.
                                 if (Environment.Version.Major <= 4)
                                 {
                                     CsWrapper.WrapperLogger.Error("Unexpected life cycle event of type Destruction in owned object of type eVision.EasyDeepOCR.ETextDrawingParameters, references to object may still exist");
@@ -256,10 +257,12 @@ namespace eVision.EasyDeepOCR
                                 }
                                 CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EasyDeepOCR.ETextDrawingParameters, references to object may still exist");
                                 break;
-                            // Native code owns unmanaged objects, but destruction while still
-                            // attached is still reported as a failed check.
+                            // Native code owns unmanaged objects, so destruction while still
+                            // attached unbinds the wrapper.
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepOCR.ETextDrawingParameters, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepOCR.ETextDrawingParameters");
+                                me._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                me._internalValue = IntPtr.Zero;
                                 break;
                             default:
                                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -453,7 +456,7 @@ namespace eVision.EasyDeepOCR
                         _internalValue = IntPtr.Zero;
                         // Detaching before calling the native destructor means the destructor
                         // cannot route a Destruction event back to this wrapper. The callback
-                        // treats that event as an error for every policy.
+                        // treats that event as an error for every policy but Unmanaged.
                         EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EasyDeepOCR_ETextDrawingParameters_SetExternalObject(internalValue, IntPtr.Zero, null));
                         EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EasyDeepOCR_ETextDrawingParameters_DTor_eVision_EasyDeepOCR_ETextDrawingParameters(internalValue));
                         break;

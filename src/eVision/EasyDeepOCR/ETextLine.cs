@@ -142,7 +142,7 @@ public class ETextLine: CsWrapper.WrappedClass {
       ETextLine result = new ETextLine(CsWrapper.InternalConstructor.Dummy);
       // The back pointer is stored on the native object before the policy and pointer are set
       // here. If storing it throws, the new wrapper stays unbound, and its finalizer only runs the
-      // unbound checks.
+      // unbound checks and frees the handle.
       extc = CsWrapper.ExternC.eVision_EasyDeepOCR_ETextLine_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(result._gcHandle), savedLifeCycleCallback);
       EException.CheckThrowFromIntPtr(extc);
       // Parent stays null for managed objects, which the finalizer and the reuse checks both
@@ -252,9 +252,9 @@ public class ETextLine: CsWrapper.WrappedClass {
       // Invalid cast should not happen if the code is correct, so it's considered a runtime exception instead of an check
       ETextLine resultImpl = (ETextLine) result;
       switch (event_) {
-        // A destruction event while a wrapper is still attached is unexpected for every policy.
-        // The finalizer detaches the wrapper before destroying, so this event should only reach
-        // objects whose wrapper is still live.
+        // A destruction event while a wrapper is still attached is unexpected for every policy but
+        // Unmanaged, whose wrapper is unbound instead. The finalizer detaches the wrapper before
+        // destroying, so this event should only reach objects whose wrapper is still live.
         case CsWrapper.LifeCycleEvent.Destruction: {
           switch (resultImpl._memoryPolicy) {
             case CsWrapper.MemoryPolicy.Unbound: {
@@ -279,7 +279,9 @@ public class ETextLine: CsWrapper.WrappedClass {
               }
             }
             case CsWrapper.MemoryPolicy.Unmanaged: {
-              CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type " + "eVision.EasyDeepOCR.ETextLine" + ", references to object may still exist");
+              CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type " + "eVision.EasyDeepOCR.ETextLine");
+              resultImpl._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+              resultImpl._internalValue = System.IntPtr.Zero;
               break;
             }
             default: {

@@ -26,7 +26,7 @@ namespace eVision.EasyDeepOCR
         // the out value. The status must be checked before the object pointer is trusted.
         IntPtr returnStatus = CsWrapper.ExternC.eVision_EasyDeepOCR_ETextReader_CTor_ETextReader_(out extc_output_objToSet);
         CsWrapper.WrapperLogger.Debug("End of call to " + "eVision_EasyDeepOCR_ETextReader_CTor_ETextReader_");
-        // This catch exists only to suppress finalization when native construction fails. Without
+        // This catch exists to suppress finalization when native construction fails. Without
         // it, the finalizer would run on a half-built wrapper whose policy and pointer were never
         // set.
         try
@@ -38,6 +38,10 @@ namespace eVision.EasyDeepOCR
           // The policy has not been assigned yet at this point. A finalizer run here would find an
           // unbound state with no native object, so it is skipped.
           GC.SuppressFinalize(this);
+          if (_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
           throw ex;
         }
         // A success status with a null object is still treated as a failure. The wrapper must
@@ -100,6 +104,10 @@ namespace eVision.EasyDeepOCR
           // This catch has the same role as in the default constructor: a wrapper whose native
           // copy failed is never finalized.
           GC.SuppressFinalize(this);
+          if (_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
           throw ex;
         }
         CsWrapper.CheckHelpers.Check(extc_output_objToSet != IntPtr.Zero, "Invalid class initialization");
@@ -126,8 +134,8 @@ namespace eVision.EasyDeepOCR
         CsWrapper.MemoryPolicy memoryPolicy = _memoryPolicy;
         switch (memoryPolicy)
         {
-          // An unbound wrapper owns nothing. The checks only confirm that no pointer or parent was
-          // left behind.
+          // An unbound wrapper owns no native object. The checks only confirm that no pointer or
+          // parent was left behind.
           case CsWrapper.MemoryPolicy.Unbound:
           {
             CsWrapper.WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.EasyDeepOCR.ETextReader");
@@ -197,6 +205,13 @@ namespace eVision.EasyDeepOCR
             // below logs it.
             CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
+          }
+        }
+        lock (objectAssignerLock)
+        {
+          if (_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
           }
         }
       }
@@ -451,7 +466,8 @@ namespace eVision.EasyDeepOCR
         switch (event_)
         {
           // Native destruction while a wrapper is still registered means the managed side can
-          // still reach a freed object. For every bound policy this is reported as an error.
+          // still reach a freed object. For every bound policy but Unmanaged this is reported as an
+          // error; an Unmanaged wrapper is unbound instead.
           case CsWrapper.LifeCycleEvent.Destruction:
           {
             switch (toChange._memoryPolicy)
@@ -481,7 +497,9 @@ namespace eVision.EasyDeepOCR
               }
               case CsWrapper.MemoryPolicy.Unmanaged:
               {
-                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepOCR.ETextReader, references to object may still exist");
+                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepOCR.ETextReader");
+                toChange._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                toChange._internalValue = System.IntPtr.Zero;
                 break;
               }
               default:
