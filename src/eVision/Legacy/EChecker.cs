@@ -268,7 +268,9 @@ public class EChecker : WrappedClass
             {
                 // The native object should only be destroyed while no wrapper is bound to it. The
                 // finalizer detaches the handle before destroying a managed object, so a
-                // Destruction event reaching a bound wrapper of any mode is reported as an error.
+                // Destruction event reaching a bound wrapper of any mode but Unmanaged is reported
+                // as an error. An Unmanaged wrapper, whose native object is owned elsewhere, is
+                // unbound.
                 case LifeCycleEvent.Destruction:
                     switch (unwrappedWrapper._memoryPolicy)
                     {
@@ -291,7 +293,9 @@ public class EChecker : WrappedClass
                             CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Legacy.EChecker, references to object may still exist");
                             break;
                         case MemoryPolicy.Unmanaged:
-                            CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Legacy.EChecker, references to object may still exist");
+                            WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Legacy.EChecker");
+                            unwrappedWrapper._memoryPolicy = MemoryPolicy.Unbound;
+                            unwrappedWrapper._internalValue = IntPtr.Zero;
                             break;
                         default:
                             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -392,6 +396,7 @@ public class EChecker : WrappedClass
                 // suppressed so it does not run on a wrapper that was never bound, and the error
                 // is rethrown to the caller.
                 GC.SuppressFinalize(this);
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 throw ex;
             }
             // A success code together with a zero object still counts as a failed construction.
@@ -479,6 +484,13 @@ public class EChecker : WrappedClass
                 default:
                     CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
+            }
+            lock (objectAssignerLock)
+            {
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
+                }
             }
         }
         catch (Exception ex)

@@ -1415,8 +1415,9 @@ namespace eVision.Legacy {
         CheckHelpers.Check(_td is EChecker2, "Invalid state in life cycle callback, object must be of type eVision.Legacy.EChecker2");
         EChecker2 _tdObject = (EChecker2)_td;
         switch (event_) {
-          // A Destruction event is unexpected for every policy. The wrapper should already have
-          // detached itself before the native object is destroyed.
+          // A Destruction event is unexpected for every policy but Unmanaged, which is unbound.
+          // The wrapper should otherwise already have detached itself before the native object is
+          // destroyed.
           case LifeCycleEvent.Destruction:
             switch (_tdObject._memoryPolicy) {
               case MemoryPolicy.Unbound:
@@ -1435,7 +1436,9 @@ namespace eVision.Legacy {
                 CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Legacy.EChecker2, references to object may still exist");
                 break;
               case MemoryPolicy.Unmanaged:
-                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Legacy.EChecker2, references to object may still exist");
+                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Legacy.EChecker2");
+                _tdObject._memoryPolicy = MemoryPolicy.Unbound;
+                _tdObject._internalValue = System.IntPtr.Zero;
                 break;
               default:
                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -1512,11 +1515,12 @@ namespace eVision.Legacy {
         var _cAPIReturnException = ExternC.eVision_Legacy_EChecker2_CTor_EChecker2_(out _cAPIReturnInstance);
         WrapperLogger.Debug("End of call to eVision_Legacy_EChecker2_CTor_EChecker2_");
         // If native construction fails, no native object exists and the wrapper is still Unbound.
-        // Suppressing finalization skips a finalizer that would have nothing to release.
+        // Suppressing finalization skips the finalizer, so the handle is freed here instead.
         try {
           EException.CheckThrowFromIntPtr(_cAPIReturnException);
         } catch (Exception _cAPIReturnThrownException) {
           GC.SuppressFinalize(this);
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           throw _cAPIReturnThrownException;
         }
         // A successful call must still return a non-zero instance. A zero pointer would later be
@@ -1609,6 +1613,11 @@ namespace eVision.Legacy {
           default:
             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
+        }
+        lock (objectAssignerLock) {
+          if (_gcHandle.IsAllocated) {
+            _gcHandle.Free();
+          }
         }
       }
       catch (System.Exception _ex) {

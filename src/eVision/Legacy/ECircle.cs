@@ -220,7 +220,7 @@ namespace eVision.Legacy
         {
           // A native Destruction event while a wrapper is still bound means the native object went
           // away under live managed references. Every policy treats this as a failed check, except
-          // Owned on framework major version 4 or lower.
+          // Unmanaged, which is unbound, and Owned on framework major version 4 or lower.
           case global::CsWrapper.LifeCycleEvent.Destruction:
             switch (object_as_native._memoryPolicy)
             {
@@ -235,7 +235,7 @@ namespace eVision.Legacy
               case global::CsWrapper.MemoryPolicy.Owned:
                 // For Owned wrappers on a runtime with major version 4 or lower, the event is only
                 // logged and reported as handled. On later runtimes it fails the check, like the
-                // other policies.
+                // Unbound and Managed policies.
                 if (global::System.Environment.Version.Major <= 4)
                 {
                   // Note: this happens in .Net Framework (4.8 and lower), but the code is not expected to be modified to behave like NET.core
@@ -247,7 +247,9 @@ namespace eVision.Legacy
                 break;
 
               case global::CsWrapper.MemoryPolicy.Unmanaged:
-                global::CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Legacy.ECircle, references to object may still exist");
+                global::CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Legacy.ECircle");
+                object_as_native._memoryPolicy = global::CsWrapper.MemoryPolicy.Unbound;
+                object_as_native._internalValue = global::System.IntPtr.Zero;
                 break;
 
               default:
@@ -361,6 +363,7 @@ namespace eVision.Legacy
           // If native creation fails, the wrapper holds no pointer and stays in its initial state.
           // Suppressing finalization stops the finalizer from running on this half-built object.
           global::System.GC.SuppressFinalize(this);
+          if (this._gcHandle.IsAllocated) this._gcHandle.Free();
           throw ex;
         }
 
@@ -399,6 +402,7 @@ namespace eVision.Legacy
         catch (global::System.Exception ex)
         {
           global::System.GC.SuppressFinalize(this);
+          if (this._gcHandle.IsAllocated) this._gcHandle.Free();
           throw ex;
         }
 
@@ -431,6 +435,7 @@ namespace eVision.Legacy
         catch (global::System.Exception ex)
         {
           global::System.GC.SuppressFinalize(this);
+          if (this._gcHandle.IsAllocated) this._gcHandle.Free();
           throw ex;
         }
 
@@ -463,6 +468,7 @@ namespace eVision.Legacy
         catch (global::System.Exception ex)
         {
           global::System.GC.SuppressFinalize(this);
+          if (this._gcHandle.IsAllocated) this._gcHandle.Free();
           throw ex;
         }
 
@@ -495,6 +501,7 @@ namespace eVision.Legacy
         catch (global::System.Exception ex)
         {
           global::System.GC.SuppressFinalize(this);
+          if (this._gcHandle.IsAllocated) this._gcHandle.Free();
           throw ex;
         }
 
@@ -527,6 +534,7 @@ namespace eVision.Legacy
         catch (global::System.Exception ex)
         {
           global::System.GC.SuppressFinalize(this);
+          if (this._gcHandle.IsAllocated) this._gcHandle.Free();
           throw ex;
         }
 
@@ -559,6 +567,7 @@ namespace eVision.Legacy
         catch (global::System.Exception ex)
         {
           global::System.GC.SuppressFinalize(this);
+          if (this._gcHandle.IsAllocated) this._gcHandle.Free();
           throw ex;
         }
 
@@ -591,6 +600,7 @@ namespace eVision.Legacy
         catch (global::System.Exception ex)
         {
           global::System.GC.SuppressFinalize(this);
+          if (this._gcHandle.IsAllocated) this._gcHandle.Free();
           throw ex;
         }
 
@@ -623,6 +633,7 @@ namespace eVision.Legacy
         catch (global::System.Exception ex)
         {
           global::System.GC.SuppressFinalize(this);
+          if (this._gcHandle.IsAllocated) this._gcHandle.Free();
           throw ex;
         }
 
@@ -668,6 +679,7 @@ namespace eVision.Legacy
         catch (global::System.Exception ex)
         {
           global::System.GC.SuppressFinalize(this);
+          if (this._gcHandle.IsAllocated) this._gcHandle.Free();
           throw ex;
         }
 
@@ -701,7 +713,7 @@ namespace eVision.Legacy
           case global::CsWrapper.MemoryPolicy.Unbound:
             global::CsWrapper.WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.Legacy.ECircle");
             // An unbound wrapper, for example one whose construction failed, must hold neither a
-            // pointer nor a parent. There is nothing to release.
+            // pointer nor a parent. There is no native object to release.
             global::CsWrapper.CheckHelpers.Check(this._internalValue == global::System.IntPtr.Zero, "Invalid state, invalid internal value in unbound object of type eVision.Legacy.ECircle");
             global::CsWrapper.CheckHelpers.Check(this.WrappedObjectParent == null, "Invalid state, invalid parent value in unbound object of type eVision.Legacy.ECircle");
             break;
@@ -764,6 +776,14 @@ namespace eVision.Legacy
           default:
             global::CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
+        }
+
+        lock (objectAssignerLock)
+        {
+          if (this._gcHandle.IsAllocated)
+          {
+            this._gcHandle.Free();
+          }
         }
       }
       catch (global::System.Exception ex)

@@ -189,8 +189,8 @@ namespace eVision.Legacy
 				ECircleGauge obj = (ECircleGauge)handle.Target;
 				switch (event_)
 				{
-					// Native destruction is unexpected for every policy, since a managed wrapper
-					// may still reference the object.
+					// Native destruction is unexpected for every policy but Unmanaged, which is
+					// unbound, since a managed wrapper may still reference the object.
 					case CsWrapper.LifeCycleEvent.Destruction:
 						switch (obj._memoryPolicy)
 						{
@@ -211,7 +211,9 @@ namespace eVision.Legacy
 								CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Legacy.ECircleGauge, references to object may still exist");
 							break;
 							case CsWrapper.MemoryPolicy.Unmanaged:
-								CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Legacy.ECircleGauge, references to object may still exist");
+								CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Legacy.ECircleGauge");
+								obj._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+								obj._internalValue = IntPtr.Zero;
 							break;
 							default:
 								CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -304,6 +306,7 @@ namespace eVision.Legacy
 					// When native construction fails no native object exists, so finalization is
 					// suppressed to keep the finalizer from running on a half-built wrapper.
 					System.GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw e;
 				}
 				CsWrapper.CheckHelpers.Check(__apiObject != IntPtr.Zero, "Invalid class initialization");
@@ -350,6 +353,7 @@ namespace eVision.Legacy
 				catch (System.Exception e)
 				{
 					System.GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw e;
 				}
 				CsWrapper.CheckHelpers.Check(__apiObject != IntPtr.Zero, "Invalid class initialization");
@@ -379,8 +383,8 @@ namespace eVision.Legacy
 				{
 					case CsWrapper.MemoryPolicy.Unbound:
 						CsWrapper.WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.Legacy.ECircleGauge");
-						// An unbound wrapper holds no native pointer and no parent; it has nothing
-						// to release.
+						// An unbound wrapper holds no native pointer and no parent; it has no
+						// native object to release.
 						CsWrapper.CheckHelpers.Check(_internalValue == IntPtr.Zero, "Invalid state, invalid internal value in unbound object of type eVision.Legacy.ECircleGauge");
 						CsWrapper.CheckHelpers.Check(WrappedObjectParent == null, "Invalid state, invalid parent value in unbound object of type eVision.Legacy.ECircleGauge");
 					break;
@@ -433,6 +437,13 @@ namespace eVision.Legacy
 					default:
 						CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
+				}
+				lock (objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 				}
 			}
 			catch (System.Exception e)

@@ -168,7 +168,7 @@ namespace eVision.Legacy {
                 switch (event_) {
                     // Any native destruction while a wrapper is still bound is treated as an
                     // error, since managed references to the wrapper may remain and would point at
-                    // freed memory.
+                    // freed memory. Only an Unmanaged wrapper is instead logged and unbound.
                     case CsWrapper.LifeCycleEvent.Destruction:
                         switch (externalWrappedObject._memoryPolicy) {
                             case CsWrapper.MemoryPolicy.Unbound:
@@ -178,9 +178,9 @@ namespace eVision.Legacy {
                                 CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in managed object of type eVision.Legacy.ECircleShape, references to object may still exist");
                                 break;
                             case CsWrapper.MemoryPolicy.Owned:
-                                // Only for Owned wrappers, and only when the runtime major version
-                                // is 4 or lower, this case is logged and reported as success
-                                // instead of failing the check.
+                                // Besides Unmanaged, only for Owned wrappers, and only when the
+                                // runtime major version is 4 or lower, this case is logged and
+                                // reported as success instead of failing the check.
                                 if ((System.Environment.Version.Major <= 4)) {
                                     CsWrapper.WrapperLogger.Error("Unexpected life cycle event of type Destruction in owned object of type eVision.Legacy.ECircleShape, references to object may still exist");
                                     return 0;
@@ -188,7 +188,9 @@ namespace eVision.Legacy {
                                 CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Legacy.ECircleShape, references to object may still exist");
                                 break;
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Legacy.ECircleShape, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Legacy.ECircleShape");
+                                externalWrappedObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                externalWrappedObject._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -283,7 +285,7 @@ namespace eVision.Legacy {
                 // If the native constructor fails, the finalizer is suppressed before rethrowing,
                 // so it never runs on a wrapper that has no native object.
                 try {EException.CheckThrowFromIntPtr(CsWrapper_returnValue);}
-                catch (System.Exception e) {System.GC.SuppressFinalize(this);throw e;}
+                catch (System.Exception e) {System.GC.SuppressFinalize(this);if (_gcHandle.IsAllocated) _gcHandle.Free();throw e;}
                 // A success code with a zero pointer is still treated as a failed construction.
                 CsWrapper.CheckHelpers.Check((returnedInternalValue != System.IntPtr.Zero), "Invalid class initialization");
                 // The native object must be linked to this wrapper's handle before the wrapper is
@@ -309,7 +311,7 @@ namespace eVision.Legacy {
                 System.IntPtr CsWrapper_returnValue = CsWrapper.ExternC.eVision_Legacy_ECircleShape_CTor_ECircleShape_(out returnedInternalValue);
                 CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ECircleShape_CTor_ECircleShape_");
                 try {EException.CheckThrowFromIntPtr(CsWrapper_returnValue);}
-                catch (System.Exception e) {System.GC.SuppressFinalize(this);throw e;}
+                catch (System.Exception e) {System.GC.SuppressFinalize(this);if (_gcHandle.IsAllocated) _gcHandle.Free();throw e;}
                 CsWrapper.CheckHelpers.Check((returnedInternalValue != System.IntPtr.Zero), "Invalid class initialization");
                 EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ECircleShape_SetExternalObject(returnedInternalValue, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
                 _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
@@ -335,7 +337,7 @@ namespace eVision.Legacy {
                 System.IntPtr CsWrapper_returnValue = CsWrapper.ExternC.eVision_Legacy_ECircleShape_CTor_ECircleShape__eVision_EPointConstRef_Float32_Float32_Boolean(out returnedInternalValue, ref center, diameter, originAngle, direct);
                 CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ECircleShape_CTor_ECircleShape__eVision_EPointConstRef_Float32_Float32_Boolean");
                 try {EException.CheckThrowFromIntPtr(CsWrapper_returnValue);}
-                catch (System.Exception e) {System.GC.SuppressFinalize(this);throw e;}
+                catch (System.Exception e) {System.GC.SuppressFinalize(this);if (_gcHandle.IsAllocated) _gcHandle.Free();throw e;}
                 CsWrapper.CheckHelpers.Check((returnedInternalValue != System.IntPtr.Zero), "Invalid class initialization");
                 EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ECircleShape_SetExternalObject(returnedInternalValue, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
                 _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
@@ -360,7 +362,7 @@ namespace eVision.Legacy {
                 System.IntPtr CsWrapper_returnValue = CsWrapper.ExternC.eVision_Legacy_ECircleShape_CTor_ECircleShape__eVision_EPointConstRef_Float32_Float32(out returnedInternalValue, ref center, diameter, originAngle);
                 CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ECircleShape_CTor_ECircleShape__eVision_EPointConstRef_Float32_Float32");
                 try {EException.CheckThrowFromIntPtr(CsWrapper_returnValue);}
-                catch (System.Exception e) {System.GC.SuppressFinalize(this);throw e;}
+                catch (System.Exception e) {System.GC.SuppressFinalize(this);if (_gcHandle.IsAllocated) _gcHandle.Free();throw e;}
                 CsWrapper.CheckHelpers.Check((returnedInternalValue != System.IntPtr.Zero), "Invalid class initialization");
                 EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ECircleShape_SetExternalObject(returnedInternalValue, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
                 _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
@@ -384,7 +386,7 @@ namespace eVision.Legacy {
                 System.IntPtr CsWrapper_returnValue = CsWrapper.ExternC.eVision_Legacy_ECircleShape_CTor_ECircleShape__eVision_EPointConstRef_Float32(out returnedInternalValue, ref center, diameter);
                 CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ECircleShape_CTor_ECircleShape__eVision_EPointConstRef_Float32");
                 try {EException.CheckThrowFromIntPtr(CsWrapper_returnValue);}
-                catch (System.Exception e) {System.GC.SuppressFinalize(this);throw e;}
+                catch (System.Exception e) {System.GC.SuppressFinalize(this);if (_gcHandle.IsAllocated) _gcHandle.Free();throw e;}
                 CsWrapper.CheckHelpers.Check((returnedInternalValue != System.IntPtr.Zero), "Invalid class initialization");
                 EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ECircleShape_SetExternalObject(returnedInternalValue, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
                 _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
@@ -407,7 +409,7 @@ namespace eVision.Legacy {
                 System.IntPtr CsWrapper_returnValue = CsWrapper.ExternC.eVision_Legacy_ECircleShape_CTor_ECircleShape__eVision_EPointConstRef(out returnedInternalValue, ref center);
                 CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ECircleShape_CTor_ECircleShape__eVision_EPointConstRef");
                 try {EException.CheckThrowFromIntPtr(CsWrapper_returnValue);}
-                catch (System.Exception e) {System.GC.SuppressFinalize(this);throw e;}
+                catch (System.Exception e) {System.GC.SuppressFinalize(this);if (_gcHandle.IsAllocated) _gcHandle.Free();throw e;}
                 CsWrapper.CheckHelpers.Check((returnedInternalValue != System.IntPtr.Zero), "Invalid class initialization");
                 EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ECircleShape_SetExternalObject(returnedInternalValue, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
                 _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
@@ -433,7 +435,7 @@ namespace eVision.Legacy {
                 System.IntPtr CsWrapper_returnValue = CsWrapper.ExternC.eVision_Legacy_ECircleShape_CTor_ECircleShape__eVision_EPointConstRef_Float32_Float32_Float32(out returnedInternalValue, ref center, diameter, originAngle, amplitude);
                 CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ECircleShape_CTor_ECircleShape__eVision_EPointConstRef_Float32_Float32_Float32");
                 try {EException.CheckThrowFromIntPtr(CsWrapper_returnValue);}
-                catch (System.Exception e) {System.GC.SuppressFinalize(this);throw e;}
+                catch (System.Exception e) {System.GC.SuppressFinalize(this);if (_gcHandle.IsAllocated) _gcHandle.Free();throw e;}
                 CsWrapper.CheckHelpers.Check((returnedInternalValue != System.IntPtr.Zero), "Invalid class initialization");
                 EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ECircleShape_SetExternalObject(returnedInternalValue, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
                 _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
@@ -459,7 +461,7 @@ namespace eVision.Legacy {
                 System.IntPtr CsWrapper_returnValue = CsWrapper.ExternC.eVision_Legacy_ECircleShape_CTor_ECircleShape__eVision_EPointConstRef_eVision_EPointConstRef_eVision_EPointConstRef_Boolean(out returnedInternalValue, ref origin, ref middle, ref end, fullCircle);
                 CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ECircleShape_CTor_ECircleShape__eVision_EPointConstRef_eVision_EPointConstRef_eVision_EPointConstRef_Boolean");
                 try {EException.CheckThrowFromIntPtr(CsWrapper_returnValue);}
-                catch (System.Exception e) {System.GC.SuppressFinalize(this);throw e;}
+                catch (System.Exception e) {System.GC.SuppressFinalize(this);if (_gcHandle.IsAllocated) _gcHandle.Free();throw e;}
                 CsWrapper.CheckHelpers.Check((returnedInternalValue != System.IntPtr.Zero), "Invalid class initialization");
                 EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ECircleShape_SetExternalObject(returnedInternalValue, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
                 _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
@@ -484,7 +486,7 @@ namespace eVision.Legacy {
                 System.IntPtr CsWrapper_returnValue = CsWrapper.ExternC.eVision_Legacy_ECircleShape_CTor_ECircleShape__eVision_EPointConstRef_eVision_EPointConstRef_Boolean(out returnedInternalValue, ref center, ref origin, fullCircle);
                 CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ECircleShape_CTor_ECircleShape__eVision_EPointConstRef_eVision_EPointConstRef_Boolean");
                 try {EException.CheckThrowFromIntPtr(CsWrapper_returnValue);}
-                catch (System.Exception e) {System.GC.SuppressFinalize(this);throw e;}
+                catch (System.Exception e) {System.GC.SuppressFinalize(this);if (_gcHandle.IsAllocated) _gcHandle.Free();throw e;}
                 CsWrapper.CheckHelpers.Check((returnedInternalValue != System.IntPtr.Zero), "Invalid class initialization");
                 EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ECircleShape_SetExternalObject(returnedInternalValue, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
                 _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
@@ -508,7 +510,7 @@ namespace eVision.Legacy {
                 System.IntPtr CsWrapper_returnValue = CsWrapper.ExternC.eVision_Legacy_ECircleShape_CTor_ECircleShape__eVision_EPointConstRef_eVision_EPointConstRef(out returnedInternalValue, ref center, ref origin);
                 CsWrapper.WrapperLogger.Debug("End of call to eVision_Legacy_ECircleShape_CTor_ECircleShape__eVision_EPointConstRef_eVision_EPointConstRef");
                 try {EException.CheckThrowFromIntPtr(CsWrapper_returnValue);}
-                catch (System.Exception e) {System.GC.SuppressFinalize(this);throw e;}
+                catch (System.Exception e) {System.GC.SuppressFinalize(this);if (_gcHandle.IsAllocated) _gcHandle.Free();throw e;}
                 CsWrapper.CheckHelpers.Check((returnedInternalValue != System.IntPtr.Zero), "Invalid class initialization");
                 EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ECircleShape_SetExternalObject(returnedInternalValue, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
                 _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
@@ -530,8 +532,8 @@ namespace eVision.Legacy {
                 // field.
                 CsWrapper.MemoryPolicy memoryPolicy = _memoryPolicy;
                 switch (memoryPolicy) {
-                    // An Unbound wrapper holds nothing, so the only work is checking that its
-                    // pointer is zero and it has no parent.
+                    // An Unbound wrapper holds nothing, so the only work besides freeing the handle
+                    // below is checking that its pointer is zero and it has no parent.
                     case CsWrapper.MemoryPolicy.Unbound:
                         CsWrapper.WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.Legacy.ECircleShape");
                         CsWrapper.CheckHelpers.Check((_internalValue == System.IntPtr.Zero), "Invalid state, invalid internal value in unbound object of type eVision.Legacy.ECircleShape");
@@ -583,6 +585,11 @@ namespace eVision.Legacy {
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock) {
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (System.Exception ex) {

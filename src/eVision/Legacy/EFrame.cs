@@ -37,9 +37,10 @@ namespace eVision.Legacy
 				
 				switch (event_)
 				{
-				// A wrapper is expected to outlive its native object in every policy. Native
-				// destruction reaching a live wrapper means managed references may now point at
-				// freed memory, so each policy treats it as an invalid state.
+				// A native object is expected to outlive its wrapper in every policy but Unmanaged.
+				// Native destruction reaching a live wrapper means managed references may now point
+				// at freed memory, so each other policy treats it as an invalid state. An Unmanaged
+				// wrapper, whose native object native code controls, is unbound instead.
 				case LifeCycleEvent.Destruction:
 					switch (obj._memoryPolicy)
 					{
@@ -62,7 +63,9 @@ namespace eVision.Legacy
 							CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Legacy.EFrame, references to object may still exist");
 							break;
 						case MemoryPolicy.Unmanaged:
-							CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Legacy.EFrame, references to object may still exist");
+							WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Legacy.EFrame");
+							obj._memoryPolicy = MemoryPolicy.Unbound;
+							obj._internalValue = IntPtr.Zero;
 							break;
 						default:
 							CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -541,8 +544,8 @@ namespace eVision.Legacy
 				var policy = _memoryPolicy;
 				switch (policy)
 				{
-				// An Unbound wrapper never acquired a native object, for example when its
-				// constructor failed before attaching, so there is nothing to release.
+				// An Unbound wrapper holds no native object, for example when its constructor
+				// failed before attaching, so there is no native object to release.
 				case CsWrapper.MemoryPolicy.Unbound:
 					WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.Legacy.EFrame");
 					CheckHelpers.Check(_internalValue == IntPtr.Zero, "Invalid state, invalid internal value in unbound object of type eVision.Legacy.EFrame");

@@ -156,8 +156,8 @@ namespace eVision.Legacy {
 				CsWrapper.CheckHelpers.Check(target is eVision.Legacy.EFrameShape, "Invalid state in life cycle callback, object must be of type eVision.Legacy.EFrameShape");
 				eVision.Legacy.EFrameShape obj = (eVision.Legacy.EFrameShape) target;
 				// Destruction of the native object is never expected while a wrapper is still
-				// bound to it, whatever the policy. Reference events are counted only for Managed
-				// and Owned wrappers.
+				// bound to it, unless it is Unmanaged, which is then unbound. Reference events are
+				// counted only for Managed and Owned wrappers.
 				switch (lifeCycleEvent) {
 				case CsWrapper.LifeCycleEvent.Destruction:
 					switch (obj._memoryPolicy) {
@@ -178,7 +178,9 @@ namespace eVision.Legacy {
 						CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Legacy.EFrameShape, references to object may still exist");
 					break;
 					case CsWrapper.MemoryPolicy.Unmanaged:
-						CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Legacy.EFrameShape, references to object may still exist");
+						CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Legacy.EFrameShape");
+						obj._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+						obj._internalValue = System.IntPtr.Zero;
 					break;
 					default:
 						CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -264,6 +266,7 @@ namespace eVision.Legacy {
 					// When native construction fails, this wrapper has no native object and stays
 					// Unbound, so its finalizer is suppressed before the exception is rethrown.
 					System.GC.SuppressFinalize(this);
+					if (this._gcHandle.IsAllocated) this._gcHandle.Free();
 					throw ex;
 				}
 				// A successful call must still return a non-zero object. A zero pointer is
@@ -301,6 +304,7 @@ namespace eVision.Legacy {
 					eVision.EException.CheckThrowFromIntPtr(e);
 				} catch (System.Exception ex) {
 					System.GC.SuppressFinalize(this);
+					if (this._gcHandle.IsAllocated) this._gcHandle.Free();
 					throw ex;
 				}
 				CsWrapper.CheckHelpers.Check(res != System.IntPtr.Zero, "Invalid class initialization");
@@ -381,6 +385,11 @@ namespace eVision.Legacy {
 				default:
 					CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 				break;
+				}
+				lock (objectAssignerLock) {
+					if (this._gcHandle.IsAllocated) {
+						this._gcHandle.Free();
+					}
 				}
 			} catch (System.Exception ex) {
 				CsWrapper.WrapperLogger.Error("Unexpected exception in eVision.Legacy.EFrameShape finalizer:\n" + ex.ToString());

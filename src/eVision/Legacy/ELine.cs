@@ -123,7 +123,7 @@ public class ELine : EFrame, CsWrapper.WrappedClass
                ELine newWrappedObject = new ELine(CsWrapper.InternalConstructor.Dummy, true);
                // The native object is bound before the policy fields are set. If SetExternalObject
                // throws, the new wrapper stays Unbound with a zero pointer, and its finalizer then
-               // takes the Unbound branch and releases nothing.
+               // takes the Unbound branch and releases only the handle.
                EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_Legacy_ELine_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(newWrappedObject._gcHandle), savedLifeCycleCallback));
                // A parent makes the wrapper Owned, and no parent makes it Unmanaged. Neither
                // policy destroys the native object in the finalizer.
@@ -165,8 +165,9 @@ public class ELine : EFrame, CsWrapper.WrappedClass
          CsWrapper.CheckHelpers.Check(wrappedObject != null, "Invalid state, GCHandle can't return a target at null in life cycle callback");
          CsWrapper.CheckHelpers.Check(wrappedObject is ELine, "Invalid state in life cycle callback, object must be of type eVision.Legacy.ELine");
          ELine wrappedObject_ELine = (ELine)wrappedObject;
-         // A Destruction event is never expected while a wrapper is bound. Under every policy, the
-         // native object would be going away while managed references may still use it.
+         // A Destruction event is never expected while a wrapper is bound, unless it is Unmanaged,
+         // which is then unbound. Under every other policy, the native object would be going away
+         // while managed references may still use it.
          switch (event_)
          {
          case CsWrapper.LifeCycleEvent.Destruction:
@@ -189,7 +190,9 @@ public class ELine : EFrame, CsWrapper.WrappedClass
                     CsWrapper.WrapperLogger.Error("Unexpected life cycle event of type Destruction in owned object of type eVision.Legacy.ELine, references to object may still exist"); // NOTE: In some old .net framework versions, the QueueingGC mechanism required to call the finalizer directly could cause this case to happen. Throwing an exception in finalizers could cause process termination, so just log.
                 break;
             case CsWrapper.MemoryPolicy.Unmanaged:
-                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Legacy.ELine, references to object may still exist");
+                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Legacy.ELine");
+                wrappedObject_ELine._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                wrappedObject_ELine._internalValue = System.IntPtr.Zero;
                 break;
             default:
                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -288,6 +291,7 @@ public class ELine : EFrame, CsWrapper.WrappedClass
       catch (System.Exception e)
       {
          System.GC.SuppressFinalize(this);
+         if (_gcHandle.IsAllocated) _gcHandle.Free();
          throw e;
       }
 
@@ -328,6 +332,7 @@ public class ELine : EFrame, CsWrapper.WrappedClass
       catch (System.Exception e)
       {
          System.GC.SuppressFinalize(this);
+         if (_gcHandle.IsAllocated) _gcHandle.Free();
          throw e;
       }
 
@@ -359,6 +364,7 @@ public class ELine : EFrame, CsWrapper.WrappedClass
       catch (System.Exception e)
       {
          System.GC.SuppressFinalize(this);
+         if (_gcHandle.IsAllocated) _gcHandle.Free();
          throw e;
       }
 
@@ -390,6 +396,7 @@ public class ELine : EFrame, CsWrapper.WrappedClass
       catch (System.Exception e)
       {
          System.GC.SuppressFinalize(this);
+         if (_gcHandle.IsAllocated) _gcHandle.Free();
          throw e;
       }
 
@@ -428,6 +435,7 @@ public class ELine : EFrame, CsWrapper.WrappedClass
       catch (System.Exception e)
       {
          System.GC.SuppressFinalize(this);
+         if (_gcHandle.IsAllocated) _gcHandle.Free();
          throw e;
       }
 
@@ -506,6 +514,13 @@ public class ELine : EFrame, CsWrapper.WrappedClass
          default:
          CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
          break;
+         }
+         lock (objectAssignerLock)
+         {
+            if (_gcHandle.IsAllocated)
+            {
+               _gcHandle.Free();
+            }
          }
       }
       catch (System.Exception ex_)

@@ -213,9 +213,10 @@ namespace eVision.Legacy
 
                 switch (event_)
                 {
-                    // The native object is never expected to be destroyed while a wrapper is still
-                    // registered, since the finalizer clears the registration first. Every policy
-                    // treats this event as an error.
+                    // Unless it is Unmanaged, the native object is never expected to be destroyed
+                    // while a wrapper is still registered, since the finalizer clears the
+                    // registration first. Every other policy treats this event as an error; an
+                    // Unmanaged wrapper is unbound.
                     case CsWrapper.LifeCycleEvent.Destruction:
                         {
                             switch (elineGauge._memoryPolicy)
@@ -245,7 +246,9 @@ namespace eVision.Legacy
                                     break;
 
                                 case CsWrapper.MemoryPolicy.Unmanaged:
-                                    CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Legacy.ELineGauge, references to object may still exist");
+                                    CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Legacy.ELineGauge");
+                                    elineGauge._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                    elineGauge._internalValue = IntPtr.Zero;
                                     break;
 
                                 default:
@@ -383,6 +386,7 @@ namespace eVision.Legacy
                     // finalization is suppressed to keep the finalizer from running on a
                     // half-built wrapper.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
                 // A successful call must still yield a non-null object; a zero pointer would make
@@ -435,6 +439,7 @@ namespace eVision.Legacy
                     // Same rule as the default constructor: nothing native exists yet, so the
                     // finalizer must not run.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
                 CsWrapper.CheckHelpers.Check(internalValue_ != IntPtr.Zero, "Invalid class initialization");
@@ -532,6 +537,13 @@ namespace eVision.Legacy
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (System.Exception e)

@@ -171,8 +171,9 @@ namespace eVision.Legacy
         {
           case CsWrapper.LifeCycleEvent.Destruction:
             {
-              // Native destruction of an object that still has a wrapper is never expected. Every
-              // branch fails its check, except Owned on the runtime version below.
+              // Native destruction of an object that still has a wrapper is never expected, unless
+              // it is Unmanaged, which is then unbound. Every other branch fails its check, except
+              // Owned on the runtime version below.
               switch ( wrappedObject._memoryPolicy )
               {
                 case CsWrapper.MemoryPolicy.Unbound:
@@ -199,7 +200,9 @@ namespace eVision.Legacy
                   }
                 case CsWrapper.MemoryPolicy.Unmanaged:
                   {
-                    CsWrapper.CheckHelpers.Check( false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Legacy.ELineShape, references to object may still exist" );
+                    CsWrapper.WrapperLogger.Debug( "Life cycle event of type Destruction in unmanaged object of type eVision.Legacy.ELineShape" );
+                    wrappedObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                    wrappedObject._internalValue = System.IntPtr.Zero;
                     break;
                   }
                 default:
@@ -324,6 +327,7 @@ namespace eVision.Legacy
         catch ( System.Exception ex )
         {
           System.GC.SuppressFinalize( this );
+          if ( _gcHandle.IsAllocated ) _gcHandle.Free();
           throw ex;
         }
         // A zero pointer after a successful call counts as a failed construction.
@@ -354,6 +358,7 @@ namespace eVision.Legacy
         catch ( System.Exception ex )
         {
           System.GC.SuppressFinalize( this );
+          if ( _gcHandle.IsAllocated ) _gcHandle.Free();
           throw ex;
         }
         CsWrapper.CheckHelpers.Check( newInternalValue != System.IntPtr.Zero, "Invalid class initialization" );
@@ -381,6 +386,7 @@ namespace eVision.Legacy
         catch ( System.Exception ex )
         {
           System.GC.SuppressFinalize( this );
+          if ( _gcHandle.IsAllocated ) _gcHandle.Free();
           throw ex;
         }
         CsWrapper.CheckHelpers.Check( newInternalValue != System.IntPtr.Zero, "Invalid class initialization" );
@@ -408,6 +414,7 @@ namespace eVision.Legacy
         catch ( System.Exception ex )
         {
           System.GC.SuppressFinalize( this );
+          if ( _gcHandle.IsAllocated ) _gcHandle.Free();
           throw ex;
         }
         CsWrapper.CheckHelpers.Check( newInternalValue != System.IntPtr.Zero, "Invalid class initialization" );
@@ -435,6 +442,7 @@ namespace eVision.Legacy
         catch ( System.Exception ex )
         {
           System.GC.SuppressFinalize( this );
+          if ( _gcHandle.IsAllocated ) _gcHandle.Free();
           throw ex;
         }
         CsWrapper.CheckHelpers.Check( newInternalValue != System.IntPtr.Zero, "Invalid class initialization" );
@@ -468,6 +476,7 @@ namespace eVision.Legacy
         catch ( System.Exception ex )
         {
           System.GC.SuppressFinalize( this );
+          if ( _gcHandle.IsAllocated ) _gcHandle.Free();
           throw ex;
         }
         CsWrapper.CheckHelpers.Check( newInternalValue != System.IntPtr.Zero, "Invalid class initialization" );
@@ -556,6 +565,13 @@ namespace eVision.Legacy
               CsWrapper.CheckHelpers.Check( false, "Invalid state, unknown memory policy" );
               break;
             }
+        }
+        lock ( objectAssignerLock )
+        {
+          if ( _gcHandle.IsAllocated )
+          {
+            _gcHandle.Free();
+          }
         }
       }
       catch ( System.Exception ex )

@@ -197,8 +197,8 @@ namespace eVision.Legacy
                 switch (event_)
                 {
                     // The native side destroying an object that still has a wrapper means the
-                    // wrapper may be used after the native memory is gone, so every policy treats
-                    // it as an invalid state.
+                    // wrapper may be used after the native memory is gone, so every policy but
+                    // Unmanaged treats it as an invalid state; an Unmanaged wrapper is unbound.
                     case LifeCycleEvent.Destruction:
                         switch (tmpObjectValue_._memoryPolicy)
                         {
@@ -223,7 +223,9 @@ namespace eVision.Legacy
                                 }
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Legacy.EPointGauge, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Legacy.EPointGauge");
+                                tmpObjectValue_._memoryPolicy = MemoryPolicy.Unbound;
+                                tmpObjectValue_._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -428,6 +430,7 @@ namespace eVision.Legacy
                     // The wrapper never got a native object, so the finalizer must not run on it
                     // and try to release one.
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     // Rethrowing with throw e_ resets the stack trace to this line.
                     throw e_;
                 }
@@ -575,6 +578,7 @@ namespace eVision.Legacy
                 catch (System.Exception e_)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e_;
                 }
                 CheckHelpers.Check(newInternalValue_ != System.IntPtr.Zero, "Invalid class initialization");
@@ -733,6 +737,7 @@ namespace eVision.Legacy
                 catch (System.Exception e_)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e_;
                 }
                 CheckHelpers.Check(newInternalValue_ != System.IntPtr.Zero, "Invalid class initialization");
@@ -808,6 +813,13 @@ namespace eVision.Legacy
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (System.Exception exceptionDuringFinalizer_)

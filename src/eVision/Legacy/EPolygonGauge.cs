@@ -188,8 +188,8 @@ namespace eVision.Legacy
                 switch (event_)
                 {
                     // Native code destroying an object whose wrapper is still registered means
-                    // managed references may now point at freed memory, so every policy treats
-                    // this as an error.
+                    // managed references may now point at freed memory, so every policy but
+                    // Unmanaged treats this as an error; an Unmanaged wrapper is unbound.
                     case LifeCycleEvent.Destruction:
                         switch (managedResult._memoryPolicy)
                         {
@@ -216,7 +216,9 @@ namespace eVision.Legacy
                                 }
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Legacy.EPolygonGauge, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Legacy.EPolygonGauge");
+                                managedResult._memoryPolicy = MemoryPolicy.Unbound;
+                                managedResult._internalValue = IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -306,6 +308,7 @@ namespace eVision.Legacy
                     // When native construction fails, no native object is bound. Suppressing
                     // finalization keeps the finalizer from running on this partly built instance.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
 
@@ -355,6 +358,7 @@ namespace eVision.Legacy
                 catch (Exception e)
                 {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
 
@@ -449,6 +453,13 @@ namespace eVision.Legacy
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception e)

@@ -200,7 +200,8 @@ public partial class EPolygonShape : EShape, WrappedClass
             switch (event_)
             {
                 // Native destruction while a wrapper is still bound is treated as an error for
-                // every policy, because the wrapper would then hold a dangling pointer.
+                // every policy but Unmanaged, because the wrapper would then hold a dangling
+                // pointer. An Unmanaged wrapper is unbound instead, which clears its pointer.
                 case LifeCycleEvent.Destruction:
                     switch (self_tmp._memoryPolicy)
                     {
@@ -223,7 +224,9 @@ public partial class EPolygonShape : EShape, WrappedClass
                             }
                             break;
                         case MemoryPolicy.Unmanaged:
-                            CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Legacy.EPolygonShape, references to object may still exist");
+                            WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Legacy.EPolygonShape");
+                            self_tmp._memoryPolicy = MemoryPolicy.Unbound;
+                            self_tmp._internalValue = IntPtr.Zero;
                             break;
                         default:
                             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -314,6 +317,7 @@ public partial class EPolygonShape : EShape, WrappedClass
           // If native construction fails, finalization is suppressed because this wrapper never
           // became bound to a native object.
           System.GC.SuppressFinalize(this);
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           throw e;
         }
         #pragma warning restore format
@@ -354,6 +358,7 @@ public partial class EPolygonShape : EShape, WrappedClass
           EException.CheckThrowFromIntPtr(_tmp);
         } catch (System.Exception e) {
           System.GC.SuppressFinalize(this);
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           throw e;
         }
         #pragma warning restore format
@@ -400,6 +405,7 @@ public partial class EPolygonShape : EShape, WrappedClass
           EException.CheckThrowFromIntPtr(_tmp);
         } catch (System.Exception e) {
           System.GC.SuppressFinalize(this);
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           throw e;
         }
         #pragma warning restore format
@@ -439,6 +445,7 @@ public partial class EPolygonShape : EShape, WrappedClass
           EException.CheckThrowFromIntPtr(_tmp);
         } catch (System.Exception e) {
           System.GC.SuppressFinalize(this);
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           throw e;
         }
         #pragma warning restore format
@@ -515,6 +522,11 @@ public partial class EPolygonShape : EShape, WrappedClass
               default:
                   CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                   break;
+          }
+          lock (objectAssignerLock) {
+              if (_gcHandle.IsAllocated) {
+                  _gcHandle.Free();
+              }
           }
         } catch (Exception exception) {
             WrapperLogger.Error("Unexpected exception in eVision.Legacy.EPolygonShape finalizer:\n" + exception.ToString());

@@ -142,8 +142,9 @@ namespace eVision.Legacy {
 				eVision.Legacy.ERectangle treatedObject = (eVision.Legacy.ERectangle)target;
 				switch (event_) {
 				// Native-side destruction is only expected for wrappers whose finalizer has
-				// already cleared the handle. Reaching this branch means a live wrapper still
-				// points at freed memory, so every policy is treated as an error.
+				// already cleared the handle, or for Unmanaged wrappers, which are then unbound.
+				// Otherwise, reaching this branch means a live wrapper still points at freed
+				// memory, so every other policy is treated as an error.
 				case CsWrapper.LifeCycleEvent.Destruction:
 					switch (treatedObject._memoryPolicy) {
 					case CsWrapper.MemoryPolicy.Unbound:
@@ -163,7 +164,9 @@ namespace eVision.Legacy {
 						CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Legacy.ERectangle, references to object may still exist");
 						break;
 					case CsWrapper.MemoryPolicy.Unmanaged:
-						CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Legacy.ERectangle, references to object may still exist");
+						CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Legacy.ERectangle");
+						treatedObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+						treatedObject._internalValue = IntPtr.Zero;
 						break;
 					default:
 						CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -246,6 +249,7 @@ namespace eVision.Legacy {
 				}
 				catch (Exception exceptionToRethrow) {
 					GC.SuppressFinalize(this);
+					if (this._gcHandle.IsAllocated) this._gcHandle.Free();
 					throw exceptionToRethrow;
 				}
 				CsWrapper.CheckHelpers.Check(newInternalObject != IntPtr.Zero, "Invalid class initialization");
@@ -274,6 +278,7 @@ namespace eVision.Legacy {
 				}
 				catch (Exception exceptionToRethrow) {
 					GC.SuppressFinalize(this);
+					if (this._gcHandle.IsAllocated) this._gcHandle.Free();
 					throw exceptionToRethrow;
 				}
 				CsWrapper.CheckHelpers.Check(newInternalObject != IntPtr.Zero, "Invalid class initialization");
@@ -301,6 +306,7 @@ namespace eVision.Legacy {
 				}
 				catch (Exception exceptionToRethrow) {
 					GC.SuppressFinalize(this);
+					if (this._gcHandle.IsAllocated) this._gcHandle.Free();
 					throw exceptionToRethrow;
 				}
 				CsWrapper.CheckHelpers.Check(newInternalObject != IntPtr.Zero, "Invalid class initialization");
@@ -327,6 +333,7 @@ namespace eVision.Legacy {
 				}
 				catch (Exception exceptionToRethrow) {
 					GC.SuppressFinalize(this);
+					if (this._gcHandle.IsAllocated) this._gcHandle.Free();
 					throw exceptionToRethrow;
 				}
 				CsWrapper.CheckHelpers.Check(newInternalObject != IntPtr.Zero, "Invalid class initialization");
@@ -354,6 +361,7 @@ namespace eVision.Legacy {
 				}
 				catch (Exception exceptionToRethrow) {
 					GC.SuppressFinalize(this);
+					if (this._gcHandle.IsAllocated) this._gcHandle.Free();
 					throw exceptionToRethrow;
 				}
 				CsWrapper.CheckHelpers.Check(newInternalObject != IntPtr.Zero, "Invalid class initialization");
@@ -387,6 +395,7 @@ namespace eVision.Legacy {
 				}
 				catch (Exception exceptionToRethrow) {
 					GC.SuppressFinalize(this);
+					if (this._gcHandle.IsAllocated) this._gcHandle.Free();
 					throw exceptionToRethrow;
 				}
 				CsWrapper.CheckHelpers.Check(newInternalObject != IntPtr.Zero, "Invalid class initialization");
@@ -460,6 +469,11 @@ namespace eVision.Legacy {
 				default:
 					CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
+				}
+				lock (objectAssignerLock) {
+					if (this._gcHandle.IsAllocated) {
+						this._gcHandle.Free();
+					}
 				}
 			}
 			catch (Exception exceptionToRethrow) {

@@ -171,8 +171,9 @@ namespace eVision.Legacy
                 switch (event_)
                 {
                     // Destruction of a bound object while its wrapper is alive is unexpected for
-                    // every policy. The normal path detaches the handle first, in the finalizer,
-                    // so this callback should not see a live wrapper.
+                    // every policy but Unmanaged, whose wrapper is unbound. The normal path
+                    // detaches the handle first, in the finalizer, so this callback should not
+                    // otherwise see a live wrapper.
                     case CsWrapper.LifeCycleEvent.Destruction:
                         switch (returnValue._memoryPolicy)
                         {
@@ -201,7 +202,9 @@ namespace eVision.Legacy
                                 break;
 
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Legacy.ERectangleGauge, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Legacy.ERectangleGauge");
+                                returnValue._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                returnValue._internalValue = IntPtr.Zero;
                                 break;
 
                             default:
@@ -309,6 +312,7 @@ namespace eVision.Legacy
                     // finalization keeps the finalizer from running on a half-built wrapper before
                     // the exception is rethrown.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     // throw e resets the stack trace to this line; the native error details travel
                     // inside the exception itself.
                     throw e;
@@ -354,6 +358,7 @@ namespace eVision.Legacy
                 catch (Exception e)
                 {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
 
@@ -432,6 +437,13 @@ namespace eVision.Legacy
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception e)

@@ -109,7 +109,7 @@ namespace eVision.Legacy
                     .CheckThrowFromIntPtr();
 
                 // The policy is set only after SetExternalObject succeeds. If that call throws,
-                // the new wrapper stays Unbound, and its finalizer then has nothing to release.
+                // the new wrapper stays Unbound, and its finalizer then only releases the handle.
                 resultVal._memoryPolicy = MemoryPolicy.Managed;
                 resultVal.WrappedObjectParent = null;
                 resultVal._internalValue = cApiObject;
@@ -236,9 +236,10 @@ namespace eVision.Legacy
 
                 switch (event_)
                 {
-                    // Native destruction of an object that still has a bound wrapper always counts
-                    // as an error, whatever the policy, because the wrapper could still be used
-                    // and would then point at freed memory.
+                    // Native destruction of an object that still has a bound wrapper counts as an
+                    // error for every policy but Unmanaged, because the wrapper could still be used
+                    // and would then point at freed memory. An Unmanaged wrapper is unbound
+                    // instead.
                     case LifeCycleEvent.Destruction:
                     {
                         switch (weakReference._memoryPolicy)
@@ -265,7 +266,9 @@ namespace eVision.Legacy
                                 CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Legacy.ERectangleShape, references to object may still exist");
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Legacy.ERectangleShape, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Legacy.ERectangleShape");
+                                weakReference._memoryPolicy = MemoryPolicy.Unbound;
+                                weakReference._internalValue = IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -434,6 +437,13 @@ namespace eVision.Legacy
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception exception)

@@ -234,7 +234,9 @@ namespace eVision.Legacy {
                 }
                 break;
               case global::CsWrapper.MemoryPolicy.Unmanaged:
-                global::CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Legacy.ESamplePoint, references to object may still exist");
+                global::CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Legacy.ESamplePoint");
+                wrapper._memoryPolicy = global::CsWrapper.MemoryPolicy.Unbound;
+                wrapper._internalValue = global::System.IntPtr.Zero;
                 break;
               default:
                 global::CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");

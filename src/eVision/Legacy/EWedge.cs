@@ -149,7 +149,8 @@ private static Int32 LifeCycleCallback(IntPtr self, LifeCycleEvent event_) {
         switch(event_) {
         case LifeCycleEvent.Destruction:
             // The native side is not expected to destroy an object while any wrapper is bound to
-            // it. For every policy, this event is reported as an inconsistent state.
+            // it, unless that wrapper is Unmanaged, which is then unbound. For every other policy,
+            // this event is reported as an inconsistent state.
             switch(obj._memoryPolicy) {
             case MemoryPolicy.Unbound:
                 CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unbound object of type eVision.Legacy.EWedge");
@@ -160,17 +161,19 @@ private static Int32 LifeCycleCallback(IntPtr self, LifeCycleEvent event_) {
             case MemoryPolicy.Owned:
                 // For Owned wrappers, when the runtime's major version is 4 or lower, the event is
                 // only logged as an error and reported as success. On any later runtime it fails
-                // like the other policies.
+                // like the Unbound and Managed policies.
                 if(Environment.Version.Major <= 4) {
                     // DEPRECATED: This hides a very nasty mistake when converting EView forms from 7.0 to v8+.
-                    // A few releases down the roadmap this should be turned in an exception like the other cases.
+                    // A few releases down the roadmap this should be turned in an exception like the Unbound and Managed cases.
                     WrapperLogger.Error("Unexpected life cycle event of type Destruction in owned object of type eVision.Legacy.EWedge, references to object may still exist");
                     return 00;
                 }
                 CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Legacy.EWedge, references to object may still exist");
             break;
             case MemoryPolicy.Unmanaged:
-                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Legacy.EWedge, references to object may still exist");
+                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Legacy.EWedge");
+                obj._memoryPolicy = MemoryPolicy.Unbound;
+                obj._internalValue = IntPtr.Zero;
             break;
             default:
                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -254,6 +257,7 @@ public EWedge() : this(InternalConstructor.Dummy, true) {
             // If the native constructor reports an error, no native object is bound to this
             // wrapper. The finalizer is suppressed before the exception is rethrown.
             GC.SuppressFinalize(this);
+            if(_gcHandle.IsAllocated) _gcHandle.Free();
             throw e;
         }
         // A successful status with a zero object is still treated as a failed construction.
@@ -287,6 +291,7 @@ public EWedge(EPoint center, Single diameter, Single breadth, Single originAngle
         }
         catch(Exception e) {
             GC.SuppressFinalize(this);
+            if(_gcHandle.IsAllocated) _gcHandle.Free();
             throw e;
         }
         CheckHelpers.Check(value != IntPtr.Zero, "Invalid class initialization");
@@ -316,6 +321,7 @@ public EWedge(EPoint center, Single diameter, Single breadth, Single originAngle
         }
         catch(Exception e) {
             GC.SuppressFinalize(this);
+            if(_gcHandle.IsAllocated) _gcHandle.Free();
             throw e;
         }
         CheckHelpers.Check(value != IntPtr.Zero, "Invalid class initialization");
@@ -344,6 +350,7 @@ public EWedge(EPoint center, Single diameter, Single breadth) : this(InternalCon
         }
         catch(Exception e) {
             GC.SuppressFinalize(this);
+            if(_gcHandle.IsAllocated) _gcHandle.Free();
             throw e;
         }
         CheckHelpers.Check(value != IntPtr.Zero, "Invalid class initialization");
@@ -372,6 +379,7 @@ public EWedge(EPoint center, Single diameter) : this(InternalConstructor.Dummy, 
         }
         catch(Exception e) {
             GC.SuppressFinalize(this);
+            if(_gcHandle.IsAllocated) _gcHandle.Free();
             throw e;
         }
         CheckHelpers.Check(value != IntPtr.Zero, "Invalid class initialization");
@@ -401,6 +409,7 @@ public EWedge(EPoint center, EPoint origin, Single breadth, Boolean direct) : th
         }
         catch(Exception e) {
             GC.SuppressFinalize(this);
+            if(_gcHandle.IsAllocated) _gcHandle.Free();
             throw e;
         }
         CheckHelpers.Check(value != IntPtr.Zero, "Invalid class initialization");
@@ -429,6 +438,7 @@ public EWedge(EPoint center, EPoint origin, Single breadth) : this(InternalConst
         }
         catch(Exception e) {
             GC.SuppressFinalize(this);
+            if(_gcHandle.IsAllocated) _gcHandle.Free();
             throw e;
         }
         CheckHelpers.Check(value != IntPtr.Zero, "Invalid class initialization");
@@ -456,6 +466,7 @@ public EWedge(EPoint center, EPoint origin) : this(InternalConstructor.Dummy, tr
         }
         catch(Exception e) {
             GC.SuppressFinalize(this);
+            if(_gcHandle.IsAllocated) _gcHandle.Free();
             throw e;
         }
         CheckHelpers.Check(value != IntPtr.Zero, "Invalid class initialization");
@@ -486,6 +497,7 @@ public EWedge(EPoint center, Single diameter, Single breadth, Single originAngle
         }
         catch(Exception e) {
             GC.SuppressFinalize(this);
+            if(_gcHandle.IsAllocated) _gcHandle.Free();
             throw e;
         }
         CheckHelpers.Check(value != IntPtr.Zero, "Invalid class initialization");
@@ -516,6 +528,7 @@ public EWedge(EPoint origin, EPoint middle, EPoint end, Single breadth, Boolean 
         }
         catch(Exception e) {
             GC.SuppressFinalize(this);
+            if(_gcHandle.IsAllocated) _gcHandle.Free();
             throw e;
         }
         CheckHelpers.Check(value != IntPtr.Zero, "Invalid class initialization");
@@ -546,6 +559,7 @@ public EWedge(EPoint origin, EPoint middle, EPoint end, Single breadth) : this(I
         }
         catch(Exception e) {
             GC.SuppressFinalize(this);
+            if(_gcHandle.IsAllocated) _gcHandle.Free();
             throw e;
         }
         CheckHelpers.Check(value != IntPtr.Zero, "Invalid class initialization");
@@ -574,6 +588,7 @@ public EWedge(EPoint origin, EPoint middle, EPoint end) : this(InternalConstruct
         }
         catch(Exception e) {
             GC.SuppressFinalize(this);
+            if(_gcHandle.IsAllocated) _gcHandle.Free();
             throw e;
         }
         CheckHelpers.Check(value != IntPtr.Zero, "Invalid class initialization");
@@ -611,6 +626,7 @@ public EWedge(EWedge other) : this(InternalConstructor.Dummy, true) {
         }
         catch(Exception e) {
             GC.SuppressFinalize(this);
+            if(_gcHandle.IsAllocated) _gcHandle.Free();
             throw e;
         }
         CheckHelpers.Check(value != IntPtr.Zero, "Invalid class initialization");
@@ -682,6 +698,11 @@ public EWedge(EWedge other) : this(InternalConstructor.Dummy, true) {
     default:
         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
     break;
+    }
+    lock(objectAssignerLock) {
+        if(_gcHandle.IsAllocated) {
+            _gcHandle.Free();
+        }
     }
     } catch(Exception except) { WrapperLogger.Error("Unexpected exception in eVision.Legacy.EWedge finalizer:\n" + except); }
     _finalized = true;

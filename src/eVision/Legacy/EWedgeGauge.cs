@@ -168,9 +168,10 @@ public class EWedgeGauge : EWedgeShape, WrappedClass
             EWedgeGauge gauge = (EWedgeGauge)target;
             switch (lifeCycleEvent)
             {
-                // Destruction from the native side is an error for every policy, because a managed
-                // wrapper may still be reachable and would then point at freed memory. Teardown is
-                // meant to start from the finalizer instead.
+                // Destruction from the native side is an error for every policy but Unmanaged,
+                // because a managed wrapper may still be reachable and would then point at freed
+                // memory. Teardown is meant to start from the finalizer instead. An Unmanaged
+                // wrapper is unbound, since native code owns its object.
                 case LifeCycleEvent.Destruction:
                     switch (gauge._memoryPolicy)
                     {
@@ -184,7 +185,7 @@ public class EWedgeGauge : EWedgeShape, WrappedClass
                             // Major version 4 and below is the .NET Framework runtime. There a
                             // Destruction event for an owned object is only logged and 0 is
                             // returned; on later runtimes it goes through CheckHelpers.Check like
-                            // the other cases.
+                            // the Unbound and Managed cases.
                             if (Environment.Version.Major <= 4)
                             {
                                 WrapperLogger.Error("Unexpected life cycle event of type Destruction in owned object of type eVision.Legacy.EWedgeGauge, references to object may still exist");
@@ -193,7 +194,9 @@ public class EWedgeGauge : EWedgeShape, WrappedClass
                             CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Legacy.EWedgeGauge, references to object may still exist");
                             break;
                         case MemoryPolicy.Unmanaged:
-                            CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Legacy.EWedgeGauge, references to object may still exist");
+                            WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Legacy.EWedgeGauge");
+                            gauge._memoryPolicy = MemoryPolicy.Unbound;
+                            gauge._internalValue = IntPtr.Zero;
                             break;
                         default:
                             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -286,10 +289,11 @@ public class EWedgeGauge : EWedgeShape, WrappedClass
             }
             catch (Exception)
             {
-                // On failure nothing native was created, so there is nothing to release.
+                // On failure nothing native was created, so there is no native object to release.
                 // Suppressing finalization only skips the finalizer's bookkeeping for this dead
                 // wrapper.
                 GC.SuppressFinalize(this);
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 throw;
             }
             // A success status with a null pointer is treated as a failed construction.
@@ -330,6 +334,7 @@ public class EWedgeGauge : EWedgeShape, WrappedClass
             catch (Exception)
             {
                 GC.SuppressFinalize(this);
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 throw;
             }
             CheckHelpers.Check(created != IntPtr.Zero, "Invalid class initialization");
@@ -406,6 +411,13 @@ public class EWedgeGauge : EWedgeShape, WrappedClass
                 default:
                     CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
+            }
+            lock (objectAssignerLock)
+            {
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
+                }
             }
         }
         catch (Exception ex)

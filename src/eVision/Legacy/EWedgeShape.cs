@@ -208,8 +208,9 @@ namespace eVision.Legacy
                 switch (event_)
                 {
                     // Native destruction while a wrapper is still bound is treated as an error for
-                    // every policy. The failing Check throws, the catch turns that into a return
-                    // of 1, and the wrapper may still be referenced afterwards.
+                    // every policy but Unmanaged, which is unbound instead. The failing Check
+                    // throws, the catch turns that into a return of 1, and the wrapper may still be
+                    // referenced afterwards.
                     case LifeCycleEvent.Destruction:
                         switch (selfAsEWedgeShape._memoryPolicy)
                         {
@@ -234,7 +235,9 @@ namespace eVision.Legacy
                                 break;
 
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Legacy.EWedgeShape, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Legacy.EWedgeShape");
+                                selfAsEWedgeShape._memoryPolicy = MemoryPolicy.Unbound;
+                                selfAsEWedgeShape._internalValue = IntPtr.Zero;
                                 break;
 
                             default:
@@ -388,6 +391,13 @@ namespace eVision.Legacy
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception e)

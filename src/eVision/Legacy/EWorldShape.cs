@@ -71,7 +71,7 @@ namespace eVision.Legacy
 				
 				// The native object is linked to the weak handle and life-cycle callback before
 				// the wrapper's fields are filled in. If this call throws, the new wrapper stays
-				// Unbound, and its finalizer only runs the Unbound checks.
+				// Unbound, and its finalizer only runs the Unbound checks and frees the handle.
 				EException.CheckThrowFromIntPtr(ExternC.eVision_Legacy_EWorldShape_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(retObj._gcHandle), savedLifeCycleCallback));
 				
 				// Managed means this wrapper's finalizer both detaches and destroys the native
@@ -220,7 +220,9 @@ namespace eVision.Legacy
 								
 							case MemoryPolicy.Unmanaged:
 								// Unamanged policy means that the wrapper is not responsible for deleting the object, just make sure external references are released
-								CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Legacy.EWorldShape, references to object may still exist");
+								WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Legacy.EWorldShape");
+								this_._memoryPolicy = MemoryPolicy.Unbound;
+								this_._internalValue = System.IntPtr.Zero;
 								break;
 								
 							default:
@@ -355,8 +357,9 @@ namespace eVision.Legacy
 				{
 					// The native object was never created, so the finalizer is suppressed and this
 					// half-built wrapper never runs its teardown. The weak handle allocated in the
-					// internal constructor is not released here.
+					// internal constructor is released here instead.
 					System.GC.SuppressFinalize(this);
+					if (this._gcHandle.IsAllocated) this._gcHandle.Free();
 					throw e;
 				}
 				
@@ -403,6 +406,7 @@ namespace eVision.Legacy
 				catch (System.Exception e)
 				{
 					System.GC.SuppressFinalize(this);
+					if (this._gcHandle.IsAllocated) this._gcHandle.Free();
 					throw e;
 				}
 				
@@ -497,6 +501,13 @@ namespace eVision.Legacy
 					default:
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+				}
+				lock (objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 				}
 			}
 			catch(System.Exception e)

@@ -10,7 +10,7 @@ namespace eVision.Legacy
 	/// <summary>
 	/// Wraps a native polygon. Each instance carries a memory policy that decides whether the
 	/// finalizer destroys the native object (Managed), only detaches from it (Owned, Unmanaged), or
-	/// has nothing to release (Unbound).
+	/// has no native object to release (Unbound).
 	/// </summary>
 	public class EPolygon : EFrame, WrappedClass
 	{
@@ -179,7 +179,8 @@ namespace eVision.Legacy
 							case MemoryPolicy.Owned:
 								// On a runtime with major version 4 or lower, destruction of an
 								// owned object is only logged and reported as success. On later
-								// runtimes it fails the check like the other policies.
+								// runtimes it fails the check like the Unbound and Managed
+								// policies.
 								if (System.Environment.Version.Major <= 4)
 								{
 									WrapperLogger.Error("Unexpected life cycle event of type Destruction in owned object of type eVision.Legacy.EPolygon, references to object may still exist");
@@ -188,7 +189,9 @@ namespace eVision.Legacy
 								CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Legacy.EPolygon, references to object may still exist");
 								break;
 							case MemoryPolicy.Unmanaged:
-								CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Legacy.EPolygon, references to object may still exist");
+								WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Legacy.EPolygon");
+								handleItem._memoryPolicy = MemoryPolicy.Unbound;
+								handleItem._internalValue = System.IntPtr.Zero;
 								break;
 							default:
 								CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -289,6 +292,7 @@ namespace eVision.Legacy
 					// If the native constructor fails, no native object exists yet. Finalization
 					// is suppressed so the finalizer never runs on this half-built wrapper.
 					System.GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw e;
 				}
 				CheckHelpers.Check(extcToReturn != System.IntPtr.Zero, "Invalid class initialization");
@@ -335,6 +339,7 @@ namespace eVision.Legacy
 				catch (System.Exception e)
 				{
 					System.GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw e;
 				}
 				CheckHelpers.Check(extcToReturn != System.IntPtr.Zero, "Invalid class initialization");
@@ -381,6 +386,7 @@ namespace eVision.Legacy
 				catch (System.Exception e)
 				{
 					System.GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw e;
 				}
 				CheckHelpers.Check(extcToReturn != System.IntPtr.Zero, "Invalid class initialization");
@@ -423,6 +429,7 @@ namespace eVision.Legacy
 				catch (System.Exception e)
 				{
 					System.GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw e;
 				}
 				CheckHelpers.Check(extcToReturn != System.IntPtr.Zero, "Invalid class initialization");
@@ -505,6 +512,13 @@ namespace eVision.Legacy
 					default:
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+				}
+				lock (objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 				}
 			}
 			catch (System.Exception firstException)
