@@ -123,7 +123,7 @@ namespace eVision.EasyBarCode2 {
                 EBarCode resul = new EBarCode(InternalConstructor.Dummy, true);
                 // The back-pointer and callback are registered before the policy is set. A failure
                 // here throws while the wrapper is still Unbound, so its finalizer only checks
-                // state and releases nothing.
+                // state and frees the handle.
                 EException.CheckThrowFromIntPtr(ExternC.eVision_EasyBarCode2_EBarCode_SetExternalObject(cApiObject, GCHandle.ToIntPtr(resul._gcHandle), savedLifeCycleCallback));
                 resul._memoryPolicy = MemoryPolicy.Managed;
                 // A Managed wrapper has no parent, even when the caller passed one; the parent
@@ -220,7 +220,8 @@ namespace eVision.EasyBarCode2 {
                 EBarCode classTarget = (EBarCode)target;
                 switch (event_) {
                     // Destroying a native object that still has a live wrapper is reported for
-                    // every policy, because the wrapper could still make calls on freed memory.
+                    // every policy but Unmanaged, because the wrapper could still make calls on
+                    // freed memory. An Unmanaged wrapper is only logged and unbound.
                     case LifeCycleEvent.Destruction: 
                         switch (classTarget._memoryPolicy) {
                             case MemoryPolicy.Unbound: 
@@ -230,7 +231,7 @@ namespace eVision.EasyBarCode2 {
                                 CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in managed object of type eVision.EasyBarCode2.EBarCode, references to object may still exist");
                                 break;
                             case MemoryPolicy.Owned: 
-                                // Owned objects are the one exception. When
+                                // Owned objects are another exception. When
                                 // Environment.Version.Major is 4 or lower, the event is only
                                 // logged and 0 is returned, so the callback still reports success.
                                 // On later runtimes it fails the check and returns 1.
@@ -243,7 +244,9 @@ namespace eVision.EasyBarCode2 {
                                 }
                                 break;
                             case MemoryPolicy.Unmanaged: 
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyBarCode2.EBarCode, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyBarCode2.EBarCode");
+                                classTarget._memoryPolicy = MemoryPolicy.Unbound;
+                                classTarget._internalValue = IntPtr.Zero;
                                 break;
                             default: 
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -398,7 +401,7 @@ namespace eVision.EasyBarCode2 {
                 MemoryPolicy currentMemoryPolicy = _memoryPolicy;
                 switch (currentMemoryPolicy) {
                     // An Unbound wrapper must hold no pointer and no parent. Only the checks run;
-                    // nothing is released.
+                    // no native object is released.
                     case MemoryPolicy.Unbound: 
                         WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.EasyBarCode2.EBarCode");
                         CheckHelpers.Check((_internalValue) == IntPtr.Zero, "Invalid state, invalid internal value in unbound object of type eVision.EasyBarCode2.EBarCode");

@@ -146,10 +146,10 @@ namespace eVision.EasyBarCode2 {
 				global::eVision.EasyBarCode2.EBarCodeGrid managedSelf = (eVision.EasyBarCode2.EBarCodeGrid) managedSelfObj;
 				switch(event_)
 				{
-					// Destruction is never expected while a wrapper is still bound. The finalizer
-					// detaches the callback before the native object goes away, so any Destruction
-					// event that reaches this point means references to the object may still
-					// exist.
+					// Destruction is never expected while a wrapper is still bound, except for an
+					// Unmanaged one, which is then unbound. The finalizer detaches the callback
+					// before the native object goes away, so any other Destruction event that
+					// reaches this point means references to the object may still exist.
 					case global::CsWrapper.LifeCycleEvent.Destruction:
 						switch (managedSelf._memoryPolicy)
 						{
@@ -173,7 +173,9 @@ namespace eVision.EasyBarCode2 {
 								global::CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EasyBarCode2.EBarCodeGrid, references to object may still exist");
 								break;
 							case global::CsWrapper.MemoryPolicy.Unmanaged:
-								global::CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyBarCode2.EBarCodeGrid, references to object may still exist");
+								global::CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyBarCode2.EBarCodeGrid");
+								managedSelf._memoryPolicy = global::CsWrapper.MemoryPolicy.Unbound;
+								managedSelf._internalValue = System.IntPtr.Zero;
 								break;
 							default:
 								global::CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -256,9 +258,10 @@ namespace eVision.EasyBarCode2 {
 				try {
 					global::eVision.EException.CheckThrowFromIntPtr(__result);
 				} catch (global::System.Exception e) {
-					// If native construction failed there is nothing to free, so finalization is
-					// suppressed to keep the finalizer from treating this half-built object.
+					// If native construction failed there is no native object to free, so finalization
+					// is suppressed to keep the finalizer from treating this half-built object.
 					global::System.GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw e;
 				}
 				global::CsWrapper.CheckHelpers.Check(__internalValue != System.IntPtr.Zero, "Invalid class initialization");
@@ -296,6 +299,7 @@ namespace eVision.EasyBarCode2 {
 					global::eVision.EException.CheckThrowFromIntPtr(__result);
 				} catch (global::System.Exception e) {
 					global::System.GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw e;
 				}
 				global::CsWrapper.CheckHelpers.Check(__internalValue != System.IntPtr.Zero, "Invalid class initialization");
@@ -324,6 +328,7 @@ namespace eVision.EasyBarCode2 {
 					global::eVision.EException.CheckThrowFromIntPtr(__result);
 				} catch (global::System.Exception e) {
 					global::System.GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw e;
 				}
 				global::CsWrapper.CheckHelpers.Check(__internalValue != System.IntPtr.Zero, "Invalid class initialization");
@@ -358,6 +363,7 @@ namespace eVision.EasyBarCode2 {
 					global::eVision.EException.CheckThrowFromIntPtr(__result);
 				} catch (global::System.Exception e) {
 					global::System.GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw e;
 				}
 				global::CsWrapper.CheckHelpers.Check(__internalValue != System.IntPtr.Zero, "Invalid class initialization");
@@ -425,6 +431,13 @@ namespace eVision.EasyBarCode2 {
 					default:
 						global::CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+				}
+				lock (objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 				}
 			} catch (global::System.Exception e) {
 				global::CsWrapper.WrapperLogger.Error("Unexpected exception in eVision.EasyBarCode2.EBarCodeGrid finalizer:\n" + e.ToString());

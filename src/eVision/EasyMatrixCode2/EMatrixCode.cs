@@ -8,7 +8,7 @@ namespace eVision.EasyMatrixCode2 {
 		/// native object. Managed: this wrapper destroys it in the finalizer. Owned: a parent
 		/// wrapper keeps it alive and the native side frees it. Unmanaged: the native side owns it
 		/// and this wrapper only detaches. Unbound: there is no native object, either not yet
-		/// attached or already finalized.
+		/// attached, already finalized, or destroyed by the native side while Unmanaged.
 		/// </summary>
 		public class EMatrixCode : CsWrapper.WrappedClass {
 		/// <summary>
@@ -122,9 +122,10 @@ namespace eVision.EasyMatrixCode2 {
 
 				switch (event_) {
 					// A Destruction event is never expected while a wrapper is still attached,
-					// whatever the policy. The only case that reports Ok is an Owned object on a
-					// runtime whose major version is 4 or less, where it is logged as an error.
-					// Every other case fails the check, and the catch turns that into Error.
+					// except an Unmanaged one, which is logged, unbound and reports Ok. The only
+					// other case that reports Ok is an Owned object on a runtime whose major
+					// version is 4 or less, where it is logged as an error. Every other case fails
+					// the check, and the catch turns that into Error.
 					case LifeCycleEvent.Destruction: {
 						switch (obj._memoryPolicy) {
 							case MemoryPolicy.Unbound: {
@@ -146,7 +147,9 @@ namespace eVision.EasyMatrixCode2 {
 								break;
 							}
 							case MemoryPolicy.Unmanaged: {
-								CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyMatrixCode2.EMatrixCode, references to object may still exist");
+								WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyMatrixCode2.EMatrixCode");
+								obj._memoryPolicy = MemoryPolicy.Unbound;
+								obj._internalValue = IntPtr.Zero;
 								break;
 							}
 							default: {
@@ -243,7 +246,7 @@ namespace eVision.EasyMatrixCode2 {
 				var newManagedObj = new EMatrixCode(InternalConstructor.Dummy);
 				// The external object is registered before the policy and pointer are stored. If
 				// SetExternalObject throws, the new wrapper stays Unbound and its finalizer only
-				// runs the unbound checks.
+				// runs the unbound checks and frees the handle.
 				EException.CheckThrowFromIntPtr(ExternC.eVision_EasyMatrixCode2_EMatrixCode_SetExternalObject(cApiObject, GCHandle.ToIntPtr(newManagedObj._gcHandle), savedLifeCycleCallback));
 
 				newManagedObj._memoryPolicy = MemoryPolicy.Managed;
@@ -345,6 +348,7 @@ namespace eVision.EasyMatrixCode2 {
 					// No native object was attached, so finalization is suppressed before
 					// rethrowing and nothing is detached or destroyed for this instance.
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw e;
 				}
 
@@ -384,6 +388,7 @@ namespace eVision.EasyMatrixCode2 {
 					EException.CheckThrowFromIntPtr(cApiResult);
 				} catch (Exception e) {
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw e;
 				}
 
@@ -480,6 +485,11 @@ namespace eVision.EasyMatrixCode2 {
 					default: {
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+					}
+				}
+				lock (objectAssignerLock) {
+					if (_gcHandle.IsAllocated) {
+						_gcHandle.Free();
 					}
 				}
 			} catch(Exception e) {

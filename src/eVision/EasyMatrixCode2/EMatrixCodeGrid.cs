@@ -95,8 +95,9 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
                 CheckHelpers.Check(existingManagingHandleTarget is EMatrixCodeGrid,
                     "Invalid state in life cycle callback, object must be of type eVision.EasyMatrixCode2.EMatrixCodeGrid");
                 var existingObject = (EMatrixCodeGrid)existingManagingHandleTarget;
-                // An Unbound wrapper has already released its native pointer in the finalizer, so
-                // reusing it would hand out a wrapper with a zero pointer.
+                // An Unbound wrapper has already released its native pointer in the finalizer, or
+                // on an Unmanaged Destruction event, so reusing it would hand out a wrapper with a
+                // zero pointer.
                 CheckHelpers.Check(existingObject._memoryPolicy!=MemoryPolicy.Unbound,
                     "External object was unbound");
                 CheckHelpers.Check(existingObject._internalValue == cApiObject,
@@ -173,7 +174,8 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             switch (event_)
             {
                 // Native code should never destroy an object while a wrapper still points at it,
-                // so every policy treats Destruction as an invalid state.
+                // so every policy but Unmanaged treats Destruction as an invalid state; an
+                // Unmanaged wrapper is unbound instead.
                 case LifeCycleEvent.Destruction:
                     switch (self_obj._memoryPolicy)
                     {
@@ -198,7 +200,9 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
                             }
                             break;
                         case MemoryPolicy.Unmanaged:
-                            CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyMatrixCode2.EMatrixCodeGrid, references to object may still exist");
+                            WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyMatrixCode2.EMatrixCodeGrid");
+                            self_obj._memoryPolicy = MemoryPolicy.Unbound;
+                            self_obj._internalValue = IntPtr.Zero;
                             break;
                         default:
                             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -286,6 +290,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
                 // If native construction fails the wrapper holds no native object, so its
                 // finalizer is suppressed and never runs over a half-built instance.
                 GC.SuppressFinalize(this);
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 throw ex;
             }
 
@@ -323,6 +328,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             catch (Exception ex)
             {
                 GC.SuppressFinalize(this);
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 throw ex;
             }
 
@@ -353,6 +359,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             catch (Exception ex)
             {
                 GC.SuppressFinalize(this);
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 throw ex;
             }
 
@@ -387,6 +394,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
             catch (Exception ex)
             {
                 GC.SuppressFinalize(this);
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 throw ex;
             }
 
@@ -419,7 +427,7 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
                     WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.EasyMatrixCode2.EMatrixCodeGrid");
                     CheckHelpers.Check(_internalValue == IntPtr.Zero, "Invalid state, invalid internal value in unbound object of type eVision.EasyMatrixCode2.EMatrixCodeGrid");
                     CheckHelpers.Check(WrappedObjectParent == null, "Invalid state, invalid parent value in unbound object of type eVision.EasyMatrixCode2.EMatrixCodeGrid");
-                    // nothing to be done here; unbound objects either have no external objects, or they are owned, but their parent is already being garbage collected
+                    // nothing to be done here but freeing the handle below; unbound objects either have no external objects, or they are owned, but their parent is already being garbage collected
                     break;
                 case MemoryPolicy.Managed: {
                     WrapperLogger.Debug("Call to finalizer for managed object of class eVision.EasyMatrixCode2.EMatrixCodeGrid");
@@ -467,6 +475,13 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
                 default:
                     CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
+            }
+            lock (objectAssignerLock)
+            {
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
+                }
             }
         }
         catch (Exception ex)

@@ -100,7 +100,8 @@ namespace eVision.EasyMatrixCode2 {
 
         /// <summary>
         /// Every native call goes through this getter. It fails fast when there is no native
-        /// object, either before binding or after the finalizer has reset the policy to Unbound.
+        /// object, either before binding or after the finalizer, or a Destruction event on an
+        /// Unmanaged wrapper, has reset the policy to Unbound.
         /// </summary>
         internal IntPtr InternalValue
         {
@@ -326,7 +327,7 @@ namespace eVision.EasyMatrixCode2 {
                             case MemoryPolicy.Managed:
                                 CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in managed object of type eVision.EasyMatrixCode2.EMatrixCodeReader, references to object may still exist");
                                 break;
-                            // Unlike the other policies, an Owned wrapper under runtime major
+                            // Unlike Unbound and Managed, an Owned wrapper under runtime major
                             // version 4 or lower only logs and returns 0 instead of failing the
                             // check.
                             case MemoryPolicy.Owned:
@@ -339,7 +340,9 @@ namespace eVision.EasyMatrixCode2 {
                                 CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EasyMatrixCode2.EMatrixCodeReader, references to object may still exist");
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyMatrixCode2.EMatrixCodeReader, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyMatrixCode2.EMatrixCodeReader");
+                                wrappedObject._memoryPolicy = MemoryPolicy.Unbound;
+                                wrappedObject._internalValue = IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -440,6 +443,7 @@ namespace eVision.EasyMatrixCode2 {
 				{   // In the event of an exception in the constructor, the finalizer will not run (since no object is being constructed)
 					// As a result we have to suppress the finalization here manually, otherwise it will happen eventually.
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw e;
 				}
 
@@ -501,6 +505,7 @@ namespace eVision.EasyMatrixCode2 {
                 {   // In the event of an exception in the constructor, the finalizer will not run (since no object is being constructed)
                     // As a result we have to suppress the finalization here manually, otherwise it will happen eventually.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
 
@@ -597,6 +602,13 @@ namespace eVision.EasyMatrixCode2 {
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception e)

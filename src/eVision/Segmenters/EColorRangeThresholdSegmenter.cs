@@ -126,7 +126,7 @@ namespace eVision.Segmenters
                         var retVal = (EColorRangeThresholdSegmenter)target;
                         // A wrapper found through the handle must still be bound to this same
                         // native pointer. An Unbound wrapper has already given its native object
-                        // up in the finalizer.
+                        // up in the finalizer or on an Unmanaged Destruction event.
                         CsWrapper.CheckHelpers.Check(retVal._memoryPolicy != CsWrapper.MemoryPolicy.Unbound, "External object was unbound");
                         CsWrapper.CheckHelpers.Check(retVal._internalValue == cApiObject, "External object pointing to incorrect object");
                         switch (retVal._memoryPolicy) {
@@ -211,9 +211,10 @@ namespace eVision.Segmenters
                 var self_ = (EColorRangeThresholdSegmenter)target;
                 switch (event_)
                 {
-                    // A Destruction event for a live wrapper of any policy is treated as an
-                    // inconsistency. A wrapper's finalizer clears the external object before
-                    // destroying the native object, so a normal teardown never reaches here.
+                    // A Destruction event for a live wrapper of any policy but Unmanaged is treated
+                    // as an inconsistency. A wrapper's finalizer clears the external object before
+                    // destroying the native object, so a normal teardown never reaches here. An
+                    // Unmanaged wrapper, whose native object is owned elsewhere, is unbound.
                     case CsWrapper.LifeCycleEvent.Destruction:
                         switch (self_._memoryPolicy) {
                             case CsWrapper.MemoryPolicy.Unbound:
@@ -242,8 +243,9 @@ namespace eVision.Segmenters
 #pragma warning restore 0162
                                 break;
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                // This point only should happen when there's a bug in the wrapper
-                                CsWrapper.CheckHelpers.Check(false, $"Unexpected life cycle event of type {event_} in unmanaged object of type {typeof(EColorRangeThresholdSegmenter)}, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Segmenters.EColorRangeThresholdSegmenter");
+                                self_._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                self_._internalValue = IntPtr.Zero;
                                 break;
                             default:
                                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -329,7 +331,8 @@ namespace eVision.Segmenters
                 var memoryPolicy = _memoryPolicy;
                 switch (memoryPolicy) {
                     case CsWrapper.MemoryPolicy.Unbound:
-                        // This point only should happen when there's a bug in the wrapper
+                        // This point only should happen when there's a bug in the wrapper, or after
+                        // a Destruction event unbound an Unmanaged wrapper
                         CsWrapper.WrapperLogger.Debug($"Call to finalizer for unbound object of class {typeof(EColorRangeThresholdSegmenter)}");
                         CsWrapper.CheckHelpers.Check(_internalValue == IntPtr.Zero, $"Invalid state, invalid internal value in unbound object of type {typeof(EColorRangeThresholdSegmenter)}");
                         CsWrapper.CheckHelpers.Check(WrappedObjectParent == null, $"Invalid state, invalid parent value in unbound object of type {typeof(EColorRangeThresholdSegmenter)}");
@@ -392,6 +395,13 @@ namespace eVision.Segmenters
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception ex)

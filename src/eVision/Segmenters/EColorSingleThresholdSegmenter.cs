@@ -176,9 +176,9 @@ namespace eVision.Segmenters
 
                 switch (event_)
                 {
-                    // A native Destruction event is never expected while a wrapper is attached.
-                    // Wrappers detach themselves in the finalizer before any native object is
-                    // destroyed.
+                    // A native Destruction event is never expected while a wrapper is attached,
+                    // unless it is Unmanaged, which is then unbound. Other wrappers detach
+                    // themselves in the finalizer before any native object is destroyed.
                     case LifeCycleEvent.Destruction:
                         switch(typedRetrievedObject._memoryPolicy)
                         {
@@ -203,7 +203,9 @@ namespace eVision.Segmenters
                                 }
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Segmenters.EColorSingleThresholdSegmenter, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Segmenters.EColorSingleThresholdSegmenter");
+                                typedRetrievedObject._memoryPolicy = MemoryPolicy.Unbound;
+                                typedRetrievedObject._internalValue = IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -291,7 +293,7 @@ namespace eVision.Segmenters
                             WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.Segmenters.EColorSingleThresholdSegmenter");
                             CheckHelpers.Check(_internalValue == IntPtr.Zero, "Invalid state, invalid internal value in unbound object of type eVision.Segmenters.EColorSingleThresholdSegmenter");
                             CheckHelpers.Check(WrappedObjectParent == null, "Invalid state, invalid parent value in unbound object of type eVision.Segmenters.EColorSingleThresholdSegmenter");
-                            // Do nothing
+                            // Do nothing here; the handle is freed below
                         }
                         break;
                     case MemoryPolicy.Managed:
@@ -344,6 +346,13 @@ namespace eVision.Segmenters
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception e)

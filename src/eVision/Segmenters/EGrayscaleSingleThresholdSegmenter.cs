@@ -157,7 +157,9 @@ namespace eVision.Segmenters
                                         CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Segmenters.EGrayscaleSingleThresholdSegmenter, references to object may still exist");
                                     break;
                                 case MemoryPolicy.Unmanaged:
-                                    CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Segmenters.EGrayscaleSingleThresholdSegmenter, references to object may still exist");
+                                    WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Segmenters.EGrayscaleSingleThresholdSegmenter");
+                                    wrappedObject._memoryPolicy = MemoryPolicy.Unbound;
+                                    wrappedObject._internalValue = IntPtr.Zero;
                                     break;
                                 default:
                                     CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -285,6 +287,13 @@ namespace eVision.Segmenters
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception e)

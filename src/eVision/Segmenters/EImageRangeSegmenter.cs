@@ -83,7 +83,7 @@ public class EImageRangeSegmenter : ETwoLayersImageSegmenter, WrappedClass {
 							savedLifeCycleCallback));   //mgd to mgd
 
 			// Fields are filled only after SetExternalObject succeeds, so a failed attach leaves
-			// an Unbound wrapper whose finalizer has nothing to release.
+			// an Unbound wrapper whose finalizer only releases its handle.
 			obj._memoryPolicy = MemoryPolicy.Managed;
 			obj.WrappedObjectParent = null;
 			obj._internalValue = cApiObject;
@@ -221,7 +221,7 @@ public class EImageRangeSegmenter : ETwoLayersImageSegmenter, WrappedClass {
 			{
 			// The native side should never destroy an object while a wrapper is still attached,
 			// since every finalizer path detaches first; reaching this case is treated as an
-			// error.
+			// error, except for an Unmanaged wrapper, which is unbound.
 			case LifeCycleEvent.Destruction:
 				// make sure unmanaged counterpart does not attempt to delete us
 				switch (ownedWrappedObj._memoryPolicy)
@@ -255,9 +255,9 @@ public class EImageRangeSegmenter : ETwoLayersImageSegmenter, WrappedClass {
 						}
 						break;
 					case MemoryPolicy.Unmanaged:
-						CheckHelpers.Check(
-								false,
-								"Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Segmenters.EImageRangeSegmenter, references to object may still exist");
+						WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Segmenters.EImageRangeSegmenter");
+						ownedWrappedObj._memoryPolicy = MemoryPolicy.Unbound;
+						ownedWrappedObj._internalValue = IntPtr.Zero;
 						break;
 					default:
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -356,7 +356,7 @@ public class EImageRangeSegmenter : ETwoLayersImageSegmenter, WrappedClass {
 			switch (_memoryPolicy)
 			{
 			case MemoryPolicy.Unbound:
-				// nothing to do
+				// nothing to do here; the handle is freed below
 				WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.Segmenters.EImageRangeSegmenter");
 				CheckHelpers.Check(
 						_internalValue == IntPtr.Zero,
@@ -442,6 +442,13 @@ public class EImageRangeSegmenter : ETwoLayersImageSegmenter, WrappedClass {
 			default:
 				CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 				break;
+			}
+			lock (objectAssignerLock)
+			{
+				if (_gcHandle.IsAllocated)
+				{
+					_gcHandle.Free();
+				}
 			}
 		}
 		catch (Exception ex)

@@ -152,7 +152,7 @@ private static int LifeCycleCallback(IntPtr self, CsWrapper.LifeCycleEvent event
         EImageSegmenter wrappedObject = (EImageSegmenter)target;
         switch(event_){
             // Native code should never destroy an object that still has a wrapper, so Destruction
-            // is flagged as an invalid state for every policy.
+            // is flagged as an invalid state for every policy but Unmanaged, which is unbound.
             case CsWrapper.LifeCycleEvent.Destruction:
                 switch(wrappedObject._memoryPolicy){
                     case MemoryPolicy.Unbound:
@@ -171,7 +171,9 @@ private static int LifeCycleCallback(IntPtr self, CsWrapper.LifeCycleEvent event
                         CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Segmenters.EImageSegmenter, references to object may still exist");
                         break;
                     case MemoryPolicy.Unmanaged:
-                        CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Segmenters.EImageSegmenter, references to object may still exist");
+                        WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Segmenters.EImageSegmenter");
+                        wrappedObject._memoryPolicy = MemoryPolicy.Unbound;
+                        wrappedObject._internalValue = IntPtr.Zero;
                         break;
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");

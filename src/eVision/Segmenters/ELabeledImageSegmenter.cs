@@ -150,7 +150,7 @@ namespace eVision.Segmenters {
 		/// Native code calls this when it destroys the object or when it adds or drops a reference
 		/// to it. self is the GCHandle pointer that was bound through SetExternalObject.
 		/// Destruction is always treated as an error, except for owned objects on runtime version 4
-		/// and below.
+		/// and below, and for unmanaged objects, which are unbound.
 		/// </summary>
 		static int LifeCycleCallback(IntPtr self, LifeCycleEvent event_) {
 			try {
@@ -166,7 +166,7 @@ namespace eVision.Segmenters {
 
 				switch (event_) {
 				case LifeCycleEvent.Destruction:
-					// provided that wrapped code does not makes any erroneous call (which would be caused by user code), this should never occur, as it could result in dangling pointers or crash
+					// provided that wrapped code does not makes any erroneous call (which would be caused by user code), this should never occur (except for unmanaged objects, which are unbound), as it could result in dangling pointers or crash
 					switch (wrappedObject._memoryPolicy) {
 					case MemoryPolicy.Unbound:
 						CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unbound object of type " + "eVision.Segmenters.ELabeledImageSegmenter");
@@ -188,7 +188,9 @@ namespace eVision.Segmenters {
 						}
 						break;
 					case MemoryPolicy.Unmanaged:
-						CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type " + "eVision.Segmenters.ELabeledImageSegmenter" + ", references to object may still exist");
+						WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Segmenters.ELabeledImageSegmenter");
+						wrappedObject._memoryPolicy = MemoryPolicy.Unbound;
+						wrappedObject._internalValue = IntPtr.Zero;
 						break;
 					default:
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -318,6 +320,11 @@ namespace eVision.Segmenters {
 				default:
 					CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
+				}
+				lock (objectAssignerLock) {
+					if (_gcHandle.IsAllocated) {
+						_gcHandle.Free();
+					}
 				}
 			} catch (Exception e) {
 				WrapperLogger.Error("Unexpected exception in " + "eVision.Segmenters.ELabeledImageSegmenter" + " finalizer:\n" + e.ToString());

@@ -146,7 +146,8 @@ namespace eVision.Segmenters {
 				EThreeLayersImageSegmenter obj = (EThreeLayersImageSegmenter)target;
 				switch(event_) {
 				// Native destruction while a wrapper is still bound means managed code may still
-				// reference a dead object. So every policy treats it as an error.
+				// reference a dead object. So every policy but Unmanaged, which is unbound, treats
+				// it as an error.
 				case CsWrapper.LifeCycleEvent.Destruction:
 					switch(obj._memoryPolicy) {
 					case CsWrapper.MemoryPolicy.Managed:
@@ -162,7 +163,9 @@ namespace eVision.Segmenters {
 						CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Segmenters.EThreeLayersImageSegmenter, references to object may still exist");
 						break;
 					case CsWrapper.MemoryPolicy.Unmanaged:
-						CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Segmenters.EThreeLayersImageSegmenter, references to object may still exist");
+						CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Segmenters.EThreeLayersImageSegmenter");
+						obj._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+						obj._internalValue = System.IntPtr.Zero;
 						break;
 					case CsWrapper.MemoryPolicy.Unbound:
 						CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unbound object of type eVision.Segmenters.EThreeLayersImageSegmenter");
@@ -289,6 +292,11 @@ namespace eVision.Segmenters {
 				default:
 					CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
+				}
+				lock (objectAssignerLock) {
+					if (_gcHandle.IsAllocated) {
+						_gcHandle.Free();
+					}
 				}
 			} catch (System.Exception ex) {
 				CsWrapper.WrapperLogger.Error("Unexpected exception in eVision.Segmenters.EThreeLayersImageSegmenter finalizer:\n" + ex.ToString());

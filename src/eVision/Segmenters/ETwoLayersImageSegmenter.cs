@@ -151,7 +151,8 @@ namespace eVision.Segmenters {
                             case MemoryPolicy.Owned:
                                 // On runtimes whose major version is 4 or lower, destruction of an
                                 // Owned object is only logged and reported as success. Later
-                                // runtimes let the check fail like the other policies do.
+                                // runtimes let the check fail like the Unbound and Managed
+                                // policies do.
                                 if (Environment.Version.Major <= 4) {
                                     WrapperLogger.Error("Unexpected life cycle event of type Destruction in owned object of type eVision.Segmenters.ETwoLayersImageSegmenter, references to object may still exist");
                                     return 0;
@@ -159,7 +160,9 @@ namespace eVision.Segmenters {
                                 CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Segmenters.ETwoLayersImageSegmenter, references to object may still exist");
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Segmenters.ETwoLayersImageSegmenter, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Segmenters.ETwoLayersImageSegmenter");
+                                result._memoryPolicy = MemoryPolicy.Unbound;
+                                result._internalValue = IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -241,7 +244,7 @@ namespace eVision.Segmenters {
                     case MemoryPolicy.Unbound:
                         WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.Segmenters.ETwoLayersImageSegmenter");
                         // An Unbound wrapper must hold neither a native pointer nor a parent;
-                        // there is nothing to release.
+                        // there is no native object to release.
                         CheckHelpers.Check(_internalValue == IntPtr.Zero, "Invalid state, invalid internal value in unbound object of type eVision.Segmenters.ETwoLayersImageSegmenter");
                         CheckHelpers.Check(WrappedObjectParent == null, "Invalid state, invalid parent value in unbound object of type eVision.Segmenters.ETwoLayersImageSegmenter");
                         break;
@@ -293,6 +296,11 @@ namespace eVision.Segmenters {
                     default: {
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                    }
+                }
+                lock (objectAssignerLock) {
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
                     }
                 }
             }  catch (Exception exception) {
