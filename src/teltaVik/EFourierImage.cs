@@ -78,7 +78,8 @@ namespace eVision
         private protected nint _internalValue = System.IntPtr.Zero;
         /// <summary>
         /// Every native call goes through this getter. It rejects an Unbound wrapper, which is the
-        /// state before attachment completes and after finalization.
+        /// state before attachment completes, after finalization and after a native Destruction of
+        /// an Unmanaged wrapper.
         /// </summary>
         internal nint InternalValue
         {
@@ -155,7 +156,7 @@ namespace eVision
 
                 // The wrapper is attached on the native side before its policy and pointer are
                 // set. If attaching throws, the wrapper is left Unbound with a zero pointer, and
-                // its finalizer then only checks state.
+                // its finalizer then only checks state and frees the handle.
                 EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EFourierImage_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(result._gcHandle), savedLifeCycleCallback));
 
                 result._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
@@ -270,8 +271,9 @@ namespace eVision
                 switch(event_)
                 {
                 // Native destruction while any wrapper is still attached is treated as an error
-                // for every policy. A wrapper's finalizer detaches before (Managed) or instead of
-                // (Owned, Unmanaged) destruction, so this event should not reach a live wrapper.
+                // for every policy but Unmanaged, whose wrapper is unbound instead. A wrapper's
+                // finalizer detaches before (Managed) or instead of (Owned, Unmanaged) destruction,
+                // so this event should not reach a live wrapper.
                 case LifeCycleEvent.Destruction:
                 {
                     switch(wrapped._memoryPolicy)
@@ -305,7 +307,9 @@ namespace eVision
                         }
                     case MemoryPolicy.Unmanaged:
                         {
-                            CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EFourierImage, references to object may still exist");
+                            WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EFourierImage");
+                            wrapped._memoryPolicy = MemoryPolicy.Unbound;
+                            wrapped._internalValue = System.IntPtr.Zero;
                             break;
                         }
                     default:
@@ -435,6 +439,7 @@ namespace eVision
                 catch(Exception e)
                 {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
                 // A zero pointer with a success code counts as a failed initialization.
@@ -473,6 +478,7 @@ namespace eVision
                 catch(Exception e)
                 {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
                 CsWrapper.CheckHelpers.Check(internalReturn != System.IntPtr.Zero, "Invalid class initialization");
@@ -505,6 +511,7 @@ namespace eVision
                 catch(Exception e)
                 {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
                 CsWrapper.CheckHelpers.Check(internalReturn != System.IntPtr.Zero, "Invalid class initialization");
@@ -537,6 +544,7 @@ namespace eVision
                 catch(Exception e)
                 {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
                 CsWrapper.CheckHelpers.Check(internalReturn != System.IntPtr.Zero, "Invalid class initialization");
@@ -585,6 +593,7 @@ namespace eVision
                 catch(Exception e)
                 {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
                 CsWrapper.CheckHelpers.Check(internalReturn != System.IntPtr.Zero, "Invalid class initialization");
@@ -677,6 +686,13 @@ namespace eVision
                 {
                     CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
+                    }
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
                     }
                 }
         }
