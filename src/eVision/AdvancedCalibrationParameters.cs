@@ -229,7 +229,9 @@ public class AdvancedCalibrationParameters : WrappedClass
 						CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.AdvancedCalibrationParameters, references to object may still exist");
 						break;
 					case MemoryPolicy.Unmanaged:
-						CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.AdvancedCalibrationParameters, references to object may still exist");
+						WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.AdvancedCalibrationParameters");
+						advancedCalibrationParameters._memoryPolicy = MemoryPolicy.Unbound;
+						advancedCalibrationParameters._internalValue = System.IntPtr.Zero;
 						break;
 					default:
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");

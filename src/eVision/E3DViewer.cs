@@ -35,6 +35,7 @@ namespace eVision
 						// finalizer stops it from running checks against a half-built wrapper,
 						// since _memoryPolicy is still its default value.
 						GC.SuppressFinalize(this);
+						if (_gcHandle.IsAllocated) _gcHandle.Free();
 						throw exception;
 					}
 					// SetExternalObject stores this wrapper's weak GC handle and the callback in
@@ -74,6 +75,7 @@ namespace eVision
 					catch (Exception exception)
 					{
 						GC.SuppressFinalize(this);
+						if (_gcHandle.IsAllocated) _gcHandle.Free();
 						throw exception;
 					}
 					CheckHelpers.Check(internalValue_ != IntPtr.Zero, "Invalid class initialization");
@@ -105,6 +107,7 @@ namespace eVision
 					catch (Exception exception)
 					{
 						GC.SuppressFinalize(this);
+						if (_gcHandle.IsAllocated) _gcHandle.Free();
 						throw exception;
 					}
 					CheckHelpers.Check(internalValue_ != IntPtr.Zero, "Invalid class initialization");
@@ -132,6 +135,7 @@ namespace eVision
 					catch (Exception exception)
 					{
 						GC.SuppressFinalize(this);
+						if (_gcHandle.IsAllocated) _gcHandle.Free();
 						throw exception;
 					}
 					CheckHelpers.Check(internalValue_ != IntPtr.Zero, "Invalid class initialization");
@@ -162,6 +166,7 @@ namespace eVision
 					catch (Exception exception)
 					{
 						GC.SuppressFinalize(this);
+						if (_gcHandle.IsAllocated) _gcHandle.Free();
 						throw exception;
 					}
 					CheckHelpers.Check(internalValue_ != IntPtr.Zero, "Invalid class initialization");
@@ -192,6 +197,7 @@ namespace eVision
 					catch (Exception exception)
 					{
 						GC.SuppressFinalize(this);
+						if (_gcHandle.IsAllocated) _gcHandle.Free();
 						throw exception;
 					}
 					CheckHelpers.Check(internalValue_ != IntPtr.Zero, "Invalid class initialization");
@@ -285,6 +291,13 @@ namespace eVision
 						{
 							CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 							break;
+						}
+					}
+					lock (objectAssignerLock)
+					{
+						if (_gcHandle.IsAllocated)
+						{
+							_gcHandle.Free();
 						}
 					}
 				}
@@ -447,8 +460,9 @@ namespace eVision
 			{
 				get
 				{
-					// An Unbound wrapper has no native object, either because it was finalized or
-					// because it was never bound, so any use of it fails here.
+					// An Unbound wrapper has no native object, either because it was finalized,
+					// because it was never bound, or because native code destroyed its Unmanaged
+					// object, so any use of it fails here.
 					CheckHelpers.Check(_memoryPolicy != MemoryPolicy.Unbound, "Attempting to use unbound object of type eVision.Easy3D.E3DViewer.");
 					return _internalValue;
 				}
@@ -596,8 +610,8 @@ lock (objectAssignerLock)
 				switch (event_)
 				{
 					// Destruction reaching a live wrapper means native code destroyed the object
-					// while this wrapper was still attached, so every policy treats it as an
-					// error.
+					// while this wrapper was still attached, so every policy except Unmanaged
+					// treats it as an error.
 					case LifeCycleEvent.Destruction:
 					{
 						switch (targetAsExpectedType_._memoryPolicy)
@@ -627,7 +641,9 @@ lock (objectAssignerLock)
 							}
 							case MemoryPolicy.Unmanaged:
 							{
-								CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DViewer, references to object may still exist");
+								WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.E3DViewer");
+								targetAsExpectedType_._memoryPolicy = MemoryPolicy.Unbound;
+								targetAsExpectedType_._internalValue = System.IntPtr.Zero;
 								break;
 							}
 							default:

@@ -231,7 +231,9 @@ public class EAffineTransformer : CsWrapper.WrappedClass {
 							}
 						}
 						case CsWrapper.MemoryPolicy.Unmanaged: {
-							CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EAffineTransformer, references to object may still exist");
+							CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EAffineTransformer");
+							internalSelf._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+							internalSelf._internalValue = System.IntPtr.Zero;
 							break;
 						}
 						default: {

@@ -168,8 +168,9 @@ namespace eVision
 				{
 					case LifeCycleEvent.Destruction:
 					{
-						// Native destruction of an object that still has a wrapper is always
-						// reported as an error, since the wrapper may still be in use.
+						// Native destruction of an object that still has a wrapper is reported as
+						// an error, since the wrapper may still be in use; an unmanaged wrapper is
+						// unbound instead.
 						switch (obj._memoryPolicy)
 						{
 							case MemoryPolicy.Unbound:
@@ -193,7 +194,9 @@ namespace eVision
 							}
 							break;
 							case MemoryPolicy.Unmanaged:
-							CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EBW16Vector, references to object may still exist");
+							WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EBW16Vector");
+							obj._memoryPolicy = MemoryPolicy.Unbound;
+							obj._internalValue = System.IntPtr.Zero;
 							break;
 							default:
 							CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -306,6 +309,7 @@ namespace eVision
 					// Suppressing the finalizer on failure stops it from running on a wrapper that
 					// was never bound to a native object.
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw ex;
 				}
 				// The back link is attached only after the native result has been checked, and the
@@ -339,6 +343,7 @@ namespace eVision
 				catch (Exception ex)
 				{
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw ex;
 				}
 				CheckHelpers.Check(internalValue != IntPtr.Zero, "Invalid class initialization");
@@ -375,6 +380,7 @@ namespace eVision
 				catch (Exception ex)
 				{
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw ex;
 				}
 				CheckHelpers.Check(internalValue != IntPtr.Zero, "Invalid class initialization");
@@ -467,6 +473,13 @@ namespace eVision
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					}
 					break;
+				}
+				lock (objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 				}
 			}
 			catch (Exception ex)

@@ -176,7 +176,8 @@ namespace eVision
                 switch (event_)
                 {
                     // Native destruction while a wrapper is still bound is never expected for any
-                    // policy. The managed side may still hold references to the freed object.
+                    // policy but Unmanaged, whose wrapper is unbound instead. The managed side may
+                    // still hold references to the freed object.
                     case LifeCycleEvent.Destruction:
                         switch (wrapped._memoryPolicy)
                         {
@@ -198,7 +199,9 @@ namespace eVision
                                 CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EBW32Vector, references to object may still exist");
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EBW32Vector, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EBW32Vector");
+                                wrapped._memoryPolicy = MemoryPolicy.Unbound;
+                                wrapped._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -291,6 +294,7 @@ namespace eVision
                     // finalization keeps the finalizer from running on this half-built, Unbound
                     // instance.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw ex_;
                 }
                 // Check the returned handle
@@ -328,6 +332,7 @@ namespace eVision
                     // Construction failed before any native object was bound, so the finalizer is
                     // suppressed for this Unbound instance.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw ex_;
                 }
                 // Check the returned handle
@@ -378,6 +383,7 @@ namespace eVision
                     // Construction failed before any native object was bound, so the finalizer is
                     // suppressed for this Unbound instance.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw ex_;
                 }
                 // Check the returned handle
@@ -464,6 +470,13 @@ namespace eVision
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception ex_)

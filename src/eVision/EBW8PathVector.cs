@@ -163,9 +163,9 @@ namespace eVision
                 CsWrapper.CheckHelpers.Check(gcObject is EBW8PathVector, "Invalid state in life cycle callback, object must be of type eVision.EBW8PathVector");
                 EBW8PathVector obj = (EBW8PathVector) gcObject;
                 
-                // Destruction is never expected while a wrapper is attached, since every finalizer
-                // path detaches first. Reaching this case means native code freed an object that
-                // managed references may still point to.
+                // Destruction is never expected while a wrapper other than an Unmanaged one is
+                // attached, since every finalizer path detaches first. Reaching this case means
+                // native code freed an object that managed references may still point to.
                 switch (event_)
                 {
                     case CsWrapper.LifeCycleEvent.Destruction:
@@ -180,7 +180,7 @@ namespace eVision
                             case CsWrapper.MemoryPolicy.Owned:
                                 // On runtime major version 4 or below, an Owned destruction is
                                 // only logged and reported as handled. On later runtimes it fails
-                                // the check like the other policies.
+                                // the check like the other policies but Unmanaged.
                                 if (System.Environment.Version.Major > 4)
                                 {
                                     CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EBW8PathVector, references to object may still exist");
@@ -192,7 +192,9 @@ namespace eVision
                                 }
                                 break;
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EBW8PathVector, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EBW8PathVector");
+                                obj._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                obj._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -282,6 +284,7 @@ namespace eVision
                     // Construction failed before binding, so finalization is suppressed for this
                     // never-bound wrapper.
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
                 // A native constructor that reports no exception must still return a non-zero
@@ -313,6 +316,7 @@ namespace eVision
                 catch (System.Exception e)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
                 CsWrapper.CheckHelpers.Check(__return_value__ != System.IntPtr.Zero, "Invalid class initialization");
@@ -344,6 +348,7 @@ namespace eVision
                 catch (System.Exception e)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
                 CsWrapper.CheckHelpers.Check(__return_value__ != System.IntPtr.Zero, "Invalid class initialization");
@@ -413,6 +418,13 @@ namespace eVision
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (System.Exception e)

@@ -199,7 +199,9 @@ public class EBW8Vector : EVector, WrappedClass
 							CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EBW8Vector, references to object may still exist");
 							break;
 						case MemoryPolicy.Unmanaged:
-							CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EBW8Vector, references to object may still exist");
+							WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EBW8Vector");
+							wrapped._memoryPolicy = MemoryPolicy.Unbound;
+							wrapped._internalValue = System.IntPtr.Zero;
 							break;
 						default:
 							CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -290,6 +292,7 @@ public class EBW8Vector : EVector, WrappedClass
 				// pointer. Suppressing the finalizer skips the Unbound checks for an object that
 				// never got one.
 				GC.SuppressFinalize(this);
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				throw __e;
 			}
 			// A zero result with no reported error still counts as a failed construction.
@@ -325,6 +328,7 @@ public class EBW8Vector : EVector, WrappedClass
 			catch(Exception __e)
 			{
 				GC.SuppressFinalize(this);
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				throw __e;
 			}
 			CheckHelpers.Check(this_p != IntPtr.Zero, "Invalid class initialization");
@@ -372,6 +376,7 @@ public class EBW8Vector : EVector, WrappedClass
 			catch(Exception __e)
 			{
 				GC.SuppressFinalize(this);
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				throw __e;
 			}
 			CheckHelpers.Check(this_p != IntPtr.Zero, "Invalid class initialization");
@@ -445,6 +450,13 @@ public class EBW8Vector : EVector, WrappedClass
 				default:
 					CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
+			}
+			lock (objectAssignerLock)
+			{
+				if (_gcHandle.IsAllocated)
+				{
+					_gcHandle.Free();
+				}
 			}
 		}
 		catch (Exception ex)

@@ -204,7 +204,9 @@ namespace eVision
                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type " + "Destruction" + " in owned object of type " + "eVision.EBWHistogramVector" + ", references to object may still exist");
                break;
              case CsWrapper.MemoryPolicy.Unmanaged:
-               CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type " + "Destruction" + " in unmanaged object of type " + "eVision.EBWHistogramVector" + ", references to object may still exist");
+               CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EBWHistogramVector");
+               result._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+               result._internalValue = System.IntPtr.Zero;
                break;
              default:
                CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -290,6 +292,7 @@ namespace eVision
          // No native object exists when construction fails, so the finalizer is suppressed to keep
          // it from running on a wrapper that was never bound.
          GC.SuppressFinalize(this);
+         if (_gcHandle.IsAllocated) _gcHandle.Free();
          throw e;
        }
 
@@ -338,6 +341,7 @@ namespace eVision
        catch (Exception e)
        {
          GC.SuppressFinalize(this);
+         if (_gcHandle.IsAllocated) _gcHandle.Free();
          throw e;
        }
 
@@ -368,6 +372,7 @@ namespace eVision
        catch (Exception e)
        {
          GC.SuppressFinalize(this);
+         if (_gcHandle.IsAllocated) _gcHandle.Free();
          throw e;
        }
 
@@ -454,6 +459,13 @@ namespace eVision
         default:
           CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
           break;
+      }
+      lock (objectAssignerLock)
+      {
+        if (_gcHandle.IsAllocated)
+        {
+          _gcHandle.Free();
+        }
       }
     }
     catch (Exception ex)

@@ -204,8 +204,9 @@ namespace eVision
 
         switch (event_)
         {
-          // Native destruction of an object that still has a wrapper is an error for every policy,
-          // because the wrapper would keep a dangling pointer.
+          // Native destruction of an object that still has a wrapper is an error for every policy
+          // but Unmanaged, because the wrapper would keep a dangling pointer. An Unmanaged wrapper
+          // is unbound instead.
           case CsWrapper.LifeCycleEvent.Destruction:
             switch (obj._memoryPolicy)
             {
@@ -223,7 +224,11 @@ namespace eVision
                 else
                   CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EBarCode, references to object may still exist");
                 break;
-              case CsWrapper.MemoryPolicy.Unmanaged: CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EBarCode, references to object may still exist"); break;
+              case CsWrapper.MemoryPolicy.Unmanaged:
+                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EBarCode");
+                obj._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                obj._internalValue = System.IntPtr.Zero;
+                break;
               default: CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy"); break;
             }
             break;
@@ -297,6 +302,7 @@ namespace eVision
           catch (System.Exception e)
           {
             System.GC.SuppressFinalize(this);
+            if (_gcHandle.IsAllocated) _gcHandle.Free();
             throw e;
           }
 
@@ -385,6 +391,13 @@ namespace eVision
           default:
             CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
+        }
+        lock (objectAssignerLock)
+        {
+          if (_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
         }
       }
       catch (System.Exception e)

@@ -56,9 +56,9 @@ namespace eVision
 
                     switch (event_)
                     {
-                        // Native-side destruction is never accepted for any policy. Managed and
-                        // owned natives are freed only from the managed finalizer, and unmanaged
-                        // ones only by their native owner.
+                        // Native-side destruction is only accepted for unmanaged objects, which are
+                        // freed by their native owner. Managed and owned natives are freed only from
+                        // the managed finalizer.
                         case LifeCycleEvent.Destruction:
                         {
                             switch (currentObject._memoryPolicy)
@@ -91,10 +91,11 @@ namespace eVision
                                         return 0;
                                     }
                                 case MemoryPolicy.Unmanaged:
-                                    // unmanaged object destruction should only happen from an explicit
-                                    // destruction of the mirror object in C++, so this code path should be unreachable
-                                    // (aside for calling URM functions from native code when not expected to do so)
-                                    CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyBarCode2.EBarCodeReader, references to object may still exist");
+                                    // unmanaged object destruction happens from an explicit destruction of the
+                                    // mirror object in C++, so the wrapper is unbound to drop its dangling pointer
+                                    WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyBarCode2.EBarCodeReader");
+                                    currentObject._memoryPolicy = MemoryPolicy.Unbound;
+                                    currentObject._internalValue = System.IntPtr.Zero;
                                     return 0;
                                 default:
                                     CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -430,7 +431,7 @@ namespace eVision
 
                     // The link back to the wrapper is set before the policy becomes Managed. If
                     // this call throws, the object stays Unbound, and its finalizer only checks
-                    // that state and returns.
+                    // that state, frees the handle and returns.
                     EException.CheckThrowFromIntPtr(ExternC.eVision_EasyBarCode2_EBarCodeReader_SetExternalObject(internalValue, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
 
                     // Managed means this wrapper alone frees the native object, in the finalizer.

@@ -176,8 +176,8 @@ namespace eVision {
             switch (event_) {
             // The wrapper always detaches itself in the finalizer before the native object goes
             // away, so a native Destruction event while the wrapper is still bound means a live
-            // wrapper is left with a dangling pointer. Every policy therefore reports it as a
-            // failure.
+            // wrapper is left with a dangling pointer. Every policy but Unmanaged therefore
+            // reports it as a failure; an Unmanaged wrapper is unbound instead.
             case LifeCycleEvent.Destruction:
                switch (r._memoryPolicy) {
                case MemoryPolicy.Unbound:
@@ -197,7 +197,9 @@ namespace eVision {
                   // reports success even though the event was unexpected.
                   return 0;
                case MemoryPolicy.Unmanaged:
-                  CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EC24PathVector, references to object may still exist");
+                  WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EC24PathVector");
+                  r._memoryPolicy = MemoryPolicy.Unbound;
+                  r._internalValue = System.IntPtr.Zero;
                   break;
                default:
                   CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -274,6 +276,7 @@ namespace eVision {
                   EException.CheckThrowFromIntPtr(errorCode);
                } catch (Exception exception) {
                   GC.SuppressFinalize(this);
+                  if (_gcHandle.IsAllocated) _gcHandle.Free();
                   throw exception;
                }
 
@@ -320,6 +323,7 @@ namespace eVision {
                   EException.CheckThrowFromIntPtr(errorCode);
                } catch (Exception exception) {
                   GC.SuppressFinalize(this);
+                  if (_gcHandle.IsAllocated) _gcHandle.Free();
                   throw exception;
                }
 
@@ -352,6 +356,7 @@ namespace eVision {
                   EException.CheckThrowFromIntPtr(errorCode);
                } catch (Exception exception) {
                   GC.SuppressFinalize(this);
+                  if (_gcHandle.IsAllocated) _gcHandle.Free();
                   throw exception;
                }
 
@@ -378,7 +383,8 @@ namespace eVision {
          try {
              switch (_memoryPolicy) {
             // Unbound wrappers never got or already lost their native object, so there is nothing
-            // to release. The checks only confirm that no pointer or parent was left behind.
+            // to release but the GC handle, freed after the switch. The checks only confirm that
+            // no pointer or parent was left behind.
             case MemoryPolicy.Unbound:
                WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.EC24PathVector");
                CheckHelpers.Check(_internalValue == System.IntPtr.Zero, "Invalid state, invalid internal value in unbound object of type eVision.EC24PathVector");
@@ -436,6 +442,11 @@ namespace eVision {
             default:
                CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                break;
+            }
+            lock (objectAssignerLock) {
+               if (_gcHandle.IsAllocated) {
+                  _gcHandle.Free();
+               }
             }
          } catch (System.Exception exception) {
             WrapperLogger.Error("Unexpected exception in eVision.EC24PathVector finalizer:\n" + exception.ToString());

@@ -215,7 +215,9 @@ namespace eVision
 
                             case CsWrapper.MemoryPolicy.Unmanaged:
                             {
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EC24Vector, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EC24Vector");
+                                selfObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                selfObject._internalValue = System.IntPtr.Zero;
                                 break;
                             }
 
@@ -351,6 +353,7 @@ namespace eVision
                     // finalizer never runs on a wrapper that has no native object. Note that
                     // rethrowing with "throw ex" resets the stack trace to this point.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw ex;
                 }
 
@@ -387,6 +390,7 @@ namespace eVision
                 catch (Exception ex)
                 {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw ex;
                 }
 
@@ -437,6 +441,7 @@ namespace eVision
                 catch (Exception ex)
                 {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw ex;
                 }
 
@@ -522,6 +527,14 @@ namespace eVision
                     {
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                    }
+                }
+
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
                     }
                 }
             }

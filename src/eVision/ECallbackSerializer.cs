@@ -143,7 +143,7 @@ public class ECallbackSerializer : ESerializer, WrappedClass
 					// On runtime major version 4 or lower, destruction of an owned object is only
 					// logged and reported as handled instead of failing the check.
 					case MemoryPolicy.Owned: if(System.Environment.Version.Major<=4) { WrapperLogger.Error("Unexpected life cycle event of type Destruction in owned object of type eVision.ECallbackSerializer, references to object may still exist"); return 0; }  CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.ECallbackSerializer, references to object may still exist"); break;
-					case MemoryPolicy.Unmanaged: CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.ECallbackSerializer, references to object may still exist"); break;
+					case MemoryPolicy.Unmanaged: WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.ECallbackSerializer"); gWrapper._memoryPolicy=MemoryPolicy.Unbound; gWrapper._internalValue=System.IntPtr.Zero; break;
 					default: CheckHelpers.Check(false, "Invalid state, unknown memory policy"); break;
 				}
 				break;
@@ -256,6 +256,13 @@ public class ECallbackSerializer : ESerializer, WrappedClass
 				default:
 				CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 				break;
+			}
+			lock(objectAssignerLock)
+			{
+				if(_gcHandle.IsAllocated)
+				{
+					_gcHandle.Free();
+				}
 			}
 		}
 		catch(Exception e)

@@ -249,8 +249,8 @@ namespace eVision
 				switch (event_)
 				{
 					// Native destruction of an object that still has a wrapper is treated as an
-					// error for every policy. The wrapper would be left holding a dangling
-					// pointer.
+					// error for every policy but Unmanaged, whose wrapper is unbound instead. The
+					// wrapper would otherwise be left holding a dangling pointer.
 					case LifeCycleEvent.Destruction:
 						switch (existingObject._memoryPolicy)
 						{
@@ -272,7 +272,9 @@ namespace eVision
 								CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.ECameraCalibration, references to object may still exist");
 							break;
 							case MemoryPolicy.Unmanaged:
-								CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.ECameraCalibration, references to object may still exist");
+								WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.ECameraCalibration");
+								existingObject._memoryPolicy = MemoryPolicy.Unbound;
+								existingObject._internalValue = System.IntPtr.Zero;
 							break;
 							default:
 								CheckHelpers.Check(false, "Invalid state, unknown memory policy");

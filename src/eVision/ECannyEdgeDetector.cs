@@ -52,8 +52,9 @@ namespace eVision
 
 		internal IntPtr InternalValue {
 			get {
-				// An Unbound wrapper has no native object, either because setup never finished or
-				// because the finalizer has already released it.
+				// An Unbound wrapper has no native object, either because setup never finished,
+				// because the finalizer has already released it, or because native code destroyed
+				// it under the Unmanaged policy.
 				CheckHelpers.Check(_memoryPolicy != MemoryPolicy.Unbound, "Attempting to use unbound object of type eVision.ECannyEdgeDetector.");
 
 				return _internalValue;
@@ -228,7 +229,9 @@ namespace eVision
 								}
 								break;
 							case MemoryPolicy.Unmanaged :
-								CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.ECannyEdgeDetector, references to object may still exist");
+								CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.ECannyEdgeDetector");
+								instance._memoryPolicy = MemoryPolicy.Unbound;
+								instance._internalValue = System.IntPtr.Zero;
 								break;
 							default :
 								CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");

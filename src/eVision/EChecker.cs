@@ -255,7 +255,9 @@ namespace eVision {
 						CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EChecker, references to object may still exist");
 						break;
 					case MemoryPolicy.Unmanaged:
-						CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EChecker, references to object may still exist");
+						WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EChecker");
+						gc._memoryPolicy = MemoryPolicy.Unbound;
+						gc._internalValue = System.IntPtr.Zero;
 						break;
 					default:
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -75,7 +75,7 @@ namespace eVision
                 ECircle newObject = new ECircle(CsWrapper.InternalConstructor.Dummy, true);
                 // The native object is linked to the handle before the policy and pointer are set.
                 // If the link fails, the new wrapper is left Unbound, and its finalizer then has
-                // nothing to release.
+                // nothing to release but the GC handle.
                 EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_ECircle_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(newObject._gcHandle), savedLifeCycleCallback));
 
                 newObject._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
@@ -199,7 +199,8 @@ namespace eVision
                 {
                     // Native destruction of an object that still has a bound wrapper is never
                     // expected, because the wrapper detaches itself first in the finalizer. Every
-                    // policy therefore fails the check.
+                    // policy but Unmanaged therefore fails the check; an Unmanaged wrapper is
+                    // unbound instead.
                     case LifeCycleEvent.Destruction:
                     {
                         switch (currentObject._memoryPolicy)
@@ -213,7 +214,8 @@ namespace eVision
                             case MemoryPolicy.Owned:
                                 // For Owned objects on a runtime whose major version is 4 or
                                 // below, the event is only logged and reported as handled with 0.
-                                // On later runtimes it fails the check like the other policies.
+                                // On later runtimes it fails the check like the other policies
+                                // but Unmanaged.
                                 if (System.Environment.Version.Major <= 4)
                                 {
                                     CsWrapper.WrapperLogger.Error("Unexpected life cycle event of type Destruction in owned object of type eVision.ECircle, references to object may still exist");
@@ -223,7 +225,9 @@ namespace eVision
                                 CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.ECircle, references to object may still exist");
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.ECircle, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.ECircle");
+                                currentObject._memoryPolicy = MemoryPolicy.Unbound;
+                                currentObject._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -329,8 +333,10 @@ namespace eVision
                 catch (System.Exception exception)
                 {
                     // The native constructor failed, so no native object is bound. The finalizer
-                    // is suppressed because there is nothing for it to release.
+                    // is suppressed because there is nothing else for it to release; the GC
+                    // handle is freed here.
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exception;
                 }
 
@@ -374,6 +380,7 @@ namespace eVision
                 catch (System.Exception exception)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exception;
                 }
 
@@ -410,6 +417,7 @@ namespace eVision
                 catch (System.Exception exception)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exception;
                 }
 
@@ -447,6 +455,7 @@ namespace eVision
                 catch (System.Exception exception)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exception;
                 }
 
@@ -477,6 +486,7 @@ namespace eVision
                 catch (System.Exception exception)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exception;
                 }
 
@@ -507,6 +517,7 @@ namespace eVision
                 catch (System.Exception exception)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exception;
                 }
 
@@ -537,6 +548,7 @@ namespace eVision
                 catch (System.Exception exception)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exception;
                 }
 
@@ -567,6 +579,7 @@ namespace eVision
                 catch (System.Exception exception)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exception;
                 }
 
@@ -597,6 +610,7 @@ namespace eVision
                 catch (System.Exception exception)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exception;
                 }
 
@@ -647,6 +661,7 @@ namespace eVision
                 catch (System.Exception exception)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exception;
                 }
 
@@ -694,6 +709,7 @@ namespace eVision
                 catch (System.Exception exception)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exception;
                 }
 
@@ -761,7 +777,7 @@ namespace eVision
                         CsWrapper.WrapperLogger.Debug("Call to finalizer for owned object of class eVision.ECircle");
                         CheckHelpers.Check(_internalValue != System.IntPtr.Zero, "Invalid state, invalid internal value in owned object of type eVision.ECircle");
                         // An Owned wrapper must still hold its parent at this point. Dropping the
-                        // parent reference below is all it releases.
+                        // parent reference below is all this case releases.
                         CheckHelpers.Check(WrappedObjectParent != null, "Invalid state, invalid parent value in owned object of type eVision.ECircle");
                         System.IntPtr tempPtr = _internalValue;
                         _memoryPolicy = MemoryPolicy.Unbound;
@@ -788,6 +804,14 @@ namespace eVision
                     {
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                    }
+                }
+
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
                     }
                 }
             }

@@ -180,7 +180,7 @@ namespace eVision
         /// GC handle registered with SetExternalObject. The return value is 0 when the event was
         /// handled and 1 when an exception was caught and logged. A Destruction event for a native
         /// object that still has a wrapper fails the check for every policy, except Owned on
-        /// runtime major version 4 or lower.
+        /// runtime major version 4 or lower, and Unmanaged, whose wrapper is unbound instead.
         /// </summary>
         private static int LifeCycleCallback(System.IntPtr self, CsWrapper.LifeCycleEvent event_)
         {
@@ -234,7 +234,9 @@ namespace eVision
                             }
                             case CsWrapper.MemoryPolicy.Unmanaged:
                             {
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.ECircleGauge, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.ECircleGauge");
+                                resultObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                resultObject._internalValue = System.IntPtr.Zero;
                                 break;
                             }
                             default:
@@ -369,6 +371,7 @@ namespace eVision
                     // When the native constructor fails, finalization is suppressed, so the
                     // finalizer never runs on a wrapper that has no native object.
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
                 // A success code with a zero result is treated as a failed construction.
@@ -421,6 +424,7 @@ namespace eVision
                 catch (System.Exception e)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
                 CsWrapper.CheckHelpers.Check(cApiResult != System.IntPtr.Zero, "Invalid class initialization");
@@ -511,6 +515,13 @@ namespace eVision
                     {
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                    }
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
                     }
                 }
             }
@@ -1235,8 +1246,8 @@ namespace eVision
         /// </summary>
         private static CsWrapper.LifeCycleCallbackFunction savedLifeCycleCallback = new CsWrapper.LifeCycleCallbackFunction(LifeCycleCallback);
 		/// <summary>
-		/// One lock is shared by all ECircleGauge wrappers. It guards only the lookup and
-		/// registration in GetAsWrappedObjectDirect.
+		/// One lock is shared by all ECircleGauge wrappers. It guards the lookup and registration
+		/// in GetAsWrappedObjectDirect, and the release of the GC handle in the finalizer.
 		/// </summary>
 		private static object objectAssignerLock = new object();
     }

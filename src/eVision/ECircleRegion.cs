@@ -62,7 +62,7 @@ namespace eVision
                 ECircleRegion resultObject = new ECircleRegion(CsWrapper.InternalConstructor.Dummy);
                 // The handle and callback are registered before the policy and pointer are stored.
                 // If registration throws, the new wrapper stays Unbound with a zero pointer, and
-                // its finalizer only checks that state.
+                // its finalizer only checks that state and frees the handle.
                 EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_ECircleRegion_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(resultObject._gcHandle), savedLifeCycleCallback));
                 resultObject._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
                 // A managed wrapper never keeps a parent, even when the caller passed one.
@@ -167,8 +167,9 @@ namespace eVision
                 ECircleRegion that = (ECircleRegion)target;
                 switch (event_)
                 {
-                // For every bound policy, native destruction while a wrapper is still registered
-                // counts as an error state. The wrapper would be left holding a dangling pointer.
+                // For every bound policy but Unmanaged, native destruction while a wrapper is still
+                // registered counts as an error state. The wrapper would be left holding a dangling
+                // pointer, so an Unmanaged wrapper is unbound instead.
                 case CsWrapper.LifeCycleEvent.Destruction:
                     switch (that._memoryPolicy)
                     {
@@ -191,7 +192,9 @@ namespace eVision
 
                         break;
                     case CsWrapper.MemoryPolicy.Unmanaged:
-                        CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.ECircleRegion, references to object may still exist");
+                        CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.ECircleRegion");
+                        that._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                        that._internalValue = System.IntPtr.Zero;
                         break;
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -283,6 +286,7 @@ CsWrapper.WrapperLogger.Debug("End of call to eVision_ECircleRegion_CTor_ECircle
                     // Construction failed before any native object was bound, so the finalizer is
                     // suppressed for a wrapper that never owned anything.
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw ex;
                 }
 
@@ -319,6 +323,7 @@ CsWrapper.WrapperLogger.Debug("End of call to eVision_ECircleRegion_CTor_ECircle
                 catch (System.Exception ex)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw ex;
                 }
 
@@ -351,6 +356,7 @@ CsWrapper.WrapperLogger.Debug("End of call to eVision_ECircleRegion_CTor_ECircle
                 catch (System.Exception ex)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw ex;
                 }
 
@@ -384,6 +390,7 @@ CsWrapper.WrapperLogger.Debug("End of call to eVision_ECircleRegion_CTor_ECircle
                 catch (System.Exception ex)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw ex;
                 }
 
@@ -427,6 +434,7 @@ CsWrapper.WrapperLogger.Debug("End of call to eVision_ECircleRegion_CTor_ECircle
                 catch (System.Exception ex)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw ex;
                 }
 
@@ -473,6 +481,7 @@ CsWrapper.WrapperLogger.Debug("End of call to eVision_ECircleRegion_CTor_ECircle
                 catch (System.Exception ex)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw ex;
                 }
 
@@ -550,6 +559,13 @@ CsWrapper.WrapperLogger.Debug("End of call to eVision_ECircleRegion_CTor_ECircle
                 default:
                     CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (System.Exception e)
@@ -2290,8 +2306,8 @@ CsWrapper.WrapperLogger.Debug("End of call to eVision_ECircleRegion_GetAvailable
         /// </summary>
         private static CsWrapper.LifeCycleCallbackFunction savedLifeCycleCallback = new CsWrapper.LifeCycleCallbackFunction(LifeCycleCallback);
         /// <summary>
-        /// This lock is shared by all ECircleRegion wrappers and serializes only the unmanaged and
-        /// owned binding path.
+        /// This lock is shared by all ECircleRegion wrappers and serializes the unmanaged and owned
+        /// binding path and the release of the GC handle in the finalizer.
         /// </summary>
         private static object objectAssignerLock = new object();
     }

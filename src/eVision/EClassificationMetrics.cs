@@ -221,7 +221,9 @@ namespace eVision {
                   CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EasyDeepLearning.EClassificationMetrics, references to object may still exist");
                   break;
                 case CsWrapper.MemoryPolicy.Unmanaged:
-                  CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EClassificationMetrics, references to object may still exist");
+                  CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.EClassificationMetrics");
+                  wrapped__._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                  wrapped__._internalValue = System.IntPtr.Zero;
                   break;
                 default:
                   CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");

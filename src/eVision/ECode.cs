@@ -46,6 +46,7 @@ WrapperLogger.Debug("End of call to eVision_ECode_CTor_ECode_");
                     // When the native constructor fails, the finalizer is switched off, so it
                     // never runs on a wrapper that has no native object.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
                 // A success code with a zero pointer is still treated as a failure, so
@@ -94,6 +95,7 @@ WrapperLogger.Debug("End of call to eVision_ECode_CTor_ECode__eVision_ECodeConst
                     // As in the default constructor, a failed native copy must not leave a
                     // finalizer running on an unbound wrapper.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
                 CheckHelpers.Check(apiObject != IntPtr.Zero, "Invalid class initialization");
@@ -1280,9 +1282,10 @@ WrapperLogger.Debug("End of call to eVision_ECode_GetQRCode_eVision_EQRCodeConst
 
                 switch (event_)
                 {
-                    // No memory policy expects native destruction to be announced while a wrapper
-                    // is still bound. The finalizer clears the external object before it destroys
-                    // anything, so a bound wrapper should never see this event.
+                    // No memory policy but Unmanaged expects native destruction to be announced
+                    // while a wrapper is still bound. The finalizer clears the external object
+                    // before it destroys anything, so a bound Managed or Owned wrapper should never
+                    // see this event.
                     case LifeCycleEvent.Destruction:
                         switch (currentObject._memoryPolicy)
                         {
@@ -1305,7 +1308,9 @@ WrapperLogger.Debug("End of call to eVision_ECode_GetQRCode_eVision_EQRCodeConst
                                 CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.ECode, references to object may still exist");
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.ECode, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.ECode");
+                                currentObject._memoryPolicy = MemoryPolicy.Unbound;
+                                currentObject._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -1449,6 +1454,13 @@ WrapperLogger.Debug("End of call to eVision_ECode_GetQRCode_eVision_EQRCodeConst
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (System.Exception e)

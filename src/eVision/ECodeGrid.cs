@@ -183,7 +183,9 @@ namespace eVision {
 						CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.ECodeGrid, references to object may still exist");
 						break;
 					case MemoryPolicy.Unmanaged:
-						CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.ECodeGrid, references to object may still exist");
+						WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.ECodeGrid");
+						targetReal._memoryPolicy = MemoryPolicy.Unbound;
+						targetReal._internalValue = System.IntPtr.Zero;
 						break;
 					default:
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -289,6 +291,7 @@ namespace eVision {
 					EException.CheckThrowFromIntPtr(pRet);
 				} catch (Exception ex) {
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw ex;
 				}
 				CheckHelpers.Check(
@@ -338,6 +341,7 @@ namespace eVision {
 					EException.CheckThrowFromIntPtr(pRet);
 				} catch (Exception ex) {
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw ex;
 				}
 				CheckHelpers.Check(
@@ -374,6 +378,7 @@ namespace eVision {
 					EException.CheckThrowFromIntPtr(pRet);
 				} catch (Exception ex) {
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw ex;
 				}
 				CheckHelpers.Check(
@@ -422,6 +427,7 @@ namespace eVision {
 					EException.CheckThrowFromIntPtr(pRet);
 				} catch (Exception ex) {
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw ex;
 				}
 				CheckHelpers.Check(
@@ -519,6 +525,11 @@ namespace eVision {
 				default:
 					CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
+				}
+				lock (objectAssignerLock) {
+					if (_gcHandle.IsAllocated) {
+						_gcHandle.Free();
+					}
 				}
 			} catch (Exception e) {
 				WrapperLogger.Error("Unexpected exception in eVision.ECodeGrid finalizer:\n" + e.ToString());

@@ -230,8 +230,8 @@ public  class ECodeReader : WrappedClass
 			switch (event_)
 			{
 				// A Destruction event for an object that still has a wrapper means native code
-				// freed memory that .NET can still reach. Every policy therefore treats it as an
-				// error.
+				// freed memory that .NET can still reach. Every policy but Unmanaged therefore
+				// treats it as an error; an Unmanaged wrapper is unbound instead.
 				case LifeCycleEvent.Destruction:
 				{
 					switch (wrappedObject._memoryPolicy)
@@ -260,7 +260,9 @@ public  class ECodeReader : WrappedClass
 						}
 						break;
 						case MemoryPolicy.Unmanaged:
-							CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.ECodeReader, references to object may still exist");
+							WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.ECodeReader");
+							wrappedObject._memoryPolicy = MemoryPolicy.Unbound;
+							wrappedObject._internalValue = System.IntPtr.Zero;
 							break;
 						default:
 							CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -357,6 +359,7 @@ public  class ECodeReader : WrappedClass
 			EException.CheckThrowFromIntPtr(success);
 			} catch (Exception ex) {
 				GC.SuppressFinalize(this);
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				throw ex;
 			}
 			// A success code with a null pointer is treated as a failure. The native result is
@@ -402,6 +405,7 @@ public  class ECodeReader : WrappedClass
 			EException.CheckThrowFromIntPtr(success);
 			} catch (Exception ex) {
 				GC.SuppressFinalize(this);
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				throw ex;
 			}
 			CheckHelpers.Check(internalValue != IntPtr.Zero, "Invalid class initialization");
@@ -474,6 +478,13 @@ public  class ECodeReader : WrappedClass
 					default:
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+				}
+				lock(objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 				}
 			}
 			catch (Exception ex) {

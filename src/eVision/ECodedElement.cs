@@ -271,7 +271,8 @@ namespace eVision
                 switch (event_)
                 {
                     // Native destruction while a wrapper is still bound means managed references
-                    // may point at freed memory. Every policy treats this as an error.
+                    // may point at freed memory. Every policy but Unmanaged, whose wrapper is
+                    // unbound instead, treats this as an error.
                     case CsWrapper.LifeCycleEvent.Destruction:
 
                         switch (wrappedObject._memoryPolicy)
@@ -300,7 +301,9 @@ namespace eVision
                                 }
 
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.ECodedElement, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.ECodedElement");
+                                wrappedObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                wrappedObject._internalValue = System.IntPtr.Zero;
                                 break;
 
                             default:

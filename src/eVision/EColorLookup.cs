@@ -232,7 +232,7 @@ EException.CheckThrowFromIntPtr(exceptionStack);
                 {
                     // Native destruction is only expected after the wrapper has unbound itself, so
                     // any policy other than Unbound at this point means live managed references
-                    // may remain.
+                    // may remain. An Unmanaged wrapper is then unbound so it drops the freed pointer.
                     case CsWrapper.LifeCycleEvent.Destruction:
                         switch (self_._memoryPolicy)
                         {
@@ -259,7 +259,9 @@ EException.CheckThrowFromIntPtr(exceptionStack);
                                 break;
                             }
                             case MemoryPolicy.Unmanaged:
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EColorLookup, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EColorLookup");
+                                self_._memoryPolicy = MemoryPolicy.Unbound;
+                                self_._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -180,7 +180,9 @@ namespace eVision
                                 }
                                 break;
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EColorVector, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EColorVector");
+                                castedTarget._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                castedTarget._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -267,6 +269,7 @@ namespace eVision
                     // The native object was never created, so the finalizer must not run on this
                     // half-built wrapper.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
                 CsWrapper.CheckHelpers.Check(cValue != IntPtr.Zero, "Invalid class initialization");
@@ -297,6 +300,7 @@ namespace eVision
                 catch (Exception e)
                 {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
                 CsWrapper.CheckHelpers.Check(cValue != IntPtr.Zero, "Invalid class initialization");
@@ -332,6 +336,7 @@ namespace eVision
                 catch (Exception e)
                 {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
                 CsWrapper.CheckHelpers.Check(cValue != IntPtr.Zero, "Invalid class initialization");
@@ -414,6 +419,14 @@ namespace eVision
                     {
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                    }
+                }
+
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
                     }
                 }
             }

@@ -166,7 +166,7 @@ public class EDebevecMergerParameters :  EMergerParameters, CsWrapper.WrappedCla
       {
         // Native destruction of an object that still has a live wrapper is treated as an error
         // under every policy. Only Owned on runtime major version 4 or lower is logged and
-        // tolerated.
+        // tolerated, and an Unmanaged wrapper is unbound instead.
         case CsWrapper.LifeCycleEvent.Destruction:
         {
           switch (self2._memoryPolicy)
@@ -195,7 +195,9 @@ public class EDebevecMergerParameters :  EMergerParameters, CsWrapper.WrappedCla
             }
             case CsWrapper.MemoryPolicy.Unmanaged:
             {
-              CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EDebevecMergerParameters, references to object may still exist");
+              CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EDebevecMergerParameters");
+              self2._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+              self2._internalValue = System.IntPtr.Zero;
               break;
             }
             default:
@@ -315,9 +317,10 @@ public class EDebevecMergerParameters :  EMergerParameters, CsWrapper.WrappedCla
       }
       catch (System.Exception)
       {
-        // On a failed native construction there is nothing to free. Suppressing the finalizer
-        // stops it from running on a half-built, Unbound object.
+        // On a failed native construction there is nothing to free but the GC handle, freed
+        // here. Suppressing the finalizer stops it from running on a half-built, Unbound object.
         GC.SuppressFinalize(this);
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
         throw;
       }
       CsWrapper.CheckHelpers.Check(out_return_value != System.IntPtr.Zero, "Invalid class initialization");
@@ -346,6 +349,7 @@ public class EDebevecMergerParameters :  EMergerParameters, CsWrapper.WrappedCla
       catch (System.Exception)
       {
         GC.SuppressFinalize(this);
+        if (_gcHandle.IsAllocated) _gcHandle.Free();
         throw;
       }
       CsWrapper.CheckHelpers.Check(out_return_value != System.IntPtr.Zero, "Invalid class initialization");
@@ -424,6 +428,13 @@ public class EDebevecMergerParameters :  EMergerParameters, CsWrapper.WrappedCla
         {
           CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
           break;
+        }
+      }
+      lock (objectAssignerLock)
+      {
+        if (_gcHandle.IsAllocated)
+        {
+          _gcHandle.Free();
         }
       }
     }

@@ -100,7 +100,8 @@ namespace eVision
                         CheckHelpers.Check(externalManagedObject is EDragoToneMapperParameters, "Invalid state in life cycle callback, object must be of type eVision.EDragoToneMapperParameters");
                         EDragoToneMapperParameters result = (EDragoToneMapperParameters)externalManagedObject;
                         // A live wrapper still attached to this native object must be bound to it.
-                        // Unbound is set only by the finalizer, after it detaches.
+                        // Unbound is set only by the finalizer, after it detaches, or by the native
+                        // destruction of an Unmanaged object.
                         CheckHelpers.Check(result._memoryPolicy != MemoryPolicy.Unbound, "External object was unbound");
                         CheckHelpers.Check(result._internalValue == cApiObject, "External object pointing to incorrect object");
                         // Each policy has its own parent rule: only Owned wrappers keep a parent,
@@ -152,8 +153,8 @@ namespace eVision
         /// <summary>
         /// Called from native code. It must not let exceptions escape across the native boundary,
         /// so any failure is logged and reported as 1, and success as 0. Destruction of a wrapped
-        /// object is always treated as unexpected, because the wrapper must detach before the
-        /// native object dies.
+        /// object is treated as unexpected, because the wrapper must detach before the native
+        /// object dies, except for an Unmanaged wrapper, which is unbound instead.
         /// </summary>
         private static int LifeCycleCallback(IntPtr self, LifeCycleEvent event_)
         {
@@ -190,7 +191,9 @@ namespace eVision
                                 CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EDragoToneMapperParameters, references to object may still exist");
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EDragoToneMapperParameters, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EDragoToneMapperParameters");
+                                instance._memoryPolicy = MemoryPolicy.Unbound;
+                                instance._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -303,6 +306,7 @@ namespace eVision
                     // is suppressed before rethrowing. The finalizer therefore never runs on a
                     // half-built Unbound wrapper.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     // "throw e" resets the exception's stack trace to this point.
                     throw e;
                 }
@@ -337,6 +341,7 @@ namespace eVision
                 catch (Exception e)
                 {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
                 CheckHelpers.Check(internalNewObject != IntPtr.Zero, "Invalid class initialization");
@@ -414,6 +419,13 @@ namespace eVision
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception exc)

@@ -228,9 +228,9 @@ namespace eVision
             CsWrapper.CheckHelpers.Check(null != currentObject, "Invalid state, GCHandle can't return a target at null in life cycle callback");
             CsWrapper.CheckHelpers.Check(currentObject is eVision.EDrawableExtent, "Invalid state in life cycle callback, object must be of type eVision.EDrawableExtent");
             eVision.EDrawableExtent targetObject = (eVision.EDrawableExtent)currentObject;
-            // Only ReferenceAdded and ReferenceRemoved change state. Destruction is always treated
-            // as an error, because wrappers detach the back-pointer before the native object can
-            // be destroyed.
+            // Only ReferenceAdded and ReferenceRemoved change state, and Destruction unbinds an
+            // Unmanaged wrapper. Otherwise Destruction is treated as an error, because wrappers
+            // detach the back-pointer before the native object can be destroyed.
             switch (event_)
             {
             case CsWrapper.LifeCycleEvent.Destruction:
@@ -254,7 +254,9 @@ namespace eVision
                   CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EDrawableExtent, references to object may still exist");
                   break;
                case CsWrapper.MemoryPolicy.Unmanaged:
-                  CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EDrawableExtent, references to object may still exist");
+                  CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EDrawableExtent");
+                  targetObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                  targetObject._internalValue = System.IntPtr.Zero;
                   break;
                default:
                   CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -167,7 +167,8 @@ namespace eVision
                 {
                     // Destruction should never reach a bound wrapper: the finalizer detaches the
                     // callback before destroying a managed object, and owned or unmanaged wrappers
-                    // never destroy it.
+                    // never destroy it. When native code destroys an unmanaged object itself, its
+                    // wrapper is unbound.
                     case CsWrapper.LifeCycleEvent.Destruction:
                         switch (obj._memoryPolicy)
                         {
@@ -189,7 +190,9 @@ namespace eVision
                                 CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EEllipse, references to object may still exist");
                                 break;
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EEllipse, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EEllipse");
+                                obj._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                obj._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -275,9 +278,10 @@ namespace eVision
                 }
                 catch (Exception exception)
                 {
-                    // No native object was created, so the finalizer has nothing to release for
-                    // this wrapper and is skipped.
+                    // No native object was created, so the finalizer has nothing else to release
+                    // for this wrapper and is skipped; the GC handle is freed here.
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exception;
                 }
 
@@ -317,6 +321,7 @@ namespace eVision
                 catch (Exception exception)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exception;
                 }
 
@@ -353,6 +358,7 @@ namespace eVision
                 catch (Exception exception)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exception;
                 }
 
@@ -389,6 +395,7 @@ namespace eVision
                 catch (Exception exception)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exception;
                 }
 
@@ -424,6 +431,7 @@ namespace eVision
                 catch (Exception exception)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exception;
                 }
 
@@ -468,6 +476,7 @@ namespace eVision
                 catch (Exception exception)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exception;
                 }
 
@@ -556,6 +565,13 @@ namespace eVision
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
 
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception exception)

@@ -159,7 +159,7 @@ public class EEllipseRegion : ERegion, WrappedClass
 			
 			// The handle and callback are attached before the policy fields are set. If attaching
 			// throws, the new wrapper stays Unbound and its finalizer only checks the fields that
-			// are still empty.
+			// are still empty and frees the handle.
 			EException.CheckThrowFromIntPtr(ExternC.eVision_EEllipseRegion_SetExternalObject(cApiObject, GCHandle.ToIntPtr(returnValue._gcHandle), savedLifeCycleCallback));
 			
 			// Managed means the finalizer will call the native destructor, so this must be the
@@ -290,8 +290,9 @@ public class EEllipseRegion : ERegion, WrappedClass
 			EEllipseRegion typedExternalStatePointer = (EEllipseRegion)externalStatePointer;
 			switch (event_)
 			{
-				// The native object announcing its own destruction is unexpected for every policy,
-				// since wrappers expect to control or outlive that moment.
+				// The native object announcing its own destruction is unexpected for every policy
+				// but Unmanaged, whose wrapper is unbound instead, since wrappers expect to control
+				// or outlive that moment.
 				case LifeCycleEvent.Destruction:
 					switch (typedExternalStatePointer._memoryPolicy)
 					{
@@ -313,7 +314,9 @@ public class EEllipseRegion : ERegion, WrappedClass
 							CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EEllipseRegion, references to object may still exist");
 							break;
 						case MemoryPolicy.Unmanaged:
-							CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EEllipseRegion, references to object may still exist");
+							WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EEllipseRegion");
+							typedExternalStatePointer._memoryPolicy = MemoryPolicy.Unbound;
+							typedExternalStatePointer._internalValue = System.IntPtr.Zero;
 							break;
 						default:
 							CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -391,8 +394,9 @@ public class EEllipseRegion : ERegion, WrappedClass
 	/// </summary>
 	private static LifeCycleCallbackFunction savedLifeCycleCallback = LifeCycleCallback;
 	/// <summary>
-	/// Guards only the reuse-or-create step in GetAsWrappedObjectDirect. It is static because the
-	/// same native object can be requested from any instance or thread.
+	/// Guards the reuse-or-create step in GetAsWrappedObjectDirect, and the release of the GC
+	/// handle in the finalizer. It is static because the same native object can be requested from
+	/// any instance or thread.
 	/// </summary>
 	private static Object objectAssignerLock = new Object();
 	
@@ -418,6 +422,7 @@ public class EEllipseRegion : ERegion, WrappedClass
 				// When native construction fails, the finalizer is suppressed, so the runtime
 				// never finalizes a wrapper that was never bound to a native object.
 				System.GC.SuppressFinalize(this);
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				throw ex;
 			}
 			// Success with a zero pointer is treated as an invalid state rather than wrapped.
@@ -463,6 +468,7 @@ public class EEllipseRegion : ERegion, WrappedClass
 				// Same failure handling as the default constructor: suppress finalization and
 				// rethrow.
 				System.GC.SuppressFinalize(this);
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				throw ex;
 			}
 			CheckHelpers.Check(apiOutSelf != IntPtr.Zero, "Invalid class initialization");
@@ -502,6 +508,7 @@ public class EEllipseRegion : ERegion, WrappedClass
 			catch (Exception ex)
 			{
 				System.GC.SuppressFinalize(this);
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				throw ex;
 			}
 			CheckHelpers.Check(apiOutSelf != IntPtr.Zero, "Invalid class initialization");
@@ -541,6 +548,7 @@ public class EEllipseRegion : ERegion, WrappedClass
 			catch (Exception ex)
 			{
 				System.GC.SuppressFinalize(this);
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				throw ex;
 			}
 			CheckHelpers.Check(apiOutSelf != IntPtr.Zero, "Invalid class initialization");
@@ -581,6 +589,7 @@ public class EEllipseRegion : ERegion, WrappedClass
 			{
 				// Failure handling matches the other constructors.
 				System.GC.SuppressFinalize(this);
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				throw ex;
 			}
 			CheckHelpers.Check(apiOutSelf != IntPtr.Zero, "Invalid class initialization");
@@ -635,6 +644,7 @@ public class EEllipseRegion : ERegion, WrappedClass
 			{
 				// Failure handling matches the other constructors.
 				System.GC.SuppressFinalize(this);
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				throw ex;
 			}
 			CheckHelpers.Check(apiOutSelf != IntPtr.Zero, "Invalid class initialization");
@@ -684,6 +694,7 @@ public class EEllipseRegion : ERegion, WrappedClass
 			{
 				// Failure handling matches the other constructors.
 				System.GC.SuppressFinalize(this);
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				throw ex;
 			}
 			CheckHelpers.Check(apiOutSelf != IntPtr.Zero, "Invalid class initialization");
@@ -717,7 +728,7 @@ public class EEllipseRegion : ERegion, WrappedClass
 			switch (cachedMemoryPolicy)
 			{
 				// An Unbound wrapper must hold no pointer and no parent. There is nothing to
-				// release.
+				// release but the GC handle, freed after the switch.
 				case MemoryPolicy.Unbound:
 					WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.EEllipseRegion");
 					CheckHelpers.Check(_internalValue == IntPtr.Zero, "Invalid state, invalid internal value in unbound object of type eVision.EEllipseRegion");
@@ -771,6 +782,13 @@ public class EEllipseRegion : ERegion, WrappedClass
 				default:
 					CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
+			}
+			lock (objectAssignerLock)
+			{
+				if (_gcHandle.IsAllocated)
+				{
+					_gcHandle.Free();
+				}
 			}
 		}
 		catch (Exception err)

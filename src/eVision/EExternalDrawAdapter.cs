@@ -139,7 +139,9 @@ namespace eVision {
 								}
 								break;
 							case MemoryPolicy.Unmanaged:
-								CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EExternalDrawAdapter, references to object may still exist");
+								WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EExternalDrawAdapter");
+								returnValue._memoryPolicy = MemoryPolicy.Unbound;
+								returnValue._internalValue = System.IntPtr.Zero;
 								break;
 							default:
 								CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -226,6 +228,7 @@ namespace eVision {
 #pragma warning restore 168
 				{
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw;
 				}
 				CheckHelpers.Check(returnValue != IntPtr.Zero, "Invalid class initialization");
@@ -257,6 +260,7 @@ namespace eVision {
 #pragma warning restore 168
 				{
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw;
 				}
 				CheckHelpers.Check(returnValue != IntPtr.Zero, "Invalid class initialization");
@@ -322,6 +326,13 @@ namespace eVision {
 				default:
 					CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
+				}
+				lock (objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 				}
 			}
 #pragma warning disable 168 // The variable is declared but never used

@@ -173,8 +173,8 @@ private static int LifeCycleCallback(IntPtr self, LifeCycleEvent event_)
 		var obj = (EFileSerializer)target;
 		switch(event_)
 		{
-			// Native destruction of a bound object is always treated as an error here, because the
-			// wrapper may still be in use.
+			// Native destruction of a bound object is treated as an error here, because the
+			// wrapper may still be in use; an Unmanaged wrapper is unbound instead.
 			case LifeCycleEvent.Destruction:
 			{
 				switch(obj._memoryPolicy)
@@ -202,7 +202,9 @@ private static int LifeCycleCallback(IntPtr self, LifeCycleEvent event_)
 					}
 					case MemoryPolicy.Unmanaged:
 					{
-						CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EFileSerializer, references to object may still exist");
+						WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EFileSerializer");
+						obj._memoryPolicy = MemoryPolicy.Unbound;
+						obj._internalValue = System.IntPtr.Zero;
 						break;
 					}
 					default:
@@ -347,6 +349,7 @@ private static object objectAssignerLock = new object();
 				// Construction failed before any native object was bound, so finalization is
 				// suppressed and the finalizer never runs for this partial wrapper.
 				GC.SuppressFinalize(this);
+				if(_gcHandle.IsAllocated) _gcHandle.Free();
 				throw ex;
 			}
 			CheckHelpers.Check(_outputclassPtr != IntPtr.Zero, "Invalid class initialization");
@@ -392,6 +395,7 @@ private static object objectAssignerLock = new object();
 			catch(Exception ex)
 			{
 				GC.SuppressFinalize(this);
+				if(_gcHandle.IsAllocated) _gcHandle.Free();
 				throw ex;
 			}
 			CheckHelpers.Check(_outputclassPtr != IntPtr.Zero, "Invalid class initialization");
@@ -478,6 +482,13 @@ private static object objectAssignerLock = new object();
 				{
 					CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
+				}
+			}
+			lock(objectAssignerLock)
+			{
+				if(_gcHandle.IsAllocated)
+				{
+					_gcHandle.Free();
 				}
 			}
 		}

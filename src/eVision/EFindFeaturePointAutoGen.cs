@@ -224,7 +224,8 @@ namespace eVision
                 switch (event_)
                 {
                     // Native destruction of an object that still has a wrapper is treated as an
-                    // error for every policy, since the wrapper could still be used.
+                    // error for every policy but Unmanaged, whose wrapper is unbound instead, since
+                    // the wrapper could still be used.
                     case LifeCycleEvent.Destruction:
                         switch (__wrappedObject._memoryPolicy)
                         {
@@ -247,7 +248,9 @@ namespace eVision
                                 CheckHelpers.Check(false, "Unexpected life cycle event of type " + event_ + " in owned object of type " + typeof(EFindFeaturePoint).FullName + ", references to object may still exist");
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type " + event_ + " in unmanaged object of type " + typeof(EFindFeaturePoint).FullName + ", references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type " + typeof(EFindFeaturePoint).FullName);
+                                __wrappedObject._memoryPolicy = MemoryPolicy.Unbound;
+                                __wrappedObject._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -333,6 +336,7 @@ namespace eVision
                 // On native construction failure the finalizer is suppressed, since there is no
                 // native object for it to release.
                 GC.SuppressFinalize(this);
+                if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                 throw __toThrow;
             }
             CheckHelpers.Check( __retValue != System.IntPtr.Zero, "Invalid class initialization");
@@ -362,6 +366,7 @@ namespace eVision
             catch (Exception __toThrow)
             {
                 GC.SuppressFinalize(this);
+                if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                 throw __toThrow;
             }
             CheckHelpers.Check( __retValue != System.IntPtr.Zero, "Invalid class initialization");
@@ -400,6 +405,7 @@ namespace eVision
             catch (Exception __toThrow)
             {
                 GC.SuppressFinalize(this);
+                if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                 throw __toThrow;
             }
             CheckHelpers.Check( __retValue != System.IntPtr.Zero, "Invalid class initialization");
@@ -470,6 +476,13 @@ namespace eVision
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (this._gcHandle.IsAllocated)
+                    {
+                        this._gcHandle.Free();
+                    }
                 }
             }
             catch (Exception __x)

@@ -49,8 +49,8 @@ namespace eVision
         { 
             get 
             {
-                // Unbound means either not yet initialized or already finalized; in both cases
-                // there is no native object to hand out.
+                // Unbound means not yet initialized, already finalized, or destroyed by native
+                // code while Unmanaged; in every case there is no native object to hand out.
                 CsWrapper.CheckHelpers.Check(_memoryPolicy != CsWrapper.MemoryPolicy.Unbound, "Attempting to use unbound object of type eVision.EFloatRange.");
                 return _internalValue;
             } 
@@ -204,8 +204,8 @@ namespace eVision
                 CsWrapper.CheckHelpers.Check(managedObject is EFloatRange, "Invalid state in life cycle callback, object must be of type eVision.EFloatRange");
                 EFloatRange value = (EFloatRange)managedObject;
                 // Destruction means native code is freeing an object that a wrapper still points
-                // at, which is an error for every policy because the wrapper would then hold a
-                // dangling pointer.
+                // at, which is an error for every policy but Unmanaged because the wrapper would
+                // then hold a dangling pointer; an Unmanaged wrapper is unbound instead.
                 switch (event_)
                 {
                     case CsWrapper.LifeCycleEvent.Destruction:
@@ -231,7 +231,9 @@ namespace eVision
                                 }
                                 break;
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EFloatRange, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EFloatRange");
+                                value._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                value._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");

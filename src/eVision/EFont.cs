@@ -766,9 +766,9 @@ private static int LifeCycleCallback(System.IntPtr self, CsWrapper.LifeCycleEven
         EFont currentObject = (EFont)potentialExternalObject;
         switch (event_)
         {
-        // Native destruction while any wrapper is still bound is treated as an error. Wrappers are
-        // expected to detach first: the finalizer clears the external object before it calls the
-        // destructor.
+        // Native destruction while any wrapper is still bound is treated as an error, except that
+        // an Unmanaged wrapper is just unbound. Wrappers are expected to detach first: the
+        // finalizer clears the external object before it calls the destructor.
         case CsWrapper.LifeCycleEvent.Destruction:
             switch (currentObject._memoryPolicy)
             {
@@ -791,7 +791,9 @@ private static int LifeCycleCallback(System.IntPtr self, CsWrapper.LifeCycleEven
                 CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EFont, references to object may still exist");
                 break;
             case CsWrapper.MemoryPolicy.Unmanaged:
-                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EFont, references to object may still exist");
+                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EFont");
+                currentObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                currentObject._internalValue = System.IntPtr.Zero;
                 break;
             default:
                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -74,8 +74,9 @@ namespace eVision
         {
             get
             {
-                // Fails the check for an Unbound wrapper, that is, one never attached or already
-                // finalized. No call should reach native code with a zero handle.
+                // Fails the check for an Unbound wrapper, that is, one never attached, already
+                // finalized, or unbound by a native Destruction. No call should reach native code
+                // with a zero handle.
                 global::CsWrapper.CheckHelpers.Check(_memoryPolicy != global::CsWrapper.MemoryPolicy.Unbound, "Attempting to use unbound object of type eVision.EFourierTransformer."); return _internalValue;
             }
         }
@@ -272,8 +273,9 @@ namespace eVision
                 switch (event_)
                 {
                     // Native destruction while a wrapper is still attached is an error in every
-                    // policy. The wrapper would go on holding a pointer to freed memory. A normal
-                    // teardown detaches first, so no Destruction event reaches this wrapper.
+                    // policy but Unmanaged, whose wrapper is unbound instead. The wrapper would go
+                    // on holding a pointer to freed memory. A normal teardown detaches first, so no
+                    // Destruction event reaches this wrapper.
                     case global::CsWrapper.LifeCycleEvent.Destruction:
                         {
                             switch (savedCasted._memoryPolicy)
@@ -305,7 +307,9 @@ namespace eVision
                                     break;
                                 case global::CsWrapper.MemoryPolicy.Unmanaged:
                                     {
-                                        global::CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EFourierTransformer, references to object may still exist");
+                                        global::CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EFourierTransformer");
+                                        savedCasted._memoryPolicy = global::CsWrapper.MemoryPolicy.Unbound;
+                                        savedCasted._internalValue = System.IntPtr.Zero;
                                     }
                                     break;
                                 default:

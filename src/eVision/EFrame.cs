@@ -251,8 +251,9 @@ namespace eVision
                 switch ( event_ )
                 {
                 // Native destruction while a wrapper is still attached is treated as an error for
-                // every policy. The exception is Owned on a runtime whose major version is 4 or
-                // lower, where it is only logged and 0 is returned.
+                // every policy. The exceptions are Unmanaged, where the wrapper is unbound, and
+                // Owned on a runtime whose major version is 4 or lower, where it is only logged and
+                // 0 is returned.
                 case CsWrapper.LifeCycleEvent.Destruction:
                     /// Wrapped objects must never use its finalizer.
                     switch ( wrappedObj._memoryPolicy )
@@ -280,8 +281,9 @@ namespace eVision
                         }
                         break;
                     case CsWrapper.MemoryPolicy.Unmanaged:
-                        CsWrapper.CheckHelpers.Check( false, "Unexpected life cycle event of type "
-                            + "Destruction" + " in unmanaged object of type " + "eVision" + '.' + "EFrame" + ", references to object may still exist" );
+                        CsWrapper.WrapperLogger.Debug( "Life cycle event of type Destruction in unmanaged object of type eVision.EFrame" );
+                        wrappedObj._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                        wrappedObj._internalValue = System.IntPtr.Zero;
                         break;
                     default:
                         CsWrapper.CheckHelpers.Check( false, "Invalid state, unknown memory policy" );
@@ -378,6 +380,7 @@ namespace eVision
                     // The native constructor failed, so nothing is bound. Suppressing finalization
                     // keeps the finalizer from running on this half-built wrapper.
                     GC.SuppressFinalize( this );
+                    if ( _gcHandle.IsAllocated ) _gcHandle.Free();
                     throw exc;
                 }
                 // A success code with a zero handle is still treated as failure.
@@ -454,6 +457,7 @@ namespace eVision
                 catch ( System.Exception exc ) 
                 {
                     GC.SuppressFinalize( this );
+                    if ( _gcHandle.IsAllocated ) _gcHandle.Free();
                     throw exc;
                 }
                 CheckHelpers.Check( newObjHandle != System.IntPtr.Zero, "Invalid class initialization" );
@@ -518,6 +522,7 @@ namespace eVision
                 catch ( System.Exception exc ) 
                 {
                     GC.SuppressFinalize( this );
+                    if ( _gcHandle.IsAllocated ) _gcHandle.Free();
                     throw exc;
                 }
                 CheckHelpers.Check( newObjHandle != System.IntPtr.Zero, "Invalid class initialization" );
@@ -574,6 +579,7 @@ namespace eVision
                 catch ( System.Exception exc ) 
                 {
                     GC.SuppressFinalize( this );
+                    if ( _gcHandle.IsAllocated ) _gcHandle.Free();
                     throw exc;
                 }
                 CheckHelpers.Check( newObjHandle != System.IntPtr.Zero, "Invalid class initialization" );
@@ -623,6 +629,7 @@ namespace eVision
                 catch ( System.Exception exc ) 
                 {
                     GC.SuppressFinalize( this );
+                    if ( _gcHandle.IsAllocated ) _gcHandle.Free();
                     throw exc;
                 }
                 CheckHelpers.Check( newObjHandle != System.IntPtr.Zero, "Invalid class initialization" );
@@ -715,6 +722,7 @@ namespace eVision
                 catch ( System.Exception exc ) 
                 {
                     GC.SuppressFinalize( this );
+                    if ( _gcHandle.IsAllocated ) _gcHandle.Free();
                     throw exc;
                 }
                 CheckHelpers.Check( newObjHandle != System.IntPtr.Zero, "Invalid class initialization" );
@@ -807,6 +815,7 @@ namespace eVision
                 catch ( System.Exception exc ) 
                 {
                     GC.SuppressFinalize( this );
+                    if ( _gcHandle.IsAllocated ) _gcHandle.Free();
                     throw exc;
                 }
                 CheckHelpers.Check( newObjHandle != System.IntPtr.Zero, "Invalid class initialization" );
@@ -870,6 +879,7 @@ namespace eVision
                 catch ( System.Exception exc ) 
                 {
                     GC.SuppressFinalize( this );
+                    if ( _gcHandle.IsAllocated ) _gcHandle.Free();
                     throw exc;
                 }
                 CheckHelpers.Check( newObjHandle != System.IntPtr.Zero, "Invalid class initialization" );
@@ -953,6 +963,7 @@ namespace eVision
                 catch ( System.Exception exc ) 
                 {
                     GC.SuppressFinalize( this );
+                    if ( _gcHandle.IsAllocated ) _gcHandle.Free();
                     throw exc;
                 }
                 CheckHelpers.Check( newObjHandle != System.IntPtr.Zero, "Invalid class initialization" );
@@ -1036,6 +1047,7 @@ namespace eVision
                 catch ( System.Exception exc ) 
                 {
                     GC.SuppressFinalize( this );
+                    if ( _gcHandle.IsAllocated ) _gcHandle.Free();
                     throw exc;
                 }
                 CheckHelpers.Check( newObjHandle != System.IntPtr.Zero, "Invalid class initialization" );
@@ -1091,6 +1103,7 @@ namespace eVision
                 catch ( System.Exception exc ) 
                 {
                     GC.SuppressFinalize( this );
+                    if ( _gcHandle.IsAllocated ) _gcHandle.Free();
                     throw exc;
                 }
                 CheckHelpers.Check( newObjHandle != System.IntPtr.Zero, "Invalid class initialization" );
@@ -1146,6 +1159,7 @@ namespace eVision
                 catch ( System.Exception exc ) 
                 {
                     GC.SuppressFinalize( this );
+                    if ( _gcHandle.IsAllocated ) _gcHandle.Free();
                     throw exc;
                 }
                 CheckHelpers.Check( newObjHandle != System.IntPtr.Zero, "Invalid class initialization" );
@@ -1226,6 +1240,13 @@ namespace eVision
                 default:
                     CsWrapper.CheckHelpers.Check( false, "Invalid state, unknown memory policy" );
                     break;
+                }
+                lock ( objectAssignerLock )
+                {
+                    if ( _gcHandle.IsAllocated )
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch ( System.Exception exc )

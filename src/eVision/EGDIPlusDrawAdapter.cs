@@ -169,7 +169,8 @@ namespace eVision
 				switch(event_)
 				{
 					// Native code is not expected to destroy an object while a wrapper is
-					// attached, so every policy treats Destruction as an error.
+					// attached, so every policy but Unmanaged treats Destruction as an error; an
+					// Unmanaged wrapper is unbound instead.
 					case LifeCycleEvent.Destruction:
 						switch(myObject._memoryPolicy)
 						{
@@ -193,7 +194,9 @@ namespace eVision
 								}
 								break;
 							case MemoryPolicy.Unmanaged:
-								CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EGDIPlusDrawAdapter, references to object may still exist");
+								WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EGDIPlusDrawAdapter");
+								myObject._memoryPolicy = MemoryPolicy.Unbound;
+								myObject._internalValue = IntPtr.Zero;
 								break;
 							default:
 								CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -288,6 +291,7 @@ namespace eVision
 					// The wrapper was never bound, so finalization is suppressed before
 					// rethrowing.
 					GC.SuppressFinalize(this);
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					throw e;
 				}
 				// A success code with a null object is still treated as a failed construction.
@@ -357,6 +361,13 @@ namespace eVision
 					default:
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+				}
+				lock (objectAssignerLock)
+				{
+					if(_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 				}
 			}
 			catch(Exception e)

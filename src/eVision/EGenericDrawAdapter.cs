@@ -181,9 +181,9 @@ namespace eVision
 				EGenericDrawAdapter wrapper = (EGenericDrawAdapter) target;
 				switch(event_)
 				{
-					// A Destruction event is an error for every policy. Native code is not
-					// expected to destroy an object while a wrapper is still attached, since the
-					// finalizer detaches first.
+					// A Destruction event is an error for every policy but Unmanaged, whose
+					// wrapper is unbound instead. Native code is not expected to destroy an object
+					// while a wrapper is still attached, since the finalizer detaches first.
 					case CsWrapper.LifeCycleEvent.Destruction:
 						switch(wrapper._memoryPolicy)
 						{
@@ -209,7 +209,9 @@ namespace eVision
 								}
 								break;
 							case CsWrapper.MemoryPolicy.Unmanaged:
-								CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EGenericDrawAdapter, references to object may still exist");
+								CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EGenericDrawAdapter");
+								wrapper._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+								wrapper._internalValue = IntPtr.Zero;
 								break;
 							default:
 								CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -307,6 +309,7 @@ namespace eVision
 				catch(Exception e)
 				{
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw e;
 				}
 				// Native success with a zero object is still treated as a failure.
@@ -342,6 +345,7 @@ namespace eVision
 				catch(Exception e)
 				{
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw e;
 				}
 				CsWrapper.CheckHelpers.Check(newObject != IntPtr.Zero, "Invalid class initialization");
@@ -373,8 +377,8 @@ namespace eVision
 				{
 					case CsWrapper.MemoryPolicy.Unbound:
 						CsWrapper.WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.EGenericDrawAdapter");
-						// An Unbound wrapper never got a native object, for example after a failed
-						// constructor, so there is nothing to release.
+						// An Unbound wrapper has no native object, for example after a failed
+						// constructor, so only the handle is released, after the switch.
 						CsWrapper.CheckHelpers.Check(_internalValue == IntPtr.Zero, "Invalid state, invalid internal value in unbound object of type eVision.EGenericDrawAdapter");
 						CsWrapper.CheckHelpers.Check(WrappedObjectParent == null, "Invalid state, invalid parent value in unbound object of type eVision.EGenericDrawAdapter");
 						break;
@@ -432,6 +436,13 @@ namespace eVision
 					default:
 						CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+				}
+				lock (objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 				}
 			}
 			catch(Exception e)

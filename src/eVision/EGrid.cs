@@ -225,7 +225,7 @@ namespace eVision
 				switch (event_) {
 				// A native destruction while any wrapper is still bound means the wrapper would be
 				// left with a dangling pointer, so every bound policy treats it as an error except
-				// the owned case below.
+				// the owned case below and the unmanaged case, which unbinds the wrapper.
 				case LifeCycleEvent.Destruction:
 					switch (castedSelf._memoryPolicy) {
 						case MemoryPolicy.Unbound:
@@ -249,7 +249,9 @@ namespace eVision
 							}
 							break;
 						case MemoryPolicy.Unmanaged:
-							CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EGrid, references to object may still exist");
+							WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EGrid");
+							castedSelf._memoryPolicy = MemoryPolicy.Unbound;
+							castedSelf._internalValue = IntPtr.Zero;
 							break;
 						default: 
 							CheckHelpers.Check(false, "Invalid state, unknown memory policy");

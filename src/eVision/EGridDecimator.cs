@@ -164,7 +164,8 @@ public class EGridDecimator : EDecimator, WrappedClass
             switch (event_)
             {
                 // Native destruction while this wrapper is still bound is unexpected for every
-                // policy, because managed references may still exist.
+                // policy but Unmanaged, because managed references may still exist. An Unmanaged
+                // wrapper is unbound instead.
                 case LifeCycleEvent.Destruction:
                     switch (this_._memoryPolicy)
                     {
@@ -185,7 +186,9 @@ public class EGridDecimator : EDecimator, WrappedClass
                             CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.Easy3D.EGridDecimator, references to object may still exist");
                             break;
                         case MemoryPolicy.Unmanaged:
-                            CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EGridDecimator, references to object may still exist");
+                            WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EGridDecimator");
+                            this_._memoryPolicy = MemoryPolicy.Unbound;
+                            this_._internalValue = IntPtr.Zero;
                             break;
                         default:
                             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -272,6 +275,7 @@ public class EGridDecimator : EDecimator, WrappedClass
                 // The finalizer is suppressed because no native object was bound when construction
                 // failed.
                 GC.SuppressFinalize(this);
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 throw e;
             }
             // A success code with a null pointer is treated as an initialization failure.
@@ -304,6 +308,7 @@ public class EGridDecimator : EDecimator, WrappedClass
             catch (Exception e)
             {
                 GC.SuppressFinalize(this);
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 throw e;
             }
             CheckHelpers.Check(cppRef_ != IntPtr.Zero, "Invalid class initialization");
@@ -333,6 +338,7 @@ public class EGridDecimator : EDecimator, WrappedClass
             catch (Exception e)
             {
                 GC.SuppressFinalize(this);
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 throw e;
             }
             CheckHelpers.Check(cppRef_ != IntPtr.Zero, "Invalid class initialization");
@@ -370,6 +376,7 @@ public class EGridDecimator : EDecimator, WrappedClass
             catch (Exception e)
             {
                 GC.SuppressFinalize(this);
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 throw e;
             }
             CheckHelpers.Check(cppRef_ != IntPtr.Zero, "Invalid class initialization");
@@ -445,6 +452,13 @@ public class EGridDecimator : EDecimator, WrappedClass
                 default:
                     CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
+            }
+            lock (objectAssignerLock)
+            {
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
+                }
             }
         }
         catch (Exception e)

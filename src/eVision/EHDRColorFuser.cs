@@ -175,7 +175,8 @@ try {
     EHDRColorFuser selfObject = (EHDRColorFuser)(target);
 			switch (event_) {
 			// Destruction is expected only for unbound objects after the finalizer has detached
-			// them, so it is reported as an error for every bound policy.
+			// them, so it is reported as an error for every bound policy except Unmanaged, whose
+			// wrapper is unbound instead.
 			case CsWrapper.LifeCycleEvent.Destruction:
 			switch (selfObject._memoryPolicy) {
 			case CsWrapper.MemoryPolicy.Unbound:
@@ -203,7 +204,9 @@ try {
 			break;
 			case CsWrapper.MemoryPolicy.Unmanaged:
 			{
-			CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EHDRColorFuser, references to object may still exist");
+			CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EHDRColorFuser");
+			selfObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+			selfObject._internalValue = System.IntPtr.Zero;
 			}
 			break;
 			default:

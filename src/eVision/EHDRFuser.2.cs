@@ -29,6 +29,7 @@ namespace eVision
             catch(Exception e)
             {
                GC.SuppressFinalize(this);
+               if(_gcHandle.IsAllocated) _gcHandle.Free();
                throw e;
             }
             // The handle is registered with the native object before the policy and pointer are
@@ -63,6 +64,7 @@ namespace eVision
             catch(Exception e)
             {
                GC.SuppressFinalize(this);
+               if(_gcHandle.IsAllocated) _gcHandle.Free();
                throw e;
             }
             CheckHelpers.Check(retVal != IntPtr.Zero, "Invalid class initialization");
@@ -100,6 +102,7 @@ namespace eVision
             catch(Exception e)
             {
                GC.SuppressFinalize(this);
+               if(_gcHandle.IsAllocated) _gcHandle.Free();
                throw e;
             }
             CheckHelpers.Check(retVal != IntPtr.Zero, "Invalid class initialization");
@@ -172,6 +175,13 @@ namespace eVision
                default:
                   CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                   break;
+            }
+            lock(objectAssignerLock)
+            {
+               if(_gcHandle.IsAllocated)
+               {
+                  _gcHandle.Free();
+               }
             }
          }
          catch(Exception e)

@@ -208,7 +208,7 @@ namespace eVision
             {
                // The native side should never destroy an object that still has a wrapper, because
                // the finalizer detaches the handle before any destruction. So a Destruction event
-               // is treated as an error in every policy.
+               // is treated as an error in every policy but Unmanaged, whose wrapper is unbound.
                case LifeCycleEvent.Destruction:
                   switch(theObject._memoryPolicy)
                   {
@@ -228,7 +228,9 @@ namespace eVision
                         CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type " + "eVision.EHDRFuser" + ", references to object may still exist");
                         break;
                      case MemoryPolicy.Unmanaged:
-                        CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type " + "eVision.EHDRFuser" + ", references to object may still exist");
+                        WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EHDRFuser");
+                        theObject._memoryPolicy = MemoryPolicy.Unbound;
+                        theObject._internalValue = IntPtr.Zero;
                         break;
                      default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -41,7 +41,8 @@ namespace eVision
         internal global::System.IntPtr InternalValue {
             get {
                 // Any native call made through an Unbound wrapper fails here. Wrappers are Unbound
-                // before construction completes and again after finalization.
+                // before construction completes, again after finalization, and after a native
+                // Destruction of an Unmanaged object.
                 global::CsWrapper.CheckHelpers.Check(_memoryPolicy != global::CsWrapper.MemoryPolicy.Unbound, "Attempting to use unbound object of type eVision.EHDRFusion.");
                 return _internalValue;
             }
@@ -224,7 +225,9 @@ namespace eVision
                                 }
                                 break;
                             case global::CsWrapper.MemoryPolicy.Unmanaged:
-                                global::CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EHDRFusion, references to object may still exist");
+                                global::CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EHDRFusion");
+                                wrappedObject._memoryPolicy = global::CsWrapper.MemoryPolicy.Unbound;
+                                wrappedObject._internalValue = global::System.IntPtr.Zero;
                                 break;
                             default:
                                 global::CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -323,6 +326,7 @@ namespace eVision
                     global::eVision.EException.CheckThrowFromIntPtr(__result);
                 } catch (global::System.Exception ex) {
                     global::System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw ex;
                 }
 
@@ -354,6 +358,7 @@ namespace eVision
                     global::eVision.EException.CheckThrowFromIntPtr(__result);
                 } catch (global::System.Exception ex) {
                     global::System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw ex;
                 }
 
@@ -388,6 +393,7 @@ namespace eVision
                     global::eVision.EException.CheckThrowFromIntPtr(__result);
                 } catch (global::System.Exception ex) {
                     global::System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw ex;
                 }
 
@@ -468,6 +474,11 @@ namespace eVision
                     default:
                         global::CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock) {
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                 }
             } catch (global::System.Exception e) {
                 global::CsWrapper.WrapperLogger.Error("Unexpected exception in eVision.EHDRFusion finalizer:\n" + e.ToString());

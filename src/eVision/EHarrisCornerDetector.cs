@@ -229,7 +229,7 @@ namespace eVision
         switch (event_)
         {
         // The native side is not expected to destroy a wrapped object while a wrapper still points
-        // to it; every policy treats this as an error.
+        // to it; every policy but Unmanaged, which unbinds the wrapper, treats this as an error.
         case LifeCycleEvent.Destruction:
           switch (wrappedObject._memoryPolicy)
           {
@@ -253,7 +253,9 @@ namespace eVision
             
             break;
           case MemoryPolicy.Unmanaged:
-            CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EHarrisCornerDetector, references to object may still exist");
+            WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EHarrisCornerDetector");
+            wrappedObject._memoryPolicy = MemoryPolicy.Unbound;
+            wrappedObject._internalValue = IntPtr.Zero;
             break;
           default:
             CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -230,8 +230,9 @@ namespace eVision
                 EHarrisInterestPoints wrappedObject = (EHarrisInterestPoints) target;
 
                 // A Destruction event means the native object is going away while a wrapper still
-                // points at it. That is treated as an error for every memory policy, because
-                // managed code may still hold references to the wrapper.
+                // points at it. That is treated as an error for every memory policy but Unmanaged,
+                // whose wrapper is unbound, because managed code may still hold references to the
+                // wrapper.
                 switch (event_)
                 {
                     case CsWrapper.LifeCycleEvent.Destruction:
@@ -266,7 +267,9 @@ namespace eVision
                                 break;
                             }
                             case MemoryPolicy.Unmanaged:
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EHarrisInterestPoints, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EHarrisInterestPoints");
+                                wrappedObject._memoryPolicy = MemoryPolicy.Unbound;
+                                wrappedObject._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");

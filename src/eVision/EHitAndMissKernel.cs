@@ -41,7 +41,7 @@ namespace eVision
                 _memoryPolicy = MemoryPolicy.Managed;
                 WrappedObjectParent = null;
                 // _internalValue is set last, so if any earlier step throws, the finalizer sees
-                // Unbound with a zero pointer and releases nothing.
+                // Unbound with a zero pointer and releases nothing but the handle.
                 _internalValue = __cResult;
                 WrapperLogger.Debug("Initialized new managed object of type eVision.EHitAndMissKernel");
             }
@@ -289,8 +289,8 @@ namespace eVision
         {
             get
             {
-                // Unbound wrappers have already released or never received a native object, so
-                // their pointer must not reach a native call.
+                // Unbound wrappers have already released, lost to a native destruction, or never
+                // received a native object, so their pointer must not reach a native call.
                 CheckHelpers.Check(_memoryPolicy != MemoryPolicy.Unbound, "Attempting to use unbound object of type eVision.EHitAndMissKernel.");
                 return _internalValue;
             }
@@ -533,7 +533,8 @@ namespace eVision
                 switch (event_)
                 {
                     // Native destruction while a wrapper is still bound means managed references
-                    // may still point to freed memory, so every bound policy reports it.
+                    // may still point to freed memory, so every bound policy but Unmanaged reports
+                    // it; an Unmanaged wrapper is unbound instead.
                     case LifeCycleEvent.Destruction:
                         switch (__result._memoryPolicy)
                         {
@@ -559,7 +560,9 @@ namespace eVision
                                 CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EHitAndMissKernel, references to object may still exist");
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EHitAndMissKernel, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EHitAndMissKernel");
+                                __result._memoryPolicy = MemoryPolicy.Unbound;
+                                __result._internalValue = IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -139,9 +139,10 @@ public class EImageBW16 : EROIBW16, CsWrapper.WrappedClass {
             EImageBW16 localWrappedObject = ((EImageBW16) target);
             switch (@event_) {
                 case CsWrapper.LifeCycleEvent.Destruction:
-                    // Destruction is reported as unexpected for every policy, because a wrapper
-                    // still referring to the native object at that point may be used after the
-                    // native object is gone.
+                    // Destruction is reported as unexpected for every policy but Unmanaged,
+                    // because a wrapper still referring to the native object at that point may be
+                    // used after the native object is gone. An Unmanaged wrapper is unbound
+                    // instead.
                     switch (localWrappedObject._memoryPolicy) {
                         case CsWrapper.MemoryPolicy.Unbound:
                             CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unbound object of type eVision.EImageBW16");
@@ -161,7 +162,9 @@ public class EImageBW16 : EROIBW16, CsWrapper.WrappedClass {
                                 break;
                             }
                         case CsWrapper.MemoryPolicy.Unmanaged:
-                            CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EImageBW16, references to object may still exist");
+                            CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EImageBW16");
+                            localWrappedObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                            localWrappedObject._internalValue = System.IntPtr.Zero;
                             break;
                         default: CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy"); break;
                     }
@@ -242,6 +245,7 @@ public class EImageBW16 : EROIBW16, CsWrapper.WrappedClass {
                 // wrapper. Suppressing finalization keeps the finalizer from running on the
                 // half-built wrapper.
                 System.GC.SuppressFinalize(this);
+                if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                 throw e;
             }
             // A success status with a zero pointer is treated as a failed construction instead of
@@ -271,6 +275,7 @@ public class EImageBW16 : EROIBW16, CsWrapper.WrappedClass {
             }
             catch (System.Exception e) {
                 System.GC.SuppressFinalize(this);
+                if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                 throw e;
             }
             CsWrapper.CheckHelpers.Check((__cApiDestObject != System.IntPtr.Zero), "Invalid class initialization");
@@ -302,6 +307,7 @@ public class EImageBW16 : EROIBW16, CsWrapper.WrappedClass {
             }
             catch (System.Exception e) {
                 System.GC.SuppressFinalize(this);
+                if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                 throw e;
             }
             CsWrapper.CheckHelpers.Check((__cApiDestObject != System.IntPtr.Zero), "Invalid class initialization");
@@ -341,6 +347,7 @@ public class EImageBW16 : EROIBW16, CsWrapper.WrappedClass {
             }
             catch (System.Exception e) {
                 System.GC.SuppressFinalize(this);
+                if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                 throw e;
             }
             CsWrapper.CheckHelpers.Check((__cApiDestObject != System.IntPtr.Zero), "Invalid class initialization");
@@ -411,6 +418,11 @@ public class EImageBW16 : EROIBW16, CsWrapper.WrappedClass {
                     }
                     break;
                 default: CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy"); break;
+            }
+            lock (EImageBW16.objectAssignerLock) {
+                if (this._gcHandle.IsAllocated) {
+                    this._gcHandle.Free();
+                }
             }
         }
         catch (System.Exception e) {

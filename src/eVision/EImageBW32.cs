@@ -150,7 +150,7 @@ namespace eVision
 								// On runtimes with major version 4 or lower, Destruction of an
 								// Owned object is logged and reported as handled (0) rather than
 								// going through the failing check; on later runtimes it fails like
-								// the other policies.
+								// the Managed and Unbound policies.
 								if (System.Environment.Version.Major <= 4)
 								{
 									WrapperLogger.Error("Unexpected life cycle event of type Destruction in owned object of type eVision.EImageBW32, references to object may still exist");
@@ -159,7 +159,9 @@ namespace eVision
 								CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EImageBW32, references to object may still exist");
 								break;
 							case MemoryPolicy.Unmanaged:
-								CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EImageBW32, references to object may still exist");
+								WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EImageBW32");
+								wrapper._memoryPolicy = MemoryPolicy.Unbound;
+								wrapper._internalValue = IntPtr.Zero;
 								break;
 							default:
 								CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -257,6 +259,7 @@ namespace eVision
 					// suppressing finalization keeps the finalizer away from a half-built Unbound
 					// wrapper. The rethrow resets the stack trace of the original exception.
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw ex;
 				}
 				// The native image is bound only after a non-null result, then marked Managed so
@@ -290,6 +293,7 @@ namespace eVision
 				catch (System.Exception ex)
 				{
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw ex;
 				}
 				CheckHelpers.Check(csReturnValue != System.IntPtr.Zero, "Invalid class initialization");
@@ -322,6 +326,7 @@ namespace eVision
 				catch (System.Exception ex)
 				{
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw ex;
 				}
 				CheckHelpers.Check(csReturnValue != System.IntPtr.Zero, "Invalid class initialization");
@@ -356,6 +361,7 @@ namespace eVision
 				catch (System.Exception ex)
 				{
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw ex;
 				}
 				CheckHelpers.Check(csReturnValue != System.IntPtr.Zero, "Invalid class initialization");
@@ -427,6 +433,13 @@ namespace eVision
 					default:
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+				}
+				lock (objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 				}
 			}
 			catch (System.Exception ex)

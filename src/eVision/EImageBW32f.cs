@@ -159,7 +159,8 @@ namespace eVision
                 switch (event_)
                 {
                     // Destruction is never expected while a wrapper is still bound, because
-                    // references to it may remain; every policy reports it as an invalid state.
+                    // references to it may remain; every policy but Unmanaged reports it as an
+                    // invalid state, and an Unmanaged wrapper is unbound instead.
                     case LifeCycleEvent.Destruction:
                         switch (typedObject._memoryPolicy)
                         {
@@ -184,7 +185,9 @@ namespace eVision
                                 }
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type " + "Destruction" + " in unmanaged object of type " + "eVision.EImageBW32f" + ", references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EImageBW32f");
+                                typedObject._memoryPolicy = MemoryPolicy.Unbound;
+                                typedObject._internalValue = IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -273,6 +276,7 @@ namespace eVision
                 // The native constructor failed, so no native object is bound; finalization is
                 // suppressed and the finalizer never runs for this half-built wrapper.
                 GC.SuppressFinalize(this);
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 throw exception;
             }
 
@@ -305,6 +309,7 @@ namespace eVision
             catch (Exception exception)
             {
                 GC.SuppressFinalize(this);
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 throw exception;
             }
 
@@ -333,6 +338,7 @@ namespace eVision
             catch (Exception exception)
             {
                 GC.SuppressFinalize(this);
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 throw exception;
             }
 
@@ -377,6 +383,7 @@ namespace eVision
             catch (Exception exception)
             {
                 GC.SuppressFinalize(this);
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 throw exception;
             }
 
@@ -455,6 +462,13 @@ namespace eVision
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception ex)

@@ -180,8 +180,8 @@ namespace eVision
 				switch(event_)
 				{
 					// Destruction from the native side is never expected while a wrapper is bound,
-					// because a wrapper may still hold the pointer. Every policy reports it as an
-					// error.
+					// because a wrapper may still hold the pointer. Every policy but Unmanaged
+					// reports it as an error; an Unmanaged wrapper is unbound instead.
 					case CsWrapper.LifeCycleEvent.Destruction:
 						switch(foundObject._memoryPolicy)
 						{
@@ -201,7 +201,9 @@ namespace eVision
 								}
 								break;
 							case CsWrapper.MemoryPolicy.Unmanaged:
-								CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EImageBW8, references to object may still exist");
+								CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EImageBW8");
+								foundObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+								foundObject._internalValue = System.IntPtr.Zero;
 								break;
 							default:
 								CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -301,6 +303,7 @@ namespace eVision
 			} catch(Exception e)
 			{
 				GC.SuppressFinalize(this);
+				if(_gcHandle.IsAllocated) _gcHandle.Free();
 				throw e;
 			}
 			// The pointer must be nonzero before binding. The order is binding first, then setting
@@ -345,6 +348,7 @@ namespace eVision
 			} catch(Exception e)
 			{
 				GC.SuppressFinalize(this);
+				if(_gcHandle.IsAllocated) _gcHandle.Free();
 				throw e;
 			}
 			CsWrapper.CheckHelpers.Check(selfval != System.IntPtr.Zero, "Invalid class initialization");
@@ -388,6 +392,7 @@ namespace eVision
 			} catch(Exception e)
 			{
 				GC.SuppressFinalize(this);
+				if(_gcHandle.IsAllocated) _gcHandle.Free();
 				throw e;
 			}
 			CsWrapper.CheckHelpers.Check(selfval != System.IntPtr.Zero, "Invalid class initialization");
@@ -437,6 +442,7 @@ namespace eVision
 			} catch(Exception e)
 			{
 				GC.SuppressFinalize(this);
+				if(_gcHandle.IsAllocated) _gcHandle.Free();
 				throw e;
 			}
 			CsWrapper.CheckHelpers.Check(selfval != System.IntPtr.Zero, "Invalid class initialization");
@@ -467,7 +473,7 @@ namespace eVision
 			{
 				switch(_memoryPolicy)
 				{
-					// An unbound wrapper never held a native object, so only its state is checked.
+					// An unbound wrapper holds no native object, so only its state is checked.
 					case CsWrapper.MemoryPolicy.Unbound:
 					{
 						//unexpected state in the finalizer
@@ -538,6 +544,13 @@ namespace eVision
 					default:
 						CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+				}
+				lock(objectAssignerLock)
+				{
+					if(_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 				}
 			} catch(Exception exc)
 			{

@@ -159,7 +159,9 @@ namespace eVision
 						}
 						break;
 					case MemoryPolicy.Unmanaged:
-						CheckHelpers.Check(condition: false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EImageC24, references to object may still exist");
+						WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EImageC24");
+						self2._memoryPolicy = MemoryPolicy.Unbound;
+						self2._internalValue = IntPtr.Zero;
 						break;
 					default:
 						CheckHelpers.Check(condition: false, "Invalid state, unknown memory policy");
@@ -242,6 +244,7 @@ namespace eVision
 					// If native construction fails, no native object exists, so the finalizer is
 					// skipped to avoid tearing down an unbound wrapper.
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw ex;
 				}
 				// A success status with a null result is still treated as a failed construction.
@@ -272,6 +275,7 @@ namespace eVision
 				catch (Exception ex)
 				{
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw ex;
 				}
 				CheckHelpers.Check(result2 != IntPtr.Zero, "Invalid class initialization");
@@ -299,6 +303,7 @@ namespace eVision
 				catch (Exception ex)
 				{
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw ex;
 				}
 				CheckHelpers.Check(result2 != IntPtr.Zero, "Invalid class initialization");
@@ -340,6 +345,7 @@ namespace eVision
 				catch (Exception ex)
 				{
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw ex;
 				}
 				CheckHelpers.Check(result2 != IntPtr.Zero, "Invalid class initialization");
@@ -410,6 +416,13 @@ namespace eVision
                     default:
                         CheckHelpers.Check(condition: false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
 			catch (Exception ex)

@@ -163,7 +163,8 @@ namespace eVision
         switch (event_)
         {
           // Native code destroying an object that still has a live wrapper leaves that wrapper
-          // pointing at freed memory, so every policy treats this as an error.
+          // pointing at freed memory, so every policy but Unmanaged treats this as an error; an
+          // Unmanaged wrapper is unbound instead.
           case LifeCycleEvent.Destruction:
             switch (obj._memoryPolicy)
             {
@@ -184,7 +185,9 @@ namespace eVision
                 CheckHelpers.Check((false), "Unexpected life cycle event of type Destruction in owned object of type eVision.EImageC24A, references to object may still exist");
                 break;
               case MemoryPolicy.Unmanaged:
-                CheckHelpers.Check((false), "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EImageC24A, references to object may still exist");
+                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EImageC24A");
+                obj._memoryPolicy = MemoryPolicy.Unbound;
+                obj._internalValue = IntPtr.Zero;
                 break;
               default:
                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -341,6 +344,13 @@ namespace eVision
               break;
             }
         }
+        lock (objectAssignerLock)
+        {
+          if (_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
+        }
       }
       catch (Exception e)
       {
@@ -371,6 +381,7 @@ namespace eVision
           // When native construction fails there is no native object, so the finalizer is
           // suppressed to avoid checks against a half-built wrapper.
           GC.SuppressFinalize(this);
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           throw e;
         }
         CheckHelpers.Check((cApiRetVal_ != IntPtr.Zero), "Invalid class initialization");
@@ -403,6 +414,7 @@ namespace eVision
         catch (Exception e)
         {
           GC.SuppressFinalize(this);
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           throw e;
         }
         CheckHelpers.Check((cApiRetVal_ != IntPtr.Zero), "Invalid class initialization");
@@ -433,6 +445,7 @@ namespace eVision
         catch (Exception e)
         {
           GC.SuppressFinalize(this);
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           throw e;
         }
         CheckHelpers.Check((cApiRetVal_ != IntPtr.Zero), "Invalid class initialization");
@@ -470,6 +483,7 @@ namespace eVision
         catch (Exception e)
         {
           GC.SuppressFinalize(this);
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           throw e;
         }
         CheckHelpers.Check((cApiRetVal_ != IntPtr.Zero), "Invalid class initialization");

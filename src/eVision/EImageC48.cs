@@ -241,7 +241,9 @@ namespace eVision
                                 }
                                 break;
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, @"Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EImageC48, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug(@"Life cycle event of type Destruction in unmanaged object of type eVision.EImageC48");
+                                extObj._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                extObj._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, @"Invalid state, unknown memory policy");
@@ -342,6 +344,7 @@ namespace eVision
                     // Suppressing finalization when native construction fails keeps the finalizer
                     // from running on a wrapper that is still Unbound and has no native object.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
 
                     throw exc_;
                 }
@@ -385,6 +388,7 @@ namespace eVision
                 catch(System.Exception exc_)
                 {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
 
                     throw exc_;
                 }
@@ -425,6 +429,7 @@ namespace eVision
                 catch(System.Exception exc_)
                 {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
 
                     throw exc_;
                 }
@@ -471,6 +476,7 @@ namespace eVision
                 catch(System.Exception exc_)
                 {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
 
                     throw exc_;
                 }
@@ -526,7 +532,7 @@ namespace eVision
                             // The native side is detached from this wrapper before the native
                             // destructor runs, so destruction cannot call back into a
                             // half-finalized object and raise the Destruction event, which the
-                            // callback treats as an error for every policy.
+                            // callback treats as an error for every policy but Unmanaged.
                             EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EImageC48_SetExternalObject(oldInternalValue, System.IntPtr.Zero, null));
                             EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EImageC48_DTor_eVision_EImageC48(oldInternalValue));
                         }
@@ -566,6 +572,13 @@ namespace eVision
                     default:
                         CheckHelpers.Check(false, @"Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch(System.Exception e_)

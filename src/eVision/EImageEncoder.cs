@@ -187,7 +187,8 @@ namespace eVision {
 				switch (event_) {
 				// Native destruction should never reach a wrapper that is still attached, because
 				// every finalizer path detaches before anything else. Reaching here means native
-				// code destroyed an object while a wrapper still refers to it.
+				// code destroyed an object while a wrapper still refers to it. Only an Unmanaged
+				// wrapper accepts this, and is unbound.
 				case LifeCycleEvent.Destruction :
 					switch (obj._memoryPolicy) {
 						case MemoryPolicy.Unbound :
@@ -205,7 +206,9 @@ namespace eVision {
 							CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EImageEncoder, references to object may still exist");
 							break;
 						case MemoryPolicy.Unmanaged :
-							CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EImageEncoder, references to object may still exist");
+							WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EImageEncoder");
+							obj._memoryPolicy = MemoryPolicy.Unbound;
+							obj._internalValue = System.IntPtr.Zero;
 							break;
 						default :
 							CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -373,7 +376,7 @@ namespace eVision {
 					case MemoryPolicy.Unbound:
 						WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.EImageEncoder");
 						// An Unbound wrapper must hold neither a pointer nor a parent, so there is
-						// nothing to release.
+						// nothing to release but its handle, freed after the switch.
 						CheckHelpers.Check(_internalValue == System.IntPtr.Zero, "Invalid state, invalid internal value in unbound object of type eVision.EImageEncoder");
 						CheckHelpers.Check(WrappedObjectParent == null, "Invalid state, invalid parent value in unbound object of type eVision.EImageEncoder");
 						break;

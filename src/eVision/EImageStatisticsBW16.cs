@@ -180,7 +180,8 @@ public class EImageStatisticsBW16: WrappedClass
       EImageStatisticsBW16 object_ = (EImageStatisticsBW16) managedObject;
       switch(event_) {
         // Native destruction is never expected while a wrapper is still bound, because managed
-        // objects are destroyed by the finalizer only after the back-pointer is cleared.
+        // objects are destroyed by the finalizer only after the back-pointer is cleared. An
+        // Unmanaged wrapper is the exception: it is unbound instead.
         case LifeCycleEvent.Destruction: {
           switch(object_._memoryPolicy) {
             case MemoryPolicy.Unbound: {
@@ -202,7 +203,9 @@ public class EImageStatisticsBW16: WrappedClass
               break;
             }
             case MemoryPolicy.Unmanaged: {
-              CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EImageStatisticsBW16, references to object may still exist");
+              WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EImageStatisticsBW16");
+              object_._memoryPolicy = MemoryPolicy.Unbound;
+              object_._internalValue = IntPtr.Zero;
               break;
             }
             default:{

@@ -122,7 +122,7 @@ namespace eVision
 
 			// The handle is registered before the policy and pointer are set. If registration
 			// throws, the new wrapper stays Unbound and its finalizer only runs the Unbound
-			// checks.
+			// checks and frees the handle.
 			EException.CheckThrowFromIntPtr(global::CsWrapper.ExternC.eVision_EImageStatisticsBW8_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(retObject._gcHandle), savedLifeCycleCallback));
 
 			retObject._memoryPolicy = global::CsWrapper.MemoryPolicy.Managed;
@@ -233,7 +233,8 @@ namespace eVision
 		switch (event_) 
 		{
 		// Native code should never destroy an object while a wrapper is still bound to it. Each
-		// policy therefore treats Destruction as an error.
+		// policy but Unmanaged therefore treats Destruction as an error; an Unmanaged wrapper is
+		// unbound instead.
 		case global::CsWrapper.LifeCycleEvent.Destruction:
 			switch (targetObject._memoryPolicy)
 			{
@@ -256,7 +257,9 @@ namespace eVision
 					}
 					break;
 				case global::CsWrapper.MemoryPolicy.Unmanaged:
-					global::CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type " + typeof(EImageStatisticsBW8) + ", references to object may still exist");
+					global::CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EImageStatisticsBW8");
+					targetObject._memoryPolicy = global::CsWrapper.MemoryPolicy.Unbound;
+					targetObject._internalValue = System.IntPtr.Zero;
 					break;
 				default:
 					global::CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -355,6 +358,7 @@ using (var toDelete = new global::CsWrapper.DranelorDeleter())
 			// The native constructor failed, so nothing was bound. SuppressFinalize stops the
 			// finalizer from running on this half-built wrapper.
 			System.GC.SuppressFinalize(this);
+			if (_gcHandle.IsAllocated) _gcHandle.Free();
 			throw e;
 		}
 			// A success code with a null pointer still counts as a failed construction.
@@ -407,6 +411,7 @@ using (var toDelete = new global::CsWrapper.DranelorDeleter())
 		} catch (System.Exception e) 
 		{
 			System.GC.SuppressFinalize(this);
+			if (_gcHandle.IsAllocated) _gcHandle.Free();
 			throw e;
 		}
 			global::CsWrapper.CheckHelpers.Check(toReturn != System.IntPtr.Zero, "Invalid class initialization");
@@ -460,6 +465,7 @@ using (var toDelete = new global::CsWrapper.DranelorDeleter())
 		} catch (System.Exception e) 
 		{
 			System.GC.SuppressFinalize(this);
+			if (_gcHandle.IsAllocated) _gcHandle.Free();
 			throw e;
 		}
 			global::CsWrapper.CheckHelpers.Check(toReturn != System.IntPtr.Zero, "Invalid class initialization");
@@ -503,6 +509,7 @@ using (var toDelete = new global::CsWrapper.DranelorDeleter())
 		} catch (System.Exception e) 
 		{
 			System.GC.SuppressFinalize(this);
+			if (_gcHandle.IsAllocated) _gcHandle.Free();
 			throw e;
 		}
 			global::CsWrapper.CheckHelpers.Check(toReturn != System.IntPtr.Zero, "Invalid class initialization");
@@ -582,6 +589,13 @@ using (var toDelete = new global::CsWrapper.DranelorDeleter())
 				default:
 					global::CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
+			}
+			lock (objectAssignerLock)
+			{
+				if (_gcHandle.IsAllocated)
+				{
+					_gcHandle.Free();
+				}
 			}
 		} catch (global::System.Exception ex) 
 		{

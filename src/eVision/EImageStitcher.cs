@@ -72,8 +72,9 @@ namespace eVision
 		private protected System.IntPtr _internalValue = System.IntPtr.Zero;
 		/// <summary>
 		/// Native pointer passed to ExternC calls. It fails through CheckHelpers while the wrapper
-		/// is Unbound, which is the state before binding and after finalization. Every method and
-		/// property reads it, so calls on such an object stop here.
+		/// is Unbound, which is the state before binding, after finalization and after a native
+		/// Destruction of an Unmanaged object. Every method and property reads it, so calls on
+		/// such an object stop here.
 		/// </summary>
 		internal System.IntPtr InternalValue
 		{
@@ -152,7 +153,7 @@ namespace eVision
 
 				// The handle is stored natively first, then policy, parent and pointer are set. If
 				// SetExternalObject throws, the new wrapper is still Unbound with a zero pointer,
-				// so its finalizer only checks and returns.
+				// so its finalizer only checks and frees the handle.
 				EImageStitcher newlyAllocated = new EImageStitcher(CsWrapper.InternalConstructor.Dummy);
 				eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EImageStitcher_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(newlyAllocated._gcHandle), EImageStitcher.savedLifeCycleCallback));
 				newlyAllocated._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
@@ -266,9 +267,9 @@ namespace eVision
 				switch (event_)
 				{
 					// Destruction arriving while the wrapper is still bound counts as an error for
-					// every policy except one. An Owned wrapper on a runtime whose
-					// Environment.Version.Major is 4 or less only logs and returns 0. The .NET
-					// Framework 4.x runtimes report 4 there.
+					// every policy except two cases. An Unmanaged wrapper is unbound instead, and
+					// an Owned wrapper on a runtime whose Environment.Version.Major is 4 or less
+					// only logs and returns 0. The .NET Framework 4.x runtimes report 4 there.
 					case CsWrapper.LifeCycleEvent.Destruction:
 						switch (targetAsRealType._memoryPolicy)
 						{
@@ -292,7 +293,9 @@ namespace eVision
 									break;
 								}
 							case CsWrapper.MemoryPolicy.Unmanaged:
-								CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type " + event_.ToString() + " in unmanaged object of type " + "eVision.EImageStitcher" + ", references to object may still exist");
+								CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EImageStitcher");
+								targetAsRealType._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+								targetAsRealType._internalValue = System.IntPtr.Zero;
 								break;
 							default:
 								CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -394,6 +397,7 @@ namespace eVision
 					// The native constructor reported an error and nothing was bound. Suppressing
 					// finalization skips the finalizer for this Unbound instance.
 					System.GC.SuppressFinalize(this);
+					if (this._gcHandle.IsAllocated) this._gcHandle.Free();
 					throw e;
 				}
 				// A zero pointer with no reported error is treated as a broken invariant rather
@@ -449,6 +453,7 @@ namespace eVision
 				catch (System.Exception e)
 				{
 					System.GC.SuppressFinalize(this);
+					if (this._gcHandle.IsAllocated) this._gcHandle.Free();
 					throw e;
 				}
 				CsWrapper.CheckHelpers.Check(_retPtrToNewObject != System.IntPtr.Zero, "Invalid class initialization");
@@ -536,6 +541,13 @@ namespace eVision
 					default:
 						CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+				}
+				lock (EImageStitcher.objectAssignerLock)
+				{
+					if (this._gcHandle.IsAllocated)
+					{
+						this._gcHandle.Free();
+					}
 				}
 			}
 			catch (System.Exception e)

@@ -249,7 +249,8 @@ namespace eVision
         switch (event_)
         {
           // Native destruction while a wrapper is still bound means the wrapper could be used on a
-          // freed object, so it is treated as an error for every policy.
+          // freed object, so it is treated as an error for every policy but Unmanaged, whose
+          // wrapper is unbound instead.
           case LifeCycleEvent.Destruction:
             switch (lifeObject._memoryPolicy)
             {
@@ -270,7 +271,9 @@ namespace eVision
                 CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EIntegerRange, references to object may still exist");
                 break;
               case MemoryPolicy.Unmanaged:
-                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EIntegerRange, references to object may still exist");
+                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EIntegerRange");
+                lifeObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                lifeObject._internalValue = System.IntPtr.Zero;
                 break;
               default:
                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");

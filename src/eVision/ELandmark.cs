@@ -235,7 +235,9 @@ namespace eVision
                                     }
                                 case CsWrapper.MemoryPolicy.Unmanaged:
                                     {
-                                        CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.ELandmark, references to object may still exist");
+                                        CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.ELandmark");
+                                        managedObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                        managedObject._internalValue = System.IntPtr.Zero;
                                         break;
                                     }
                                 default:

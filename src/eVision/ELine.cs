@@ -162,8 +162,9 @@ ELine currentNative = (ELine) current;
 
 switch (event_)
 {
-// Native destruction while any wrapper is still bound is treated as an error in every policy,
-// because managed references to the object may still exist.
+// Native destruction while any wrapper is still bound is treated as an error in every policy
+// but Unmanaged, because managed references to the object may still exist. An Unmanaged
+// wrapper is unbound instead.
 case CsWrapper.LifeCycleEvent.Destruction:
 switch (currentNative._memoryPolicy)
 {
@@ -184,7 +185,9 @@ return 0;
 CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.ELine, references to object may still exist");
 break;
 case CsWrapper.MemoryPolicy.Unmanaged:
-CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.ELine, references to object may still exist");
+CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.ELine");
+currentNative._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+currentNative._internalValue = System.IntPtr.Zero;
 break;
 default:
 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -271,7 +274,7 @@ nint callResult = CsWrapper.ExternC.eVision_ELine_CTor_ELine_(out internalValue)
 CsWrapper.WrapperLogger.Debug("End of call to eVision_ELine_CTor_ELine_");
 // If native construction fails, finalization is suppressed, because the wrapper has no native
 // object for the finalizer to release.
-try { EException.CheckThrowFromIntPtr(callResult); } catch (System.Exception e) { System.GC.SuppressFinalize(this); throw e; }
+try { EException.CheckThrowFromIntPtr(callResult); } catch (System.Exception e) { System.GC.SuppressFinalize(this); if (_gcHandle.IsAllocated) _gcHandle.Free(); throw e; }
 // A success code must come with a non-null object. Otherwise the wrapper would be bound to
 // nothing.
 CsWrapper.CheckHelpers.Check(internalValue != System.IntPtr.Zero, "Invalid class initialization");
@@ -315,7 +318,7 @@ nint internalValue;
 // values through unchanged.
 nint callResult = CsWrapper.ExternC.eVision_ELine_CTor_ELine__eVision_EPointConstRef_Float32_Float32(out internalValue, ref center, length, angle);
 CsWrapper.WrapperLogger.Debug("End of call to eVision_ELine_CTor_ELine__eVision_EPointConstRef_Float32_Float32");
-try { EException.CheckThrowFromIntPtr(callResult); } catch (System.Exception e) { System.GC.SuppressFinalize(this); throw e; }
+try { EException.CheckThrowFromIntPtr(callResult); } catch (System.Exception e) { System.GC.SuppressFinalize(this); if (_gcHandle.IsAllocated) _gcHandle.Free(); throw e; }
 CsWrapper.CheckHelpers.Check(internalValue != System.IntPtr.Zero, "Invalid class initialization");
 
 EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_ELine_SetExternalObject(internalValue, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
@@ -349,7 +352,7 @@ nint internalValue;
 // With no angle given, the native overload decides the orientation.
 nint callResult = CsWrapper.ExternC.eVision_ELine_CTor_ELine__eVision_EPointConstRef_Float32(out internalValue, ref center, length);
 CsWrapper.WrapperLogger.Debug("End of call to eVision_ELine_CTor_ELine__eVision_EPointConstRef_Float32");
-try { EException.CheckThrowFromIntPtr(callResult); } catch (System.Exception e) { System.GC.SuppressFinalize(this); throw e; }
+try { EException.CheckThrowFromIntPtr(callResult); } catch (System.Exception e) { System.GC.SuppressFinalize(this); if (_gcHandle.IsAllocated) _gcHandle.Free(); throw e; }
 CsWrapper.CheckHelpers.Check(internalValue != System.IntPtr.Zero, "Invalid class initialization");
 
 EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_ELine_SetExternalObject(internalValue, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
@@ -380,7 +383,7 @@ CsWrapper.WrapperLogger.Debug("Performing call to eVision_ELine_CTor_ELine__eVis
 nint internalValue;
 nint callResult = CsWrapper.ExternC.eVision_ELine_CTor_ELine__eVision_EPointConstRef_eVision_EPointConstRef(out internalValue, ref origin, ref end);
 CsWrapper.WrapperLogger.Debug("End of call to eVision_ELine_CTor_ELine__eVision_EPointConstRef_eVision_EPointConstRef");
-try { EException.CheckThrowFromIntPtr(callResult); } catch (System.Exception e) { System.GC.SuppressFinalize(this); throw e; }
+try { EException.CheckThrowFromIntPtr(callResult); } catch (System.Exception e) { System.GC.SuppressFinalize(this); if (_gcHandle.IsAllocated) _gcHandle.Free(); throw e; }
 CsWrapper.CheckHelpers.Check(internalValue != System.IntPtr.Zero, "Invalid class initialization");
 
 EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_ELine_SetExternalObject(internalValue, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
@@ -408,7 +411,7 @@ nint internalValue;
 // The native side copies from the other line. Both wrappers then own separate native objects.
 nint callResult = CsWrapper.ExternC.eVision_ELine_CTor_ELine__eVision_ELineConstRef(out internalValue, other_nativeValue);
 CsWrapper.WrapperLogger.Debug("End of call to eVision_ELine_CTor_ELine__eVision_ELineConstRef");
-try { EException.CheckThrowFromIntPtr(callResult); } catch (System.Exception e) { System.GC.SuppressFinalize(this); throw e; }
+try { EException.CheckThrowFromIntPtr(callResult); } catch (System.Exception e) { System.GC.SuppressFinalize(this); if (_gcHandle.IsAllocated) _gcHandle.Free(); throw e; }
 CsWrapper.CheckHelpers.Check(internalValue != System.IntPtr.Zero, "Invalid class initialization");
 
 EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_ELine_SetExternalObject(internalValue, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
@@ -439,7 +442,7 @@ nint internalValue;
 // Converts from the legacy line type into a new native object of this type.
 nint callResult = CsWrapper.ExternC.eVision_ELine_CTor_ELine__eVision_Legacy_ELineConstRef(out internalValue, other_nativeValue);
 CsWrapper.WrapperLogger.Debug("End of call to eVision_ELine_CTor_ELine__eVision_Legacy_ELineConstRef");
-try { EException.CheckThrowFromIntPtr(callResult); } catch (System.Exception e) { System.GC.SuppressFinalize(this); throw e; }
+try { EException.CheckThrowFromIntPtr(callResult); } catch (System.Exception e) { System.GC.SuppressFinalize(this); if (_gcHandle.IsAllocated) _gcHandle.Free(); throw e; }
 CsWrapper.CheckHelpers.Check(internalValue != System.IntPtr.Zero, "Invalid class initialization");
 
 EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_ELine_SetExternalObject(internalValue, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
@@ -513,6 +516,11 @@ break;
 default:
 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 break;
+}
+lock (objectAssignerLock) {
+if (_gcHandle.IsAllocated) {
+_gcHandle.Free();
+}
 }
 }
 catch (System.Exception e) {

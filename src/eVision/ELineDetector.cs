@@ -225,7 +225,8 @@ public class ELineDetector : CsWrapper.WrappedClass
             switch (event_)
             {
                 // Native destruction of an object that still has a live wrapper is unexpected
-                // under every policy. The wrapper would be left holding a dangling pointer.
+                // under every policy but Unmanaged, whose wrapper is unbound instead. The wrapper
+                // would be left holding a dangling pointer.
                 case CsWrapper.LifeCycleEvent.Destruction:
                     switch (obj._memoryPolicy)
                     {
@@ -251,7 +252,9 @@ public class ELineDetector : CsWrapper.WrappedClass
                             }
                             break;
                         case CsWrapper.MemoryPolicy.Unmanaged:
-                            CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.ELineDetector, references to object may still exist");
+                            CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.ELineDetector");
+                            obj._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                            obj._internalValue = IntPtr.Zero;
                             break;
                         default: CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy"); break;
                     }

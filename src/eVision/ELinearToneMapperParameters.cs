@@ -150,7 +150,8 @@ public class ELinearToneMapperParameters : EToneMapperParameters, WrappedClass
             {
             // Native code should never destroy an object that still has a live managed wrapper,
             // because the finalizer clears the external object before any native deletion, so
-            // every policy here counts as an invalid state.
+            // every policy here but Unmanaged counts as an invalid state; an Unmanaged wrapper is
+            // unbound instead.
             case LifeCycleEvent.Destruction:
                 switch (o._memoryPolicy)
                 {
@@ -170,7 +171,9 @@ public class ELinearToneMapperParameters : EToneMapperParameters, WrappedClass
                     CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.ELinearToneMapperParameters, references to object may still exist");
                     break;
                 case MemoryPolicy.Unmanaged:
-                    CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.ELinearToneMapperParameters, references to object may still exist");
+                    WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.ELinearToneMapperParameters");
+                    o._memoryPolicy = MemoryPolicy.Unbound;
+                    o._internalValue = IntPtr.Zero;
                     break;
                 default:
                     CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -279,6 +282,7 @@ public class ELinearToneMapperParameters : EToneMapperParameters, WrappedClass
                 // suppressing the finalizer keeps it from running cleanup on an object that never
                 // left the initial unbound state.
                 GC.SuppressFinalize(this);
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 throw ex;
             }
             CheckHelpers.Check(cApiObject != IntPtr.Zero, "Invalid class initialization");
@@ -310,6 +314,7 @@ public class ELinearToneMapperParameters : EToneMapperParameters, WrappedClass
             catch(Exception ex)
             {
                 GC.SuppressFinalize(this);
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 throw ex;
             }
             CheckHelpers.Check(cApiObject != IntPtr.Zero, "Invalid class initialization");
@@ -339,7 +344,7 @@ public class ELinearToneMapperParameters : EToneMapperParameters, WrappedClass
             switch (currentMemoryPolicy)
             {
             case MemoryPolicy.Unbound:
-                // Nothing to do for unbound object
+                // Nothing to do for unbound object but free its handle after the switch
                 WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.ELinearToneMapperParameters");
                 CheckHelpers.Check(_internalValue == System.IntPtr.Zero, "Invalid state, invalid internal value in unbound object of type eVision.ELinearToneMapperParameters");
                 CheckHelpers.Check(WrappedObjectParent == null, "Invalid state, invalid parent value in unbound object of type eVision.ELinearToneMapperParameters");
@@ -395,6 +400,13 @@ public class ELinearToneMapperParameters : EToneMapperParameters, WrappedClass
             default:
                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                 break;
+            }
+            lock (objectAssignerLock)
+            {
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
+                }
             }
         }
         catch (Exception e)

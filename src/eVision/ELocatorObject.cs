@@ -308,7 +308,8 @@ namespace eVision
                     switch (event_)
                     {
                         // Native destruction while a wrapper is still attached is unexpected under
-                        // every policy. A live wrapper would be left holding a dangling pointer.
+                        // every policy but Unmanaged, whose wrapper is unbound instead. A live
+                        // wrapper would be left holding a dangling pointer.
                         case LifeCycleEvent.Destruction:
                             {
                                 switch (wrapper._memoryPolicy)
@@ -346,7 +347,9 @@ namespace eVision
                                         }
                                     case MemoryPolicy.Unmanaged:
                                         {
-                                            CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.ELocatorObject, references to object may still exist");
+                                            WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepLearning.ELocatorObject");
+                                            wrapper._memoryPolicy = MemoryPolicy.Unbound;
+                                            wrapper._internalValue = IntPtr.Zero;
                                             break;
                                         }
                                     default:
@@ -477,9 +480,10 @@ namespace eVision
                     catch (Exception e)
                     {
                         // The native object was never created, so the wrapper holds nothing to
-                        // release. Suppressing the finalizer keeps it from running teardown on a
-                        // wrapper that never had a policy assigned.
+                        // release but its handle. Suppressing the finalizer keeps it from running
+                        // teardown on a wrapper that never had a policy assigned.
                         GC.SuppressFinalize(this);
+                        if (_gcHandle.IsAllocated) _gcHandle.Free();
                         throw e;
                     }
                     // Success with a zero pointer is treated as a failed construction.
@@ -547,6 +551,7 @@ namespace eVision
                         // See the default constructor: no native object exists when construction
                         // fails.
                         GC.SuppressFinalize(this);
+                        if (_gcHandle.IsAllocated) _gcHandle.Free();
                         throw e;
                     }
                     CheckHelpers.Check(resultValue != IntPtr.Zero, "Invalid class initialization");
@@ -613,6 +618,7 @@ namespace eVision
                     catch (Exception e)
                     {
                         GC.SuppressFinalize(this);
+                        if (_gcHandle.IsAllocated) _gcHandle.Free();
                         throw e;
                     }
                     CheckHelpers.Check(resultValue != IntPtr.Zero, "Invalid class initialization");
@@ -671,6 +677,7 @@ namespace eVision
                     catch (Exception e)
                     {
                         GC.SuppressFinalize(this);
+                        if (_gcHandle.IsAllocated) _gcHandle.Free();
                         throw e;
                     }
                     CheckHelpers.Check(resultValue != IntPtr.Zero, "Invalid class initialization");
@@ -703,7 +710,7 @@ namespace eVision
                 {
                     switch (_memoryPolicy)
                     {
-                        // Nothing was ever bound, so there is nothing to detach or destroy.
+                        // Nothing is bound, so there is nothing to detach or destroy.
                         case MemoryPolicy.Unbound:
                             {
                                 WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.EasyDeepLearning.ELocatorObject");
@@ -770,6 +777,13 @@ namespace eVision
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                                 break;
                             }
+                    }
+                    lock (objectAssignerLock)
+                    {
+                        if (_gcHandle.IsAllocated)
+                        {
+                            _gcHandle.Free();
+                        }
                     }
                 }
                 catch (Exception e)

@@ -236,9 +236,10 @@ namespace eVision
 				EMailBarcode obj = (EMailBarcode)target;
 				switch ( event_ )
 				{
-					// A Destruction event is rejected for every policy, because native code must
-					// not destroy an object while this wrapper is bound to it. Each failing check
-					// ends in Error_Exception through the catch below.
+					// A Destruction event is rejected for every policy but Unmanaged, because
+					// native code must not destroy an object while this wrapper is bound to it; an
+					// Unmanaged wrapper is unbound instead. Each failing check ends in
+					// Error_Exception through the catch below.
 					case LifeCycleEvent.Destruction:
 						switch ( obj._memoryPolicy )
 						{
@@ -268,8 +269,9 @@ namespace eVision
 	
 								break;
 							case MemoryPolicy.Unmanaged:
-								CheckHelpers.Check( false, "Unexpected life cycle event of type Destruction in unmanaged object"
-									+ " of type eVision.EMailBarcode, references to object may still exist" );
+								WrapperLogger.Debug( "Life cycle event of type Destruction in unmanaged object of type eVision.EMailBarcode" );
+								obj._memoryPolicy = MemoryPolicy.Unbound;
+								obj._internalValue = IntPtr.Zero;
 	
 								break;
 							default:
@@ -375,6 +377,7 @@ namespace eVision
 				{
 					// No native object was created, so the finalizer has nothing to release.
 					GC.SuppressFinalize( this );
+					if ( _gcHandle.IsAllocated ) _gcHandle.Free();
 					throw e;
 				}
 				// A success result that comes with a zero pointer is still treated as a failed
@@ -430,6 +433,7 @@ namespace eVision
 				catch ( Exception e )
 				{
 					GC.SuppressFinalize( this );
+					if ( _gcHandle.IsAllocated ) _gcHandle.Free();
 					throw e;
 				}
 				CheckHelpers.Check( internalValue != IntPtr.Zero, "Invalid class initialization" );
@@ -523,6 +527,13 @@ namespace eVision
 					default:
 						CheckHelpers.Check( false, "Invalid state, unknown memory policy" );
 						break;
+				}
+				lock ( objectAssignerLock )
+				{
+					if ( _gcHandle.IsAllocated )
+					{
+						_gcHandle.Free();
+					}
 				}
 			}
 			catch ( Exception e )

@@ -190,8 +190,9 @@ namespace eVision {
                 CsWrapper.CheckHelpers.Check(target is eVision.EMailBarcodeReader, "Invalid state in life cycle callback, object must be of type eVision.EMailBarcodeReader");
                 var wrappedObject = (eVision.EMailBarcodeReader) target;
                 switch (event_) {
-                    // Destruction fails the check for every policy. The Owned case only logs an
-                    // error when Environment.Version.Major is 4 or lower.
+                    // Destruction fails the check for every policy but Unmanaged, which unbinds the
+                    // wrapper. The Owned case only logs an error when Environment.Version.Major is
+                    // 4 or lower.
                     case CsWrapper.LifeCycleEvent.Destruction:
                         switch (wrappedObject._memoryPolicy) {
                             case CsWrapper.MemoryPolicy.Unbound:
@@ -210,7 +211,9 @@ namespace eVision {
 
                                 break;
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EMailBarcodeReader, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EMailBarcodeReader");
+                                wrappedObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                wrappedObject._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -296,6 +299,7 @@ namespace eVision {
                     // If the native constructor fails, finalization is suppressed, because the
                     // wrapper is still Unbound and holds no engine object.
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
 
@@ -339,6 +343,7 @@ namespace eVision {
                 }
                 catch (System.Exception e) {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
 
@@ -412,6 +417,11 @@ namespace eVision {
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock) {
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (System.Exception e) {

@@ -46,7 +46,8 @@ namespace eVision
         EMantiukToneMapperParameters result = new eVision.EMantiukToneMapperParameters(CsWrapper.InternalConstructor.Dummy, true);
         EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EMantiukToneMapperParameters_SetExternalObject(cApiObject, GCHandle.ToIntPtr(result._gcHandle), savedLifeCycleCallback));
         // The policy and internal pointer are set only after SetExternalObject succeeds, so a
-        // failure leaves the wrapper unbound and its finalizer only checks the unbound state.
+        // failure leaves the wrapper unbound and its finalizer only checks the unbound state
+        // and frees the handle.
         result._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
         result.WrappedObjectParent = null;
         result._internalValue = cApiObject;
@@ -169,7 +170,9 @@ namespace eVision
               }
               break;
               case CsWrapper.MemoryPolicy.Unmanaged:
-              CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EMantiukToneMapperParameters, references to object may still exist");
+              CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EMantiukToneMapperParameters");
+              wrapped._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+              wrapped._internalValue = IntPtr.Zero;
               break;
               default:
               CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -269,6 +272,7 @@ namespace eVision
           // so finalization is suppressed before rethrowing. Rethrowing with throw __exception
           // resets the stack trace to this point.
           GC.SuppressFinalize(this);
+          if(_gcHandle.IsAllocated) _gcHandle.Free();
           throw __exception;
         }
         CsWrapper.CheckHelpers.Check(result != IntPtr.Zero, "Invalid class initialization");
@@ -298,6 +302,7 @@ namespace eVision
         catch(Exception __exception)
         {
           GC.SuppressFinalize(this);
+          if(_gcHandle.IsAllocated) _gcHandle.Free();
           throw __exception;
         }
         CsWrapper.CheckHelpers.Check(result != IntPtr.Zero, "Invalid class initialization");
@@ -377,6 +382,13 @@ namespace eVision
           {
             CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
+          }
+        }
+        lock(objectAssignerLock)
+        {
+          if(_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
           }
         }
       }

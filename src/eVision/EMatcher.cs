@@ -205,7 +205,9 @@ namespace eVision
 			      CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EMatcher, references to object may still exist");
             break;
           case MemoryPolicy.Unmanaged:
-			      CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EMatcher, references to object may still exist");
+			      WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EMatcher");
+			      object_._memoryPolicy = MemoryPolicy.Unbound;
+			      object_._internalValue = IntPtr.Zero;
             break;
           default:
 			      CheckHelpers.Check(false, "Invalid state, unknown memory policy");

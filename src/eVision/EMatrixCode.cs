@@ -303,7 +303,8 @@ namespace eVision {
                 EMatrixCode this_ = (EMatrixCode)target;
                 switch (event_) {
                 // Native destruction while any managed wrapper is still attached means the wrapper
-                // would be left with a dangling pointer. Every policy treats this as an error.
+                // would be left with a dangling pointer. Every policy but Unmanaged treats this as
+                // an error; an Unmanaged wrapper is unbound instead.
                 case LifeCycleEvent.Destruction:
                     switch (this_._memoryPolicy) {
                     case MemoryPolicy.Unbound:
@@ -330,8 +331,9 @@ namespace eVision {
                         }
                         break;
                     case MemoryPolicy.Unmanaged:
-                        CheckHelpers.Check(false,
-                                           "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EMatrixCode, references to object may still exist");
+                        WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EMatrixCode");
+                        this_._memoryPolicy = MemoryPolicy.Unbound;
+                        this_._internalValue = System.IntPtr.Zero;
                         break;
                     default:
                         CheckHelpers.Check(false,
@@ -515,8 +517,8 @@ namespace eVision {
             try {
                 switch (_memoryPolicy) {
                 // An Unbound wrapper either never attached to a native object or has already
-                // detached, so there is nothing to release. The checks only confirm that the
-                // fields agree with that.
+                // detached, so there is no native object to release. The checks only confirm that
+                // the fields agree with that.
                 case MemoryPolicy.Unbound:
                     WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.EMatrixCode");
 

@@ -224,7 +224,8 @@ namespace eVision  {
                 switch (event_)
                 {
                     // Native destruction of an object that still has a wrapper is an error in
-                    // every policy, since the wrapper may still be used.
+                    // every policy but Unmanaged, since the wrapper may still be used; an
+                    // Unmanaged wrapper is unbound instead.
                     case LifeCycleEvent.Destruction:
                         switch (obj._memoryPolicy)
                         {
@@ -248,7 +249,9 @@ namespace eVision  {
                                 }
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EMatrixCodeReader, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EMatrixCodeReader");
+                                obj._memoryPolicy = MemoryPolicy.Unbound;
+                                obj._internalValue = System.IntPtr.Zero;
                                 break;
                     default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -118,9 +118,10 @@ namespace eVision {
               case CsWrapper.MemoryPolicy.Managed: CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in managed object of type eVision.EMergerParameters, references to object may still exist"); break;
               // On runtimes whose major version is 4 or lower, a Destruction event for an owned
               // object is only logged and reported as handled (0). On later runtimes it fails the
-              // check like the other policies and reaches the catch below, which returns 1.
+              // check like the Managed and Unbound policies and reaches the catch below, which
+              // returns 1.
               case CsWrapper.MemoryPolicy.Owned: if (System.Environment.Version.Major <= 4) { CsWrapper.WrapperLogger.Error("Unexpected life cycle event of type Destruction in owned object of type eVision.EMergerParameters, references to object may still exist"); return 0; } CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EMergerParameters, references to object may still exist"); break;
-              case CsWrapper.MemoryPolicy.Unmanaged: CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EMergerParameters, references to object may still exist"); break;
+              case CsWrapper.MemoryPolicy.Unmanaged: CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EMergerParameters"); existingWrapper._memoryPolicy = CsWrapper.MemoryPolicy.Unbound; existingWrapper._internalValue = System.IntPtr.Zero; break;
               default: CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy"); break; }
             break;
           case CsWrapper.LifeCycleEvent.ReferenceAdded:
@@ -159,7 +160,7 @@ namespace eVision {
         // If the native constructor fails, finalization is suppressed for this wrapper before the
         // exception is rethrown, so no finalizer runs for an object that never received a native
         // value. Rethrowing with "throw e" resets the exception's stack trace to this line.
-        try{EException.CheckThrowFromIntPtr(__resultCode);}catch (System.Exception e){System.GC.SuppressFinalize(this); throw e;}
+        try{EException.CheckThrowFromIntPtr(__resultCode);}catch (System.Exception e){System.GC.SuppressFinalize(this); if (_gcHandle.IsAllocated) _gcHandle.Free(); throw e;}
         // A zero pointer with a success code is treated as a failed construction.
         CsWrapper.CheckHelpers.Check(__internalValue != System.IntPtr.Zero, "Invalid class initialization");
         // The wrapper is linked to the native object before the fields are set. If linking throws,
@@ -179,7 +180,7 @@ namespace eVision {
         CsWrapper.WrapperLogger.Debug("Performing call to eVision_EMergerParameters_CTor_EMergerParameters_");
         nint __internalValue; nint __resultCode = CsWrapper.ExternC.eVision_EMergerParameters_CTor_EMergerParameters_(out __internalValue);
         CsWrapper.WrapperLogger.Debug("End of call to eVision_EMergerParameters_CTor_EMergerParameters_");
-        try{EException.CheckThrowFromIntPtr(__resultCode);}catch (System.Exception e){System.GC.SuppressFinalize(this); throw e;}
+        try{EException.CheckThrowFromIntPtr(__resultCode);}catch (System.Exception e){System.GC.SuppressFinalize(this); if (_gcHandle.IsAllocated) _gcHandle.Free(); throw e;}
         CsWrapper.CheckHelpers.Check(__internalValue != System.IntPtr.Zero, "Invalid class initialization");
         EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EMergerParameters_SetExternalObject(__internalValue, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
         _memoryPolicy = CsWrapper.MemoryPolicy.Managed;
@@ -209,6 +210,7 @@ namespace eVision {
           // An unmanaged object is only unlinked; this wrapper never destroys its native memory.
           case CsWrapper.MemoryPolicy.Unmanaged: CsWrapper.WrapperLogger.Debug("Call to finalizer for unmanaged object of class eVision.EMergerParameters"); CsWrapper.CheckHelpers.Check(this._internalValue != System.IntPtr.Zero, "Invalid state, invalid internal value in unmanaged object of type eVision.EMergerParameters"); CsWrapper.CheckHelpers.Check(this.WrappedObjectParent == null, "Invalid state, invalid parent value in unmanaged object of type eVision.EMergerParameters"); { var __previousInternalValue = _internalValue;  _memoryPolicy = CsWrapper.MemoryPolicy.Unbound; WrappedObjectParent = null; _internalValue = System.IntPtr.Zero; EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EMergerParameters_SetExternalObject(__previousInternalValue, System.IntPtr.Zero, null)); } break;
           default: CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy"); break; }
+        lock (objectAssignerLock) { if (_gcHandle.IsAllocated) { _gcHandle.Free(); } }
       } catch (System.Exception ex) { CsWrapper.WrapperLogger.Error("Unexpected exception in eVision.EMergerParameters finalizer:\n" + ex.ToString()); } _finalized = true; }
     #region General
 

@@ -168,8 +168,8 @@ namespace eVision
                 switch (event_)
                 {
                     // Native destruction of an object that still has a live wrapper is treated as
-                    // an error for every memory policy, because references to the wrapper may
-                    // still exist.
+                    // an error for every memory policy but Unmanaged (which is unbound instead),
+                    // because references to the wrapper may still exist.
                     case CsWrapper.LifeCycleEvent.Destruction:
                         switch (checkedTarget._memoryPolicy)
                         {
@@ -196,8 +196,9 @@ namespace eVision
                                         "ion.EMertensMergerParameters, references to object may still exist");
                                 break;
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of typ" +
-                                        "e eVision.EMertensMergerParameters, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EMertensMergerParameters");
+                                checkedTarget._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                checkedTarget._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -306,6 +307,10 @@ namespace eVision
                 catch (System.Exception e)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (this._gcHandle.IsAllocated)
+                    {
+                        this._gcHandle.Free();
+                    }
                     throw e;
                 }
                 // Binding order: the native object is linked to this wrapper's handle first, then
@@ -338,6 +343,10 @@ namespace eVision
                 catch (System.Exception e)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (this._gcHandle.IsAllocated)
+                    {
+                        this._gcHandle.Free();
+                    }
                     throw e;
                 }
                 CsWrapper.CheckHelpers.Check((resultCppObj != System.IntPtr.Zero), "Invalid class initialization");
@@ -421,6 +430,13 @@ namespace eVision
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (eVision.EMertensMergerParameters.objectAssignerLock)
+                {
+                    if (this._gcHandle.IsAllocated)
+                    {
+                        this._gcHandle.Free();
+                    }
                 }
             }
             catch (System.Exception ex)

@@ -40,9 +40,10 @@ namespace eVision
 				switch (event_)
 				{
 				// A Destruction event means the native side is deleting the object while a wrapper
-				// still points at it. Every policy treats this as an error. A Managed object is
-				// only deleted by this wrapper's finalizer, and that finalizer detaches the
-				// callback first, so this event should not arrive for it.
+				// still points at it. Every policy but Unmanaged, which is unbound instead, treats
+				// this as an error. A Managed object is only deleted by this wrapper's finalizer,
+				// and that finalizer detaches the callback first, so this event should not arrive
+				// for it.
 				case CsWrapper.LifeCycleEvent.Destruction:
 					{
 						switch (thiss._memoryPolicy)
@@ -71,7 +72,9 @@ namespace eVision
 							}
 							break;
 						case CsWrapper.MemoryPolicy.Unmanaged:
-							CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EMovingAverage, references to object may still exist");
+							CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EMovingAverage");
+							thiss._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+							thiss._internalValue = System.IntPtr.Zero;
 							break;
 						default:
 							CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -231,6 +234,10 @@ namespace eVision
 				// finalization keeps the finalizer from running its Unbound checks on a wrapper
 				// that was never bound.
 				System.GC.SuppressFinalize(this);
+				if (_gcHandle.IsAllocated)
+				{
+					_gcHandle.Free();
+				}
 				throw;
 			}
 			CsWrapper.CheckHelpers.Check(newObject != System.IntPtr.Zero, "Invalid class initialization");
@@ -351,6 +358,13 @@ namespace eVision
 				default:
 					CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
+				}
+				lock (objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 				}
 			}
 			catch (System.Exception exc)

@@ -58,9 +58,9 @@ namespace eVision
         {
             get
             {
-                // This rejects access only after the finalizer has reset the policy to Unbound.
-                // Every native call below reads InternalValue, so a finalized wrapper fails here
-                // before any native call is made.
+                // This rejects access only after the finalizer, or a native Destruction of an
+                // Unmanaged object, has reset the policy to Unbound. Every native call below reads
+                // InternalValue, so a finalized wrapper fails here before any native call is made.
                 CheckHelpers.Check(_memoryPolicy != MemoryPolicy.Unbound,
                         @"Attempting to use unbound object of type eVision.EOCR2.");
                 return _internalValue;
@@ -276,9 +276,9 @@ namespace eVision
 
                 switch (event_)
                 {
-                    // A Destruction event is unexpected for every memory policy. A wrapper still
-                    // pointing at a native object being destroyed means C# references may outlive
-                    // the native memory.
+                    // A Destruction event is unexpected for every memory policy but Unmanaged,
+                    // which is unbound instead. A wrapper still pointing at a native object being
+                    // destroyed means C# references may outlive the native memory.
                     case LifeCycleEvent.Destruction:
                         {
                             switch (cSharpInstance._memoryPolicy)
@@ -309,8 +309,9 @@ namespace eVision
                                     }
                                     break;
                                 case MemoryPolicy.Unmanaged:
-                                    CheckHelpers.Check(false,
-                                            "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EOCR2, references to object may still exist");
+                                    WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EOCR2");
+                                    cSharpInstance._memoryPolicy = MemoryPolicy.Unbound;
+                                    cSharpInstance._internalValue = System.IntPtr.Zero;
                                     break;
                                 default:
                                     CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -202,9 +202,9 @@ public class EOCR2Char : CsWrapper.WrappedClass
 			EOCR2Char obj = (EOCR2Char)target;
 			switch (event_)
 			{
-				// Native destruction is only expected once the wrapper is gone. For an Owned
-				// object on runtime major version 4 or lower, this is logged and tolerated rather
-				// than treated as a failed check.
+				// Native destruction is only expected once the wrapper is gone; an Unmanaged
+				// wrapper is unbound instead. For an Owned object on runtime major version 4 or
+				// lower, this is logged and tolerated rather than treated as a failed check.
 				case CsWrapper.LifeCycleEvent.Destruction:
 				{
 					switch (obj._memoryPolicy)
@@ -231,7 +231,9 @@ public class EOCR2Char : CsWrapper.WrappedClass
 						}
 						case CsWrapper.MemoryPolicy.Unmanaged:
 						{
-							CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EOCR2Char, references to object may still exist");
+							CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EOCR2Char");
+							obj._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+							obj._internalValue = System.IntPtr.Zero;
 							break;
 						}
 						default:
@@ -405,9 +407,9 @@ public class EOCR2Char : CsWrapper.WrappedClass
 		}
 	}
 	/// <summary>
-	/// The finalizer only ever detaches the handle. It calls the native destructor only for Managed
-	/// objects, since Owned and Unmanaged native objects belong elsewhere. The fields are cleared
-	/// before the native calls, so a failing call still leaves the wrapper Unbound.
+	/// The finalizer detaches the handle, then frees it. It calls the native destructor only for
+	/// Managed objects, since Owned and Unmanaged native objects belong elsewhere. The fields are
+	/// cleared before the native calls, so a failing call still leaves the wrapper Unbound.
 	/// </summary>
 	~EOCR2Char()
 	{

@@ -232,7 +232,9 @@ namespace eVision
 							}
 							case MemoryPolicy.Unmanaged:
 							{
-								CheckHelpers.Check(false, "Unexpected life cycle event of type " + event_.ToString() + " in unmanaged object of type " + typeof(EOCR2CharacterCluster).FullName + ", references to object may still exist");
+								WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EOCR2CharacterCluster");
+								itf._memoryPolicy = MemoryPolicy.Unbound;
+								itf._internalValue = System.IntPtr.Zero;
 								break;
 							}
 							default:

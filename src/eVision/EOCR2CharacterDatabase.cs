@@ -38,9 +38,14 @@ namespace eVision
 				}
 				catch (Exception ex)
 				{
-					// If native construction fails there is nothing to release, so finalization is
-					// suppressed to avoid the finalizer's checks on a half-built object.
+					// If native construction fails there is no native object to release, so
+					// finalization is suppressed to avoid the finalizer's checks on a half-built
+					// object.
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 					throw ex;
 				}
 
@@ -88,6 +93,10 @@ namespace eVision
 				catch (Exception ex)
 				{
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 					throw ex;
 				}
 
@@ -314,6 +323,14 @@ namespace eVision
 						CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
 				}
+
+				lock (objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
+				}
 			}
 			catch (Exception ex)
 			{
@@ -346,7 +363,8 @@ namespace eVision
 				switch (event_)
 				{
 					// Native code destroying an object that still has a wrapper means the wrapper
-					// holds a dangling pointer, so every policy treats it as an error.
+					// holds a dangling pointer, so every policy treats it as an error, except
+					// Unmanaged, whose wrapper is unbound instead.
 					case CsWrapper.LifeCycleEvent.Destruction:
 						switch (castedObject._memoryPolicy)
 						{
@@ -368,7 +386,9 @@ namespace eVision
 								CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EOCR2CharacterDatabase, references to object may still exist");
 								break;
 							case CsWrapper.MemoryPolicy.Unmanaged:
-								CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EOCR2CharacterDatabase, references to object may still exist");
+								CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EOCR2CharacterDatabase");
+								castedObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+								castedObject._internalValue = System.IntPtr.Zero;
 								break;
 							default:
 								CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");

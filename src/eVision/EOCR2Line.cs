@@ -198,8 +198,9 @@ namespace eVision
         EOCR2Line __csObject = (EOCR2Line) __target;
         switch (event_)
         {
-          // Native destruction is never expected while a wrapper is still bound, because the
-          // wrapper's finalizer unbinds before the native object goes away.
+          // Native destruction is not expected while a wrapper is still bound, because the
+          // wrapper's finalizer unbinds before the native object goes away. The exception is an
+          // Unmanaged wrapper, which is unbound here instead.
           case CsWrapper.LifeCycleEvent.Destruction:
             switch (__csObject._memoryPolicy)
           {
@@ -212,7 +213,7 @@ namespace eVision
             case CsWrapper.MemoryPolicy.Owned:
               // Destruction of an owned wrapper is only logged and tolerated on runtimes whose
               // major version is 4 or lower; on later runtimes it falls through to the failing
-              // check below, like the other policies.
+              // check below, like the Managed and Unbound policies.
               if (Environment.Version.Major <= 4)
               {
                 // On .Net 4 on Windows, all resources are cleaned after program is destroyed, including threads that still have
@@ -225,7 +226,9 @@ namespace eVision
             CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EOCR2Line, references to object may still exist");
           break;
             case CsWrapper.MemoryPolicy.Unmanaged:
-              CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EOCR2Line, references to object may still exist");
+              CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EOCR2Line");
+              __csObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+              __csObject._internalValue = System.IntPtr.Zero;
           break;
             default:            CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
           break;

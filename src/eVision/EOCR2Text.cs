@@ -355,8 +355,9 @@ namespace eVision
 
 				switch(event_)
 				{
-					// Destruction raised from native code is unexpected for every policy; it means
-					// the native object went away while a wrapper may still refer to it.
+					// Destruction raised from native code is unexpected for every policy but
+					// Unmanaged (which is unbound instead); it means the native object went away
+					// while a wrapper may still refer to it.
 					case LifeCycleEvent.Destruction:
 					{
 						switch(targetCast._memoryPolicy)
@@ -389,7 +390,9 @@ namespace eVision
 							break;
 							case MemoryPolicy.Unmanaged:
 							{
-								CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EOCR2Text, references to object may still exist");
+								WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EOCR2Text");
+								targetCast._memoryPolicy = MemoryPolicy.Unbound;
+								targetCast._internalValue = System.IntPtr.Zero;
 							}
 							break;
 							default:
@@ -514,8 +517,8 @@ namespace eVision
 					case MemoryPolicy.Unbound:
 					{
 						WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.EOCR2Text");
-						// An unbound wrapper must never hold a native handle or a parent; nothing
-						// is released for it.
+						// An unbound wrapper must never hold a native handle or a parent; no
+						// native object is released for it.
 						CheckHelpers.Check(this._internalValue == IntPtr.Zero, "Invalid state, invalid internal value in unbound object of type eVision.EOCR2Text");
 						CheckHelpers.Check(this.WrappedObjectParent == null, "Invalid state, invalid parent value in unbound object of type eVision.EOCR2Text");
 					}

@@ -58,8 +58,9 @@ namespace eVision {
         private protected bool _finalized;
         private protected IntPtr _internalValue = IntPtr.Zero;
         /// <summary>
-        /// Throws for an Unbound wrapper, which is the state after finalization or before binding.
-        /// Because of this, no native call can receive a pointer that was released.
+        /// Throws for an Unbound wrapper, which is the state after finalization, before binding, or
+        /// after native destruction of an Unmanaged object. Because of this, no native call can
+        /// receive a pointer that was released.
         /// </summary>
         internal IntPtr InternalValue
         {
@@ -222,8 +223,8 @@ namespace eVision {
                 switch(event_)
                 {
                     // A native Destruction event while a wrapper is still bound means the native
-                    // object is going away under a live wrapper. Every policy treats this as an
-                    // invalid state.
+                    // object is going away under a live wrapper. Every policy but Unmanaged, which
+                    // is unbound instead, treats this as an invalid state.
                     case LifeCycleEvent.Destruction:
                         switch(wrappedObj._memoryPolicy)
                         {
@@ -248,7 +249,9 @@ namespace eVision {
                                 }
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, $"Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EOCR2Word, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EOCR2Word");
+                                wrappedObj._memoryPolicy = MemoryPolicy.Unbound;
+                                wrappedObj._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, $"Invalid state, unknown memory policy");

@@ -225,7 +225,9 @@ nint externalObject_1;
 								}
 								break;
 							case CsWrapper.MemoryPolicy.Unmanaged:
-								CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EOCV, references to object may still exist");
+								CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EOCV");
+								instance_._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+								instance_._internalValue = System.IntPtr.Zero;
 								break;
 							default:
 								CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -315,6 +317,10 @@ nint externalObject_1;
 					// The native constructor failed and no native object is bound, so the
 					// finalizer is suppressed and never sees a half-built instance.
 					System.GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 					throw exc_;
 				}
 				// The native object becomes Managed only after the back-pointer is set; if
@@ -400,6 +406,13 @@ nint externalObject_1;
 					default:
 						CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+				}
+				lock (objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 				}
 			}
 			catch (Exception exc_)

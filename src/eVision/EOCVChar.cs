@@ -38,6 +38,10 @@ namespace eVision
 					// Construction failed before any native object was bound, so the finalizer is
 					// not run on this half-built wrapper.
 					GC.SuppressFinalize(this);
+					if (this._gcHandle.IsAllocated)
+					{
+						this._gcHandle.Free();
+					}
 					throw ex;
 				}
 			
@@ -97,6 +101,10 @@ namespace eVision
 				catch (Exception ex)
 				{
 					GC.SuppressFinalize(this);
+					if (this._gcHandle.IsAllocated)
+					{
+						this._gcHandle.Free();
+					}
 					throw ex;
 				}
 			
@@ -372,7 +380,8 @@ namespace eVision
 				switch (event_)
 				{
 					// Native destruction while a wrapper is still linked means managed references
-					// may still point at freed memory. Every policy treats this as a failed check.
+					// may still point at freed memory. Every policy but Unmanaged, which is
+					// unbound instead, treats this as a failed check.
 					case CsWrapper.LifeCycleEvent.Destruction:
 						switch (allocatedEVisionEOCVChar._memoryPolicy)
 						{
@@ -403,8 +412,9 @@ namespace eVision
 							break;
 
 							case CsWrapper.MemoryPolicy.Unmanaged:
-								CsWrapper.CheckHelpers.Check(false,
- 									"Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EOCVChar, references to object may still exist");
+								CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EOCVChar");
+								allocatedEVisionEOCVChar._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+								allocatedEVisionEOCVChar._internalValue = System.IntPtr.Zero;
 								break;
 
 							default:
@@ -589,6 +599,14 @@ namespace eVision
 					default:
 						CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+				}
+
+				lock (objectAssignerLock)
+				{
+					if (this._gcHandle.IsAllocated)
+					{
+						this._gcHandle.Free();
+					}
 				}
 			}
 			catch (Exception e)

@@ -209,8 +209,9 @@ namespace eVision
 				EObjectRunsIterator wrapped = (EObjectRunsIterator)target;
 				switch (event_)
 				{
-					// Destruction is treated as an error for every policy, since the native object
-					// should not go away while this wrapper still points at it.
+					// Destruction is treated as an error for every policy but Unmanaged (which is
+					// unbound instead), since the native object should not go away while this
+					// wrapper still points at it.
 					case LifeCycleEvent.Destruction:
 						switch (wrapped._memoryPolicy)
 						{
@@ -232,7 +233,9 @@ namespace eVision
 								CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EObjectRunsIterator, references to object may still exist");
 								break;
 							case MemoryPolicy.Unmanaged:
-								CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EObjectRunsIterator, references to object may still exist");
+								WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EObjectRunsIterator");
+								wrapped._memoryPolicy = MemoryPolicy.Unbound;
+								wrapped._internalValue = System.IntPtr.Zero;
 								break;
 							default:
 								CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -196,9 +196,9 @@ namespace eVision {
                 CsWrapper.CheckHelpers.Check(target is EObjectSelection, "Invalid state in life cycle callback, object must be of type eVision.EObjectSelection");
                 EObjectSelection selection = (EObjectSelection)target;
                 switch (event_) {
-                // No bound policy accepts a Destruction event. The wrapper, its finalizer or its
-                // parent must outlive the native object, so an early native destruction is treated
-                // as an error.
+                // No bound policy but Unmanaged accepts a Destruction event (an Unmanaged wrapper is
+                // unbound). The wrapper, its finalizer or its parent must outlive the native object,
+                // so an early native destruction is treated as an error.
                 case CsWrapper.LifeCycleEvent.Destruction:
                     switch (selection._memoryPolicy) {
                     case CsWrapper.MemoryPolicy.Unbound:
@@ -218,7 +218,9 @@ namespace eVision {
                         CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EObjectSelection, references to object may still exist");
                         break;
                     case CsWrapper.MemoryPolicy.Unmanaged:
-                        CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EObjectSelection, references to object may still exist");
+                        CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EObjectSelection");
+                        selection._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                        selection._internalValue = System.IntPtr.Zero;
                         break;
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");

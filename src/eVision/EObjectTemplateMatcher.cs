@@ -220,7 +220,9 @@ namespace eVision
                         CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EObjectTemplateMatcher, references to object may still exist");
                         break;
                     case MemoryPolicy.Unmanaged:
-                        CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EObjectTemplateMatcher, references to object may still exist");
+                        WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EObjectTemplateMatcher");
+                        existingObject._memoryPolicy = MemoryPolicy.Unbound;
+                        existingObject._internalValue = System.IntPtr.Zero;
                         break;
 
                     default:
@@ -307,6 +309,9 @@ namespace eVision
                     EException.CheckThrowFromIntPtr(__toReturnValue);
                 } catch(Exception exception) {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                     throw exception;
                 }
 
@@ -347,6 +352,9 @@ namespace eVision
                     EException.CheckThrowFromIntPtr(__toReturnValue);
                 } catch(Exception exception) {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                     throw exception;
                 }
 
@@ -419,6 +427,11 @@ namespace eVision
                 default:
                     CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
+                }
+                lock (objectAssignerLock) {
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                 }
             } catch (Exception exception) {
                 WrapperLogger.Error("Unexpected exception in eVision.EObjectTemplateMatcher finalizer:\n" + exception.ToString());

@@ -130,8 +130,8 @@ namespace eVision {
                 CsWrapper.CheckHelpers.Check(eventObject != null, "Invalid state, GCHandle can't return a target at null in life cycle callback");
                 CsWrapper.CheckHelpers.Check(eventObject is eVision.EPathVector, "Invalid state in life cycle callback, object must be of type eVision.EPathVector");
                 eVision.EPathVector eventArgsAsEPathVector = (eVision.EPathVector)eventObject;
-                // Every case below runs a check or writes a log; only ReferenceAdded and
-                // ReferenceRemoved change state.
+                // Every case below runs a check or writes a log; only ReferenceAdded,
+                // ReferenceRemoved and Destruction of an Unmanaged object change state.
                 switch (event_) {
                     case CsWrapper.LifeCycleEvent.Destruction:
                         switch (eventArgsAsEPathVector._memoryPolicy) {
@@ -152,7 +152,9 @@ namespace eVision {
                                 CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EPathVector, references to object may still exist");
                                 break;
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EPathVector, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EPathVector");
+                                eventArgsAsEPathVector._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                eventArgsAsEPathVector._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -235,6 +237,9 @@ namespace eVision {
                     // The wrapper is still Unbound here, and suppressing finalization skips the
                     // finalizer's Unbound checks.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                     throw cAPIReturnValueException;
                 }
                 CheckHelpers.Check(cppObject_ != IntPtr.Zero, "Invalid class initialization");
@@ -263,6 +268,9 @@ namespace eVision {
                 }
                 catch(Exception cAPIReturnValueException)  {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                     throw cAPIReturnValueException;
                 }
                 CheckHelpers.Check(cppObject_ != IntPtr.Zero, "Invalid class initialization");
@@ -300,6 +308,9 @@ namespace eVision {
                 }
                 catch(Exception cAPIReturnValueException)  {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                     throw cAPIReturnValueException;
                 }
                 CheckHelpers.Check(cppObject_ != IntPtr.Zero, "Invalid class initialization");
@@ -370,6 +381,11 @@ namespace eVision {
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (eVision.EPathVector.objectAssignerLock) {
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (System.Exception exception) {

@@ -133,7 +133,7 @@ namespace eVision
                 EPatternFinder managedObject = new EPatternFinder(InternalConstructor.Dummy, true);
                 // The handle and callback are attached before the policy and pointer are set. If
                 // this call throws, the new wrapper is left Unbound with a zero pointer, and its
-                // finalizer then only checks that state.
+                // finalizer then only checks that state and frees the handle.
                 EException.CheckThrowFromIntPtr(ExternC.eVision_EPatternFinder_SetExternalObject(cApiObject, GCHandle.ToIntPtr(managedObject._gcHandle), savedLifeCycleCallback));
                 managedObject._memoryPolicy = MemoryPolicy.Managed;
                 // In the managed path the parent argument is ignored, so a Managed wrapper never
@@ -238,9 +238,9 @@ namespace eVision
                 EPatternFinder wrapped = (EPatternFinder)target;
                 switch (event_)
                 {
-                    // A native destruction notice is never expected while a wrapper is attached.
-                    // The native object should only be destroyed by this wrapper's finalizer,
-                    // which detaches first.
+                    // A native destruction notice is never expected while a wrapper is attached,
+                    // except for an Unmanaged wrapper, which is unbound instead. The native object
+                    // should only be destroyed by this wrapper's finalizer, which detaches first.
                     case LifeCycleEvent.Destruction:
                         switch (wrapped._memoryPolicy)
                         {
@@ -262,7 +262,9 @@ namespace eVision
                                 CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EPatternFinder, references to object may still exist");
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EPatternFinder, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EPatternFinder");
+                                wrapped._memoryPolicy = MemoryPolicy.Unbound;
+                                wrapped._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -355,6 +357,8 @@ namespace eVision
                     // The native constructor failed, so nothing is bound. The finalizer is
                     // suppressed so it never inspects this half-built object.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                        _gcHandle.Free();
                     throw e;
                 }
 
@@ -395,6 +399,8 @@ namespace eVision
                 catch (Exception e)
                 {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                        _gcHandle.Free();
                     throw e;
                 }
 
@@ -476,6 +482,11 @@ namespace eVision
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                        _gcHandle.Free();
                 }
             }
             catch (Exception e)

@@ -190,8 +190,9 @@ namespace eVision
 
               switch(event_)
               {
-                    // Every policy treats a native destruction notice as an error, since the
-                    // wrapper may still be reachable and would then hold a dangling pointer.
+                    // Every policy but Unmanaged (which is unbound instead) treats a native
+                    // destruction notice as an error, since the wrapper may still be reachable and
+                    // would then hold a dangling pointer.
                     case LifeCycleEvent.Destruction:
                         switch(castedResult._memoryPolicy)
                         {
@@ -214,7 +215,9 @@ namespace eVision
                                 }
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EPeakVector, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EPeakVector");
+                                castedResult._memoryPolicy = MemoryPolicy.Unbound;
+                                castedResult._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -310,6 +313,10 @@ namespace eVision
             catch(Exception ex)
             {
               GC.SuppressFinalize(this);
+              if(_gcHandle.IsAllocated)
+              {
+                _gcHandle.Free();
+              }
               throw ex;
             }
 
@@ -370,6 +377,10 @@ namespace eVision
             catch(Exception ex)
             {
               GC.SuppressFinalize(this);
+              if(_gcHandle.IsAllocated)
+              {
+                _gcHandle.Free();
+              }
               throw ex;
             }
 
@@ -414,6 +425,10 @@ namespace eVision
             catch(Exception ex)
             {
               GC.SuppressFinalize(this);
+              if(_gcHandle.IsAllocated)
+              {
+                _gcHandle.Free();
+              }
               throw ex;
             }
 
@@ -518,6 +533,14 @@ namespace eVision
               default:
                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                 break;
+            }
+
+            lock(objectAssignerLock)
+            {
+              if(_gcHandle.IsAllocated)
+              {
+                _gcHandle.Free();
+              }
             }
           }
           catch(Exception e)

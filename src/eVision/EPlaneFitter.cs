@@ -35,6 +35,10 @@ namespace eVision
                         // object to release; suppressing it avoids running the finalizer on a
                         // half-built instance.
                         GC.SuppressFinalize(this);
+                        if (_gcHandle.IsAllocated)
+                        {
+                            _gcHandle.Free();
+                        }
                         throw;
                     }
 
@@ -94,6 +98,10 @@ namespace eVision
                     catch (Exception)
                     {
                         GC.SuppressFinalize(this);
+                        if (_gcHandle.IsAllocated)
+                        {
+                            _gcHandle.Free();
+                        }
                         throw;
                     }
 
@@ -128,8 +136,9 @@ namespace eVision
                         case MemoryPolicy.Unbound:
                             {
                                 WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.Easy3D.EPlaneFitter");
-                                // An unbound object never received a native object, so nothing is
-                                // released; the checks only confirm that state.
+                                // An unbound object never received a native object, or has lost it,
+                                // so no native object is released; the checks only confirm that
+                                // state.
                                 CheckHelpers.Check(_internalValue == IntPtr.Zero, "Invalid state, invalid internal value in unbound object of type eVision.Easy3D.EPlaneFitter");
                                 CheckHelpers.Check(WrappedObjectParent == null, "Invalid state, invalid parent value in unbound object of type eVision.Easy3D.EPlaneFitter");
                                 break;
@@ -183,6 +192,13 @@ namespace eVision
                         default:
                             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                             break;
+                    }
+                    lock (objectAssignerLock)
+                    {
+                        if (_gcHandle.IsAllocated)
+                        {
+                            _gcHandle.Free();
+                        }
                     }
                 }
                 catch (Exception exception)

@@ -223,8 +223,8 @@ namespace eVision
                     switch (event_)
                     {
                         // A native destruction notice while a wrapper is still bound means managed
-                        // references could outlive the native object, so every policy treats it as
-                        // an error.
+                        // references could outlive the native object, so every policy but Unmanaged
+                        // (which is unbound instead) treats it as an error.
                         case LifeCycleEvent.Destruction:
                         {
                             switch (self_._memoryPolicy)
@@ -254,7 +254,9 @@ namespace eVision
                                     }
                                 case MemoryPolicy.Unmanaged:
                                     {
-                                        CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EPlaneFitter, references to object may still exist");
+                                        WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EPlaneFitter");
+                                        self_._memoryPolicy = MemoryPolicy.Unbound;
+                                        self_._internalValue = System.IntPtr.Zero;
                                         break;
                                     }
                                 default:

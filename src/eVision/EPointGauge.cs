@@ -145,7 +145,8 @@ namespace eVision
 				{
 					// Only Managed objects own their native object, and the finalizer unregisters
 					// the callback before destroying it, so any Destruction event arriving here
-					// means native code is freeing an object a wrapper may still reference.
+					// means native code is freeing an object a wrapper may still reference. An
+					// Unmanaged wrapper is then unbound; every other policy treats it as an error.
 					case LifeCycleEvent.Destruction:
 						switch (resObj._memoryPolicy)
 						{
@@ -169,7 +170,9 @@ namespace eVision
 								CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type " + "eVision.EPointGauge" + ", references to object may still exist");
 								break;
 							case MemoryPolicy.Unmanaged:
-								CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type " + "eVision.EPointGauge" + ", references to object may still exist");
+								WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EPointGauge");
+								resObj._memoryPolicy = MemoryPolicy.Unbound;
+								resObj._internalValue = System.IntPtr.Zero;
 								break;
 							default:
 								CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -258,6 +261,8 @@ namespace eVision
 					// The native object was never created, so finalization is suppressed to keep
 					// the finalizer from running on a wrapper that is half set up.
 					System.GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated)
+						_gcHandle.Free();
 					throw e;
 				}
 				CheckHelpers.Check(returnVal != System.IntPtr.Zero, "Invalid class initialization");
@@ -295,6 +300,8 @@ namespace eVision
 				catch (System.Exception e)
 				{
 					System.GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated)
+						_gcHandle.Free();
 					throw e;
 				}
 				CheckHelpers.Check(returnVal != System.IntPtr.Zero, "Invalid class initialization");
@@ -380,6 +387,11 @@ namespace eVision
 							CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 							break;
 						}
+				}
+				lock (objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+						_gcHandle.Free();
 				}
 			}
 			catch (System.Exception e)

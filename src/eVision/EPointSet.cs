@@ -163,8 +163,8 @@ namespace eVision
 				switch (event_)
 				{
 					// Native destruction of an object that still has a live wrapper is treated as
-					// an error in every policy, because the wrapper would be left pointing at
-					// freed memory.
+					// an error in every policy but Unmanaged (which is unbound instead), because
+					// the wrapper would be left pointing at freed memory.
 					case LifeCycleEvent.Destruction:
 						switch (wrappedEPointSet._memoryPolicy)
 						{
@@ -192,7 +192,9 @@ namespace eVision
 								}
 
 							case MemoryPolicy.Unmanaged:
-								CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EPointSet, references to object may still exist");
+								WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EPointSet");
+								wrappedEPointSet._memoryPolicy = MemoryPolicy.Unbound;
+								wrappedEPointSet._internalValue = System.IntPtr.Zero;
 								break;
 
 							default:
@@ -298,6 +300,10 @@ namespace eVision
 					// If native construction fails, no native object is bound, so finalization is
 					// suppressed to keep the finalizer from checking a half-built wrapper.
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 					throw;
 				}
 				// Parameter finalization
@@ -366,6 +372,10 @@ namespace eVision
 				catch (Exception)
 				{
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 					throw;
 				}
 				// Parameter finalization
@@ -416,6 +426,10 @@ namespace eVision
 				catch (Exception)
 				{
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 					throw;
 				}
 				// Parameter finalization
@@ -491,6 +505,14 @@ namespace eVision
 					default:
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+				}
+
+				lock (objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 				}
 			}
 			catch (Exception ex)

@@ -215,7 +215,8 @@ namespace eVision
      switch (event_)
      {
       // A native destruction while a wrapper is still bound is treated as an error for every
-      // policy, because C# references may still use the freed pointer.
+      // policy but Unmanaged (which is unbound instead), because C# references may still use the
+      // freed pointer.
       case LifeCycleEvent.Destruction:
        switch (self_object._memoryPolicy)
        {
@@ -238,7 +239,9 @@ namespace eVision
          }
          break;
         case MemoryPolicy.Unmanaged:
-         CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Legacy.EPointShape, references to object may still exist");
+         WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Legacy.EPointShape");
+         self_object._memoryPolicy = MemoryPolicy.Unbound;
+         self_object._internalValue = System.IntPtr.Zero;
          break;
         default:
          CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -408,6 +411,14 @@ namespace eVision
        default:
         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
         break;
+      }
+
+      lock (objectAssignerLock)
+      {
+       if (_gcHandle.IsAllocated)
+       {
+        _gcHandle.Free();
+       }
       }
      }
      catch (Exception ex)

@@ -168,9 +168,9 @@ namespace eVision
                 EPolygon objectWrapped = (EPolygon)externalObject;
                 switch (event_)
                 {
-                    // A Destruction event is not an expected path for any memory policy. Every
-                    // branch either fails a check or, for owned objects on older runtimes, only
-                    // logs.
+                    // A Destruction event is not an expected path for any memory policy but
+                    // Unmanaged, whose wrapper is unbound. Every other branch either fails a check
+                    // or, for owned objects on older runtimes, only logs.
                     case CsWrapper.LifeCycleEvent.Destruction:
                         switch (objectWrapped._memoryPolicy)
                         {
@@ -193,7 +193,9 @@ namespace eVision
                                 CsWrapper.CheckHelpers.Check (false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EPolygon, references to object may still exist");
                                 break;
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                CsWrapper.CheckHelpers.Check (false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EPolygon, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug ("Life cycle event of type Destruction in unmanaged object of type eVision.EPolygon");
+                                objectWrapped._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                objectWrapped._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CsWrapper.CheckHelpers.Check (false, "Invalid state, unknown memory policy");
@@ -291,8 +293,12 @@ namespace eVision
                 {
                     // If native construction fails, finalization is suppressed before rethrowing.
                     // The half-built wrapper is still Unbound with no native pointer, so the
-                    // finalizer has nothing to release.
+                    // finalizer has no native object to release.
                     GC.SuppressFinalize (this);
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free ();
+                    }
                     throw;
                 }
                 // A success code together with a null object is treated as a failed
@@ -345,6 +351,10 @@ namespace eVision
                 catch (Exception)
                 {
                     GC.SuppressFinalize (this);
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free ();
+                    }
                     throw;
                 }
                 CsWrapper.CheckHelpers.Check ( internalValueValue !=  IntPtr .Zero, "Invalid class initialization");
@@ -399,6 +409,10 @@ namespace eVision
                 catch (Exception)
                 {
                     GC.SuppressFinalize (this);
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free ();
+                    }
                     throw;
                 }
                 CsWrapper.CheckHelpers.Check ( internalValueValue !=  IntPtr .Zero, "Invalid class initialization");
@@ -448,6 +462,10 @@ namespace eVision
                 catch (Exception)
                 {
                     GC.SuppressFinalize (this);
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free ();
+                    }
                     throw;
                 }
                 CsWrapper.CheckHelpers.Check ( internalValueValue !=  IntPtr .Zero, "Invalid class initialization");
@@ -525,6 +543,13 @@ namespace eVision
                     default:
                         CsWrapper.CheckHelpers.Check (false, "Invalid state, unknown memory policy" );
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free ();
+                    }
                 }
             }
             catch (Exception ex)

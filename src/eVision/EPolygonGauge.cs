@@ -144,9 +144,9 @@ public class EPolygonGauge : EBaseGauge, CsWrapper.WrappedClass {
 			CheckHelpers.Check(targetCs is EPolygonGauge, "Invalid state in life cycle callback, object must be of type eVision.EPolygonGauge");
 			var managedObject = (EPolygonGauge) targetCs;
 			switch (event_) {
-				// Every policy treats a native-initiated destruction as an error, because the
-				// native object is expected to be released only from the managed side: the
-				// finalizer, or the owner for owned objects.
+				// Every policy but Unmanaged (which is unbound instead) treats a native-initiated
+				// destruction as an error, because the native object is expected to be released
+				// only from the managed side: the finalizer, or the owner for owned objects.
 				case LifeCycleEvent.Destruction:
 					switch (managedObject._memoryPolicy) {
 						case MemoryPolicy.Unbound:
@@ -166,7 +166,9 @@ public class EPolygonGauge : EBaseGauge, CsWrapper.WrappedClass {
 							CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EPolygonGauge, references to object may still exist");
 							break;
 						case MemoryPolicy.Unmanaged:
-							CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EPolygonGauge, references to object may still exist");
+							WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EPolygonGauge");
+							managedObject._memoryPolicy = MemoryPolicy.Unbound;
+							managedObject._internalValue = System.IntPtr.Zero;
 							break;
 						default:
 							CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -250,6 +252,9 @@ public class EPolygonGauge : EBaseGauge, CsWrapper.WrappedClass {
 			// If native construction fails, no native object exists, so finalization is
 			// suppressed. Otherwise the finalizer would run on a half-built Unbound object.
 			GC.SuppressFinalize(this);
+			if (_gcHandle.IsAllocated) {
+				_gcHandle.Free();
+			}
 			throw __dranelorEx;
 		}
 		CheckHelpers.Check(cPointer != IntPtr.Zero, "Invalid class initialization");
@@ -280,6 +285,9 @@ public class EPolygonGauge : EBaseGauge, CsWrapper.WrappedClass {
 			EException.CheckThrowFromIntPtr(__retVal);
 		} catch(Exception __dranelorEx) {
 			GC.SuppressFinalize(this);
+			if (_gcHandle.IsAllocated) {
+				_gcHandle.Free();
+			}
 			throw __dranelorEx;
 		}
 		CheckHelpers.Check(cPointer != IntPtr.Zero, "Invalid class initialization");
@@ -351,6 +359,11 @@ public class EPolygonGauge : EBaseGauge, CsWrapper.WrappedClass {
 				default:
 					CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
+			}
+			lock (objectAssignerLock) {
+				if (_gcHandle.IsAllocated) {
+					_gcHandle.Free();
+				}
 			}
 		} catch(Exception ex) {
 			WrapperLogger.Error("Unexpected exception in eVision.EPolygonGauge finalizer:\n" + ex.ToString());

@@ -54,7 +54,7 @@ public class EPolygonRegion : ERegion, CsWrapper.WrappedClass {
       CsWrapper.CheckHelpers.Check(cExternalObject==IntPtr.Zero,"Unexpected object to manage whose external object was already set to a defined value");
       // The order matters here. The handle is registered with the native side before the policy
       // and pointer are set, so if registration throws, the wrapper is left Unbound with a zero
-      // pointer, and its finalizer only checks state and destroys nothing.
+      // pointer, and its finalizer only checks state, frees the handle and destroys nothing.
       EPolygonRegion wrappedObject=new EPolygonRegion(CsWrapper.InternalConstructor.Dummy,true); EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EPolygonRegion_SetExternalObject(cApiObject,System.Runtime.InteropServices.GCHandle.ToIntPtr(wrappedObject._gcHandle),savedLifeCycleCallback)); wrappedObject._memoryPolicy=CsWrapper.MemoryPolicy.Managed; wrappedObject.WrappedObjectParent=null; wrappedObject._internalValue=cApiObject;
       CsWrapper.WrapperLogger.Debug("Allocated new managed object of type eVision.EPolygonRegion during function call");
       return wrappedObject;
@@ -136,7 +136,8 @@ public class EPolygonRegion : ERegion, CsWrapper.WrappedClass {
       EPolygonRegion wrappedObject=(EPolygonRegion)generalWrappedObject;
       switch (event_) {
         // Native destruction of an object that still has a bound wrapper is unexpected under every
-        // policy, because the wrapper's pointer would then dangle.
+        // policy but Unmanaged (which is unbound instead), because the wrapper's pointer would then
+        // dangle.
         case CsWrapper.LifeCycleEvent.Destruction: {
           switch (wrappedObject._memoryPolicy) {
             case CsWrapper.MemoryPolicy.Unbound: {
@@ -160,7 +161,9 @@ public class EPolygonRegion : ERegion, CsWrapper.WrappedClass {
               break;
             }
             case CsWrapper.MemoryPolicy.Unmanaged: {
-              CsWrapper.CheckHelpers.Check(false,"Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EPolygonRegion, references to object may still exist");
+              CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EPolygonRegion");
+              wrappedObject._memoryPolicy=CsWrapper.MemoryPolicy.Unbound;
+              wrappedObject._internalValue=System.IntPtr.Zero;
               break;
             }
             default: {CsWrapper.CheckHelpers.Check(false,"Invalid state, unknown memory policy"); break;}
@@ -245,7 +248,7 @@ public class EPolygonRegion : ERegion, CsWrapper.WrappedClass {
       // If native construction fails, finalization is suppressed so the finalizer never runs on
       // this half-built wrapper, and the exception is rethrown. Note that `throw e` resets the
       // stack trace to this line.
-      IntPtr cPtr; IntPtr cReturnValue=CsWrapper.ExternC.eVision_EPolygonRegion_CTor_EPolygonRegion_(out cPtr); CsWrapper.WrapperLogger.Debug("End of call to eVision_EPolygonRegion_CTor_EPolygonRegion_"); try {EException.CheckThrowFromIntPtr(cReturnValue);} catch (Exception e) {GC.SuppressFinalize(this); throw e;} CsWrapper.CheckHelpers.Check(cPtr!=IntPtr.Zero,"Invalid class initialization");
+      IntPtr cPtr; IntPtr cReturnValue=CsWrapper.ExternC.eVision_EPolygonRegion_CTor_EPolygonRegion_(out cPtr); CsWrapper.WrapperLogger.Debug("End of call to eVision_EPolygonRegion_CTor_EPolygonRegion_"); try {EException.CheckThrowFromIntPtr(cReturnValue);} catch (Exception e) {GC.SuppressFinalize(this); if (_gcHandle.IsAllocated) {_gcHandle.Free();} throw e;} CsWrapper.CheckHelpers.Check(cPtr!=IntPtr.Zero,"Invalid class initialization");
       // This runs only after the native object exists: register the weak handle as its external
       // object, then mark the wrapper Managed. If registration throws, the policy stays Unbound,
       // and the native object just created is left without an owner.
@@ -270,7 +273,7 @@ public class EPolygonRegion : ERegion, CsWrapper.WrappedClass {
       // freed before writing, because the buffer holds plain values.
       for (int i=0;i<(int)extc_points.Size;++i) {long currentIntPtr=((IntPtr)extc_points.Buffer).ToInt64()+i*System.Runtime.InteropServices.Marshal.SizeOf(System.Type.GetType("eVision.EPoint")); System.Runtime.InteropServices.Marshal.StructureToPtr(points[i],new System.IntPtr(currentIntPtr),false);}
       CsWrapper.WrapperLogger.Debug("Performing call to eVision_EPolygonRegion_CTor_EPolygonRegion__StdVectoreVision_EPointConstRef");
-      IntPtr cPtr; IntPtr cReturnValue=CsWrapper.ExternC.eVision_EPolygonRegion_CTor_EPolygonRegion__StdVectoreVision_EPointConstRef(out cPtr,ref extc_points); CsWrapper.WrapperLogger.Debug("End of call to eVision_EPolygonRegion_CTor_EPolygonRegion__StdVectoreVision_EPointConstRef"); try {EException.CheckThrowFromIntPtr(cReturnValue);} catch (Exception e) {GC.SuppressFinalize(this); throw e;} CsWrapper.CheckHelpers.Check(cPtr!=IntPtr.Zero,"Invalid class initialization");
+      IntPtr cPtr; IntPtr cReturnValue=CsWrapper.ExternC.eVision_EPolygonRegion_CTor_EPolygonRegion__StdVectoreVision_EPointConstRef(out cPtr,ref extc_points); CsWrapper.WrapperLogger.Debug("End of call to eVision_EPolygonRegion_CTor_EPolygonRegion__StdVectoreVision_EPointConstRef"); try {EException.CheckThrowFromIntPtr(cReturnValue);} catch (Exception e) {GC.SuppressFinalize(this); if (_gcHandle.IsAllocated) {_gcHandle.Free();} throw e;} CsWrapper.CheckHelpers.Check(cPtr!=IntPtr.Zero,"Invalid class initialization");
       EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EPolygonRegion_SetExternalObject(cPtr,System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle),savedLifeCycleCallback)); _memoryPolicy=CsWrapper.MemoryPolicy.Managed; WrappedObjectParent=null; _internalValue=cPtr;
       CsWrapper.WrapperLogger.Debug("Initialized new managed object of type eVision.EPolygonRegion");
     }
@@ -284,7 +287,7 @@ public class EPolygonRegion : ERegion, CsWrapper.WrappedClass {
       if (polygon==null) {throw new System.ArgumentException("Invalid argument 'polygon', null is not allowed.");}
       IntPtr cpolygon=System.IntPtr.Zero; if (polygon!=null) {cpolygon=polygon.InternalValue;}
       CsWrapper.WrapperLogger.Debug("Performing call to eVision_EPolygonRegion_CTor_EPolygonRegion__eVision_EPolygonConstRef");
-      IntPtr cPtr; IntPtr cReturnValue=CsWrapper.ExternC.eVision_EPolygonRegion_CTor_EPolygonRegion__eVision_EPolygonConstRef(out cPtr,cpolygon); CsWrapper.WrapperLogger.Debug("End of call to eVision_EPolygonRegion_CTor_EPolygonRegion__eVision_EPolygonConstRef"); try {EException.CheckThrowFromIntPtr(cReturnValue);} catch (Exception e) {GC.SuppressFinalize(this); throw e;} CsWrapper.CheckHelpers.Check(cPtr!=IntPtr.Zero,"Invalid class initialization");
+      IntPtr cPtr; IntPtr cReturnValue=CsWrapper.ExternC.eVision_EPolygonRegion_CTor_EPolygonRegion__eVision_EPolygonConstRef(out cPtr,cpolygon); CsWrapper.WrapperLogger.Debug("End of call to eVision_EPolygonRegion_CTor_EPolygonRegion__eVision_EPolygonConstRef"); try {EException.CheckThrowFromIntPtr(cReturnValue);} catch (Exception e) {GC.SuppressFinalize(this); if (_gcHandle.IsAllocated) {_gcHandle.Free();} throw e;} CsWrapper.CheckHelpers.Check(cPtr!=IntPtr.Zero,"Invalid class initialization");
       EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EPolygonRegion_SetExternalObject(cPtr,System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle),savedLifeCycleCallback)); _memoryPolicy=CsWrapper.MemoryPolicy.Managed; WrappedObjectParent=null; _internalValue=cPtr;
       CsWrapper.WrapperLogger.Debug("Initialized new managed object of type eVision.EPolygonRegion");
     }
@@ -298,7 +301,7 @@ public class EPolygonRegion : ERegion, CsWrapper.WrappedClass {
       if (other==null) {throw new System.ArgumentException("Invalid argument 'other', null is not allowed.");}
       IntPtr cother=System.IntPtr.Zero; if (other!=null) {cother=other.InternalValue;}
       CsWrapper.WrapperLogger.Debug("Performing call to eVision_EPolygonRegion_CTor_EPolygonRegion__eVision_EPolygonRegionConstRef");
-      IntPtr cPtr; IntPtr cReturnValue=CsWrapper.ExternC.eVision_EPolygonRegion_CTor_EPolygonRegion__eVision_EPolygonRegionConstRef(out cPtr,cother); CsWrapper.WrapperLogger.Debug("End of call to eVision_EPolygonRegion_CTor_EPolygonRegion__eVision_EPolygonRegionConstRef"); try {EException.CheckThrowFromIntPtr(cReturnValue);} catch (Exception e) {GC.SuppressFinalize(this); throw e;} CsWrapper.CheckHelpers.Check(cPtr!=IntPtr.Zero,"Invalid class initialization");
+      IntPtr cPtr; IntPtr cReturnValue=CsWrapper.ExternC.eVision_EPolygonRegion_CTor_EPolygonRegion__eVision_EPolygonRegionConstRef(out cPtr,cother); CsWrapper.WrapperLogger.Debug("End of call to eVision_EPolygonRegion_CTor_EPolygonRegion__eVision_EPolygonRegionConstRef"); try {EException.CheckThrowFromIntPtr(cReturnValue);} catch (Exception e) {GC.SuppressFinalize(this); if (_gcHandle.IsAllocated) {_gcHandle.Free();} throw e;} CsWrapper.CheckHelpers.Check(cPtr!=IntPtr.Zero,"Invalid class initialization");
       EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EPolygonRegion_SetExternalObject(cPtr,System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle),savedLifeCycleCallback)); _memoryPolicy=CsWrapper.MemoryPolicy.Managed; WrappedObjectParent=null; _internalValue=cPtr;
       CsWrapper.WrapperLogger.Debug("Initialized new managed object of type eVision.EPolygonRegion");
     }
@@ -353,6 +356,9 @@ public class EPolygonRegion : ERegion, CsWrapper.WrappedClass {
           CsWrapper.CheckHelpers.Check(false,"Invalid state, unknown memory policy");
           break;
         }
+      }
+      lock(objectAssignerLock) {
+        if (_gcHandle.IsAllocated) {_gcHandle.Free();}
       }
     }
     catch (System.Exception e) {

@@ -44,8 +44,9 @@ namespace eVision
 		ulong CsWrapper.WrappedClass.ObjectId { get { return _objectId; } }
         private static object objectAssignerLock = new object();
         /// <summary>
-        /// Throws for an unbound wrapper, meaning one that was never initialised or whose finalizer
-        /// has already run, instead of passing a zero pointer to native code.
+        /// Throws for an unbound wrapper, meaning one that was never initialised, whose finalizer
+        /// has already run, or whose Unmanaged native object was destroyed, instead of passing a
+        /// zero pointer to native code.
         /// </summary>
         internal IntPtr InternalValue { get { CsWrapper.CheckHelpers.Check((_memoryPolicy != CsWrapper.MemoryPolicy.Unbound), "Attempting to use unbound object of type eVision.EPseudoColorLookup."); return _internalValue; } }
         private protected IntPtr _internalValue = IntPtr.Zero;
@@ -215,7 +216,9 @@ namespace eVision
                                 }
                                 break;
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EPseudoColorLookup, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EPseudoColorLookup");
+                                selfConverted._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                selfConverted._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -133,8 +133,8 @@ namespace eVision
         {
           case MemoryPolicy.Unbound:
             WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.EQRCode");
-            // An Unbound wrapper holds no native pointer and no parent, so there is nothing to
-            // release.
+            // An Unbound wrapper holds no native pointer and no parent, so there is no native
+            // object to release.
             CheckHelpers.Check(_internalValue == IntPtr.Zero, "Invalid state, invalid internal value in unbound object of type eVision.EQRCode");
             CheckHelpers.Check(WrappedObjectParent == null, "Invalid state, invalid parent value in unbound object of type eVision.EQRCode");
             break;
@@ -4157,7 +4157,8 @@ namespace eVision
         switch (event_)
         {
           // Native destruction of an object that still has a bound wrapper is treated as an error
-          // for every policy. The wrapper could still be used after its native object is gone.
+          // for every policy but Unmanaged, which is unbound instead. The wrapper could still be
+          // used after its native object is gone.
           case LifeCycleEvent.Destruction:
             switch(retVal._memoryPolicy)
             {
@@ -4182,7 +4183,9 @@ namespace eVision
                 break;
               
               case MemoryPolicy.Unmanaged:
-                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EQRCode, references to object may still exist");
+                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EQRCode");
+                retVal._memoryPolicy = MemoryPolicy.Unbound;
+                retVal._internalValue = System.IntPtr.Zero;
                 break;
               
               default:

@@ -224,8 +224,8 @@ namespace eVision
                 break;
               case CsWrapper.MemoryPolicy.Owned:
                 // On runtime major version 4 or lower, destruction of an owned object is only
-                // logged and reported as success (0). Every other policy, and later runtimes, fail
-                // a Check here instead.
+                // logged and reported as success (0). Every other policy but Unmanaged, and later
+                // runtimes, fail a Check here instead.
                 if(Environment.Version.Major <= 4)
                 {
                   CsWrapper.WrapperLogger.Error("Unexpected life cycle event of type Destruction in owned object of type eVision.EQRCodeDecodedStream, references to object may still exist");
@@ -234,7 +234,9 @@ namespace eVision
                 CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EQRCodeDecodedStream, references to object may still exist");
                 break;
               case CsWrapper.MemoryPolicy.Unmanaged:
-                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EQRCodeDecodedStream, references to object may still exist");
+                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EQRCodeDecodedStream");
+                wrappedObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                wrappedObject._internalValue = System.IntPtr.Zero;
                 break;
               default:
                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -323,6 +325,10 @@ namespace eVision
           // If native creation failed, the finalizer is suppressed so it never runs on a wrapper
           // that was never bound to a native object.
           GC.SuppressFinalize(this);
+          if(_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
           throw err;
         }
     CsWrapper.CheckHelpers.Check(outObject0 != IntPtr.Zero, "Invalid class initialization");
@@ -367,6 +373,10 @@ namespace eVision
         catch(Exception err)
         {
           GC.SuppressFinalize(this);
+          if(_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
           throw err;
         }
     CsWrapper.CheckHelpers.Check(outObject0 != IntPtr.Zero, "Invalid class initialization");
@@ -443,6 +453,13 @@ namespace eVision
           default:
             CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
+        }
+        lock(objectAssignerLock)
+        {
+          if(_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
         }
       }
       catch(Exception err)

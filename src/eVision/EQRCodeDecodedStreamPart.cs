@@ -191,7 +191,9 @@ public class EQRCodeDecodedStreamPart : CsWrapper.WrappedClass {
               CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EQRCodeDecodedStreamPart, references to object may still exist");
               break;
             case CsWrapper.MemoryPolicy.Unmanaged:
-              CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EQRCodeDecodedStreamPart, references to object may still exist");
+              CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EQRCodeDecodedStreamPart");
+              cSharpObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+              cSharpObject._internalValue = System.IntPtr.Zero;
               break;
             default:
               CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -240,7 +240,9 @@ namespace eVision
                 CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EQRCodeGeometry, references to object may still exist");
                 break;
               case CsWrapper.MemoryPolicy.Unmanaged:
-                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EQRCodeGeometry, references to object may still exist");
+                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EQRCodeGeometry");
+                wrapped._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                wrapped._internalValue = System.IntPtr.Zero;
                 break;
               default:
                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -328,6 +330,10 @@ namespace eVision
           // Construction failed before any native object was bound, so the finalizer is
           // suppressed. Otherwise it would run on a half-built wrapper.
           GC.SuppressFinalize(this);
+          if (_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
           throw ex;
         }
 
@@ -365,6 +371,10 @@ namespace eVision
         catch (Exception ex)
         {
           GC.SuppressFinalize(this);
+          if (_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
           throw ex;
         }
 
@@ -411,6 +421,10 @@ namespace eVision
         catch (Exception ex)
         {
           GC.SuppressFinalize(this);
+          if (_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
           throw ex;
         }
 
@@ -487,6 +501,14 @@ namespace eVision
           default:
             CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
+        }
+
+        lock (objectAssignerLock)
+        {
+          if (_gcHandle.IsAllocated)
+          {
+            _gcHandle.Free();
+          }
         }
       }
       catch (Exception ex)

@@ -167,7 +167,8 @@ namespace eVision
 				{
 					// A Destruction event is never expected while a wrapper is still attached,
 					// since every finalizer path detaches before any destruction. It fails the
-					// check under every policy and returns 1 through the catch below.
+					// check under every policy but Unmanaged (which is unbound instead) and
+					// returns 1 through the catch below.
 					case LifeCycleEvent.Destruction:
 						switch (wrappedObject._memoryPolicy)
 						{
@@ -191,7 +192,9 @@ namespace eVision
 							break;
 
 							case MemoryPolicy.Unmanaged:
-								CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EQRCodeGrid, references to object may still exist");
+								WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EQRCodeGrid");
+								wrappedObject._memoryPolicy = MemoryPolicy.Unbound;
+								wrappedObject._internalValue = System.IntPtr.Zero;
 							break;
 
 							default:
@@ -306,15 +309,19 @@ namespace eVision
 				catch(Exception ex)
 				{
 					// If native construction fails, the finalizer is suppressed because no native
-					// object was created; the wrapper is still Unbound and there is nothing to
-					// release.
+					// object was created; the wrapper is still Unbound and there is no native
+					// object to release.
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 					throw ex;
 				}
 				CheckHelpers.Check(cApiToReturn != IntPtr.Zero, "Invalid class initialization");
 				// The back-link is set before the policy and pointer are stored. If this step
 				// throws, the wrapper stays Unbound, and its finalizer runs only the Unbound
-				// checks.
+				// checks and frees the handle.
 				EException.CheckThrowFromIntPtr(ExternC.eVision_EQRCodeGrid_SetExternalObject(cApiToReturn, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
 				_memoryPolicy = MemoryPolicy.Managed;
 				WrappedObjectParent = null;
@@ -354,6 +361,10 @@ namespace eVision
 				catch(Exception ex)
 				{
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 					throw ex;
 				}
 				CheckHelpers.Check(cApiToReturn != IntPtr.Zero, "Invalid class initialization");
@@ -385,6 +396,10 @@ namespace eVision
 				catch(Exception ex)
 				{
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 					throw ex;
 				}
 				CheckHelpers.Check(cApiToReturn != IntPtr.Zero, "Invalid class initialization");
@@ -425,6 +440,10 @@ namespace eVision
 				catch(Exception ex)
 				{
 					GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 					throw ex;
 				}
 				CheckHelpers.Check(cApiToReturn != IntPtr.Zero, "Invalid class initialization");
@@ -516,6 +535,14 @@ namespace eVision
 					default:
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
+				}
+
+				lock(objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 				}
 			} catch (Exception ex)
 			{

@@ -45,8 +45,9 @@ namespace eVision
                 {
                     // A Destruction event while the wrapper is still bound means the native object
                     // died while managed references may still point at it. Every memory policy
-                    // treats this as an error; the finalizer detaches the callback before
-                    // destroying, so a normal teardown never reaches this branch.
+                    // but Unmanaged (which is unbound instead) treats this as an error; the
+                    // finalizer detaches the callback before destroying, so a normal teardown
+                    // never reaches this branch.
                     case LifeCycleEvent.Destruction:
                         switch (this_._memoryPolicy)
                         {
@@ -58,8 +59,8 @@ namespace eVision
                                 break;
                             // On runtimes whose major version is 4 or lower the owned case only
                             // logs and returns success, which avoids throwing during process
-                            // shutdown; on later runtimes it fails the check like the other
-                            // policies.
+                            // shutdown; on later runtimes it fails the check like the Managed and
+                            // Unbound policies.
                             case MemoryPolicy.Owned:
                                 // In .Net Core 3.0 the same callback is called on two different threads at program
                                 // end, leading to a race condition that, even with locks, can evaluate systematically
@@ -81,7 +82,9 @@ namespace eVision
                                 }
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EQRCodeReader, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EQRCodeReader");
+                                this_._memoryPolicy = MemoryPolicy.Unbound;
+                                this_._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -159,7 +159,7 @@ namespace eVision {
 		        switch (event_) {
 		            // Native destruction while a wrapper is still linked means managed references
 		            // may outlive the native object. This is treated as an error under every
-		            // policy.
+		            // policy but Unmanaged, whose wrapper is unbound instead.
 		            case LifeCycleEvent.Destruction: {
 		                switch (objectCasted._memoryPolicy) {
 		                    case MemoryPolicy.Unbound: {
@@ -174,7 +174,7 @@ namespace eVision {
 		                        // On runtimes whose major version is 4 or less, such as .NET
 		                        // Framework, an owned object is only logged and the callback
 		                        // reports success. On later runtimes it goes through
-		                        // CheckHelpers.Check like the other policies.
+		                        // CheckHelpers.Check like Managed and Unbound.
 		                        if (Environment.Version.Major <= 4) {
 		                            WrapperLogger.Error($"Unexpected life cycle event of type Destruction in owned object of type eVision.EROIBW16, references to object may still exist");
                                     return 0;
@@ -184,7 +184,9 @@ namespace eVision {
 		                        break;
 		                    }
 		                    case MemoryPolicy.Unmanaged: {
-		                        CheckHelpers.Check(false, $"Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EROIBW16, references to object may still exist");
+		                        WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EROIBW16");
+		                        objectCasted._memoryPolicy = MemoryPolicy.Unbound;
+		                        objectCasted._internalValue = IntPtr.Zero;
 		                        break;
 		                    }
 		                    default: {
@@ -283,6 +285,7 @@ namespace eVision {
                     // If creation fails, the finalizer is suppressed. This stops it from running
                     // on a wrapper that never got a native object.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
 				CheckHelpers.Check(internalResult != IntPtr.Zero, $"Invalid class initialization");
@@ -315,6 +318,7 @@ namespace eVision {
                     EException.CheckThrowFromIntPtr(resultCode);
                 } catch (Exception e) {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
 				CheckHelpers.Check(internalResult != IntPtr.Zero, $"Invalid class initialization");
@@ -389,6 +393,11 @@ namespace eVision {
                     default: {
                         CheckHelpers.Check(false, $"Invalid state, unknown memory policy");
                         break;
+                    }
+                }
+                lock (objectAssignerLock) {
+                    if (_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
                     }
                 }
             } catch (Exception e) {

@@ -150,7 +150,8 @@ namespace eVision {
         switch(event_)
         {
         // Native destruction is never expected while a wrapper is still registered, since the
-        // wrapper detaches itself first; any policy here is an error.
+        // wrapper detaches itself first; any policy here but Unmanaged, which is unbound, is an
+        // error.
         case LifeCycleEvent.Destruction:
           switch(objAsThis._memoryPolicy)
           {
@@ -172,7 +173,9 @@ namespace eVision {
             CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EROIBW32, references to object may still exist");
             break;
           case MemoryPolicy.Unmanaged:
-            CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EROIBW32, references to object may still exist");
+            WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EROIBW32");
+            objAsThis._memoryPolicy = MemoryPolicy.Unbound;
+            objAsThis._internalValue = IntPtr.Zero;
             break;
           default:
             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -269,15 +272,16 @@ namespace eVision {
             }
             catch(Exception e)
             {
-              // When native construction fails there is nothing to release, so the finalizer is
-              // suppressed before rethrowing.
+              // When native construction fails there is nothing to release but the handle, so the
+              // finalizer is suppressed and the handle freed before rethrowing.
               GC.SuppressFinalize(this);
+              if (_gcHandle.IsAllocated) _gcHandle.Free();
               throw e;
             }
             // A success code with a zero pointer still counts as a failed construction.
             CheckHelpers.Check(newInternalValue != IntPtr.Zero, "Invalid class initialization");
             // Registration comes before the fields are set, so if it throws the wrapper is still
-            // Unbound and the finalizer only runs its Unbound checks.
+            // Unbound and the finalizer only runs its Unbound checks and frees the handle.
             EException.CheckThrowFromIntPtr(ExternC.eVision_EROIBW32_SetExternalObject(newInternalValue, GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
             _memoryPolicy = MemoryPolicy.Managed;
             WrappedObjectParent = null;
@@ -315,6 +319,7 @@ namespace eVision {
             catch(Exception e)
             {
               GC.SuppressFinalize(this);
+              if (_gcHandle.IsAllocated) _gcHandle.Free();
               throw e;
             }
             CheckHelpers.Check(newInternalValue != IntPtr.Zero, "Invalid class initialization");
@@ -392,6 +397,11 @@ namespace eVision {
             default:
               CheckHelpers.Check(false, "Invalid state, unknown memory policy");
               break;
+            }
+            lock (objectAssignerLock) {
+              if (_gcHandle.IsAllocated) {
+                _gcHandle.Free();
+              }
             }
           } catch(Exception e) {
             WrapperLogger.Error("Unexpected exception in eVision.EROIBW32 finalizer:\n" + e.ToString());

@@ -194,7 +194,9 @@ public class EROIBW32f : EBaseROI, CsWrapper.WrappedClass
 							break;
 
 						case CsWrapper.MemoryPolicy.Unmanaged:
-							CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EROIBW32f, references to object may still exist");
+							CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EROIBW32f");
+							toclean._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+							toclean._internalValue = IntPtr.Zero;
 							break;
 
 						default:
@@ -302,6 +304,7 @@ public class EROIBW32f : EBaseROI, CsWrapper.WrappedClass
 			catch (Exception e)
 			{
 				GC.SuppressFinalize(this);
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				throw e;
 			}
 			CsWrapper.CheckHelpers.Check(resultNative != IntPtr.Zero, "Invalid class initialization");
@@ -351,6 +354,7 @@ public class EROIBW32f : EBaseROI, CsWrapper.WrappedClass
 			catch (Exception e)
 			{
 				GC.SuppressFinalize(this);
+				if (_gcHandle.IsAllocated) _gcHandle.Free();
 				throw e;
 			}
 			CsWrapper.CheckHelpers.Check(resultNative != IntPtr.Zero, "Invalid class initialization");
@@ -433,6 +437,13 @@ public class EROIBW32f : EBaseROI, CsWrapper.WrappedClass
 				default:
 					CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
+			}
+			lock (objectAssignerLock)
+			{
+				if (_gcHandle.IsAllocated)
+				{
+					_gcHandle.Free();
+				}
 			}
 		}
 		catch (Exception e)

@@ -200,7 +200,9 @@ namespace eVision
                                 }
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type " + "eVision.EROIBW8" + ", references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EROIBW8");
+                                concreteSelf._memoryPolicy = MemoryPolicy.Unbound;
+                                concreteSelf._internalValue = IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -286,6 +288,7 @@ namespace eVision
                     // If the native constructor fails, the finalizer is suppressed. The finalizer
                     // would otherwise run on a wrapper still marked Unbound.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw ex;
                 }
                 CheckHelpers.Check(concreteExceptionValue != IntPtr.Zero, "Invalid class initialization");
@@ -336,6 +339,7 @@ namespace eVision
                 catch (Exception ex)
                 {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw ex;
                 }
                 CheckHelpers.Check(concreteExceptionValue != IntPtr.Zero, "Invalid class initialization");
@@ -413,6 +417,13 @@ namespace eVision
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception ex)

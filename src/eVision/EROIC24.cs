@@ -175,9 +175,9 @@ public class EROIC24 : EBaseROI, WrappedClass
             EROIC24 target2 = (EROIC24) target;
             switch (event_)
             {
-                // A native Destruction event is never expected. Managed wrappers destroy their
-                // native object themselves, and the other policies must not lose it while the
-                // wrapper may still be in use.
+                // A native Destruction event is never expected, except for an Unmanaged wrapper,
+                // which is then unbound. Managed wrappers destroy their native object themselves,
+                // and Owned wrappers must not lose it while the wrapper may still be in use.
                 case LifeCycleEvent.Destruction:
                     switch (target2._memoryPolicy)
                     {
@@ -203,7 +203,9 @@ public class EROIC24 : EBaseROI, WrappedClass
                             }
                             break;
                         case MemoryPolicy.Unmanaged:
-                            CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EROIC24, references to object may still exist");
+                            WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EROIC24");
+                            target2._memoryPolicy = MemoryPolicy.Unbound;
+                            target2._internalValue = IntPtr.Zero;
                             break;
                         default:
                             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -294,6 +296,7 @@ public class EROIC24 : EBaseROI, WrappedClass
                 // If native construction fails, no native object exists, so the finalizer is
                 // suppressed before the exception is rethrown.
                 System.GC.SuppressFinalize(this);
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 throw exception;
             }
             // A successful call must return a non-zero pointer; otherwise the check throws before
@@ -343,6 +346,7 @@ public class EROIC24 : EBaseROI, WrappedClass
             catch (System.Exception exception)
             {
                 System.GC.SuppressFinalize(this);
+                if (_gcHandle.IsAllocated) _gcHandle.Free();
                 throw exception;
             }
             CheckHelpers.Check(output != IntPtr.Zero, "Invalid class initialization");
@@ -412,6 +416,13 @@ public class EROIC24 : EBaseROI, WrappedClass
                 default:
                     CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                     break;
+            }
+            lock (objectAssignerLock)
+            {
+                if (_gcHandle.IsAllocated)
+                {
+                    _gcHandle.Free();
+                }
             }
         }
         catch (System.Exception e)

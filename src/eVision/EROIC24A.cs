@@ -243,6 +243,13 @@ namespace eVision
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
                 }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
+                }
 
             }
             catch (Exception e)
@@ -278,9 +285,11 @@ namespace eVision
                 }
                 catch (Exception e)
                 {
-                    // If native construction fails there is nothing to release, so finalization is
-                    // suppressed; otherwise the finalizer would run on an unbound wrapper.
+                    // If native construction fails there is nothing to release but the handle, so
+                    // finalization is suppressed; otherwise the finalizer would run on an unbound
+                    // wrapper.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
 
@@ -332,6 +341,7 @@ namespace eVision
                 catch (Exception e)
                 {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
 
@@ -698,7 +708,9 @@ namespace eVision
                                 break;
 
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EROIC24A, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EROIC24A");
+                                thisInstance._memoryPolicy = MemoryPolicy.Unbound;
+                                thisInstance._internalValue = IntPtr.Zero;
                                 break;
 
                             default:

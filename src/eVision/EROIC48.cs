@@ -157,8 +157,8 @@ namespace eVision
 				switch (event_)
 				{
 					// A Destruction event means the native object was destroyed while a wrapper
-					// was still attached. That is unexpected under every policy, because
-					// finalizers detach the wrapper first.
+					// was still attached. That is unexpected under every policy but Unmanaged,
+					// because finalizers detach the wrapper first. An Unmanaged wrapper is unbound.
 					case CsWrapper.LifeCycleEvent.Destruction:
 						switch (restoredObject._memoryPolicy)
 						{
@@ -183,7 +183,9 @@ namespace eVision
 								}
 								break;
 							case CsWrapper.MemoryPolicy.Unmanaged:
-								CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EROIC48, references to object may still exist");
+								CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EROIC48");
+								restoredObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+								restoredObject._internalValue = System.IntPtr.Zero;
 								break;
 							default:
 								CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy"); // This CheckHelpers call will never be triggered, but we need to include it or the wrapped code will not be in the try block
@@ -274,7 +276,7 @@ namespace eVision
 				{
 					EException.CheckThrowFromIntPtr(nativeCallResult);
 				}
-				catch (Exception e) { System.GC.SuppressFinalize(this); throw e; }
+				catch (Exception e) { System.GC.SuppressFinalize(this); if (_gcHandle.IsAllocated) _gcHandle.Free(); throw e; }
 				CsWrapper.CheckHelpers.Check(resultObject != IntPtr.Zero, "Invalid class initialization");
 				// The wrapper is attached to the native object before its policy becomes Managed.
 				// Lifecycle events arriving in between are handled under the Unbound policy.
@@ -321,7 +323,7 @@ namespace eVision
 				{
 					EException.CheckThrowFromIntPtr(nativeCallResult);
 				}
-				catch (Exception e) { System.GC.SuppressFinalize(this); throw e; }
+				catch (Exception e) { System.GC.SuppressFinalize(this); if (_gcHandle.IsAllocated) _gcHandle.Free(); throw e; }
 				CsWrapper.CheckHelpers.Check(resultObject != IntPtr.Zero, "Invalid class initialization");
 				EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_EROIC48_SetExternalObject.Invoke(resultObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(_gcHandle), savedLifeCycleCallback));
 				_memoryPolicy = CsWrapper.MemoryPolicy.Managed;
@@ -403,6 +405,13 @@ namespace eVision
 					default:
 						CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+				}
+				lock (objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 				}
 			}
 			catch (Exception e)

@@ -150,8 +150,8 @@ namespace eVision
         }
 
         /// <summary>
-        /// Shared by all ERectangle wrappers; it guards only the lookup and registration done in
-        /// GetAsWrappedObjectDirect.
+        /// Shared by all ERectangle wrappers; it guards the lookup and registration done in
+        /// GetAsWrappedObjectDirect and the release of the handle in the finalizer.
         /// </summary>
         private static object objectAssignerLock = new object();
         /// <summary>
@@ -175,9 +175,10 @@ namespace eVision
                 ERectangle referenceTyped = (ERectangle)reference.Target;
                 switch(event_)
                 {
-                    // A native Destruction event is treated as an error for every memory policy,
-                    // because the managed wrapper still holds the native pointer and further calls
-                    // through it would use a destroyed object.
+                    // A native Destruction event is treated as an error for every memory policy
+                    // but Unmanaged (which is unbound instead), because the managed wrapper still
+                    // holds the native pointer and further calls through it would use a destroyed
+                    // object.
                     case LifeCycleEvent.Destruction:
                         switch(referenceTyped._memoryPolicy)
                         {
@@ -190,8 +191,8 @@ namespace eVision
                             case CsWrapper.MemoryPolicy.Owned:
                                 // On runtimes whose major version is 4 or lower, an owned object
                                 // only logs the error and returns 0 instead of failing the check.
-                                // Every other policy, and owned objects on newer runtimes, go
-                                // through CheckHelpers.Check(false, ...).
+                                // Every other policy but Unmanaged, and owned objects on newer
+                                // runtimes, go through CheckHelpers.Check(false, ...).
                                 if(Environment.Version.Major <= 4)
                                 {
                                     WrapperLogger.Error("Unexpected life cycle event of type Destruction in owned object of type eVision.ERectangle, references to object may still exist");
@@ -204,7 +205,9 @@ namespace eVision
 
                                 break;
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.ERectangle, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.ERectangle");
+                                referenceTyped._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                referenceTyped._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -321,6 +324,10 @@ namespace eVision
                     // finalization is suppressed for this partly built wrapper before the
                     // exception is rethrown.
                     GC.SuppressFinalize(this);
+                    if(_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     throw ex;
                 }
 
@@ -359,6 +366,10 @@ namespace eVision
                 catch(Exception ex)
                 {
                     GC.SuppressFinalize(this);
+                    if(_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     throw ex;
                 }
 
@@ -391,6 +402,10 @@ namespace eVision
                 catch(Exception ex)
                 {
                     GC.SuppressFinalize(this);
+                    if(_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     throw ex;
                 }
 
@@ -424,6 +439,10 @@ namespace eVision
                 catch(Exception ex)
                 {
                     GC.SuppressFinalize(this);
+                    if(_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     throw ex;
                 }
 
@@ -458,6 +477,10 @@ namespace eVision
                 catch(Exception ex)
                 {
                     GC.SuppressFinalize(this);
+                    if(_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     throw ex;
                 }
 
@@ -501,6 +524,10 @@ namespace eVision
                 catch(Exception ex)
                 {
                     GC.SuppressFinalize(this);
+                    if(_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     throw ex;
                 }
 
@@ -542,6 +569,10 @@ namespace eVision
                 catch(Exception ex)
                 {
                     GC.SuppressFinalize(this);
+                    if(_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     throw ex;
                 }
 
@@ -612,6 +643,13 @@ namespace eVision
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock(objectAssignerLock)
+                {
+                    if(_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
 

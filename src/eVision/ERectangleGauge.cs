@@ -180,7 +180,8 @@ namespace eVision
                 var tmpObject = (global::eVision.ERectangleGauge) tmpTarget;
                 switch (event_) {
                     // Native destruction while a wrapper is still bound is treated as an error for
-                    // every policy, because the wrapper's _internalValue would then dangle.
+                    // every policy but Unmanaged (which is unbound instead), because the wrapper's
+                    // _internalValue would then dangle.
                     case CsWrapper.LifeCycleEvent.Destruction:
                         switch (tmpObject._memoryPolicy)
                         {
@@ -210,9 +211,9 @@ namespace eVision
                                 }
                                 break;
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                CsWrapper.CheckHelpers.Check(
-                                    false,
-                                    "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.ERectangleGauge, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.ERectangleGauge");
+                                tmpObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                tmpObject._internalValue = global::System.IntPtr.Zero;
                                 break;
                             default:
                                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -320,6 +321,8 @@ namespace eVision
                 // The constructor failed before any native object was bound, so finalization is
                 // suppressed and the finalizer never runs for this half-built wrapper.
                 global::System.GC.SuppressFinalize(this);
+                if (this._gcHandle.IsAllocated)
+                    this._gcHandle.Free();
                 throw;
             }
             CsWrapper.CheckHelpers.Check(cApiObject != global::System.IntPtr.Zero, "Invalid class initialization");
@@ -362,6 +365,8 @@ namespace eVision
             catch (global::System.Exception)
             {
                 global::System.GC.SuppressFinalize(this);
+                if (this._gcHandle.IsAllocated)
+                    this._gcHandle.Free();
                 throw;
             }
             CsWrapper.CheckHelpers.Check(cApiObject != global::System.IntPtr.Zero, "Invalid class initialization");
@@ -398,6 +403,8 @@ namespace eVision
             catch (global::System.Exception)
             {
                 global::System.GC.SuppressFinalize(this);
+                if (this._gcHandle.IsAllocated)
+                    this._gcHandle.Free();
                 throw;
             }
             CsWrapper.CheckHelpers.Check(cApiObject != global::System.IntPtr.Zero, "Invalid class initialization");
@@ -424,8 +431,8 @@ namespace eVision
                 {
                     case CsWrapper.MemoryPolicy.Unbound:
                         CsWrapper.WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.ERectangleGauge");
-                        // An Unbound wrapper owns nothing. It must hold a zero pointer and no
-                        // parent, and nothing native is called for it.
+                        // An Unbound wrapper owns no native object. It must hold a zero pointer and
+                        // no parent, and nothing native is called for it.
                         CsWrapper.CheckHelpers.Check(_internalValue == global::System.IntPtr.Zero, "Invalid state, invalid internal value in unbound object of type eVision.ERectangleGauge");
                         CsWrapper.CheckHelpers.Check(this.WrappedObjectParent == null, "Invalid state, invalid parent value in unbound object of type eVision.ERectangleGauge");
                         break;
@@ -481,6 +488,11 @@ namespace eVision
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (this._gcHandle.IsAllocated)
+                        this._gcHandle.Free();
                 }
             }
             catch (global::System.Exception ex)

@@ -76,7 +76,7 @@ namespace eVision
                 ERectangleRegion returnedObject = new ERectangleRegion(InternalConstructor.Dummy);
                 // The native side is told about the wrapper before the policy and pointer are
                 // recorded. If this throws, the new wrapper stays unbound and its finalizer has
-                // nothing to release.
+                // no native object to release.
                 EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_ERectangleRegion_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(returnedObject._gcHandle), savedLifeCycleCallback));
 
                 returnedObject._memoryPolicy = MemoryPolicy.Managed;
@@ -212,7 +212,8 @@ namespace eVision
                     case (LifeCycleEvent.Destruction):
                         {
                             // Destruction signalled from the native side is never expected for any
-                            // policy. The wrapper would be left pointing at a freed object.
+                            // policy but Unmanaged, whose wrapper is unbound instead. The wrapper
+                            // would be left pointing at a freed object.
                             switch (currentObject._memoryPolicy)
                             {
                                 case MemoryPolicy.Unbound:
@@ -244,7 +245,9 @@ namespace eVision
                                     break;
                                 case MemoryPolicy.Unmanaged:
                                     {
-                                        CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.ERectangleRegion, references to object may still exist");
+                                        WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.ERectangleRegion");
+                                        currentObject._memoryPolicy = MemoryPolicy.Unbound;
+                                        currentObject._internalValue = System.IntPtr.Zero;
                                     }//case MemoryPolicy.Unmanaged:
                                     break;
                                 default:
@@ -374,6 +377,10 @@ namespace eVision
                     // finalization keeps the finalizer from running on a wrapper that owns
                     // nothing.
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     throw e;
                 }
 
@@ -410,6 +417,10 @@ namespace eVision
                 catch (System.Exception e)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     throw e;
                 }
 
@@ -445,6 +456,10 @@ namespace eVision
                 catch (System.Exception e)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     throw e;
                 }
 
@@ -482,6 +497,10 @@ namespace eVision
                 catch (System.Exception e)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     throw e;
                 }
 
@@ -515,6 +534,10 @@ namespace eVision
                 catch (System.Exception e)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     throw e;
                 }
 
@@ -566,6 +589,10 @@ namespace eVision
                 catch (System.Exception e)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     throw e;
                 }
 
@@ -619,6 +646,10 @@ namespace eVision
                 catch (System.Exception e)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                     throw e;
                 }
 
@@ -716,6 +747,13 @@ namespace eVision
                         }//default:
                         break;
                 }//switch(requestedMemoryPolicy)
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
+                }
             }//try
             catch (System.Exception e)
             {

@@ -201,7 +201,7 @@ namespace eVision
             /// ReferenceRemoved adjust the reference counter only for Managed and Owned wrappers,
             /// keeping them alive while native code holds references. Unmanaged wrappers ignore
             /// these events. A Destruction notice is treated as an error because the wrapper may
-            /// still be in use.
+            /// still be in use, except for an Unmanaged wrapper, which is unbound instead.
             /// </summary>
             private static int LifeCycleCallback( IntPtr self, global::CsWrapper.LifeCycleEvent event_ )
             {
@@ -249,7 +249,9 @@ namespace eVision
                                 }
                                 case global::CsWrapper.MemoryPolicy.Unmanaged:
                                 {
-                                    global::CsWrapper.CheckHelpers.Check( false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.ERectangularCropper, references to object may still exist" );
+                                    global::CsWrapper.WrapperLogger.Debug( "Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.ERectangularCropper" );
+                                    targetAsChild._memoryPolicy = global::CsWrapper.MemoryPolicy.Unbound;
+                                    targetAsChild._internalValue = IntPtr.Zero;
                                     break;
                                 }
                                 default:

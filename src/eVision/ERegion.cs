@@ -317,7 +317,7 @@ namespace eVision
                     case MemoryPolicy.Unbound:
                         WrapperLogger.Debug("Call to finalizer for unbound object of class eVision.ERegion");
                         // An Unbound wrapper never got a native object, or has already been
-                        // detached, so there is nothing to release.
+                        // detached, so only its handle is released, after the switch.
                         CheckHelpers.Check((_internalValue == IntPtr.Zero), "Invalid state, invalid internal value in unbound object of type eVision.ERegion");
                         CheckHelpers.Check((WrappedObjectParent == null), "Invalid state, invalid parent value in unbound object of type eVision.ERegion");
                        
@@ -445,7 +445,8 @@ namespace eVision
 
         /// <summary>
         /// Every native call goes through this getter, so using a wrapper that is Unbound, whether
-        /// never bound or already finalized, fails here instead of passing a zero pointer on.
+        /// never bound, already finalized or unbound by a native Destruction, fails here instead of
+        /// passing a zero pointer on.
         /// </summary>
         internal IntPtr InternalValue
         {
@@ -620,8 +621,9 @@ namespace eVision
                 switch (event_)
                 {
                     // The native object should never be destroyed while a wrapper is still
-                    // registered on it. Every policy therefore treats Destruction as an error,
-                    // because the wrapper may still be in use.
+                    // registered on it. Every policy except Unmanaged therefore treats Destruction
+                    // as an error, because the wrapper may still be in use. An Unmanaged wrapper
+                    // is unbound instead.
                     case CsWrapper.LifeCycleEvent.Destruction:
                         switch (eRegion._memoryPolicy)
                         {
@@ -643,7 +645,9 @@ namespace eVision
                                 CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.ERegion, references to object may still exist");
                                 break;
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.ERegion, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.ERegion");
+                                eRegion._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                eRegion._internalValue = IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -166,6 +166,13 @@ namespace eVision {
                 break;
               }
           }
+          lock (objectAssignerLock)
+          {
+            if (_gcHandle.IsAllocated)
+            {
+              _gcHandle.Free();
+            }
+          }
         }
         catch (System.Exception ex)
         {
@@ -212,7 +219,8 @@ namespace eVision {
         CsWrapper.CheckHelpers.Check(checkExternalValue == System.IntPtr.Zero, "Unexpected object to manage whose external object was already set to a defined value");
         ERegionFreeHandPainter newObj = new ERegionFreeHandPainter(CsWrapper.InternalConstructor.Dummy);
         // The external object is set before the policy fields. If SetExternalObject throws, newObj
-        // stays Unbound, and its finalizer only checks that no pointer or parent was set.
+        // stays Unbound, and its finalizer only checks that no pointer or parent was set and frees
+        // the handle.
         EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_ERegionFreeHandPainter_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(newObj._gcHandle), savedLifeCycleCallback));
         newObj._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
         newObj.WrappedObjectParent = null;
@@ -321,8 +329,8 @@ namespace eVision {
         switch (event_)
         {
           // Native destruction while a wrapper is still live means the wrapper would point at
-          // freed memory. For every policy this is treated as an error, and for Owned only on
-          // newer runtimes.
+          // freed memory. For every policy but Unmanaged this is treated as an error, and for
+          // Owned only on newer runtimes. An Unmanaged wrapper is unbound instead.
           case CsWrapper.LifeCycleEvent.Destruction:
             {
               switch (resultObj._memoryPolicy)
@@ -358,7 +366,9 @@ namespace eVision {
                   }
                 case CsWrapper.MemoryPolicy.Unmanaged:
                   {
-                    CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.ERegionFreeHandPainter, references to object may still exist");
+                    CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.ERegionFreeHandPainter");
+                    resultObj._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                    resultObj._internalValue = System.IntPtr.Zero;
                     break;
                   }
                 default:
@@ -474,7 +484,7 @@ namespace eVision {
         CsWrapper.WrapperLogger.Debug("End of call to eVision_ERegionFreeHandPainter_CTor_ERegionFreeHandPainter_");
         // If native construction fails, no native object exists, so the finalizer is suppressed.
         // An Unbound finalizer run would only repeat the checks on a wrapper that was never bound.
-        // The handle from the chained constructor is not freed here.
+        // The handle from the chained constructor is freed here.
         try
         {
           EException.CheckThrowFromIntPtr(err);
@@ -482,6 +492,7 @@ namespace eVision {
         catch (System.Exception ex)
         {
           System.GC.SuppressFinalize(this);
+          if (_gcHandle.IsAllocated) _gcHandle.Free();
           throw ex;
         }
         // A success code with a zero instance is still treated as a failure. Every later call

@@ -187,8 +187,8 @@ namespace eVision
                 switch (event_)
                 {
                     // Every policy still has a live wrapper here, so the native object going away
-                    // first is reported as an invalid state. The case that returns early below is
-                    // the exception.
+                    // first is reported as an invalid state. The case that returns early below and
+                    // the Unmanaged case, which unbinds the wrapper, are the exceptions.
                     case LifeCycleEvent.Destruction:
                         switch (_object._memoryPolicy)
                         {
@@ -210,7 +210,9 @@ namespace eVision
                                 CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EReinhardToneMapperParameters, references to object may still exist");
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EReinhardToneMapperParameters, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EReinhardToneMapperParameters");
+                                _object._memoryPolicy = MemoryPolicy.Unbound;
+                                _object._internalValue = IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -314,6 +316,7 @@ namespace eVision
                     // suppressed so the finalizer does not run for an object that was never fully
                     // built.
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw CsWrapperException;
                 }
 
@@ -349,6 +352,7 @@ namespace eVision
                 catch (Exception CsWrapperException)
                 {
                     GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw CsWrapperException;
                 }
 
@@ -450,6 +454,13 @@ namespace eVision
 					default:
 						CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+				}
+				lock (objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 				}
             }
             catch (Exception ex)

@@ -40,8 +40,9 @@ namespace eVision
           switch (event_)
           {
             // Native destruction is never expected while a wrapper is still bound, since wrappers
-            // destroy or detach the native object themselves in the finalizer. Every policy
-            // therefore fails the check, which is caught and returns 1.
+            // destroy or detach the native object themselves in the finalizer. Every policy but
+            // Unmanaged therefore fails the check, which is caught and returns 1. An Unmanaged
+            // wrapper is unbound instead.
             case LifeCycleEvent.Destruction:
               switch(typedObject._memoryPolicy)
               {
@@ -62,7 +63,9 @@ namespace eVision
                   CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.ERobertsonMergerParameters, references to object may still exist");
                   break;
                 case MemoryPolicy.Unmanaged:
-                  CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.ERobertsonMergerParameters, references to object may still exist");
+                  WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.ERobertsonMergerParameters");
+                  typedObject._memoryPolicy = MemoryPolicy.Unbound;
+                  typedObject._internalValue = IntPtr.Zero;
                   break;
                 default:
                   CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -292,6 +295,7 @@ namespace eVision
               // When native construction fails, finalization is suppressed, because the wrapper
               // never got a native pointer and stays Unbound.
               GC.SuppressFinalize(this);
+              if (_gcHandle.IsAllocated) _gcHandle.Free();
               throw e;
           }
           // A success code with a null result is still treated as a failed construction.
@@ -323,6 +327,7 @@ namespace eVision
           catch (Exception e)
           {
               GC.SuppressFinalize(this);
+              if (_gcHandle.IsAllocated) _gcHandle.Free();
               throw e;
           }
           CheckHelpers.Check(result != IntPtr.Zero, "Invalid class initialization");
@@ -406,6 +411,13 @@ namespace eVision
             default:
               CheckHelpers.Check(false, "Invalid state, unknown memory policy");
               break;
+          }
+          lock (objectAssignerLock)
+          {
+            if (_gcHandle.IsAllocated)
+            {
+              _gcHandle.Free();
+            }
           }
         }
         catch(Exception e)

@@ -110,7 +110,7 @@ public class ERotatedBoundingBox : global::CsWrapper.WrappedClass {
             eVision.EException.CheckThrowFromIntPtr(CsWrapper.ExternC.eVision_ERotatedBoundingBox_SetExternalObject(cApiObject, System.Runtime.InteropServices.GCHandle.ToIntPtr(_retObject._gcHandle), savedLifeCycleCallback));
             // The policy, parent and pointer are set after SetExternalObject succeeds. If that
             // call throws, the new wrapper stays Unbound with a zero pointer, and its finalizer
-            // only runs the Unbound checks.
+            // only runs the Unbound checks and frees the handle.
             _retObject._memoryPolicy = CsWrapper.MemoryPolicy.Managed;
             _retObject.WrappedObjectParent = null;
             _retObject._internalValue = cApiObject;
@@ -204,7 +204,8 @@ public class ERotatedBoundingBox : global::CsWrapper.WrappedClass {
             switch (event_) {
                     // The native side should never destroy an object while a wrapper is still
                     // bound to it. Every policy here therefore counts as an error, except the
-                    // Owned case on older runtimes.
+                    // Owned case on older runtimes and the Unmanaged case, which unbinds the
+                    // wrapper.
                     case CsWrapper.LifeCycleEvent.Destruction: {
                         switch (_retObject._memoryPolicy) {
                             case CsWrapper.MemoryPolicy.Unbound: CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unbound object of type eVision.ERotatedBoundingBox"); break;
@@ -222,7 +223,7 @@ public class ERotatedBoundingBox : global::CsWrapper.WrappedClass {
                                 }
                             }
                             break;
-                            case CsWrapper.MemoryPolicy.Unmanaged: CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.ERotatedBoundingBox, references to object may still exist"); break;
+                            case CsWrapper.MemoryPolicy.Unmanaged: CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.ERotatedBoundingBox"); _retObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound; _retObject._internalValue = System.IntPtr.Zero; break;
                             default: CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy"); break;
                         }
                         break;

@@ -206,7 +206,7 @@ namespace eVision
         switch(event_)
         {
         // The native object is being destroyed while a wrapper still points at it. This is treated
-        // as an error for every policy.
+        // as an error for every policy but Unmanaged, whose wrapper is unbound instead.
         case LifeCycleEvent.Destruction:
           switch(target._memoryPolicy)
           {
@@ -226,7 +226,9 @@ namespace eVision
             CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.ESamplePoint, references to object may still exist");
             break;
           case MemoryPolicy.Unmanaged:
-            CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.ESamplePoint, references to object may still exist");
+            WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.ESamplePoint");
+            target._memoryPolicy = MemoryPolicy.Unbound;
+            target._internalValue = IntPtr.Zero;
             break;
           default:
             CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -658,7 +658,8 @@ namespace eVision
                 switch (event_)
                 {
                     // The wrappers in this code always keep the native object alive, so a
-                    // Destruction event reaching any policy is treated as an error state.
+                    // Destruction event reaching any policy but Unmanaged is treated as an error
+                    // state. An Unmanaged wrapper is unbound instead.
                     case LifeCycleEvent.Destruction:
                         switch (result._memoryPolicy)
                         {
@@ -683,7 +684,9 @@ namespace eVision
                                 }
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.ESearchParamsType, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.ESearchParamsType");
+                                result._memoryPolicy = MemoryPolicy.Unbound;
+                                result._internalValue = IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -832,6 +835,13 @@ namespace eVision
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception dranelorException)

@@ -93,7 +93,9 @@ namespace eVision {
 						}
 						break;
 					case CsWrapper.MemoryPolicy.Unmanaged:
-						CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.ESha1Hasher, references to object may still exist");
+						CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.ESha1Hasher");
+						self_Managed._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+						self_Managed._internalValue = IntPtr.Zero;
 						break;
 					default:
 						CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -180,6 +182,7 @@ namespace eVision {
 					// On constructor failure the finalizer is suppressed, as there is no native
 					// object for it to release.
 					GC.SuppressFinalize(this);
+					if (this._gcHandle.IsAllocated) this._gcHandle.Free();
 					throw ex;
 				}
 			CsWrapper.CheckHelpers.Check(ptr != IntPtr.Zero, "Invalid class initialization");
@@ -213,6 +216,7 @@ namespace eVision {
 					EException.CheckThrowFromIntPtr(error);
 				} catch (Exception ex) {
 					GC.SuppressFinalize(this);
+					if (this._gcHandle.IsAllocated) this._gcHandle.Free();
 					throw ex;
 				}
 			CsWrapper.CheckHelpers.Check(ptr != IntPtr.Zero, "Invalid class initialization");
@@ -289,6 +293,11 @@ namespace eVision {
 					break;
 				}
 				default: CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy"); break;
+				}
+				lock (objectAssignerLock) {
+					if (this._gcHandle.IsAllocated) {
+						this._gcHandle.Free();
+					}
 				}
 			} catch (Exception e) {
 				CsWrapper.WrapperLogger.Error("Unexpected exception in eVision.ESha1Hasher finalizer:\n" + e.ToString());

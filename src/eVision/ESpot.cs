@@ -211,7 +211,8 @@ namespace eVision
 				switch (lifeCycleEvent)
 				{
 					// Destruction is never expected while a wrapper is still bound, because live
-					// references to it may exist.
+					// references to it may exist. An Unmanaged wrapper is the exception: it is
+					// unbound instead.
 					case global::CsWrapper.LifeCycleEvent.Destruction:
 						switch (spot._memoryPolicy)
 						{
@@ -233,7 +234,9 @@ namespace eVision
 								global::CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.ESpot, references to object may still exist");
 								break;
 							case global::CsWrapper.MemoryPolicy.Unmanaged:
-								global::CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.ESpot, references to object may still exist");
+								global::CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.ESpot");
+								spot._memoryPolicy = global::CsWrapper.MemoryPolicy.Unbound;
+								spot._internalValue = global::System.IntPtr.Zero;
 								break;
 							default:
 								global::CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -404,8 +404,9 @@ namespace eVision
                 ESpotDetector objectReference = (ESpotDetector)gcHandleTarget;
                 switch (event_)
                 {
-                    // Native destruction of a still-bound wrapper is always unexpected, because
-                    // every finalizer path clears the slot before the native object can go away.
+                    // Native destruction of a still-bound wrapper is unexpected, because every
+                    // finalizer path clears the slot before the native object can go away. Only an
+                    // Unmanaged wrapper accepts it, and is unbound.
                     case CsWrapper.LifeCycleEvent.Destruction:
                         switch (objectReference._memoryPolicy)
                         {
@@ -432,7 +433,9 @@ namespace eVision
                                 }
                                 break;
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.ESpotDetector, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.ESpotDetector");
+                                objectReference._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                objectReference._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");

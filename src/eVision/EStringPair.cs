@@ -63,8 +63,8 @@ namespace eVision
 		private protected IntPtr  _internalValue  = IntPtr.Zero;
 
 		/// <summary>
-		/// Throws once the object is unbound, after finalization has detached it from its native
-		/// pointer.
+		/// Throws once the object is unbound, for example after finalization has detached it from
+		/// its native pointer.
 		/// </summary>
 		internal IntPtr InternalValue
 		{
@@ -230,8 +230,9 @@ namespace eVision
 				EStringPair pSelf = (EStringPair)target;
 				switch (event_)
 				{
-				// Native destruction of a still-bound wrapper is an error in every policy, because
-				// the wrapper would keep a dangling pointer.
+				// Native destruction of a still-bound wrapper is an error in every policy but
+				// Unmanaged, because the wrapper would keep a dangling pointer. An Unmanaged
+				// wrapper is unbound instead.
 				case LifeCycleEvent.Destruction:
 					switch (pSelf._memoryPolicy)
 					{
@@ -253,7 +254,9 @@ namespace eVision
 						CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EStringPair, references to object may still exist");
 						break;
 						case CsWrapper.MemoryPolicy.Unmanaged:
-						CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EStringPair, references to object may still exist");
+						WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EStringPair");
+						pSelf._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+						pSelf._internalValue = IntPtr.Zero;
 						break;
 					default:
 						CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -353,6 +356,7 @@ namespace eVision
 					// If native construction failed, nothing is bound, so finalization is
 					// suppressed; the unbound finalizer path would only run its checks.
 					System.GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw ex;
 				}
 				CsWrapper.CheckHelpers.Check((System.IntPtr.Zero != temphandle), "Invalid class initialization");
@@ -397,6 +401,7 @@ namespace eVision
 				catch(Exception ex)
 				{
 					System.GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw ex;
 				}
 				CsWrapper.CheckHelpers.Check((System.IntPtr.Zero != temphandle), "Invalid class initialization");
@@ -478,6 +483,13 @@ namespace eVision
 				default:
 						CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+				}
+				lock (objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 				}
 			}
 			catch (Exception ex)

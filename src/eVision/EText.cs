@@ -174,7 +174,7 @@ CheckHelpers.Check(objectFromHandle is EText, "Invalid state in life cycle callb
 EText rt__ = (EText)objectFromHandle;
 switch (event_) {
 // Native destruction while a wrapper is still alive means managed references may outlive the
-// native object. Every policy treats this as an error.
+// native object. Every policy but Unmanaged treats this as an error; Unmanaged unbinds the wrapper.
 case LifeCycleEvent.Destruction: {
 switch (rt__._memoryPolicy) {
 case MemoryPolicy.Unbound: {
@@ -196,7 +196,9 @@ CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in ow
 break;
 }
 case MemoryPolicy.Unmanaged: {
-CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepOCR.EText, references to object may still exist");
+WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EasyDeepOCR.EText");
+rt__._memoryPolicy = MemoryPolicy.Unbound;
+rt__._internalValue = IntPtr.Zero;
 break;
 }
 default: {

@@ -193,8 +193,9 @@ private static int LifeCycleCallback(System.IntPtr self, CsWrapper.LifeCycleEven
         EToneMapperParameters callbackObj = (EToneMapperParameters)obj;
         switch (event_) {
             case CsWrapper.LifeCycleEvent.Destruction:
-                // Destruction from native code is never expected for any policy, since a wrapper
-                // with a live handle may still be in use.
+                // Destruction from native code is never expected for any policy but Unmanaged
+                // (which unbinds the wrapper), since a wrapper with a live handle may still be in
+                // use.
                 switch (callbackObj._memoryPolicy) {
                     case CsWrapper.MemoryPolicy.Unbound:
                         CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unbound object of type eVision.EToneMapperParameters");
@@ -213,7 +214,9 @@ if (System.Environment.Version.Major <= 4) {
                         break;
                     }
                     case CsWrapper.MemoryPolicy.Unmanaged:
-                        CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EToneMapperParameters, references to object may still exist");
+                        CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EToneMapperParameters");
+                        callbackObj._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                        callbackObj._internalValue = System.IntPtr.Zero;
                         break;
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -296,6 +299,7 @@ public EToneMapperParameters(eVision.EToneMapperParameters other) : this(CsWrapp
             // If native construction fails no native object exists, so the finalizer is suppressed
             // to keep it from checking a wrapper that was never bound.
             System.GC.SuppressFinalize(this);
+            if (_gcHandle.IsAllocated) _gcHandle.Free();
             throw e;
         }
         // A successful call must still return a non-zero pointer; the wrapper is bound only after
@@ -323,6 +327,7 @@ public EToneMapperParameters() : this(CsWrapper.InternalConstructor.Dummy) {
             EException.CheckThrowFromIntPtr(_raiseCsException);
         } catch (System.Exception e) {
             System.GC.SuppressFinalize(this);
+            if (_gcHandle.IsAllocated) _gcHandle.Free();
             throw e;
         }
         CsWrapper.CheckHelpers.Check(_output != System.IntPtr.Zero, "Invalid class initialization");
@@ -398,6 +403,11 @@ public EToneMapperParameters() : this(CsWrapper.InternalConstructor.Dummy) {
             default:
                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                 break;
+        }
+        lock (objectAssignerLock) {
+            if (_gcHandle.IsAllocated) {
+                _gcHandle.Free();
+            }
         }
     } catch (Exception e) {
         CsWrapper.WrapperLogger.Error("Unexpected exception in eVision.EToneMapperParameters finalizer:\n" + e.ToString());

@@ -44,6 +44,7 @@ namespace eVision {
           // If native construction fails, nothing has been bound yet. Suppressing the finalizer
           // stops it from running on a half-built wrapper.
           GC.SuppressFinalize(this);
+          if (this._gcHandle.IsAllocated) this._gcHandle.Free();
           throw exception_;
         }
         CheckHelpers.Check(local_cApiResult != IntPtr.Zero, "Invalid class initialization");
@@ -71,6 +72,7 @@ namespace eVision {
             EException.CheckThrowFromIntPtr(cApiException_);
           } catch(Exception exception_) { // destroy the object being constructed, since the constructor completed with an exception
             GC.SuppressFinalize(this);
+            if (this._gcHandle.IsAllocated) this._gcHandle.Free();
             throw exception_;
           }
           CheckHelpers.Check(local_cApiResult != IntPtr.Zero, "Invalid class initialization");
@@ -106,6 +108,7 @@ namespace eVision {
           EException.CheckThrowFromIntPtr(cApiException_);
         } catch(Exception exception_) { // destroy the object being constructed, since the constructor completed with an exception
           GC.SuppressFinalize(this);
+          if (this._gcHandle.IsAllocated) this._gcHandle.Free();
           throw exception_;
         }
         CheckHelpers.Check(local_cApiResult != IntPtr.Zero, "Invalid class initialization");
@@ -363,7 +366,9 @@ namespace eVision {
                 CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.ETopology, references to object may still exist");
                 break;
               case MemoryPolicy.Unmanaged:
-                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.ETopology, references to object may still exist");
+                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.ETopology");
+                result._memoryPolicy = MemoryPolicy.Unbound;
+                result._internalValue = System.IntPtr.Zero;
                 break;
               default:
                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -490,6 +495,11 @@ namespace eVision {
           default:
             CheckHelpers.Check(false, "Invalid state, unknown memory policy");
             break;
+        }
+        lock (objectAssignerLock) {
+          if (this._gcHandle.IsAllocated) {
+            this._gcHandle.Free();
+          }
         }
       }
       catch (Exception _caughtException) {

@@ -185,7 +185,8 @@ namespace eVision {
 				ETopologyLine targetAsWrappedType =  (ETopologyLine)target;
 				switch(event_) {
 				// Native destruction while a wrapper is still bound means the wrapper would
-				// outlive its object, so every policy treats it as an invalid state.
+				// outlive its object, so every policy but Unmanaged treats it as an invalid state.
+				// An Unmanaged wrapper is unbound instead.
 				case LifeCycleEvent.Destruction:
 					switch(targetAsWrappedType._memoryPolicy) {
 					case MemoryPolicy.Unbound:
@@ -206,7 +207,9 @@ namespace eVision {
 						CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.ETopologyLine, references to object may still exist");
 						break;
 					case MemoryPolicy.Unmanaged:
-						CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.ETopologyLine, references to object may still exist");
+						WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.ETopologyLine");
+						targetAsWrappedType._memoryPolicy = MemoryPolicy.Unbound;
+						targetAsWrappedType._internalValue = System.IntPtr.Zero;
 						break;
 					default:
 						CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -285,6 +288,7 @@ namespace eVision {
 					// If the native constructor fails, finalization is suppressed before
 					// rethrowing, so the finalizer never runs on the half-built wrapper.
 					System.GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw e_;
 				}
 				// The wrapper becomes managed only after the native object exists and knows its
@@ -321,6 +325,7 @@ namespace eVision {
 				EException.CheckThrowFromIntPtr(callRetVal);
 				} catch (System.Exception e_) {
 					System.GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw e_;
 				}
 				CsWrapper.CheckHelpers.Check(returnValue != System.IntPtr.Zero, "Invalid class initialization");
@@ -351,6 +356,7 @@ namespace eVision {
 				EException.CheckThrowFromIntPtr(callRetVal);
 				} catch (System.Exception e_) {
 					System.GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw e_;
 				}
 				CsWrapper.CheckHelpers.Check(returnValue != System.IntPtr.Zero, "Invalid class initialization");
@@ -379,6 +385,7 @@ namespace eVision {
 				EException.CheckThrowFromIntPtr(callRetVal);
 				} catch (System.Exception e_) {
 					System.GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw e_;
 				}
 				CsWrapper.CheckHelpers.Check(returnValue != System.IntPtr.Zero, "Invalid class initialization");
@@ -452,6 +459,11 @@ namespace eVision {
 				default:
 					CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 					break;
+				}
+				lock(objectAssignerLock) {
+					if (_gcHandle.IsAllocated) {
+						_gcHandle.Free();
+					}
 				}
 			} catch (System.Exception e_)
 			{

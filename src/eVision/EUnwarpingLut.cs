@@ -212,7 +212,9 @@ public class EUnwarpingLut : CsWrapper.WrappedClass
                      break;
                   }
                   case CsWrapper.MemoryPolicy.Unmanaged:
-                     CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EUnwarpingLut, references to object may still exist");
+                     CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EUnwarpingLut");
+                     wrappedObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                     wrappedObject._internalValue = IntPtr.Zero;
                      break;
                   default:
                      CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -199,7 +199,8 @@ namespace eVision {
 				var obj = (EVector)target;
 				switch(event_) {
 					// Native destruction while a wrapper still exists means managed references may
-					// outlive the native object, so every policy treats it as an error.
+					// outlive the native object, so every policy but Unmanaged treats it as an
+					// error. An Unmanaged wrapper is unbound instead.
 					case LifeCycleEvent.Destruction:
 						switch(obj._memoryPolicy) {
 							case MemoryPolicy.Unbound:
@@ -219,7 +220,9 @@ namespace eVision {
 								CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EVector, references to object may still exist");
 								break;
 							case MemoryPolicy.Unmanaged:
-								CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EVector, references to object may still exist");
+								WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EVector");
+								obj._memoryPolicy = MemoryPolicy.Unbound;
+								obj._internalValue = IntPtr.Zero;
 								break;
 							default:
 								CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -250,7 +250,9 @@ namespace eVision
                                     break;
 #pragma warning restore CS0162
                                 case MemoryPolicy.Unmanaged:
-                                    CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EVectorModel, references to object may still exist");
+                                    WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EVectorModel");
+                                    existingResult._memoryPolicy = MemoryPolicy.Unbound;
+                                    existingResult._internalValue = IntPtr.Zero;
                                     break;
                                 default:
                                     CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -162,7 +162,9 @@ namespace eVision {
                                 }
                                 break;
                             case global::CsWrapper.MemoryPolicy.Unmanaged:
-                                global::CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.ESamplePath, references to object may still exist");
+                                global::CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.ESamplePath");
+                                realWrapped._memoryPolicy = global::CsWrapper.MemoryPolicy.Unbound;
+                                realWrapped._internalValue = global::System.IntPtr.Zero;
                                 break;
                             default:
                                 global::CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -244,6 +246,7 @@ namespace eVision {
                 }
                 catch(global::System.Exception exc) {
                     global::System.GC.SuppressFinalize(this);
+                    if(_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exc;
                 }
                 global::CsWrapper.CheckHelpers.Check(resultHandle != global::System.IntPtr.Zero, "Invalid class initialization");
@@ -273,6 +276,7 @@ namespace eVision {
                 }
                 catch(global::System.Exception exc) {
                     global::System.GC.SuppressFinalize(this);
+                    if(_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exc;
                 }
                 global::CsWrapper.CheckHelpers.Check(resultHandle != global::System.IntPtr.Zero, "Invalid class initialization");
@@ -300,6 +304,7 @@ namespace eVision {
                 }
                 catch(global::System.Exception exc) {
                     global::System.GC.SuppressFinalize(this);
+                    if(_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exc;
                 }
                 global::CsWrapper.CheckHelpers.Check(resultHandle != global::System.IntPtr.Zero, "Invalid class initialization");
@@ -326,6 +331,7 @@ namespace eVision {
                 }
                 catch(global::System.Exception exc) {
                     global::System.GC.SuppressFinalize(this);
+                    if(_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exc;
                 }
                 global::CsWrapper.CheckHelpers.Check(resultHandle != global::System.IntPtr.Zero, "Invalid class initialization");
@@ -351,6 +357,7 @@ namespace eVision {
                 }
                 catch(global::System.Exception exc) {
                     global::System.GC.SuppressFinalize(this);
+                    if(_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exc;
                 }
                 global::CsWrapper.CheckHelpers.Check(resultHandle != global::System.IntPtr.Zero, "Invalid class initialization");
@@ -381,6 +388,7 @@ namespace eVision {
                 }
                 catch(global::System.Exception exc) {
                     global::System.GC.SuppressFinalize(this);
+                    if(_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exc;
                 }
                 global::CsWrapper.CheckHelpers.Check(resultHandle != global::System.IntPtr.Zero, "Invalid class initialization");
@@ -438,6 +446,11 @@ namespace eVision {
                     default:
                         global::CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock(objectAssignerLock) {
+                    if(_gcHandle.IsAllocated) {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch(global::System.Exception exception) {

@@ -179,9 +179,9 @@ namespace eVision
 
         switch(event_)
         {
-        // Native destruction is never expected while a wrapper is still bound. For every policy it
-        // is treated as a broken invariant, because managed references may still point at freed
-        // memory.
+        // Native destruction is never expected while a wrapper is still bound. For every policy but
+        // Unmanaged it is treated as a broken invariant, because managed references may still point
+        // at freed memory. An Unmanaged wrapper is unbound instead.
         case CsWrapper.LifeCycleEvent.Destruction:
           switch(csObject._memoryPolicy)
           {
@@ -193,7 +193,7 @@ namespace eVision
             break;
           case CsWrapper.MemoryPolicy.Owned:
             // On runtime major version 4 or lower, an Owned object getting Destruction is only
-            // logged and returns success. Later runtimes fail the check like the other policies.
+            // logged and returns success. Later runtimes fail the check like Managed and Unbound.
             if(Environment.Version.Major <= 4) {
               CsWrapper.WrapperLogger.Error("Unexpected life cycle event of type Destruction in owned object of type eVision.EWedge, references to object may still exist");
               return 0;
@@ -201,7 +201,9 @@ namespace eVision
             CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EWedge, references to object may still exist");
             break;
           case CsWrapper.MemoryPolicy.Unmanaged:
-            CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EWedge, references to object may still exist");
+            CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EWedge");
+            csObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+            csObject._internalValue = System.IntPtr.Zero;
             break;
           default:
             CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -308,6 +310,7 @@ namespace eVision
           // it does not run checks against a wrapper that was never bound. The exception is then
           // rethrown with a reset stack trace.
           System.GC.SuppressFinalize(this);
+          if(this._gcHandle.IsAllocated) this._gcHandle.Free();
           throw __e;
         }
         // A null native pointer after a successful call breaks the construction contract. The
@@ -353,6 +356,7 @@ namespace eVision
         catch(System.Exception __e)
         {
           System.GC.SuppressFinalize(this);
+          if(this._gcHandle.IsAllocated) this._gcHandle.Free();
           throw __e;
         }
         CsWrapper.CheckHelpers.Check(cApiObject != System.IntPtr.Zero, "Invalid class initialization");
@@ -391,6 +395,7 @@ namespace eVision
         catch(System.Exception __e)
         {
           System.GC.SuppressFinalize(this);
+          if(this._gcHandle.IsAllocated) this._gcHandle.Free();
           throw __e;
         }
         CsWrapper.CheckHelpers.Check(cApiObject != System.IntPtr.Zero, "Invalid class initialization");
@@ -429,6 +434,7 @@ namespace eVision
         catch(System.Exception __e)
         {
           System.GC.SuppressFinalize(this);
+          if(this._gcHandle.IsAllocated) this._gcHandle.Free();
           throw __e;
         }
         CsWrapper.CheckHelpers.Check(cApiObject != System.IntPtr.Zero, "Invalid class initialization");
@@ -466,6 +472,7 @@ namespace eVision
         catch(System.Exception __e)
         {
           System.GC.SuppressFinalize(this);
+          if(this._gcHandle.IsAllocated) this._gcHandle.Free();
           throw __e;
         }
         CsWrapper.CheckHelpers.Check(cApiObject != System.IntPtr.Zero, "Invalid class initialization");
@@ -504,6 +511,7 @@ namespace eVision
         catch(System.Exception __e)
         {
           System.GC.SuppressFinalize(this);
+          if(this._gcHandle.IsAllocated) this._gcHandle.Free();
           throw __e;
         }
         CsWrapper.CheckHelpers.Check(cApiObject != System.IntPtr.Zero, "Invalid class initialization");
@@ -541,6 +549,7 @@ namespace eVision
         catch(System.Exception __e)
         {
           System.GC.SuppressFinalize(this);
+          if(this._gcHandle.IsAllocated) this._gcHandle.Free();
           throw __e;
         }
         CsWrapper.CheckHelpers.Check(cApiObject != System.IntPtr.Zero, "Invalid class initialization");
@@ -577,6 +586,7 @@ namespace eVision
         catch(System.Exception __e)
         {
           System.GC.SuppressFinalize(this);
+          if(this._gcHandle.IsAllocated) this._gcHandle.Free();
           throw __e;
         }
         CsWrapper.CheckHelpers.Check(cApiObject != System.IntPtr.Zero, "Invalid class initialization");
@@ -616,6 +626,7 @@ namespace eVision
         catch(System.Exception __e)
         {
           System.GC.SuppressFinalize(this);
+          if(this._gcHandle.IsAllocated) this._gcHandle.Free();
           throw __e;
         }
         CsWrapper.CheckHelpers.Check(cApiObject != System.IntPtr.Zero, "Invalid class initialization");
@@ -662,6 +673,7 @@ namespace eVision
         catch(System.Exception __e)
         {
           System.GC.SuppressFinalize(this);
+          if(this._gcHandle.IsAllocated) this._gcHandle.Free();
           throw __e;
         }
         CsWrapper.CheckHelpers.Check(cApiObject != System.IntPtr.Zero, "Invalid class initialization");
@@ -699,6 +711,7 @@ namespace eVision
         catch(System.Exception __e)
         {
           System.GC.SuppressFinalize(this);
+          if(this._gcHandle.IsAllocated) this._gcHandle.Free();
           throw __e;
         }
         CsWrapper.CheckHelpers.Check(cApiObject != System.IntPtr.Zero, "Invalid class initialization");
@@ -735,6 +748,7 @@ namespace eVision
         catch(System.Exception __e)
         {
           System.GC.SuppressFinalize(this);
+          if(this._gcHandle.IsAllocated) this._gcHandle.Free();
           throw __e;
         }
         CsWrapper.CheckHelpers.Check(cApiObject != System.IntPtr.Zero, "Invalid class initialization");
@@ -786,6 +800,7 @@ namespace eVision
         catch(System.Exception __e)
         {
           System.GC.SuppressFinalize(this);
+          if(this._gcHandle.IsAllocated) this._gcHandle.Free();
           throw __e;
         }
         CsWrapper.CheckHelpers.Check(cApiObject != System.IntPtr.Zero, "Invalid class initialization");
@@ -871,6 +886,13 @@ namespace eVision
         default:
           CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
           break;
+        }
+        lock(objectAssignerLock)
+        {
+          if(this._gcHandle.IsAllocated)
+          {
+            this._gcHandle.Free();
+          }
         }
       }
       catch(System.Exception e)

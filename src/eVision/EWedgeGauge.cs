@@ -206,7 +206,7 @@ namespace eVision
                     // Native destruction of an object that still has a bound wrapper is never
                     // expected. Every policy fails its check and therefore returns 1, except Owned
                     // on runtimes whose major version is 4 or less, where it is only logged and 0
-                    // is returned.
+                    // is returned, and Unmanaged, whose wrapper is unbound and 0 is returned.
                     case global::CsWrapper.LifeCycleEvent.Destruction:
                         switch (ownerObject._memoryPolicy)
                         {
@@ -228,7 +228,9 @@ namespace eVision
                                 global::CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EWedgeGauge, references to object may still exist");
                                 break;
                             case global::CsWrapper.MemoryPolicy.Unmanaged:
-                                global::CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EWedgeGauge, references to object may still exist");
+                                global::CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EWedgeGauge");
+                                ownerObject._memoryPolicy = global::CsWrapper.MemoryPolicy.Unbound;
+                                ownerObject._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 global::CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -325,6 +327,7 @@ namespace eVision
                     // finalization keeps the finalizer from running on a wrapper that never held
                     // one.
                     System.GC.SuppressFinalize(this);
+                    if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                     throw ex;
                 }
 
@@ -371,6 +374,7 @@ namespace eVision
                 catch (System.Exception ex)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                     throw ex;
                 }
 
@@ -413,6 +417,7 @@ namespace eVision
                 catch (System.Exception ex)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                     throw ex;
                 }
 
@@ -491,6 +496,13 @@ namespace eVision
                     default:
                         global::CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (this._gcHandle.IsAllocated)
+                    {
+                        this._gcHandle.Free();
+                    }
                 }
             }
             catch (System.Exception ex)

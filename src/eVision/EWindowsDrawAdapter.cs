@@ -216,8 +216,8 @@ namespace eVision
                 switch (event_)
                 {
                     // Native destruction of a wrapped object is treated as an error for every
-                    // policy. The wrapper may still be reachable, and it would then hold a
-                    // dangling _internalValue.
+                    // policy but Unmanaged, whose wrapper is unbound instead. The wrapper may still
+                    // be reachable, and it would then hold a dangling _internalValue.
                     case CsWrapper.LifeCycleEvent.Destruction:
                         switch (wrappedObject._memoryPolicy)
                         {
@@ -244,7 +244,9 @@ namespace eVision
                                 }
                                 break;
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EWindowsDrawAdapter, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EWindowsDrawAdapter");
+                                wrappedObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                wrappedObject._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -342,6 +344,7 @@ namespace eVision
                 catch (System.Exception e)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     // Writing "throw e" resets the stack trace to this line, so the original
                     // native failure location is lost.
                     throw e;
@@ -385,6 +388,7 @@ namespace eVision
                 catch (System.Exception e)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
                 CsWrapper.CheckHelpers.Check(oCode__ != System.IntPtr.Zero, "Invalid class initialization");
@@ -426,6 +430,7 @@ namespace eVision
                 catch (System.Exception e)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
                 CsWrapper.CheckHelpers.Check(oCode__ != System.IntPtr.Zero, "Invalid class initialization");
@@ -465,6 +470,7 @@ namespace eVision
                 catch (System.Exception e)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
                 CsWrapper.CheckHelpers.Check(oCode__ != System.IntPtr.Zero, "Invalid class initialization");
@@ -505,6 +511,7 @@ namespace eVision
                 catch (System.Exception e)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
                 CsWrapper.CheckHelpers.Check(oCode__ != System.IntPtr.Zero, "Invalid class initialization");
@@ -544,6 +551,7 @@ namespace eVision
                 catch (System.Exception e)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw e;
                 }
                 CsWrapper.CheckHelpers.Check(oCode__ != System.IntPtr.Zero, "Invalid class initialization");
@@ -627,6 +635,13 @@ namespace eVision
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (System.Exception e)

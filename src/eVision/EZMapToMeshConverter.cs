@@ -209,9 +209,9 @@ namespace eVision
                     switch (event_)
                     {
                         // Destruction from the native side is only tolerated for owned objects,
-                        // and only logged on runtime major version 4 or lower; every other policy
-                        // treats it as a broken invariant, since the wrapper may still be
-                        // referenced.
+                        // and only logged on runtime major version 4 or lower, and for unmanaged
+                        // objects, which are unbound; every other policy treats it as a broken
+                        // invariant, since the wrapper may still be referenced.
                         case CsWrapper.LifeCycleEvent.Destruction:
                             switch (wrappedObject._memoryPolicy)
                             {
@@ -232,7 +232,9 @@ namespace eVision
                                     }
                                     break;
                                 case CsWrapper.MemoryPolicy.Unmanaged:
-                                    CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EZMapToMeshConverter, references to object may still exist");
+                                    CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.Easy3D.EZMapToMeshConverter");
+                                    wrappedObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                    wrappedObject._internalValue = System.IntPtr.Zero;
                                     break;
                                 default:
                                     CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -171,7 +171,8 @@ namespace eVision
                 switch (event_)
                 {
                     // Native destruction while a wrapper is still attached is treated as an error
-                    // for every policy. The wrapper would be left holding a dangling pointer.
+                    // for every policy but Unmanaged, whose wrapper is unbound instead. The wrapper
+                    // would otherwise be left holding a dangling pointer.
                     case LifeCycleEvent.Destruction:
                         switch (obj._memoryPolicy)
                         {
@@ -185,7 +186,7 @@ namespace eVision
                                 // For an Owned object on a runtime whose major version is 4 or
                                 // lower, this case is only logged and reports success. On later
                                 // runtimes it goes through the same failing check as the other
-                                // policies.
+                                // policies but Unmanaged.
                                 if (Environment.Version.Major <= 4)
                                 {
                                     WrapperLogger.Error("Unexpected life cycle event of type Destruction in owned object of type eVision.EBW16PathVector, references to object may still exist");
@@ -195,7 +196,9 @@ namespace eVision
                                 CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EBW16PathVector, references to object may still exist");
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EBW16PathVector, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EBW16PathVector");
+                                obj._memoryPolicy = MemoryPolicy.Unbound;
+                                obj._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -291,6 +294,7 @@ namespace eVision
                     // If the native constructor fails, the wrapper is never bound. The finalizer
                     // is suppressed so it does not run for a half-built object.
                     GC.SuppressFinalize(this);
+                    if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                     throw;
                 }
 
@@ -322,6 +326,7 @@ namespace eVision
                     // As in the default constructor, a failed native construction leaves nothing
                     // to finalize.
                     GC.SuppressFinalize(this);
+                    if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                     throw;
                 }
 
@@ -359,6 +364,7 @@ namespace eVision
                 {
                     // A failed copy leaves this wrapper unbound, so its finalizer is suppressed.
                     GC.SuppressFinalize(this);
+                    if (this._gcHandle.IsAllocated) this._gcHandle.Free();
                     throw;
                 }
 
@@ -431,6 +437,14 @@ namespace eVision
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+
+                lock (objectAssignerLock)
+                {
+                    if (this._gcHandle.IsAllocated)
+                    {
+                        this._gcHandle.Free();
+                    }
                 }
             }
             catch (Exception exception)

@@ -196,7 +196,9 @@ namespace eVision {
 								}
 								break;
 							case MemoryPolicy.Unmanaged:
-								CheckHelpers.Check (false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.ECodedImage2, references to object may still exist");
+								WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.ECodedImage2");
+								wrappedObject._memoryPolicy = MemoryPolicy.Unbound;
+								wrappedObject._internalValue = System.IntPtr.Zero;
 								break;
 							default:
 								CheckHelpers.Check (false, "Invalid state, unknown memory policy");

@@ -1482,8 +1482,8 @@ namespace eVision
                 switch (event_)
                 {
                     // The native object being destroyed while a wrapper still points at it is
-                    // never expected, whatever the policy, because the wrapper could still be used
-                    // afterwards.
+                    // never expected, whatever the policy except Unmanaged, because the wrapper
+                    // could still be used afterwards. An Unmanaged wrapper is unbound instead.
                     case LifeCycleEvent.Destruction:
                         switch (object_._memoryPolicy)
                         {
@@ -1516,9 +1516,9 @@ namespace eVision
                                 }
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type " +
-                                    "Destruction in unmanaged object of type eVision.EFoundPattern, " +
-                                    "references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EFoundPattern");
+                                object_._memoryPolicy = MemoryPolicy.Unbound;
+                                object_._internalValue = IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -1612,7 +1612,7 @@ namespace eVision
                 // If native construction fails, finalization is suppressed so the finalizer never
                 // runs on a wrapper that has no native pointer.
                 try { EException.CheckThrowFromIntPtr(res_cwrap_); }
-                catch (Exception e) { GC.SuppressFinalize(this); throw e; }
+                catch (Exception e) { GC.SuppressFinalize(this); if (_gcHandle.IsAllocated) _gcHandle.Free(); throw e; }
                 // A success code with a zero pointer would leave a managed wrapper unable to free
                 // anything, so it is rejected.
                 CheckHelpers.Check(result_cwrap_0_ != IntPtr.Zero,
@@ -1655,7 +1655,7 @@ namespace eVision
                 IntPtr res_cwrap_ = ExternC.eVision_EFoundPattern_CTor_EFoundPattern__eVision_EFoundPatternConstRef( out IntPtr result_cwrap_0_, other_internal );
                 WrapperLogger.Debug("End of call to eVision_EFoundPattern_CTor_EFoundPattern__eVision_EFoundPatternConstRef");
                 try { EException.CheckThrowFromIntPtr(res_cwrap_); }
-                catch (Exception e) { GC.SuppressFinalize(this); throw e; }
+                catch (Exception e) { GC.SuppressFinalize(this); if (_gcHandle.IsAllocated) _gcHandle.Free(); throw e; }
                 CheckHelpers.Check(result_cwrap_0_ != IntPtr.Zero,
                     "Invalid class initialization");
                 EException.CheckThrowFromIntPtr(ExternC.eVision_EFoundPattern_SetExternalObject(
@@ -1756,6 +1756,13 @@ namespace eVision
                    default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (Exception e)

@@ -138,9 +138,10 @@ namespace eVision {
         CsWrapper.CheckHelpers.Check(target is EKernel, "Invalid state in life cycle callback, object must be of type eVision.EKernel");
         EKernel obj = (EKernel) target;
         switch (event_) {
-        // Native destruction is rejected for every policy, because this wrapper may still be
-        // reachable and would then hold a dangling pointer. Owned objects only log the error when
-        // Environment.Version.Major is 4 or lower; other runtimes fail the check, which returns 1.
+        // Native destruction is rejected for every policy but Unmanaged, which unbinds the wrapper,
+        // because this wrapper may still be reachable and would then hold a dangling pointer. Owned
+        // objects only log the error when Environment.Version.Major is 4 or lower; other runtimes
+        // fail the check, which returns 1.
         case CsWrapper.LifeCycleEvent.Destruction:
           switch (obj._memoryPolicy) {
           case CsWrapper.MemoryPolicy.Unbound:
@@ -157,7 +158,9 @@ namespace eVision {
             }
             break;
           case CsWrapper.MemoryPolicy.Unmanaged:
-            CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EKernel, references to object may still exist");
+            CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EKernel");
+            obj._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+            obj._internalValue = System.IntPtr.Zero;
             break;
           default:
             CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");

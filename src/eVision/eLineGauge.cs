@@ -188,7 +188,9 @@ namespace eVision
                                 }
                                 break;
                             case CsWrapper.MemoryPolicy.Unmanaged:
-                                CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.ELineGauge, references to object may still exist");
+                                CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.ELineGauge");
+                                wrapper._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                                wrapper._internalValue = System.IntPtr.Zero;
                                 break;
                             default:
                                 CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -288,6 +290,7 @@ namespace eVision
                     // Construction failed before any native object was bound, so finalising this
                     // Unbound wrapper would have nothing to release.
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exception;
                 }
                 CsWrapper.CheckHelpers.Check(_out != System.IntPtr.Zero, "Invalid class initialization");
@@ -334,6 +337,7 @@ namespace eVision
                 catch (System.Exception exception)
                 {
                     System.GC.SuppressFinalize(this);
+                    if (_gcHandle.IsAllocated) _gcHandle.Free();
                     throw exception;
                 }
                 CsWrapper.CheckHelpers.Check(_out != System.IntPtr.Zero, "Invalid class initialization");
@@ -415,6 +419,13 @@ namespace eVision
                     default:
                         CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
                         break;
+                }
+                lock (objectAssignerLock)
+                {
+                    if (_gcHandle.IsAllocated)
+                    {
+                        _gcHandle.Free();
+                    }
                 }
             }
             catch (System.Exception e)
@@ -1150,8 +1161,8 @@ namespace eVision
             }
         }
         /// <summary>
-        /// One lock shared by every ELineGauge. It guards only the read-check-bind sequence in
-        /// GetAsWrappedObjectDirect.
+        /// One lock shared by every ELineGauge. It guards the read-check-bind sequence in
+        /// GetAsWrappedObjectDirect and the finalizer's freeing of the handle.
         /// </summary>
         static object objectAssignerLock = new object();    //for thread assignments
     }

@@ -203,7 +203,9 @@ private static int LifeCycleCallback(IntPtr self, LifeCycleEvent event_)
                         CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EStitchingGridOrder, references to object may still exist");
                         break;
                     case CsWrapper.MemoryPolicy.Unmanaged:
-                        CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EStitchingGridOrder, references to object may still exist");
+                        WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EStitchingGridOrder");
+                        wrappedObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+                        wrappedObject._internalValue = IntPtr.Zero;
                         break;
                     default:
                         CheckHelpers.Check(false, "Invalid state, unknown memory policy");

@@ -284,7 +284,8 @@ namespace eVision
 				switch (event_)
 				{
 					// Native destruction of a still-bound object is never expected, because a
-					// bound wrapper still points at it.
+					// bound wrapper still points at it. Only an Unmanaged wrapper accepts it and is
+					// unbound.
 					case CsWrapper.LifeCycleEvent.Destruction :
 						{
 							switch (obj._memoryPolicy)
@@ -318,7 +319,9 @@ namespace eVision
 									}
 								case CsWrapper.MemoryPolicy.Unmanaged :
 									{
-										CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.AdvancedDistortionParameters, references to object may still exist");
+										CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.AdvancedDistortionParameters");
+										obj._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+										obj._internalValue = System.IntPtr.Zero;
 										break;
 									}
 								default :
@@ -445,6 +448,7 @@ namespace eVision
 					// No native object exists yet, so the finalizer is suppressed to keep it from
 					// running on a wrapper that was never bound.
 					System.GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw e;
 				}
 				CsWrapper.CheckHelpers.Check(retValRefCpp != System.IntPtr.Zero, "Invalid class initialization");
@@ -493,6 +497,7 @@ namespace eVision
 				catch (System.Exception e)
 				{
 					System.GC.SuppressFinalize(this);
+					if (_gcHandle.IsAllocated) _gcHandle.Free();
 					throw e;
 				}
 				CsWrapper.CheckHelpers.Check(retValRefCpp != System.IntPtr.Zero, "Invalid class initialization");
@@ -585,6 +590,13 @@ namespace eVision
 							break;
 						}
 				}
+				lock (objectAssignerLock)
+				{
+					if (_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
+				}
 			}
 			catch (System.Exception ex)
 			{
@@ -628,9 +640,9 @@ namespace eVision
 		{
 			get
 			{
-				// An unbound wrapper has no native object, either never bound or already
-				// finalized, so any use of it fails this check instead of passing a zero pointer
-				// to native code.
+				// An unbound wrapper has no native object, either never bound, already finalized
+				// or unbound by a native Destruction, so any use of it fails this check instead of
+				// passing a zero pointer to native code.
 				CsWrapper.CheckHelpers.Check(_memoryPolicy != CsWrapper.MemoryPolicy.Unbound, "Attempting to use unbound object of type eVision.AdvancedDistortionParameters.");
 				return _internalValue;
 			}

@@ -229,8 +229,8 @@ namespace eVision
                 switch (event_)
                 {
                     // Native destruction while a wrapper is still linked is treated as an error
-                    // for every policy, because the wrapper would be left holding a released
-                    // pointer.
+                    // for every policy but Unmanaged, because the wrapper would be left holding a
+                    // released pointer. An Unmanaged wrapper is unbound instead.
                     case LifeCycleEvent.Destruction:
                         switch (wrapped._memoryPolicy)
                         {
@@ -252,7 +252,9 @@ namespace eVision
                                 CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EOCVText, references to object may still exist");
                                 break;
                             case MemoryPolicy.Unmanaged:
-                                CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EOCVText, references to object may still exist");
+                                WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EOCVText");
+                                wrapped._memoryPolicy = MemoryPolicy.Unbound;
+                                wrapped._internalValue = IntPtr.Zero;
                                 break;
                             default:
                                 CheckHelpers.Check(false, "Invalid state, unknown memory policy");

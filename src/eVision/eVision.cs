@@ -202,8 +202,8 @@ namespace eVision
 				{
 					// The wrapper detaches itself before a native object is destroyed, so a
 					// Destruction event that reaches a bound wrapper means the native object is
-					// going away while managed references may remain. Every policy treats it as an
-					// error.
+					// going away while managed references may remain. Every policy but Unmanaged
+					// treats it as an error; an Unmanaged wrapper is unbound instead.
 					case CsWrapper.LifeCycleEvent.Destruction:
 						switch(wrappedObject._memoryPolicy)
 						{
@@ -227,7 +227,9 @@ namespace eVision
 									CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in owned object of type eVision.EMemorySerializer, references to object may still exist");
 								break;
 							case CsWrapper.MemoryPolicy.Unmanaged:
-								CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EMemorySerializer, references to object may still exist");
+								CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EMemorySerializer");
+								wrappedObject._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+								wrappedObject._internalValue = IntPtr.Zero;
 								break;
 							default:
 								CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
@@ -319,6 +321,7 @@ namespace eVision
 				catch(System.Exception releaseException)
 				{
 					GC.SuppressFinalize(this);
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					throw releaseException;
 				}
 				// The native handle is bound to this wrapper only after the constructor call
@@ -368,6 +371,7 @@ namespace eVision
 				catch(System.Exception releaseException)
 				{
 					GC.SuppressFinalize(this);
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					throw releaseException;
 				}
 				CsWrapper.CheckHelpers.Check(outWrapped != IntPtr.Zero, "Invalid class initialization");
@@ -402,6 +406,7 @@ namespace eVision
 				catch(System.Exception releaseException)
 				{
 					GC.SuppressFinalize(this);
+					if(_gcHandle.IsAllocated) _gcHandle.Free();
 					throw releaseException;
 				}
 				CsWrapper.CheckHelpers.Check(outWrapped != IntPtr.Zero, "Invalid class initialization");
@@ -475,6 +480,13 @@ namespace eVision
 					default:
 						CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
 						break;
+				}
+				lock(objectAssignerLock)
+				{
+					if(_gcHandle.IsAllocated)
+					{
+						_gcHandle.Free();
+					}
 				}
 			}
 			catch(System.Exception registrationCrossBoundariesException)

@@ -32,9 +32,9 @@ public class EImageStatisticsC24 : CsWrapper.WrappedClass {
 
   internal System.IntPtr InternalValue {
     get {
-      // An unbound wrapper has no native object, either because binding never happened or because
-      // the finalizer detached it. Every native call therefore goes through this check instead of
-      // reading the field directly.
+      // An unbound wrapper has no native object, either because binding never happened, because
+      // the finalizer detached it, or because native code destroyed it while it was Unmanaged.
+      // Every native call therefore goes through this check instead of reading the field directly.
       CsWrapper.CheckHelpers.Check(_memoryPolicy != CsWrapper.MemoryPolicy.Unbound, "Attempting to use unbound object of type eVision.EImageStatisticsC24.");
       return _internalValue;
     }
@@ -194,7 +194,9 @@ public class EImageStatisticsC24 : CsWrapper.WrappedClass {
               break;
             }
             case CsWrapper.MemoryPolicy.Unmanaged: {
-              CsWrapper.CheckHelpers.Check(false, "Unexpected life cycle event of type Destruction in unmanaged object of type eVision.EImageStatisticsC24, references to object may still exist");
+              CsWrapper.WrapperLogger.Debug("Life cycle event of type Destruction in unmanaged object of type eVision.EImageStatisticsC24");
+              self_._memoryPolicy = CsWrapper.MemoryPolicy.Unbound;
+              self_._internalValue = System.IntPtr.Zero;
               break;
             }
             default: {
@@ -287,6 +289,7 @@ public class EImageStatisticsC24 : CsWrapper.WrappedClass {
       // If native construction fails, no native object exists. Suppressing the finalizer keeps it
       // from running the cleanup paths on a half-built wrapper.
       System.GC.SuppressFinalize(this);
+      if (_gcHandle.IsAllocated) _gcHandle.Free();
       throw e;
     }
 
@@ -320,6 +323,7 @@ public class EImageStatisticsC24 : CsWrapper.WrappedClass {
       EException.CheckThrowFromIntPtr(extcResult);
     } catch(System.Exception e) {
       System.GC.SuppressFinalize(this);
+      if (_gcHandle.IsAllocated) _gcHandle.Free();
       throw e;
     }
 
@@ -360,6 +364,7 @@ public class EImageStatisticsC24 : CsWrapper.WrappedClass {
       EException.CheckThrowFromIntPtr(extcResult);
     } catch(System.Exception e) {
       System.GC.SuppressFinalize(this);
+      if (_gcHandle.IsAllocated) _gcHandle.Free();
       throw e;
     }
 
@@ -389,6 +394,7 @@ public class EImageStatisticsC24 : CsWrapper.WrappedClass {
       EException.CheckThrowFromIntPtr(extcResult);
     } catch(System.Exception e) {
       System.GC.SuppressFinalize(this);
+      if (_gcHandle.IsAllocated) _gcHandle.Free();
       throw e;
     }
 
@@ -403,7 +409,8 @@ public class EImageStatisticsC24 : CsWrapper.WrappedClass {
 
   /// <summary>
   /// What the finalizer releases depends on the policy. Managed destroys the native object, while
-  /// Owned and Unmanaged only detach from it, and Unbound only verifies that nothing is bound.
+  /// Owned and Unmanaged only detach from it, and Unbound only verifies that nothing is bound. The
+  /// handle is then freed in every case.
   /// </summary>
   ~EImageStatisticsC24() {
     // The flag makes the finalizer body run at most once, even if the finalizer is called again
@@ -464,6 +471,11 @@ public class EImageStatisticsC24 : CsWrapper.WrappedClass {
         default: {
           CsWrapper.CheckHelpers.Check(false, "Invalid state, unknown memory policy");
           break;
+        }
+      }
+      lock (objectAssignerLock) {
+        if (_gcHandle.IsAllocated) {
+          _gcHandle.Free();
         }
       }
     } catch(System.Exception e) {
