@@ -1,5 +1,7 @@
 using System;
+using System.Reflection;
 using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 using Xunit;
 using BarCode2 = eVision.EasyBarCode2;
 using MatrixCode2 = eVision.EasyMatrixCode2;
@@ -182,6 +184,17 @@ namespace eVision.Tests
                 GC.WaitForPendingFinalizers();
             });
             StandIn.Reached(trace, "eVision_EQRCodeReader_DTor");
+        }
+
+        [Fact]
+        public void AFinalizedReaderReleasesItsHandle()
+        {
+            var reader = new EQRCodeReader();
+            const BindingFlags instance = BindingFlags.NonPublic | BindingFlags.Instance;
+            typeof(EQRCodeReader).GetMethod("Finalize", instance).Invoke(reader, null);
+            GC.SuppressFinalize(reader);
+            var handle = (GCHandle)typeof(EQRCodeReader).GetField("_gcHandle", instance).GetValue(reader);
+            Assert.False(handle.IsAllocated);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
