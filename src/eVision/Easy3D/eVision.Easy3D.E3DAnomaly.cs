@@ -240,7 +240,7 @@ namespace eVision.Easy3D
 								{
 									// This check is not reliable before C# .NET 5.0. Because of how garbage collection works, we might receive a destruction
 									// event before or exactly at the same time as receiving a reference removed event. We cannot insert a check for the order
-									// of these events in that case because the final order is non-deterministic. See also the comment to issue EAGLE-74377.
+									// of these events in that case because the final order is non-deterministic.
 									global::CsWrapper.WrapperLogger.Error("Unexpected life cycle event of type Destruction in owned object of type eVision.Easy3D.E3DAnomaly, references to object may still exist");
 								}
 								else
