@@ -580,7 +580,7 @@ namespace eVision
 					// Element i sits at byte offset i * IntPtr.Size in the buffer. For example,
 					// element 3 on a 64-bit process is read at offset 24. Each code is wrapped as
 					// owned with this grid passed as parent.
-					EQRCode item = EQRCode.GetAsWrappedObject(Marshal.ReadIntPtr(extcToReturn.Buffer, (int)(i * IntPtr.Size)), false, this);
+					EQRCode item = EQRCode.GetAsWrappedObject(Marshal.ReadIntPtr(extcToReturn.Buffer, i * IntPtr.Size), false, this);
 					totalRet.Add(item);
 				}
 				// A copy is returned as an array, so the caller gets no view into the native
@@ -608,7 +608,7 @@ namespace eVision
 				var totalRet = new System.Collections.Generic.List<EQRCode>((int)extcToReturn.Size);
 				for (int i = 0; i < (int)extcToReturn.Size; i++)
 				{
-					EQRCode item = EQRCode.GetAsWrappedObject(Marshal.ReadIntPtr(extcToReturn.Buffer, (int)(i * IntPtr.Size)), false, this);
+					EQRCode item = EQRCode.GetAsWrappedObject(Marshal.ReadIntPtr(extcToReturn.Buffer, i * IntPtr.Size), false, this);
 					totalRet.Add(item);
 				}
 				return totalRet.ToArray();
