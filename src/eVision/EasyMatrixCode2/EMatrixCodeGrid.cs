@@ -643,22 +643,22 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
     {
         using (var deleter = new DranelorDeleter())
         {
-            InternalStdVector extcducerReturn;
+            InternalStdVector extcToReturn;
             WrapperLogger.Debug("Performing call to eVision_EasyMatrixCode2_EMatrixCodeGrid_GetResults_StdVectoreVision_EasyMatrixCode2_EMatrixCode_NewUnsignedInteger32_NewUnsignedInteger32_Const");
-            var extcResult = ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_GetResults_StdVectoreVision_EasyMatrixCode2_EMatrixCode_NewUnsignedInteger32_NewUnsignedInteger32_Const(InternalValue, out extcducerReturn, column, row);
+            var extcResult = ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_GetResults_StdVectoreVision_EasyMatrixCode2_EMatrixCode_NewUnsignedInteger32_NewUnsignedInteger32_Const(InternalValue, out extcToReturn, column, row);
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_GetResults_StdVectoreVision_EasyMatrixCode2_EMatrixCode_NewUnsignedInteger32_NewUnsignedInteger32_Const");
             // The native vector is queued for disposal before the result check, so it is released
             // even when the call failed and the check throws.
-            deleter.AddForDeletion(new DelayedDisposer(() => { extcducerReturn.Dispose(); } ));
+            deleter.AddForDeletion(new DelayedDisposer(() => { extcToReturn.Dispose(); } ));
             extcResult.CheckThrowFromIntPtr();
             // The vector buffer holds Size native pointers, one every IntPtr.Size bytes; for
             // example on 64-bit the third element is at offset 2 * 8 = 16.
-            List<EMatrixCode> toReturn = new List<EMatrixCode>((int)extcducerReturn.Size);
-            for (int i = 0 ; i < (int)extcducerReturn.Size ; ++i) 
+            List<EMatrixCode> toReturn = new List<EMatrixCode>((int)extcToReturn.Size);
+            for (int i = 0 ; i < (int)extcToReturn.Size ; ++i) 
             {
                 // Each element is wrapped as managed, so the array owns new wrappers rather than
                 // views tied to this grid; the parent argument is ignored on that path.
-                EMatrixCode element = EMatrixCode.GetAsWrappedObject(Marshal.ReadIntPtr(extcducerReturn.Buffer, i * IntPtr.Size), /* manageObject = */ true, this);
+                EMatrixCode element = EMatrixCode.GetAsWrappedObject(Marshal.ReadIntPtr(extcToReturn.Buffer, i * IntPtr.Size), /* manageObject = */ true, this);
                 toReturn.Add(element);
             }
             return toReturn.ToArray();
@@ -672,16 +672,16 @@ public class EMatrixCodeGrid : EGrid, WrappedClass
     {
         using (var deleter = new DranelorDeleter())
         {
-            InternalStdVector extcducerReturn;
+            InternalStdVector extcToReturn;
             WrapperLogger.Debug("Performing call to eVision_EasyMatrixCode2_EMatrixCodeGrid_GetResults_StdVectoreVision_EasyMatrixCode2_EMatrixCode_Const");
-            var extcResult = ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_GetResults_StdVectoreVision_EasyMatrixCode2_EMatrixCode_Const(InternalValue, out extcducerReturn);
+            var extcResult = ExternC.eVision_EasyMatrixCode2_EMatrixCodeGrid_GetResults_StdVectoreVision_EasyMatrixCode2_EMatrixCode_Const(InternalValue, out extcToReturn);
             WrapperLogger.Debug("End of call to eVision_EasyMatrixCode2_EMatrixCodeGrid_GetResults_StdVectoreVision_EasyMatrixCode2_EMatrixCode_Const");
-            deleter.AddForDeletion(new DelayedDisposer(() => { extcducerReturn.Dispose(); } ));
+            deleter.AddForDeletion(new DelayedDisposer(() => { extcToReturn.Dispose(); } ));
             extcResult.CheckThrowFromIntPtr();
-            List<EMatrixCode> toReturn = new List<EMatrixCode>((int)extcducerReturn.Size);
-            for (int i = 0 ; i < (int)extcducerReturn.Size ; ++i) 
+            List<EMatrixCode> toReturn = new List<EMatrixCode>((int)extcToReturn.Size);
+            for (int i = 0 ; i < (int)extcToReturn.Size ; ++i) 
             {
-                EMatrixCode element = EMatrixCode.GetAsWrappedObject(Marshal.ReadIntPtr(extcducerReturn.Buffer, i * IntPtr.Size), /* manageObject = */ true, this);
+                EMatrixCode element = EMatrixCode.GetAsWrappedObject(Marshal.ReadIntPtr(extcToReturn.Buffer, i * IntPtr.Size), /* manageObject = */ true, this);
                 toReturn.Add(element);
             }
             return toReturn.ToArray();
